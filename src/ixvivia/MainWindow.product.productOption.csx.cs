@@ -49,26 +49,26 @@ namespace ixvivia
             c_currencyType.IsEnabled = true;
             c_n11_discountType.IsReadOnly = false;
 
-            // Rows[0] requires at least one row in FEyF34x7ZXY. Otherwise the indexer throws.
-            if (FEyF34x7ZXY.Rows[0]["product_status"].ToString() == "2")
+            // Rows[0] requires at least one row in productRecord. Otherwise the indexer throws.
+            if (productRecord.Rows[0]["product_status"].ToString() == "2")
             {
                 c_status.IsEnabled = true;
             }
             // Each lock applies only when the row's eticaret column equals "eticaret". Other
             // products keep the defaults. Here the price setting disables the category box.
-            if (_p == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_p == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 c_category.IsEnabled = false;
             }
             // The product code setting makes the product name read-only. The code box itself is
             // always read-only, from the defaults.
-            if (_pCode == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_pCode == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 t_ProductName.IsReadOnly = true;
             }
             // The category setting locks option editing, the option-value buttons and
             // create_prices.
-            if (_pcat == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_pcat == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 pPdF1rt9R5B = true;
                 option_add.IsEnabled = false;
@@ -79,25 +79,25 @@ namespace ixvivia
             }
             // This must run after the block above. For an n11 row it clears pPdF1rt9R5B again, but
             // the option buttons and create_prices stay disabled.
-            if (_pcat == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret" && FEyF34x7ZXY.Rows[0]["N11"].ToString() == "n11")
+            if (_pcat == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret" && productRecord.Rows[0]["N11"].ToString() == "n11")
             {
                 pPdF1rt9R5B = false;
             }
-            if (_barcode == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_barcode == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 barcode.IsReadOnly = true;
             }
-            if (_gtin == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_gtin == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 gtin.IsReadOnly = true;
             }
-            if (_currency == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_currency == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 // The currency lock sets IsEnabled. The defaults above set it back to true on each
                 // call, so a disable from an earlier call does not persist.
                 c_currencyType.IsEnabled = false;
             }
-            if (_kdv == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+            if (_kdv == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
                 c_kdv.IsEnabled = false;
             }
@@ -112,7 +112,7 @@ namespace ixvivia
             {
                 if (item.SortMemberPath.Equals("BuyingExVatUSD"))
                 {
-                    if (_barcode == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+                    if (_barcode == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
                     {
                         item.IsReadOnly = true;
                     }
@@ -123,7 +123,7 @@ namespace ixvivia
                 }
                 if (item.SortMemberPath.Equals("gtin"))
                 {
-                    if (_gtin == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+                    if (_gtin == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
                     {
                         item.IsReadOnly = true;
                     }
@@ -135,7 +135,7 @@ namespace ixvivia
                 // The SaleIncVatTL column follows the category setting.
                 if (item.SortMemberPath.Equals("SaleIncVatTL"))
                 {
-                    if (_pcat == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+                    if (_pcat == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
                     {
                         item.IsReadOnly = true;
                     }
@@ -161,7 +161,7 @@ namespace ixvivia
                     || item.SortMemberPath.Equals("BuyingIncVatTL") || item.SortMemberPath.Equals("SaleExVatTL") || item.SortMemberPath.Equals("SaleIncVatDollar")
                     || item.SortMemberPath.Equals("SaleIncVatEUR"))
                 {
-                    if ((_pname == true || (_gtin == true && item.SortMemberPath.Equals("gtin"))) && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+                    if ((_pname == true || (_gtin == true && item.SortMemberPath.Equals("gtin"))) && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
                     {
                         item.IsReadOnly = true;
                     }

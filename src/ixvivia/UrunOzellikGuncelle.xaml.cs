@@ -270,7 +270,7 @@ namespace ixvivia
 						wish_freight_type.SelectedValue = dt_values.Rows[0]["cs_wiwpp_id"].ToString();
 						wish_condition_type.SelectedValue = dt_values.Rows[0]["cs_wwpc_id"].ToString();
 						wish_only_update_price_quantity.IsChecked = dt_values.Rows[0]["isPriceStockUpdate"].ToString() == "1";
-						wish_category.Text = FEyF34x7ZXY.Rows[0]["wish_category"].ToString();
+						wish_category.Text = productRecord.Rows[0]["wish_category"].ToString();
 						// The category id is converted to nvarchar so it can be compared with the
 						// text in the category box.
 						wish_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Value("Select nk_kategoriAdi from wish_category WHERE (isDeleted='False' or isDeleted IS NULL) AND CONVERT(nvarchar(512),nk_kategoriId)=@nk_kategoriId", wish_category.Text);

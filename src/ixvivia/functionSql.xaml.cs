@@ -25,22 +25,22 @@ namespace ixvivia
                 // An id of 0 means the product has not been saved yet, so there is nothing to link
                 // entries to.
                 if (id == 0) return;
-                if (tIBF6PoCKZe == null) return;
+                if (bisifiratSpecControls == null) return;
                 int iD = 0;
 
                 // Old variant rows for the product are removed before any insert, so saving twice
                 // leaves one set of rows rather than duplicates.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductVariant(id.ToString());
 
-                foreach (object OtherControl in tIBF6PoCKZe)
+                foreach (object OtherControl in bisifiratSpecControls)
                     {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
                     // The control collection and this table are walked in step through iD, so the
                     // n-th control pairs with the n-th row; both must keep the same order and
                     // count.
-                    addValues["@VARYANTID"] = anEF6SpLWdd.Rows[iD]["VARYANTID"].ToString();
-                    addValues["@VARYANTDEGERID"] = anEF6SpLWdd.Rows[iD]["VARYANTDEGERID"].ToString();
+                    addValues["@VARYANTID"] = bisifiratSpecTable.Rows[iD]["VARYANTID"].ToString();
+                    addValues["@VARYANTDEGERID"] = bisifiratSpecTable.Rows[iD]["VARYANTDEGERID"].ToString();
 
 
 
@@ -48,7 +48,7 @@ namespace ixvivia
                     // The row's CLASS value decides which control type to cast to; a mismatch
                     // throws an invalid cast, which the outer catch swallows and which stops the
                     // remaining inserts.
-                    if (anEF6SpLWdd.Rows[iD]["CLASS"].ToString() == "COMBOBOX")
+                    if (bisifiratSpecTable.Rows[iD]["CLASS"].ToString() == "COMBOBOX")
                         {
                         addValues["@VARYANTSTR"] = ((ComboBox)OtherControl).Text;
                         }
@@ -62,7 +62,7 @@ namespace ixvivia
                         {
                         string query = "SELECT VARYANTLISTID FROM OMNITRON_VARYANTLIST WHERE VARYANTID=@VARYANTID and VARYANTLISTNAME=@VARYANTSTR";
                         Hashtable addValuesVL = new Hashtable();
-                        addValuesVL["@VARYANTID"] = anEF6SpLWdd.Rows[iD]["VARYANTID"].ToString();
+                        addValuesVL["@VARYANTID"] = bisifiratSpecTable.Rows[iD]["VARYANTID"].ToString();
                         addValuesVL["@VARYANTSTR"] = addValues["@VARYANTSTR"].ToString();
                         DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, addValuesVL);
                         // With no matching list entry, @VARYANTLISTID is never set and the insert
@@ -87,16 +87,16 @@ namespace ixvivia
         private void productVariantIns_Listing_Controller() {
             try {
                 if (id == 0) return;
-                if (HW2F63knUpC == null) return;
+                if (pazaramaSpecControls == null) return;
                 int iD = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductListing(id.ToString());
 
-                foreach (object OtherControl in HW2F63knUpC) {
+                foreach (object OtherControl in pazaramaSpecControls) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
-                    addValues["@ATTRIBUTEID"] = uFyF6kjhJ8i.Rows[iD]["ATTRIBUTEID"].ToString();
-                    addValues["@ATTRIBUTEGROUPID"] = uFyF6kjhJ8i.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTEID"] = pazaramaSpecTable.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = pazaramaSpecTable.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
                     addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
 
 
@@ -104,7 +104,7 @@ namespace ixvivia
                     if (addValues["@ATTRIBUTE"] != null) {
                         string lastquery = $@"SELECT ATTRIBUTEGROUPID FROM OMNITRON_VALUES WHERE ATTRIBUTEID=@ATTRIBUTEID and VALUE=@ATTRIBUTE";
                         Hashtable addValuesVLL = new Hashtable();
-                        addValuesVLL["@ATTRIBUTEID"] = uFyF6kjhJ8i.Rows[iD]["VARYANTID"].ToString();
+                        addValuesVLL["@ATTRIBUTEID"] = pazaramaSpecTable.Rows[iD]["VARYANTID"].ToString();
                         addValuesVLL["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
                         DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery, addValuesVLL);
                         if (dtVariantsList.Rows.Count > 0) {
@@ -128,16 +128,16 @@ namespace ixvivia
         private void productAttribInserts_Controller() {
             try {
                 if (id == 0) return;
-                if (bSdF61kFMBE == null) return;
+                if (vodafonemallSpecControls == null) return;
                 int iD = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductAttrib(id.ToString());
 
-                foreach (object OtherControl in bSdF61kFMBE) {
+                foreach (object OtherControl in vodafonemallSpecControls) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
-                    addValues["@ATTRIBUTEID"] = KhuF66aZHX1.Rows[iD]["ATTRIBUTEID"].ToString();
-                    addValues["@ATTRIBUTEGROUPID"] = KhuF66aZHX1.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTEID"] = vodafonemallSpecTable.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = vodafonemallSpecTable.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
                     addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
 
 
@@ -154,21 +154,21 @@ namespace ixvivia
         private void productOminitronAttributeSetInserts_Controller() {
             try {
                 if (id == 0) return;
-                if (L9ZF6dYtEXU == null) return;
+                if (nevadeSpecControls == null) return;
                 string ATTRIBUTESETNAME = "";
                 string favorite = "";
                 long OMNITRON_ATTRSETID = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductAttributeSet(id);
 
-                foreach (object OtherControl in L9ZF6dYtEXU) {
+                foreach (object OtherControl in nevadeSpecControls) {
                     attribSetFilter asF = new attribSetFilter();
                     if (OtherControl is null) return;
                     asF.OMNITRON_ATTRSETGROUPID = OtherControl.GetType().GetProperty("Tag").GetValue(OtherControl).ToString();
                     // When several rows match the control's Tag group id, each pass overwrites the
                     // three values, so the last matching row wins; with no match, the values from
                     // the previous control carry over.
-                    foreach (DataRow dataRow in sEcF6iVS7rY.AsEnumerable().Where(asF.dataRowStatus).ToList()) {
+                    foreach (DataRow dataRow in nevadeSpecTable.AsEnumerable().Where(asF.dataRowStatus).ToList()) {
 
                         OMNITRON_ATTRSETID = dataRow.Field<long>("OMNITRON_ATTRSETID");
                         favorite = dataRow.Field<string>("FAVORITE");
@@ -218,16 +218,16 @@ namespace ixvivia
         private void productVariantIns_Warehouses_Controller() {
             try {
                 if (id == 0) return;
-                if (BmwF67M3dRZ == null) return;
+                if (yapisepetiSpecControls == null) return;
                 int iD = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductWarehouses(id);
 
-                foreach (object OtherControl in BmwF67M3dRZ) {
+                foreach (object OtherControl in yapisepetiSpecControls) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
-                    addValues["@ATTRIBUTEID"] = BKkF6aJ7HST.Rows[iD]["ATTRIBUTEID"].ToString();
-                    addValues["@DEPOID"] = BKkF6aJ7HST.Rows[iD]["DEPOID"].ToString();
+                    addValues["@ATTRIBUTEID"] = yapisepetiSpecTable.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@DEPOID"] = yapisepetiSpecTable.Rows[iD]["DEPOID"].ToString();
                     addValues["@ATTRIBUTE"] = ((TextBox)OtherControl).Text;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductWarehouse(addValues);
                     iD++;
@@ -241,18 +241,18 @@ namespace ixvivia
         private void productTagsInserts_Controller() {
             try {
                 if (id == 0) return;
-                if (CdLF6DNEltc == null) return;
+                if (sumkaSpecControls == null) return;
                 int iD = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductTags(id);
 
-                foreach (object OtherControl in CdLF6DNEltc) {
+                foreach (object OtherControl in sumkaSpecControls) {
                     // Empty tag boxes are skipped, so no row is written for a tag without a value.
                     if (((TextBox)OtherControl).Text != "") {
                         Hashtable addValues = new Hashtable();
                         addValues["@STOKID"] = id.ToString();
-                        addValues["@TAGNAME"] = bGHF6VuHwEm.Rows[iD]["TAGNAME"].ToString();
-                        addValues["@STOKTAGSID"] = bGHF6VuHwEm.Rows[iD]["STOKTAGSID"].ToString();
+                        addValues["@TAGNAME"] = sumkaSpecTable.Rows[iD]["TAGNAME"].ToString();
+                        addValues["@STOKTAGSID"] = sumkaSpecTable.Rows[iD]["STOKTAGSID"].ToString();
                         addValues["@TAGVALUE"] = ((TextBox)OtherControl).Text;
 
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductTag(addValues);
@@ -269,16 +269,16 @@ namespace ixvivia
         private void ınsert_productlink_IDS3D_Controller() {
             try {
                 if (id == 0) return;
-                if (ksiF69nfTiD == null) return;
+                if (zalratraSpecControls == null) return;
                 int iD = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProduct3D(id.ToString());
 
-                foreach (object OtherControl in ksiF69nfTiD) {
+                foreach (object OtherControl in zalratraSpecControls) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
-                    addValues["@ATTRIBUTEID"] = STlF6WXNP8e.Rows[iD]["ATTRIBUTEID"].ToString();
-                    addValues["@ATTRIBUTEGROUPID"] = STlF6WXNP8e.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTEID"] = zalratraSpecTable.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = zalratraSpecTable.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
                     addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
                     string lastquery3D = $@"SELECT DEGERID FROM OMNITRON_3DDEGER WHERE ATTRIBUTEID=@ATTRIBUTEID and VALUE=@ATTRIBUTE";
                     Hashtable addValuesVLL3D = new Hashtable();
@@ -308,24 +308,24 @@ namespace ixvivia
         private void ınsert_productlink_IDSOmnitronAttributeSet_Controller() {
             try {
                 if (id == 0) return;
-                if (qGLF6MqSsFd == null) return;
+                if (omnitronSpecControls == null) return;
                 // Without a chosen attribute set name nothing is deleted or inserted, so existing
                 // links stay as they are.
                 if (omnitron_attribute_set.Text == "") return;
                 int iD = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductLinkIds(id.ToString());
-                foreach (object OtherControl in qGLF6MqSsFd) {
+                foreach (object OtherControl in omnitronSpecControls) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
                     addValues["@ATTRIBUTESETNAME"] = omnitron_attribute_set.Text;
-                    addValues["@OMNITRON_ATTRSETID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
-                    addValues["@OMNITRON_ATTRSETGROUPID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETGROUPID"].ToString();
+                    addValues["@OMNITRON_ATTRSETID"] = omnitronSpecTable.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
+                    addValues["@OMNITRON_ATTRSETGROUPID"] = omnitronSpecTable.Rows[iD]["OMNITRON_ATTRSETGROUPID"].ToString();
                     // FAVORITE values other than COMBOBOX or TEXTBOX leave the selection unset,
                     // and the row is stored with an empty attribute id.
-                    if (vFOF6Lri5qH.Rows[iD]["FAVORITE"].ToString() == "COMBOBOX") {
+                    if (omnitronSpecTable.Rows[iD]["FAVORITE"].ToString() == "COMBOBOX") {
                         addValues["@SELECTED_ATTRIBUTEID"] = ((ComboBox)OtherControl).Text;
                     }
-                    if (vFOF6Lri5qH.Rows[iD]["FAVORITE"].ToString() == "TEXTBOX") {
+                    if (omnitronSpecTable.Rows[iD]["FAVORITE"].ToString() == "TEXTBOX") {
                         addValues["@SELECTED_ATTRIBUTEID"] = ((TextBox)OtherControl).Text;
                     }
                     // The empty string is the default when no attribute matches, so the parameter
@@ -334,7 +334,7 @@ namespace ixvivia
                     if (addValues["@SELECTED_ATTRIBUTEID"] != null) {
                         string lastquery = $@"SELECT OMNITRON_ATTRIBUTEID FROM OMNITRON_ATTRIBUTES WHERE OMNITRON_ATTRSETID=@OMNITRON_ATTRSETID and ATTRIBUTEID=@ATTRIBUTEID";
                         Hashtable addValuesVLL = new Hashtable();
-                        addValuesVLL["@OMNITRON_ATTRSETID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
+                        addValuesVLL["@OMNITRON_ATTRSETID"] = omnitronSpecTable.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
                         addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
                         DataTable dtAttributes = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery, addValuesVLL);
                         if (dtAttributes.Rows.Count > 0) {

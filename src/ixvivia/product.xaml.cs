@@ -45,10 +45,10 @@ namespace ixvivia {
 
             beymen_optionToProduct.IsChecked = false;
 
-            // Only a saved product (id > 0) has stored settings. Row 0 of FEyF34x7ZXY must exist
+            // Only a saved product (id > 0) has stored settings. Row 0 of productRecord must exist
             // whenever id is positive.
             if (id > 0) {
-                beymen_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                beymen_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 string sql = "SELECT optionToProduct, attributeValueId1, attributeValueId2, attributeValueId3 FROM beymen_settings WHERE productId = @product_id LIMIT 1";
 
@@ -143,7 +143,7 @@ namespace ixvivia {
                     idefix_deliveryType.SelectedValue = r_product.Rows[0]["idefix_deliveryType"].ToString();
                 }
 
-                idefix_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                idefix_category.Text = productRecord.Rows[0]["category_id"].ToString();
             }
         }
 
@@ -172,13 +172,13 @@ namespace ixvivia {
                 DataTable r_product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
 
                 // With no matching product row, the defaults stay in place, but the category is
-                // still filled from FEyF34x7ZXY.
+                // still filled from productRecord.
                 if (r_product.Rows.Count > 0) {
                     aliexpressRu_freight_template_id.SelectedValue = r_product.Rows[0]["aliexpressRu_freight_template_id"].ToString();
                     aliexpressRu_shipping_lead_time.Text = r_product.Rows[0]["aliexpressRu_shipping_lead_time"].ToString();
                 }
 
-                aliexpressRu_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                aliexpressRu_category.Text = productRecord.Rows[0]["category_id"].ToString();
             }
         }
 
@@ -196,7 +196,7 @@ namespace ixvivia {
             op1001_deliveryNo.SelectedValue = kINF6JS2aJI["op1001_deliveryNo"].ToString();
 
             if (id > 0) {
-                op1001_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                op1001_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 string sql = "SELECT * FROM op1001_product WHERE productId = @product_id LIMIT 1";
 
@@ -239,12 +239,12 @@ namespace ixvivia {
                     telvarel_update_quantity.IsChecked = r.Rows[0]["update_quantity"].ToString() == "1" ? true : false;
                 }
 
-                telvarel_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                telvarel_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 // The category tree is looked up only when a category is set. An empty category
                 // leaves telvarel_category_tree unchanged.
-                if (FEyF34x7ZXY.Rows[0]["category_id"].ToString() != "") {
-                    DataTable r2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(FEyF34x7ZXY.Rows[0]["category_id"].ToString());
+                if (productRecord.Rows[0]["category_id"].ToString() != "") {
+                    DataTable r2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(productRecord.Rows[0]["category_id"].ToString());
 
                     // Only the first returned row supplies the tree text.
                     if (r2.Rows.Count > 0) {
@@ -268,7 +268,7 @@ namespace ixvivia {
 
             if (id > 0) {
                 // A stored value other than "0" or "1" leaves the list with no selection.
-                cb_zebramo_cargo_shippingPayment.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shippingPayment"].ToString();
+                cb_zebramo_cargo_shippingPayment.SelectedValue = productRecord.Rows[0]["cargo_shippingPayment"].ToString();
             }
         }
     }

@@ -32,7 +32,7 @@ namespace ixvivia
                 // Rows are keyed by product id, so nothing is saved until the product has one.
                 if (id == 0) return; // Если это новый товар , пропускем
 
-                if (QytFXFvwTyh == null) return; // Если нет данных, то пропускаем
+                if (n11CategorySpecControls == null) return; // Если нет данных, то пропускаем
 
                 int n = 0;
 
@@ -42,8 +42,8 @@ namespace ixvivia
 
                 // Runs once for this product before any attribute value is written.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(id.ToString());
-                // n counts alongside the loop, so QytFXFvwTyh[n] is the same control as item.
-                foreach (Object item in QytFXFvwTyh)
+                // n counts alongside the loop, so n11CategorySpecControls[n] is the same control as item.
+                foreach (Object item in n11CategorySpecControls)
                 {
                     
                     values["product_id"] = id;
@@ -51,8 +51,8 @@ namespace ixvivia
                     {
                         // The attribute key is taken from the combo box's DataContext, and the
                         // chosen text is saved as the value.
-                        values["key_id"] = ((QytFXFvwTyh[n] as ComboBox).DataContext.ToString());
-                        values["value_text"] = ((QytFXFvwTyh[n] as ComboBox).Text);
+                        values["key_id"] = ((n11CategorySpecControls[n] as ComboBox).DataContext.ToString());
+                        values["value_text"] = ((n11CategorySpecControls[n] as ComboBox).Text);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(values);
                     }
 
@@ -60,9 +60,9 @@ namespace ixvivia
                     {
                         // One value row per selected item. A list box with no selection adds
                         // nothing for its key.
-                        foreach (DataRowView item2 in (QytFXFvwTyh[n] as ListBox).SelectedItems)
+                        foreach (DataRowView item2 in (n11CategorySpecControls[n] as ListBox).SelectedItems)
                         {
-                            values["key_id"] = ((QytFXFvwTyh[n] as ListBox).DataContext.ToString());
+                            values["key_id"] = ((n11CategorySpecControls[n] as ListBox).DataContext.ToString());
                             values["value_text"] = item2["value"];
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(values);
                         }
@@ -85,14 +85,14 @@ namespace ixvivia
             {
                 if (id == 0) return; // Если это новый товар , пропускем
 
-                if (bTlF6RFGjx6 == null) return; // Если нет данных, то пропускаем
+                if (eanshipSpecControls == null) return; // Если нет данных, то пропускаем
 
                 int n = 0;
 
                 // Runs once for this product before any marketplace category row is written.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vy01SyEi38(id);
 
-                foreach (Object item in bTlF6RFGjx6)
+                foreach (Object item in eanshipSpecControls)
                 {
 
                     if(item.GetType().FullName.Contains("ComboBox"))
@@ -160,12 +160,12 @@ namespace ixvivia
                 int a = 0;
                 // The loop does not stop at the first unfilled combo box. The result is false if
                 // any of them is empty.
-                foreach (DataRow item in uFyF6kjhJ8i.Rows)
+                foreach (DataRow item in pazaramaSpecTable.Rows)
                 {
-                    // The a-th description row must belong to the a-th control in HW2F63knUpC.
+                    // The a-th description row must belong to the a-th control in pazaramaSpecControls.
                     // Pazarama counts a combo box as unfilled when SelectedValue is null, while
                     // the other marketplaces check for empty Text.
-                    if (((System.Data.DataRow)item)["type"].ToString()=="ComboBox" && (HW2F63knUpC[a] as ComboBox).SelectedValue==null)
+                    if (((System.Data.DataRow)item)["type"].ToString()=="ComboBox" && (pazaramaSpecControls[a] as ComboBox).SelectedValue==null)
                     {
                         r = false; // выключаем отправку в МП
                     }
@@ -193,11 +193,11 @@ namespace ixvivia
                 }
 
                 int a = 0;
-                foreach (DataRow item in KhuF66aZHX1.Rows)
+                foreach (DataRow item in vodafonemallSpecTable.Rows)
                 {
-                    // Row a in KhuF66aZHX1 describes control a in bSdF61kFMBE; only rows typed
+                    // Row a in vodafonemallSpecTable describes control a in vodafonemallSpecControls; only rows typed
                     // "ComboBox" are required.
-                    if (item["type"].ToString() == "ComboBox" && (bSdF61kFMBE[a] as System.Windows.Controls.ComboBox).Text == "")
+                    if (item["type"].ToString() == "ComboBox" && (vodafonemallSpecControls[a] as System.Windows.Controls.ComboBox).Text == "")
                     {
                         r = false; // выключаем отправку в МП
                     }
@@ -225,11 +225,11 @@ namespace ixvivia
                 }
 
                 int a = 0;
-                foreach (DataRow item in sEcF6iVS7rY.Rows)
+                foreach (DataRow item in nevadeSpecTable.Rows)
                 {
-                    // Row a in sEcF6iVS7rY describes control a in L9ZF6dYtEXU; only rows typed
+                    // Row a in nevadeSpecTable describes control a in nevadeSpecControls; only rows typed
                     // "ComboBox" are required.
-                    if (item["type"].ToString() == "ComboBox" && (L9ZF6dYtEXU[a] as ComboBox).Text == "")
+                    if (item["type"].ToString() == "ComboBox" && (nevadeSpecControls[a] as ComboBox).Text == "")
                     {
                         r = false; // выключаем отправку в МП
                     }
@@ -251,7 +251,7 @@ namespace ixvivia
                 // Rows are keyed by product_id, so nothing is saved until the product has one.
                 if (product_id == 0) return; // Если это новый товар , пропускем
 
-                if (EB0FXWfiiAq == null) return; // Если нет данных, то пропускаем
+                if (ggSpecControls == null) return; // Если нет данных, то пропускаем
 
                 int n = 0;
 
@@ -262,36 +262,36 @@ namespace ixvivia
                 // Runs once for this product before the loop, so it happens before any attribute
                 // row is written below.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.msq6kYtI7Z(product_id);
-                foreach (Object item in EB0FXWfiiAq)
+                foreach (Object item in ggSpecControls)
                 {
 
                     values["product_id"] = product_id;
-                    values["key_id"] = O1OFXI8dp0q.Rows[n]["key_id"].ToString();
-                    values["callback_key_name"] = O1OFXI8dp0q.Rows[n]["key_name"].ToString();
+                    values["key_id"] = ggSpecTable.Rows[n]["key_id"].ToString();
+                    values["callback_key_name"] = ggSpecTable.Rows[n]["key_name"].ToString();
 
                     // Type names are compared case-sensitively, so "Combobox" and "ListBox" must
                     // match the stored type text exactly.
-                    if (O1OFXI8dp0q.Rows[n]["type"].ToString() == "Combobox")
+                    if (ggSpecTable.Rows[n]["type"].ToString() == "Combobox")
                     {
-                        values["value_text"] = ((EB0FXWfiiAq[n] as ComboBox).Text);
+                        values["value_text"] = ((ggSpecControls[n] as ComboBox).Text);
                     }
 
-                    if (O1OFXI8dp0q.Rows[n]["type"].ToString() == "Combobox_data")
+                    if (ggSpecTable.Rows[n]["type"].ToString() == "Combobox_data")
                     {
-                        values["value_text"] = ((EB0FXWfiiAq[n] as ComboBox).Text);
+                        values["value_text"] = ((ggSpecControls[n] as ComboBox).Text);
                     }
 
-                    if (O1OFXI8dp0q.Rows[n]["type"].ToString() == "Textbox")
+                    if (ggSpecTable.Rows[n]["type"].ToString() == "Textbox")
                     {
-                        values["value_text"] = ((EB0FXWfiiAq[n] as TextBox).Text);
+                        values["value_text"] = ((ggSpecControls[n] as TextBox).Text);
                     }
 
                     // Для списка сохраняем каждое выбранное значение
-                    if (O1OFXI8dp0q.Rows[n]["type"].ToString() == "ListBox")
+                    if (ggSpecTable.Rows[n]["type"].ToString() == "ListBox")
                     {
                         // One row is written per selected item under the same key_id; a list with
                         // nothing selected writes no row for that key.
-                        foreach (DataRowView item2 in (EB0FXWfiiAq[n] as ListBox).SelectedItems)
+                        foreach (DataRowView item2 in (ggSpecControls[n] as ListBox).SelectedItems)
                         {
                             values["value_text"] = item2["value"];
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(values);
@@ -444,7 +444,7 @@ namespace ixvivia
             {
                 if (product_id == 0) return; // Если это новый товар , пропускем
 
-                if (hyYFXGKhSql == null) return; // Если нет данных, то пропускаем
+                if (lamodaSpecControls == null) return; // Если нет данных, то пропускаем
 
                 int n = 0;
 
@@ -452,17 +452,17 @@ namespace ixvivia
 
                 // Runs once for this product before the attribute rows are written.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nwe668iXNW(product_id);
-                foreach (Object item in hyYFXGKhSql)
+                foreach (Object item in lamodaSpecControls)
                 {
 
                     values["product_id"] = product_id;
-                    // QULFXwYmvwW.Rows[n] describes the control at the same position in
-                    // hyYFXGKhSql, so both lists must be built in the same order.
-                    values["aliexpress_values_atributes_id"] = QULFXwYmvwW.Rows[n]["aliexpress_values_atributes_id"].ToString();
-                    values["menu_name"] = QULFXwYmvwW.Rows[n]["menu_name"].ToString();
+                    // lamodaSpecTable.Rows[n] describes the control at the same position in
+                    // lamodaSpecControls, so both lists must be built in the same order.
+                    values["aliexpress_values_atributes_id"] = lamodaSpecTable.Rows[n]["aliexpress_values_atributes_id"].ToString();
+                    values["menu_name"] = lamodaSpecTable.Rows[n]["menu_name"].ToString();
 
                     // Для списка с комбо боксами
-                    if (QULFXwYmvwW.Rows[n]["type"].ToString() == "combobox")
+                    if (lamodaSpecTable.Rows[n]["type"].ToString() == "combobox")
                     {
                         // The stored value is SelectedValue, not the displayed text, so it depends
                         // on the combo box's SelectedValuePath.
@@ -470,24 +470,24 @@ namespace ixvivia
                     }
 
                     // Дополнительные списки комбобоксов
-                    if (QULFXwYmvwW.Rows[n]["type"].ToString() == "combobox_data")
+                    if (lamodaSpecTable.Rows[n]["type"].ToString() == "combobox_data")
                     {
                         values["aliexpress_value"] = (item as System.Windows.Controls.ComboBox).SelectedValue;
                     }
 
-                    if (QULFXwYmvwW.Rows[n]["type"].ToString() == "checkbox")
+                    if (lamodaSpecTable.Rows[n]["type"].ToString() == "checkbox")
                     {
                         // A nullable bool is stored as the value, taken straight from IsChecked.
                         values["aliexpress_value"] = (item as System.Windows.Controls.CheckBox).IsChecked;
                     }
 
-                    if (QULFXwYmvwW.Rows[n]["type"].ToString() == "String")
+                    if (lamodaSpecTable.Rows[n]["type"].ToString() == "String")
                     {
                         values["aliexpress_value"] = ((item as System.Windows.Controls.TextBox).Text);
                     }
 
                     // Для остального текст бокса
-                    if (QULFXwYmvwW.Rows[n]["type"].ToString() == "textbox")
+                    if (lamodaSpecTable.Rows[n]["type"].ToString() == "textbox")
                     {
                         values["aliexpress_value"] = ((item as System.Windows.Controls.TextBox).Text);
                     }

@@ -40,39 +40,39 @@ namespace ixvivia {
             // SelectionChanged bubbles up from combo boxes and lists inside the tab. The Source
             // check makes only a real tab switch load anything. The null check limits loading to
             // the first visit, and the empty-table check skips new products that have no row yet.
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && J7NFXq9qkWM == null) {
-                zy2Flaur6T9(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && J7NFXq9qkWM == null) {
+                zy2Flaur6T9(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
             }
         }
 
         private void AliniyorTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && EikFX8t95Xd == null) {
-                gfHFl7nrERX(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && EikFX8t95Xd == null) {
+                gfHFl7nrERX(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
             }
         }
 
         private void AttributeTab3_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && Ov6FXag35Wq == null) {
-                lAcFlfSjNrb(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && Ov6FXag35Wq == null) {
+                lAcFlfSjNrb(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
             }
         }
 
         private void AttributeTab4_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && anEF6SpLWdd == null) {
-                ShowProps(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517531012)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && bisifiratSpecTable == null) {
+                ShowProps(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517531012)].ToString()));
             }
         }
 
         private void AttributeTab5_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && uFyF6kjhJ8i == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && pazaramaSpecTable == null) {
                 // This loader takes the raw column text rather than a converted long.
-                ShowProps_pazarama(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059991534)].ToString());
+                ShowProps_pazarama(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059991534)].ToString());
             }
         }
 
         private void AttributeTab6_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && KhuF66aZHX1 == null) {
-                ShowProps_vodafone(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382394918)].ToString());
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && vodafonemallSpecTable == null) {
+                ShowProps_vodafone(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382394918)].ToString());
             }
         }
     }

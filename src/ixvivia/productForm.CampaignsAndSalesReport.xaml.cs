@@ -92,11 +92,11 @@ namespace ixvivia
             // change is acted on, otherwise every picker selection would rebuild the panel.
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0)
+                if (productRecord != null && productRecord.Rows.Count > 0)
                 {
                     // The category is taken from the first row's "odc" column. With no rows the
                     // panel keeps what it already shows.
-                    LB_ETSYSPE_STORE(genel.longConvert(FEyF34x7ZXY.Rows[0]["odc"].ToString()));
+                    LB_ETSYSPE_STORE(genel.longConvert(productRecord.Rows[0]["odc"].ToString()));
                 }
             }
         }
@@ -136,15 +136,15 @@ namespace ixvivia
         {
             try
             {
-                RFFF6tutBAe = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsyCategorySpecs(iddd);
+                etsySpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsyCategorySpecs(iddd);
 
                 // The two arrays are sized to the spec row count and filled in the same order, so
                 // index N of the labels belongs to index N of the combos. The panel loop below
                 // relies on this pairing.
-                pnoF6eJyN8K = new object[RFFF6tutBAe.Rows.Count];
-                sE6F6vRK54A = new Label[RFFF6tutBAe.Rows.Count];
+                etsySpecControls = new object[etsySpecTable.Rows.Count];
+                etsySpecLabels = new Label[etsySpecTable.Rows.Count];
                 int sayac = 0;
-                foreach (DataRow dr in RFFF6tutBAe.Rows)
+                foreach (DataRow dr in etsySpecTable.Rows)
                 {
                     // Reads the value already stored for this product and spec so the picker can
                     // open with it preselected. With no stored row the picker opens with nothing
@@ -152,38 +152,38 @@ namespace ixvivia
                     DataTable DT_DVC = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductEtsySpecValue(id, dr["id"].ToString());
 
                     // Alanları DataView olarak al
-                    pnoF6eJyN8K[sayac] = new ComboBox();
-                    (pnoF6eJyN8K[sayac] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsySpecValues(genel.longConvert(dr["etsy_taxonomy_id"].ToString()), genel.longConvert(dr["id"].ToString())).DefaultView;
-                    (pnoF6eJyN8K[sayac] as ComboBox).DisplayMemberPath = "name";
-                    (pnoF6eJyN8K[sayac] as ComboBox).SelectedValuePath = "type_id";
+                    etsySpecControls[sayac] = new ComboBox();
+                    (etsySpecControls[sayac] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsySpecValues(genel.longConvert(dr["etsy_taxonomy_id"].ToString()), genel.longConvert(dr["id"].ToString())).DefaultView;
+                    (etsySpecControls[sayac] as ComboBox).DisplayMemberPath = "name";
+                    (etsySpecControls[sayac] as ComboBox).SelectedValuePath = "type_id";
                     // The stored type_id is matched against the SelectedValuePath ("type_id") of
                     // the option list. A value not in the list leaves the picker with nothing
                     // selected.
                     if (DT_DVC.Rows.Count > 0 && DT_DVC.Rows[0]["type_id"] != "")
                     {
-                        (pnoF6eJyN8K[sayac] as ComboBox).SelectedValue = DT_DVC.Rows[0]["type_id"];
+                        (etsySpecControls[sayac] as ComboBox).SelectedValue = DT_DVC.Rows[0]["type_id"];
                     }
-                    (pnoF6eJyN8K[sayac] as ComboBox).IsEditable = true;
-                    (pnoF6eJyN8K[sayac] as ComboBox).Width = 200;
-                    (pnoF6eJyN8K[sayac] as ComboBox).Height = 23;
-                    (pnoF6eJyN8K[sayac] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                    (pnoF6eJyN8K[sayac] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                    (etsySpecControls[sayac] as ComboBox).IsEditable = true;
+                    (etsySpecControls[sayac] as ComboBox).Width = 200;
+                    (etsySpecControls[sayac] as ComboBox).Height = 23;
+                    (etsySpecControls[sayac] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                    (etsySpecControls[sayac] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
 
-                    sE6F6vRK54A[sayac] = new Label();
-                    sE6F6vRK54A[sayac].Content = dr["display_name"];
-                    sE6F6vRK54A[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                    sE6F6vRK54A[sayac].VerticalAlignment = VerticalAlignment.Top;
-                    sE6F6vRK54A[sayac].Width = 200;
-                    sE6F6vRK54A[sayac].Height = 23;
+                    etsySpecLabels[sayac] = new Label();
+                    etsySpecLabels[sayac].Content = dr["display_name"];
+                    etsySpecLabels[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                    etsySpecLabels[sayac].VerticalAlignment = VerticalAlignment.Top;
+                    etsySpecLabels[sayac].Width = 200;
+                    etsySpecLabels[sayac].Height = 23;
                     sayac++;
                 }
                 int sayac2 = 0;
                 // Clearing first stops pickers from an earlier category staying on screen. Each
                 // label is added just before its combo, so they show as label/combo pairs.
                 stac_etsy_spec.Children.Clear();
-                foreach (ComboBox combo in pnoF6eJyN8K)
+                foreach (ComboBox combo in etsySpecControls)
                 {
-                    stac_etsy_spec.Children.Add(sE6F6vRK54A[sayac2]);
+                    stac_etsy_spec.Children.Add(etsySpecLabels[sayac2]);
                     stac_etsy_spec.Children.Add(combo);
                     sayac2++;
                 }

@@ -1,33 +1,33 @@
 namespace ixvivia {
     public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector {
         private void AttributeTab7_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && sEcF6iVS7rY == null) {
-                ShowProps_nevade(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && nevadeSpecTable == null) {
+                ShowProps_nevade(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
             }
         }
 
         private void ZalratraTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && STlF6WXNP8e == null) {
-                load_category_zalratra(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && zalratraSpecTable == null) {
+                load_category_zalratra(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
             }
         }
 
         private void AttributeTab8_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && BKkF6aJ7HST == null) {
-                findyapisepetispecs(genel.longConvert(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && yapisepetiSpecTable == null) {
+                findyapisepetispecs(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
             }
         }
 
         private void AttributeTab9_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && bGHF6VuHwEm == null) {
-                findsumkaspecs(FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && sumkaSpecTable == null) {
+                findsumkaspecs(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
             }
         }
 
         private void TelvarelTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             // Unlike the other tabs, Telvarel attributes are re-read on every tab switch while a
             // category is set, not cached after the first load.
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && telvarel_category.Text != "") {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && telvarel_category.Text != "") {
                 telvarelAttributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTelvarelAttributes(telvarel_category.Text);
                 ShowTelvarelAttributes();
             }
@@ -187,7 +187,7 @@ namespace ixvivia {
             if (c_category.Text != "") {
                 // The selected value comes from the product row, not from the current text. The
                 // text only decides whether a selection is restored at all.
-                c_category.SelectedValue = (object)FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26899466)].ToString();
+                c_category.SelectedValue = (object)productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26899466)].ToString();
             }
         }
 
@@ -265,7 +265,7 @@ namespace ixvivia {
         }
 
         private void FloTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && dt_flo_spec == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && dt_flo_spec == null) {
                 // The Flo loader uses the category box text, not the product row, so unsaved
                 // category edits are honored.
                 create_flo_spec(genel.longConvert(flo_category.Text));

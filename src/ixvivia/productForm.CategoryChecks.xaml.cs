@@ -20,28 +20,28 @@ namespace ixvivia
         {
             try
             {
-                STlF6WXNP8e = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratraCatSpecs(token);
+                zalratraSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratraCatSpecs(token);
                 // Controls and labels are sized one per spec row, and both are filled by position.
-                ksiF69nfTiD = new object[STlF6WXNP8e.Rows.Count];
-                F5TF6IFoJbl = new Label[STlF6WXNP8e.Rows.Count];
+                zalratraSpecControls = new object[zalratraSpecTable.Rows.Count];
+                zalratraSpecLabels = new Label[zalratraSpecTable.Rows.Count];
 
                 int sira = 0;
-                foreach (DataRow row in STlF6WXNP8e.Rows)
+                foreach (DataRow row in zalratraSpecTable.Rows)
                 {
                     DataTable dt_zalratra_specs_value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBrandCatSpecValue(id, row["variantSetName"].ToString(), 0);
 
-                    ksiF69nfTiD[sira] = new ComboBox();
+                    zalratraSpecControls[sira] = new ComboBox();
 
                     string selectedValue = "";
 
-                    ((ComboBox)ksiF69nfTiD[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecZalratraValues(row["variantSetName"].ToString()).DefaultView;
-                    ((ComboBox)ksiF69nfTiD[sira]).IsTextSearchEnabled = false;
-                    ((ComboBox)ksiF69nfTiD[sira]).DataContext = row["variantSetName"].ToString();
+                    ((ComboBox)zalratraSpecControls[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecZalratraValues(row["variantSetName"].ToString()).DefaultView;
+                    ((ComboBox)zalratraSpecControls[sira]).IsTextSearchEnabled = false;
+                    ((ComboBox)zalratraSpecControls[sira]).DataContext = row["variantSetName"].ToString();
 
-                    ((ComboBox)ksiF69nfTiD[sira]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(zalratra_comboBox_TextChanged));
+                    ((ComboBox)zalratraSpecControls[sira]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(zalratra_comboBox_TextChanged));
 
-                    ((ComboBox)ksiF69nfTiD[sira]).DisplayMemberPath = "value";
-                    ((ComboBox)ksiF69nfTiD[sira]).SelectedValuePath = "value";
+                    ((ComboBox)zalratraSpecControls[sira]).DisplayMemberPath = "value";
+                    ((ComboBox)zalratraSpecControls[sira]).SelectedValuePath = "value";
 
                     // The saved value is matched against the "value" column set in
                     // SelectedValuePath. A saved value that is not in the list leaves nothing
@@ -54,26 +54,26 @@ namespace ixvivia
                         // match an empty item.
                         if (selectedValue != "")
                         {
-                            ((ComboBox)ksiF69nfTiD[sira]).SelectedValue = selectedValue;
+                            ((ComboBox)zalratraSpecControls[sira]).SelectedValue = selectedValue;
                         }
                     }
 
-                    ((ComboBox)ksiF69nfTiD[sira]).IsEditable = true;
-                    ((ComboBox)ksiF69nfTiD[sira]).Width = 200.00;
-                    ((ComboBox)ksiF69nfTiD[sira]).Height = 23.00;
-                    ((ComboBox)ksiF69nfTiD[sira]).HorizontalAlignment = HorizontalAlignment.Left;
-                    ((ComboBox)ksiF69nfTiD[sira]).VerticalAlignment = VerticalAlignment.Top;
+                    ((ComboBox)zalratraSpecControls[sira]).IsEditable = true;
+                    ((ComboBox)zalratraSpecControls[sira]).Width = 200.00;
+                    ((ComboBox)zalratraSpecControls[sira]).Height = 23.00;
+                    ((ComboBox)zalratraSpecControls[sira]).HorizontalAlignment = HorizontalAlignment.Left;
+                    ((ComboBox)zalratraSpecControls[sira]).VerticalAlignment = VerticalAlignment.Top;
 
-                    F5TF6IFoJbl[sira] = new Label();
+                    zalratraSpecLabels[sira] = new Label();
                     // The label shows the name, then " *" if mandatory, then " (çoklanabilir)" if
                     // multi-valued. For example, a mandatory multi-valued "Renk" shows as "Renk *
                     // (çoklanabilir)".
-                    F5TF6IFoJbl[sira].Content = row["variantSetName"]?.ToString() + (row["mandatory"].ToString() == "1" ? " *" : "") + (row["multiValue"].ToString() == "1" ? " (çoklanabilir)" : "");
+                    zalratraSpecLabels[sira].Content = row["variantSetName"]?.ToString() + (row["mandatory"].ToString() == "1" ? " *" : "") + (row["multiValue"].ToString() == "1" ? " (çoklanabilir)" : "");
 
-                    F5TF6IFoJbl[sira].HorizontalAlignment = HorizontalAlignment.Left;
-                    F5TF6IFoJbl[sira].VerticalAlignment = VerticalAlignment.Top;
-                    F5TF6IFoJbl[sira].Width = 470.00;
-                    F5TF6IFoJbl[sira].Height = 27.00;
+                    zalratraSpecLabels[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                    zalratraSpecLabels[sira].VerticalAlignment = VerticalAlignment.Top;
+                    zalratraSpecLabels[sira].Width = 470.00;
+                    zalratraSpecLabels[sira].Height = 27.00;
 
                     sira = sira + 1;
                 }
@@ -84,14 +84,14 @@ namespace ixvivia
                 // fields instead of adding to them.
                 stac_zalratra_spec.Children.Clear();
 
-                foreach (var item in ksiF69nfTiD)
+                foreach (var item in zalratraSpecControls)
                 {
                     if (item != null)
                     {
                         // The label is picked by the same counter as the control. This only stays
                         // paired while every slot holds a control. Here every row gets a ComboBox,
                         // so no slot is ever null.
-                        stac_zalratra_spec.Children.Add(F5TF6IFoJbl[sira]);
+                        stac_zalratra_spec.Children.Add(zalratraSpecLabels[sira]);
 
                         if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
@@ -123,48 +123,48 @@ namespace ixvivia
         {
             try
             {
-                vFOF6Lri5qH = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecs(category);
+                omnitronSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecs(category);
 
                 // This TextBox array is sized but never filled in this method. The controls
                 // themselves go into the object array next to it.
-                bVrF64FFaew = new TextBox[vFOF6Lri5qH.Rows.Count];
-                qGLF6MqSsFd = new object[vFOF6Lri5qH.Rows.Count];
-                yYWF6nGsDQ9 = new Label[vFOF6Lri5qH.Rows.Count];
+                omnitronSpecTextBoxes = new TextBox[omnitronSpecTable.Rows.Count];
+                omnitronSpecControls = new object[omnitronSpecTable.Rows.Count];
+                omnitronSpecLabels = new Label[omnitronSpecTable.Rows.Count];
 
                 int sira = 0;
-                foreach (DataRow row in vFOF6Lri5qH.Rows)
+                foreach (DataRow row in omnitronSpecTable.Rows)
                 {
                     DataTable dtSpecVal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecValue(id, row["cat_specs_id"].ToString());
 
                     // The type name is compared in lower case, so "Input" and "INPUT" also match.
                     if (row["cat_specs_type"].ToString().ToLower() == "input")
                     {
-                        qGLF6MqSsFd[sira] = new TextBox();
+                        omnitronSpecControls[sira] = new TextBox();
 
                         // A TextBox is pre-filled only when a non-empty value is saved. Otherwise
                         // it starts blank.
                         if (dtSpecVal.Rows.Count != 0 && dtSpecVal.Rows[0]["cat_specs_value"].ToString() != "")
                         {
-                            (qGLF6MqSsFd[sira] as TextBox).Text = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
+                            (omnitronSpecControls[sira] as TextBox).Text = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
                         }
 
-                        (qGLF6MqSsFd[sira] as TextBox).Width = 200.00;
-                        (qGLF6MqSsFd[sira] as TextBox).Height = 23.00;
-                        (qGLF6MqSsFd[sira] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (qGLF6MqSsFd[sira] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (omnitronSpecControls[sira] as TextBox).Width = 200.00;
+                        (omnitronSpecControls[sira] as TextBox).Height = 23.00;
+                        (omnitronSpecControls[sira] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (omnitronSpecControls[sira] as TextBox).VerticalAlignment = VerticalAlignment.Top;
 
-                        yYWF6nGsDQ9[sira] = new Label();
+                        omnitronSpecLabels[sira] = new Label();
                         // The same label format as the select branch: the name, " *" when
                         // mandatory and " (çoklanabilir)" when cat_specs_variant is "1".
-                        yYWF6nGsDQ9[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
-                        yYWF6nGsDQ9[sira].HorizontalAlignment = HorizontalAlignment.Left;
-                        yYWF6nGsDQ9[sira].VerticalAlignment = VerticalAlignment.Top;
-                        yYWF6nGsDQ9[sira].Width = 200.00;
-                        yYWF6nGsDQ9[sira].Height = 27.00;
+                        omnitronSpecLabels[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
+                        omnitronSpecLabels[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                        omnitronSpecLabels[sira].VerticalAlignment = VerticalAlignment.Top;
+                        omnitronSpecLabels[sira].Width = 200.00;
+                        omnitronSpecLabels[sira].Height = 27.00;
                     }
                     else if (row["cat_specs_type"].ToString().ToLower() == "select")
                     {
-                        qGLF6MqSsFd[sira] = new ComboBox();
+                        omnitronSpecControls[sira] = new ComboBox();
 
                         string spec_value = "";
                         if (dtSpecVal.Rows.Count != 0)
@@ -172,32 +172,32 @@ namespace ixvivia
                             spec_value = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
                         }
 
-                        ((ComboBox)qGLF6MqSsFd[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecValue(row["cat_specs_id"].ToString()).DefaultView;
-                        ((ComboBox)qGLF6MqSsFd[sira]).IsTextSearchEnabled = false;
-                        ((ComboBox)qGLF6MqSsFd[sira]).DataContext = row["cat_specs_id"].ToString();
-                        ((ComboBox)qGLF6MqSsFd[sira]).DisplayMemberPath = "cat_specs_value";
-                        ((ComboBox)qGLF6MqSsFd[sira]).SelectedValuePath = "cat_specs_value_id";
+                        ((ComboBox)omnitronSpecControls[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecValue(row["cat_specs_id"].ToString()).DefaultView;
+                        ((ComboBox)omnitronSpecControls[sira]).IsTextSearchEnabled = false;
+                        ((ComboBox)omnitronSpecControls[sira]).DataContext = row["cat_specs_id"].ToString();
+                        ((ComboBox)omnitronSpecControls[sira]).DisplayMemberPath = "cat_specs_value";
+                        ((ComboBox)omnitronSpecControls[sira]).SelectedValuePath = "cat_specs_value_id";
 
                         if (dtSpecVal.Rows.Count > 0)
                         {
                             if (spec_value != "")
                             {
-                                ((ComboBox)qGLF6MqSsFd[sira]).SelectedValue = spec_value;
+                                ((ComboBox)omnitronSpecControls[sira]).SelectedValue = spec_value;
                             }
                         }
 
-                        ((ComboBox)qGLF6MqSsFd[sira]).IsEditable = true;
-                        ((ComboBox)qGLF6MqSsFd[sira]).Width = 200.00;
-                        ((ComboBox)qGLF6MqSsFd[sira]).Height = 23.00;
-                        ((ComboBox)qGLF6MqSsFd[sira]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)qGLF6MqSsFd[sira]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)omnitronSpecControls[sira]).IsEditable = true;
+                        ((ComboBox)omnitronSpecControls[sira]).Width = 200.00;
+                        ((ComboBox)omnitronSpecControls[sira]).Height = 23.00;
+                        ((ComboBox)omnitronSpecControls[sira]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)omnitronSpecControls[sira]).VerticalAlignment = VerticalAlignment.Top;
 
-                        yYWF6nGsDQ9[sira] = new Label();
-                        yYWF6nGsDQ9[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
-                        yYWF6nGsDQ9[sira].HorizontalAlignment = HorizontalAlignment.Left;
-                        yYWF6nGsDQ9[sira].VerticalAlignment = VerticalAlignment.Top;
-                        yYWF6nGsDQ9[sira].Width = 350.00;
-                        yYWF6nGsDQ9[sira].Height = 27.00;
+                        omnitronSpecLabels[sira] = new Label();
+                        omnitronSpecLabels[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
+                        omnitronSpecLabels[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                        omnitronSpecLabels[sira].VerticalAlignment = VerticalAlignment.Top;
+                        omnitronSpecLabels[sira].Width = 350.00;
+                        omnitronSpecLabels[sira].Height = 27.00;
                     }
                     sira = sira + 1;
                 }
@@ -206,7 +206,7 @@ namespace ixvivia
 
                 stac_omnitron_spec.Children.Clear();
 
-                foreach (var item in qGLF6MqSsFd)
+                foreach (var item in omnitronSpecControls)
                 {
                     if (item != null)
                     {
@@ -214,7 +214,7 @@ namespace ixvivia
                         // controls. Rows whose type is neither "input" nor "select" leave a null
                         // slot in both arrays, so labels and controls stay paired only while no
                         // such row comes before them.
-                        stac_omnitron_spec.Children.Add(yYWF6nGsDQ9[sira]);
+                        stac_omnitron_spec.Children.Add(omnitronSpecLabels[sira]);
 
                         if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
@@ -259,17 +259,17 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in O1OFXI8dp0q.Rows)
+                foreach (DataRow row in ggSpecTable.Rows)
                 {
                     // The direct cast needs a boolean column. A DBNull or text value throws here,
                     // and the catch then returns whatever durum held at that point.
                     if ((bool)row["cat_specs_mandatory"])
                     {
-                        if (row["cat_specs_type"].ToString() == "select" && (EB0FXWfiiAq[sira] as ComboBox).Text == "")
+                        if (row["cat_specs_type"].ToString() == "select" && (ggSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
-                        if (row["cat_specs_type"].ToString() == "input" && (EB0FXWfiiAq[sira] as TextBox).Text == "")
+                        if (row["cat_specs_type"].ToString() == "input" && (ggSpecControls[sira] as TextBox).Text == "")
                         {
                             durum = false;
                         }
@@ -292,15 +292,15 @@ namespace ixvivia
             {
                 // A missing spec table or rows collection counts as nothing to check, so the
                 // product can be saved.
-                if (!n11.enable || Um5F3r4hSYJ == null || Um5F3r4hSYJ.Rows == null)
+                if (!n11.enable || n11CategorySpecTable == null || n11CategorySpecTable.Rows == null)
                 {
                     return true;
                 }
 
                 int sira = 0;
-                foreach (DataRow row in Um5F3r4hSYJ.Rows)
+                foreach (DataRow row in n11CategorySpecTable.Rows)
                 {
-                    if (row["cat_specs_mandatory"].ToString() == "1" && (QytFXFvwTyh[sira] as ComboBox).Text == "")
+                    if (row["cat_specs_mandatory"].ToString() == "1" && (n11CategorySpecControls[sira] as ComboBox).Text == "")
                     {
                         durum = false;
                     }
@@ -326,22 +326,22 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in IveF6KJaQFr.Rows)
+                foreach (DataRow row in modanisaSpecTable.Rows)
                 {
                     if (row["cat_specs_mandatory"].ToString() == "1")
                     {
-                        if (row["cat_specs_type"].ToString() == "select" && (TCBF6OhrfuP[sira] as ComboBox).Text == "")
+                        if (row["cat_specs_type"].ToString() == "select" && (modanisaSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
                         // Input attributes are read through a ComboBox here, while "number"
                         // attributes are read through a TextBox. Each must match the control built
                         // for that type, or the cast gives null.
-                        if (row["cat_specs_type"].ToString() == "input" && (TCBF6OhrfuP[sira] as ComboBox).Text == "")
+                        if (row["cat_specs_type"].ToString() == "input" && (modanisaSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
-                        if (row["cat_specs_type"].ToString() == "number" && (TCBF6OhrfuP[sira] as TextBox).Text == "")
+                        if (row["cat_specs_type"].ToString() == "number" && (modanisaSpecControls[sira] as TextBox).Text == "")
                         {
                             durum = false;
                         }
@@ -368,7 +368,7 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in W42F3T4ZPKM.Rows)
+                foreach (DataRow row in needionSpecTable.Rows)
                 {
                     if (row["cat_specs_mandatory"].ToString() == "1")
                     {
@@ -376,12 +376,12 @@ namespace ixvivia
                         // read as a ComboBox.
                         if (row["cat_specs_type"].ToString() == "1")
                         {
-                            if ((fbyFX2ZJQbr[sira] as TextBox).Text == "")
+                            if ((needionSpecControls[sira] as TextBox).Text == "")
                             {
                                 durum = false;
                             }
                         }
-                        else if ((fbyFX2ZJQbr[sira] as ComboBox).Text == "")
+                        else if ((needionSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
@@ -625,7 +625,7 @@ namespace ixvivia
                 // Specs are loaded on demand when the category table has rows but the spec table
                 // was never built. If the spec table is still null after this, the loop throws and
                 // the method returns true.
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && BndFXZpi1UF == null)
+                if (productRecord != null && productRecord.Rows.Count > 0 && BndFXZpi1UF == null)
                 {
                     load_category_ion(genel.longConvert(flo_category.Text));
                 }
@@ -662,7 +662,7 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in anEF6SpLWdd.Rows)
+                foreach (DataRow row in bisifiratSpecTable.Rows)
                 {
                     if (row["cat_specs_mandatory"].ToString() == "1")
                     {
@@ -672,11 +672,11 @@ namespace ixvivia
                         // null when there is no selection, and "?? ''" turns that into empty.
                         if (row["cat_specs_type"].ToString() == "select")
                         {
-                            deger = (tIBF6PoCKZe[sira] as ComboBox).SelectedValue?.ToString() ?? "";
+                            deger = (bisifiratSpecControls[sira] as ComboBox).SelectedValue?.ToString() ?? "";
                         }
                         else
                         {
-                            deger = (tIBF6PoCKZe[sira] as TextBox).Text;
+                            deger = (bisifiratSpecControls[sira] as TextBox).Text;
                         }
 
                         if (deger == "")

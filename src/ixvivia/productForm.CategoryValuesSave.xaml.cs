@@ -28,7 +28,7 @@ namespace ixvivia
 
                 // Null means no category controls were built for this form, so the stored values
                 // stay as they are.
-                if (this.fbyFX2ZJQbr == null)
+                if (this.needionSpecControls == null)
                 {
                     return;
                 }
@@ -40,15 +40,15 @@ namespace ixvivia
                 // num pairs each control with the table row at the same position. The controls
                 // must be enumerated in the same order as the rows, and there must be no more
                 // controls than rows, or Rows[num] throws.
-                foreach (object obj2 in this.fbyFX2ZJQbr)
+                foreach (object obj2 in this.needionSpecControls)
                 {
                     Hashtable hashtable3 = new Hashtable();
                     hashtable3["StockID"] = id.ToString();
-                    hashtable3["ShopID"] = this.W42F3T4ZPKM.Rows[num]["ShopID"].ToString();
-                    hashtable3["MpID"] = this.W42F3T4ZPKM.Rows[num]["MarketPlaceID"].ToString();
+                    hashtable3["ShopID"] = this.needionSpecTable.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.needionSpecTable.Rows[num]["MarketPlaceID"].ToString();
                     // Type "0" means the row was shown as a TextBox and any other value as a
                     // ComboBox. The cast throws if the control kind does not match the row's Type.
-                    if (this.W42F3T4ZPKM.Rows[num]["Type"].ToString() == "0")
+                    if (this.needionSpecTable.Rows[num]["Type"].ToString() == "0")
                     {
                         hashtable3["Value"] = ((TextBox)obj2).Text;
                     }
@@ -61,7 +61,7 @@ namespace ixvivia
                     {
                         string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
-                        hashtable4["PlatformCategoryID"] = this.W42F3T4ZPKM.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryID"] = this.needionSpecTable.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashtable4);
                         // The stored value becomes the relation id only when the query returns a
@@ -74,7 +74,7 @@ namespace ixvivia
 
                     // Type is saved with each value so the value can be read back as text or as a
                     // combo selection.
-                    hashtable3["Type"] = this.W42F3T4ZPKM.Rows[num]["Type"].ToString();
+                    hashtable3["Type"] = this.needionSpecTable.Rows[num]["Type"].ToString();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveCategoryValue(hashtable3);
                     num++;
                 }

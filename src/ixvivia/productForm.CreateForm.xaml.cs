@@ -34,12 +34,12 @@ namespace ixvivia
                 if (id > 0)
                 {
                     b_kaydet.ToolTip = "";
-                    FEyF34x7ZXY = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(id));
+                    productRecord = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(id));
                     // Every lookup reads row 0, so a product query that returns no rows throws
                     // here and the catch block handles it.
-                    categoryMapTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryMap(FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
-                    category = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategory(genel.longConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString())));
-                    categoryNameTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryNames(FEyF34x7ZXY.Rows[0]["category_name"].ToString()));
+                    categoryMapTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryMap(productRecord.Rows[0]["category_id"].ToString()));
+                    category = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategory(genel.longConvert(productRecord.Rows[0]["category_id"].ToString())));
+                    categoryNameTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryNames(productRecord.Rows[0]["category_name"].ToString()));
                     productInfoTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductInfo(id));
                 }
 
@@ -51,9 +51,9 @@ namespace ixvivia
                     variantTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getVariants(id));
                     attributeTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAttributes(id));
                     marketTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getMarkets(id));
-                    subCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSubCategories(FEyF34x7ZXY.Rows[0]["sub_category_id"].ToString()));
-                    treeCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getTreeCategories(FEyF34x7ZXY.Rows[0]["sub_category_id"].ToString()));
-                    customFieldTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomFields(FEyF34x7ZXY.Rows[0]["sub_category_id"].ToString()));
+                    subCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSubCategories(productRecord.Rows[0]["sub_category_id"].ToString()));
+                    treeCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getTreeCategories(productRecord.Rows[0]["sub_category_id"].ToString()));
+                    customFieldTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomFields(productRecord.Rows[0]["sub_category_id"].ToString()));
                     SeriNo = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSerialNumbers(id));
                     stockTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getStock(id));
                     priceTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPrices(id));

@@ -111,32 +111,32 @@ namespace ixvivia
             c_currencyType.SelectedValue = SettingsStorage.SettingsDatabase.Settings["currency"].ToString();
 
 
-            // An id above zero means an existing product. From here on FEyF34x7ZXY must hold at
+            // An id above zero means an existing product. From here on productRecord must hold at
             // least one row, since every read uses Rows[0].
             if (id > 0)
             {
                 // The stored n11_rate is a percentage turned into a multiplier: a rate of 12 gives
                 // (12 + 100) / 100 = 1.12. Both critical price values below are scaled by it.
-                float n11_rate = (genel.floatConvert(FEyF34x7ZXY.Rows[0]["n11_rate"].ToString()) + 100f) / 100f;
+                float n11_rate = (genel.floatConvert(productRecord.Rows[0]["n11_rate"].ToString()) + 100f) / 100f;
 
                 // ÜRÜN AYARLARI
-                ProductId.Content = FEyF34x7ZXY.Rows[0]["id"].ToString();
-                t_ProductCode.Text = FEyF34x7ZXY.Rows[0]["code"].ToString();
-                t_ProductName.Text = FEyF34x7ZXY.Rows[0]["title"].ToString();
-                c_category.SelectedValue = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                ProductId.Content = productRecord.Rows[0]["id"].ToString();
+                t_ProductCode.Text = productRecord.Rows[0]["code"].ToString();
+                t_ProductName.Text = productRecord.Rows[0]["title"].ToString();
+                c_category.SelectedValue = productRecord.Rows[0]["category_id"].ToString();
                 // For an existing product the title is rebuilt with its code and title, replacing
                 // the one set at the top.
-                this.Title = "Ürün Formu - user_id : " + SettingsStorage.SettingsDatabase.Settings["user_id"].ToString() + " ] - [ " + FEyF34x7ZXY.Rows[0]["code"].ToString() + " ] - [ " + FEyF34x7ZXY.Rows[0]["title"].ToString();
+                this.Title = "Ürün Formu - user_id : " + SettingsStorage.SettingsDatabase.Settings["user_id"].ToString() + " ] - [ " + productRecord.Rows[0]["code"].ToString() + " ] - [ " + productRecord.Rows[0]["title"].ToString();
                 // The product's stored VAT replaces the default chosen from settings.
-                c_kdv.Text = FEyF34x7ZXY.Rows[0]["vat"].ToString();
-                supplier = FEyF34x7ZXY.Rows[0]["supplier"].ToString();
-                sub_name.Text = FEyF34x7ZXY.Rows[0]["title_sub"].ToString();
-                sub_name2.Text = FEyF34x7ZXY.Rows[0]["title_sub2"].ToString();
-                l_supplier.Content = FEyF34x7ZXY.Rows[0]["supplier_name"].ToString();
-                l_supplier_id.Content = FEyF34x7ZXY.Rows[0]["supplier"].ToString();
+                c_kdv.Text = productRecord.Rows[0]["vat"].ToString();
+                supplier = productRecord.Rows[0]["supplier"].ToString();
+                sub_name.Text = productRecord.Rows[0]["title_sub"].ToString();
+                sub_name2.Text = productRecord.Rows[0]["title_sub2"].ToString();
+                l_supplier.Content = productRecord.Rows[0]["supplier_name"].ToString();
+                l_supplier_id.Content = productRecord.Rows[0]["supplier"].ToString();
 
                 // YURTDIŞINDAYSA BU ALANI KAPATIYORUZ
-                if (FEyF34x7ZXY.Rows[0]["supplier"].ToString() == "15000000" || FEyF34x7ZXY.Rows[0]["supplier"].ToString() == "1500000000")
+                if (productRecord.Rows[0]["supplier"].ToString() == "15000000" || productRecord.Rows[0]["supplier"].ToString() == "1500000000")
                 {
                     groupBox1.Visibility = Visibility.Collapsed;
                     tabItem3.Visibility = Visibility.Collapsed;
@@ -145,7 +145,7 @@ namespace ixvivia
                 {
                     // Price rules are reloaded when the product has no cost price or no rules are
                     // loaded yet. Otherwise the rules already in priceRuleTable are reused.
-                    if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["cost_price"].ToString()) == 0 || priceRuleTable.Rows.Count == 0)
+                    if (genel.doubleConvert(productRecord.Rows[0]["cost_price"].ToString()) == 0 || priceRuleTable.Rows.Count == 0)
                     {
                         loadPriceRules();
                     }
@@ -156,17 +156,17 @@ namespace ixvivia
                     {
                         // The cost currency is passed in because prices are worked out from the
                         // cost in its own currency.
-                        calculatePrice(FEyF34x7ZXY.Rows[0]["cost_currency"].ToString());
+                        calculatePrice(productRecord.Rows[0]["cost_currency"].ToString());
                     }
                 }
              
-                shipment_cost.Text = FEyF34x7ZXY.Rows[0]["shipment_cost"].ToString();
+                shipment_cost.Text = productRecord.Rows[0]["shipment_cost"].ToString();
                 // The flag is set only when both columns are "1". It is never set back to false
                 // here, so any earlier value stays.
-                if (FEyF34x7ZXY.Rows[0]["n11_decrease"].ToString() == "1" && FEyF34x7ZXY.Rows[0]["n11_decrease_enable"].ToString() == "1")
+                if (productRecord.Rows[0]["n11_decrease"].ToString() == "1" && productRecord.Rows[0]["n11_decrease_enable"].ToString() == "1")
                     n11DecreaseEnabled = true;
                 // DURUM
-                if (FEyF34x7ZXY.Rows[0]["status"].ToString() == "1")
+                if (productRecord.Rows[0]["status"].ToString() == "1")
                 {
                     c_status.SelectedValue = "Aktif";
                 }
@@ -176,43 +176,43 @@ namespace ixvivia
                 }
 
                 // The product's own currency replaces the default currency set above.
-                c_currencyType.SelectedValue = FEyF34x7ZXY.Rows[0]["currency"].ToString();
+                c_currencyType.SelectedValue = productRecord.Rows[0]["currency"].ToString();
 
                 // ÜRÜN TİPLERİ
-                if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "0")
+                if (productRecord.Rows[0]["product_type"].ToString() == "0")
                 {
                     product_type.SelectedValue = "Fiziksel Ürün";
                 }
-                else if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                else if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
                     product_type.SelectedValue = "Dijital Ürün";
                 }
-                else if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "2")
+                else if (productRecord.Rows[0]["product_type"].ToString() == "2")
                 {
                     product_type.SelectedValue = "Devamlı Satılan Ürün";
                 }
 
                 // The stored code must be "1" or "2" to match a packet item. Any other value
                 // leaves no packet type selected.
-                cargo_packet_type.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_packet_type"].ToString();
-                warehouse_rack_number.Text = FEyF34x7ZXY.Rows[0]["warehouse_rack_number"].ToString();
-                miad.SelectedDate = genel.jNKJ6QUJk0(FEyF34x7ZXY.Rows[0]["miad"].ToString());
+                cargo_packet_type.SelectedValue = productRecord.Rows[0]["cargo_packet_type"].ToString();
+                warehouse_rack_number.Text = productRecord.Rows[0]["warehouse_rack_number"].ToString();
+                miad.SelectedDate = genel.jNKJ6QUJk0(productRecord.Rows[0]["miad"].ToString());
 
                 // CİNSE ÖZEL
-                gtin.Text = FEyF34x7ZXY.Rows[0]["barcode2"].ToString();
-                mpn.Text = FEyF34x7ZXY.Rows[0]["barcode3"].ToString();
+                gtin.Text = productRecord.Rows[0]["barcode2"].ToString();
+                mpn.Text = productRecord.Rows[0]["barcode3"].ToString();
 
-                desi.Text = FEyF34x7ZXY.Rows[0]["desi"].ToString();
+                desi.Text = productRecord.Rows[0]["desi"].ToString();
                 // The weight box is filled from the desi2 column.
-                agirlik.Text = FEyF34x7ZXY.Rows[0]["desi2"].ToString();
-                height.Text = FEyF34x7ZXY.Rows[0]["height"].ToString();
-                width.Text = FEyF34x7ZXY.Rows[0]["width"].ToString();
-                depth.Text = FEyF34x7ZXY.Rows[0]["depth"].ToString();
-                country_of_origin.Text = FEyF34x7ZXY.Rows[0]["country_of_origin"].ToString();
-                cargo_packet_amount.Text = FEyF34x7ZXY.Rows[0]["cargo_packet_amount"].ToString();
+                agirlik.Text = productRecord.Rows[0]["desi2"].ToString();
+                height.Text = productRecord.Rows[0]["height"].ToString();
+                width.Text = productRecord.Rows[0]["width"].ToString();
+                depth.Text = productRecord.Rows[0]["depth"].ToString();
+                country_of_origin.Text = productRecord.Rows[0]["country_of_origin"].ToString();
+                cargo_packet_amount.Text = productRecord.Rows[0]["cargo_packet_amount"].ToString();
 
-                t_invoice_name.Text = FEyF34x7ZXY.Rows[0]["invoice_name"].ToString();
-                barcode.Text = FEyF34x7ZXY.Rows[0]["barcode"].ToString();
+                t_invoice_name.Text = productRecord.Rows[0]["invoice_name"].ToString();
+                barcode.Text = productRecord.Rows[0]["barcode"].ToString();
 
                 // MARKETPLACE ÖZEL
                 if (SettingsStorage.SettingsDatabase.Settings["critical_price_from_cost"].ToString() == "1")
@@ -220,375 +220,375 @@ namespace ixvivia
                     // With critical_price_from_cost set to "1", the critical price is the cost
                     // times the n11 multiplier. For example, a cost of 50 with n11_rate 1.12 shows
                     // "56.00".
-                    critical_price.Text = (genel.floatConvert(FEyF34x7ZXY.Rows[0]["cost_price"].ToString()) * n11_rate).ToString("0.00");
+                    critical_price.Text = (genel.floatConvert(productRecord.Rows[0]["cost_price"].ToString()) * n11_rate).ToString("0.00");
                 }
                 else
                 {                  
                     // Otherwise the text box shows the stored currency-side critical price, and
                     // the label beside it shows critical_price scaled by the n11 multiplier.
-                    critical_price.Text = FEyF34x7ZXY.Rows[0]["critical_price_currency"].ToString();
-                    critical_price_inclueded.Content = (genel.floatConvert(FEyF34x7ZXY.Rows[0]["critical_price"].ToString()) * n11_rate).ToString("0.00");
+                    critical_price.Text = productRecord.Rows[0]["critical_price_currency"].ToString();
+                    critical_price_inclueded.Content = (genel.floatConvert(productRecord.Rows[0]["critical_price"].ToString()) * n11_rate).ToString("0.00");
                 }
                 // Marketplace-specific fields are filled only for marketplaces switched on in the
                 // user settings. The rest keep whatever the window starts with.
                 if (SettingsStorage.SettingsDatabase.Settings["eanship"].ToString() == "1")
                 {
-                    eanship_category.Text = FEyF34x7ZXY.Rows[0]["eanship_category"].ToString();
+                    eanship_category.Text = productRecord.Rows[0]["eanship_category"].ToString();
                 }
                 if (SettingsStorage.SettingsDatabase.Settings["bamilo"].ToString() == "1")
                 {
-                    bamilo_price.Text = FEyF34x7ZXY.Rows[0]["bamilo_price"].ToString();
-                    bamilo_price2.Text = FEyF34x7ZXY.Rows[0]["bamilo_price2"].ToString();
+                    bamilo_price.Text = productRecord.Rows[0]["bamilo_price"].ToString();
+                    bamilo_price2.Text = productRecord.Rows[0]["bamilo_price2"].ToString();
                 }
                 if (SettingsStorage.SettingsDatabase.Settings["lamoda"].ToString() == "1")
                 {
-                    lamoda_price.Text = FEyF34x7ZXY.Rows[0]["lamoda_price"].ToString();
-                    lamoda_price2.Text = FEyF34x7ZXY.Rows[0]["lamoda_price2"].ToString();
+                    lamoda_price.Text = productRecord.Rows[0]["lamoda_price"].ToString();
+                    lamoda_price2.Text = productRecord.Rows[0]["lamoda_price2"].ToString();
                 }
                 if (SettingsStorage.SettingsDatabase.Settings["ozon"].ToString() == "1")
                 {
-                    ozon_category.Text = FEyF34x7ZXY.Rows[0]["ozon_category"].ToString();
+                    ozon_category.Text = productRecord.Rows[0]["ozon_category"].ToString();
                     // Each tick is true only for the exact string "1". Any other value, including
                     // an empty one, leaves it unticked.
-                    ck_send_ozon.IsChecked = FEyF34x7ZXY.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
+                    ck_send_ozon.IsChecked = productRecord.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
                 }
                 if (SettingsStorage.SettingsDatabase.Settings["rozetka"].ToString() == "1")
                 {
-                    rozetka_category.Text = FEyF34x7ZXY.Rows[0]["rozetka_category"].ToString();
-                    rozetka_price.Text = FEyF34x7ZXY.Rows[0]["rozetka_price"].ToString();
-                    rozetka_price2.Text = FEyF34x7ZXY.Rows[0]["rozetka_price2"].ToString();
+                    rozetka_category.Text = productRecord.Rows[0]["rozetka_category"].ToString();
+                    rozetka_price.Text = productRecord.Rows[0]["rozetka_price"].ToString();
+                    rozetka_price2.Text = productRecord.Rows[0]["rozetka_price2"].ToString();
                 }
                 if (SettingsStorage.SettingsDatabase.Settings["cdiscount"].ToString() == "1")
                 {
-                    cdiscount_price.Text = FEyF34x7ZXY.Rows[0]["cdiscount_price"].ToString();
-                    cdiscount_price2.Text = FEyF34x7ZXY.Rows[0]["cdiscount_price2"].ToString();
+                    cdiscount_price.Text = productRecord.Rows[0]["cdiscount_price"].ToString();
+                    cdiscount_price2.Text = productRecord.Rows[0]["cdiscount_price2"].ToString();
                 }
 
                 // FİYAT & STOK AYARALARI
-                no_update_category.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_category"].ToString() == "1" ? true : false;
-                no_update_name.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_name"].ToString() == "1" ? true : false;
-                no_update_description.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_description"].ToString() == "1" ? true : false;
-                no_update_price.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_price"].ToString() == "1" ? true : false;
-                no_update_picture.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_picture"].ToString() == "1" ? true : false;
-                no_update_quantity.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_quantity"].ToString() == "1" ? true : false;
-                no_update_status.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_status"].ToString() == "1" ? true : false;
-                no_update_barcode.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_barcode"].ToString() == "1" ? true : false;
+                no_update_category.IsChecked = productRecord.Rows[0]["no_update_category"].ToString() == "1" ? true : false;
+                no_update_name.IsChecked = productRecord.Rows[0]["no_update_name"].ToString() == "1" ? true : false;
+                no_update_description.IsChecked = productRecord.Rows[0]["no_update_description"].ToString() == "1" ? true : false;
+                no_update_price.IsChecked = productRecord.Rows[0]["no_update_price"].ToString() == "1" ? true : false;
+                no_update_picture.IsChecked = productRecord.Rows[0]["no_update_picture"].ToString() == "1" ? true : false;
+                no_update_quantity.IsChecked = productRecord.Rows[0]["no_update_quantity"].ToString() == "1" ? true : false;
+                no_update_status.IsChecked = productRecord.Rows[0]["no_update_status"].ToString() == "1" ? true : false;
+                no_update_barcode.IsChecked = productRecord.Rows[0]["no_update_barcode"].ToString() == "1" ? true : false;
                 // Some checkbox names differ from their columns: gtin reads no_update_unit2, desi
                 // reads no_update_unit, brand reads no_update_vendor, and mpn (line 241) reads
                 // no_update_size.
-                no_update_gtin.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_unit2"].ToString() == "1" ? true : false;
-                no_update_desi.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_unit"].ToString() == "1" ? true : false;
-                no_update_brand.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_vendor"].ToString() == "1" ? true : false;
-                quantity2_enable.IsChecked = FEyF34x7ZXY.Rows[0]["quantity2_enable"].ToString() == "1" ? true : false;
-                critical_stock_enable.IsChecked = FEyF34x7ZXY.Rows[0]["critical_stock_enable"].ToString() == "1" ? true : false;
-                critical_stock.Text = FEyF34x7ZXY.Rows[0]["critical_stock"].ToString();
-                smart_price_enable.IsChecked = FEyF34x7ZXY.Rows[0]["smart_price_enable"].ToString() == "1" ? true : false;
-                no_update_mpn.IsChecked = FEyF34x7ZXY.Rows[0]["no_update_size"].ToString() == "1" ? true : false;
+                no_update_gtin.IsChecked = productRecord.Rows[0]["no_update_unit2"].ToString() == "1" ? true : false;
+                no_update_desi.IsChecked = productRecord.Rows[0]["no_update_unit"].ToString() == "1" ? true : false;
+                no_update_brand.IsChecked = productRecord.Rows[0]["no_update_vendor"].ToString() == "1" ? true : false;
+                quantity2_enable.IsChecked = productRecord.Rows[0]["quantity2_enable"].ToString() == "1" ? true : false;
+                critical_stock_enable.IsChecked = productRecord.Rows[0]["critical_stock_enable"].ToString() == "1" ? true : false;
+                critical_stock.Text = productRecord.Rows[0]["critical_stock"].ToString();
+                smart_price_enable.IsChecked = productRecord.Rows[0]["smart_price_enable"].ToString() == "1" ? true : false;
+                no_update_mpn.IsChecked = productRecord.Rows[0]["no_update_size"].ToString() == "1" ? true : false;
 
                 // PAZARYERİ AYARLARI
 
                 if (SettingsStorage.SettingsDatabase.Settings["send_xml"].ToString() == "1" || SettingsStorage.SettingsDatabase.Settings["xml_export"].ToString() == "1")
                 {
-                    ck_send_xml.IsChecked = FEyF34x7ZXY.Rows[0]["send_xml"].ToString() == "1" ? true : false;
+                    ck_send_xml.IsChecked = productRecord.Rows[0]["send_xml"].ToString() == "1" ? true : false;
                 }
 
                 // This tick is loaded for every product, with no setting check.
-                ck_send_eticaret.IsChecked = FEyF34x7ZXY.Rows[0]["send_eticaret"].ToString() == "1" ? true : false;
+                ck_send_eticaret.IsChecked = productRecord.Rows[0]["send_eticaret"].ToString() == "1" ? true : false;
 
                 if (SettingsStorage.SettingsDatabase.Settings["flo"].ToString() == "1")
                 {
-                    send_flo.IsChecked = FEyF34x7ZXY.Rows[0]["send_flo"].ToString() == "1" ? true : false;
+                    send_flo.IsChecked = productRecord.Rows[0]["send_flo"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["n11"].ToString() == "1")
                 {
-                    ck_send_n11.IsChecked = FEyF34x7ZXY.Rows[0]["send_n11"].ToString() == "1" ? true : false;
+                    ck_send_n11.IsChecked = productRecord.Rows[0]["send_n11"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["needion"].ToString() == "1")
                 {
                     // The needion tick is read from the send_necixx column.
-                    send_needion.IsChecked = FEyF34x7ZXY.Rows[0]["send_necixx"].ToString() == "1" ? true : false;
+                    send_needion.IsChecked = productRecord.Rows[0]["send_necixx"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["aliniyor"].ToString() == "1")
                 {
-                    send_aliniyor.IsChecked = FEyF34x7ZXY.Rows[0]["send_aliniyor"].ToString() == "1" ? true : false;
+                    send_aliniyor.IsChecked = productRecord.Rows[0]["send_aliniyor"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["n11pro"].ToString() == "1")
                 {
-                    send_n11pro.IsChecked = FEyF34x7ZXY.Rows[0]["send_n11pro"].ToString() == "1" ? true : false;
+                    send_n11pro.IsChecked = productRecord.Rows[0]["send_n11pro"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["novadan"].ToString() == "1")
                 {
-                    send_novadan.IsChecked = FEyF34x7ZXY.Rows[0]["send_novadan"].ToString() == "1" ? true : false;
-                    novadan_front.IsChecked = FEyF34x7ZXY.Rows[0]["novadan_promotion"].ToString() == "1" ? true : false;
-                    novadan_maxsale.Text = FEyF34x7ZXY.Rows[0]["novadan_max_sale"].ToString();
-                    novadan_optionToProduct.IsChecked = FEyF34x7ZXY.Rows[0]["novadan_option"].ToString() == "1" ? true : false;
+                    send_novadan.IsChecked = productRecord.Rows[0]["send_novadan"].ToString() == "1" ? true : false;
+                    novadan_front.IsChecked = productRecord.Rows[0]["novadan_promotion"].ToString() == "1" ? true : false;
+                    novadan_maxsale.Text = productRecord.Rows[0]["novadan_max_sale"].ToString();
+                    novadan_optionToProduct.IsChecked = productRecord.Rows[0]["novadan_option"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["joom"].ToString() == "1")
                 {
-                    ck_send_joom.IsChecked = FEyF34x7ZXY.Rows[0]["send_joom"].ToString() == "1" ? true : false;
+                    ck_send_joom.IsChecked = productRecord.Rows[0]["send_joom"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["amazon"].ToString() == "1")
                 {
-                    send_amazon.IsChecked = FEyF34x7ZXY.Rows[0]["send_amazon"].ToString() == "1" ? true : false;
-                    c_amazon_optionToProduct.IsChecked = FEyF34x7ZXY.Rows[0]["amazon_option"].ToString() == "1" ? true : false;
-                    amazon_no_barcode.IsChecked = FEyF34x7ZXY.Rows[0]["amazon_no_barcode"].ToString() == "1" ? true : false;
+                    send_amazon.IsChecked = productRecord.Rows[0]["send_amazon"].ToString() == "1" ? true : false;
+                    c_amazon_optionToProduct.IsChecked = productRecord.Rows[0]["amazon_option"].ToString() == "1" ? true : false;
+                    amazon_no_barcode.IsChecked = productRecord.Rows[0]["amazon_no_barcode"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["amazon_eu"].ToString() == "1")
                 {
-                    send_amazonEu.IsChecked = FEyF34x7ZXY.Rows[0]["send_amazon_eu"].ToString() == "1" ? true : false;
-                    c_amazonEu_optionToProduct.IsChecked = FEyF34x7ZXY.Rows[0]["amazon_option_eu"].ToString() == "1" ? true : false;
+                    send_amazonEu.IsChecked = productRecord.Rows[0]["send_amazon_eu"].ToString() == "1" ? true : false;
+                    c_amazonEu_optionToProduct.IsChecked = productRecord.Rows[0]["amazon_option_eu"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["amazon_fr"].ToString() == "1")
                 {
-                    send_amazonFr.IsChecked = FEyF34x7ZXY.Rows[0]["send_amazon_fr"].ToString() == "1" ? true : false;
+                    send_amazonFr.IsChecked = productRecord.Rows[0]["send_amazon_fr"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["zoodmall"].ToString() == "1")
                 {
-                    send_zoodmall.IsChecked = FEyF34x7ZXY.Rows[0]["send_zoodmall"].ToString() == "1" ? true : false;
+                    send_zoodmall.IsChecked = productRecord.Rows[0]["send_zoodmall"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["eanship"].ToString() == "1")
                 {
-                    send_eanship.IsChecked = FEyF34x7ZXY.Rows[0]["send_eanship"].ToString() == "1" ? true : false;
+                    send_eanship.IsChecked = productRecord.Rows[0]["send_eanship"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["aliexpress"].ToString() == "1")
                 {
-                    ck_send_aliexpress.IsChecked = FEyF34x7ZXY.Rows[0]["send_aliexpress"].ToString() == "1" ? true : false;
+                    ck_send_aliexpress.IsChecked = productRecord.Rows[0]["send_aliexpress"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["aliexpress_ru"].ToString() == "1")
                 {
-                    ck_send_aliexpressRu.IsChecked = FEyF34x7ZXY.Rows[0]["send_aliexpress_ru"].ToString() == "1" ? true : false;
+                    ck_send_aliexpressRu.IsChecked = productRecord.Rows[0]["send_aliexpress_ru"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["etsy"].ToString() == "1")
                 {
-                    send_etsy.IsChecked = FEyF34x7ZXY.Rows[0]["send_etsy"].ToString() == "1" ? true : false;
+                    send_etsy.IsChecked = productRecord.Rows[0]["send_etsy"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["eptt"].ToString() == "1")
                 {
-                    ck_send_eptt.IsChecked = FEyF34x7ZXY.Rows[0]["send_eptt"].ToString() == "1" ? true : false;
+                    ck_send_eptt.IsChecked = productRecord.Rows[0]["send_eptt"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["trendyol"].ToString() == "1")
                 {
-                    ck_send_trendyol.IsChecked = FEyF34x7ZXY.Rows[0]["send_trendyol"].ToString() == "1" ? true : false;
+                    ck_send_trendyol.IsChecked = productRecord.Rows[0]["send_trendyol"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["lidyana"].ToString() == "1")
                 {
-                    ck_send_lidyana.IsChecked = FEyF34x7ZXY.Rows[0]["send_lidyana"].ToString() == "1" ? true : false;
+                    ck_send_lidyana.IsChecked = productRecord.Rows[0]["send_lidyana"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["modanisa"].ToString() == "1")
                 {
-                    ck_send_modanisa.IsChecked = FEyF34x7ZXY.Rows[0]["send_modanisa"].ToString() == "1" ? true : false;
+                    ck_send_modanisa.IsChecked = productRecord.Rows[0]["send_modanisa"].ToString() == "1" ? true : false;
                 }
                 
                 if (SettingsStorage.SettingsDatabase.Settings["zebramo"].ToString() == "1")
                 {
-                    ck_send_zebramo.IsChecked = FEyF34x7ZXY.Rows[0]["send_zebramo"].ToString() == "1" ? true : false;
+                    ck_send_zebramo.IsChecked = productRecord.Rows[0]["send_zebramo"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["morhipo"].ToString() == "1")
                 {
-                    ck_send_morhipo.IsChecked = FEyF34x7ZXY.Rows[0]["send_morhipo"].ToString() == "1" ? true : false;
+                    ck_send_morhipo.IsChecked = productRecord.Rows[0]["send_morhipo"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["birvbiry"].ToString() == "1")
                 {
-                    ck_send_birvbiry.IsChecked = FEyF34x7ZXY.Rows[0]["send_birvbiry"].ToString() == "1" ? true : false;
+                    ck_send_birvbiry.IsChecked = productRecord.Rows[0]["send_birvbiry"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["evideapazaryeri"].ToString() == "1")
                 {
-                    ck_send_evideapazaryeri.IsChecked = FEyF34x7ZXY.Rows[0]["send_evideapazaryeri"].ToString() == "1" ? true : false;
-                    evideapazaryeri_discountDateEnable.IsChecked = FEyF34x7ZXY.Rows[0]["evideapazaryeri_discountDateEnable"].ToString() == "1" ? true : false;
+                    ck_send_evideapazaryeri.IsChecked = productRecord.Rows[0]["send_evideapazaryeri"].ToString() == "1" ? true : false;
+                    evideapazaryeri_discountDateEnable.IsChecked = productRecord.Rows[0]["evideapazaryeri_discountDateEnable"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["mizu"].ToString() == "1")
                 {
-                    send_mizu.IsChecked = FEyF34x7ZXY.Rows[0]["send_mizu"].ToString() == "1" ? true : false;
+                    send_mizu.IsChecked = productRecord.Rows[0]["send_mizu"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["gg"].ToString() == "1")
                 {
-                    ck_send_gg.IsChecked = FEyF34x7ZXY.Rows[0]["send_gg"].ToString() == "1" ? true : false;
+                    ck_send_gg.IsChecked = productRecord.Rows[0]["send_gg"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["sp"].ToString() == "1")
                 {
-                    ck_send_sp.IsChecked = FEyF34x7ZXY.Rows[0]["send_sp"].ToString() == "1" ? true : false;
+                    ck_send_sp.IsChecked = productRecord.Rows[0]["send_sp"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["hepsiburada"].ToString() == "1")
                 {
-                    ck_send_hb.IsChecked = FEyF34x7ZXY.Rows[0]["send_hb"].ToString() == "1" ? true : false;
+                    ck_send_hb.IsChecked = productRecord.Rows[0]["send_hb"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["lamoda"].ToString() == "1")
                 {
-                    ck_send_lamoda.IsChecked = FEyF34x7ZXY.Rows[0]["send_lamoda"].ToString() == "1" ? true : false;
+                    ck_send_lamoda.IsChecked = productRecord.Rows[0]["send_lamoda"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["bpazar"].ToString() == "1")
                 {
-                    send_bpazar.IsChecked = FEyF34x7ZXY.Rows[0]["send_bpazar"].ToString() == "1" ? true : false;
+                    send_bpazar.IsChecked = productRecord.Rows[0]["send_bpazar"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["bamilo"].ToString() == "1")
                 {
-                    ck_send_bamilo.IsChecked = FEyF34x7ZXY.Rows[0]["send_bamilo"].ToString() == "1" ? true : false;
+                    ck_send_bamilo.IsChecked = productRecord.Rows[0]["send_bamilo"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["ozon"].ToString() == "1")
                 {
-                    ck_send_ozon.IsChecked = FEyF34x7ZXY.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
+                    ck_send_ozon.IsChecked = productRecord.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["rozetka"].ToString() == "1")
                 {
-                    ck_send_rozetka.IsChecked = FEyF34x7ZXY.Rows[0]["send_rozetka"].ToString() == "1" ? true : false;
+                    ck_send_rozetka.IsChecked = productRecord.Rows[0]["send_rozetka"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["cdiscount"].ToString() == "1")
                 {
-                    ck_send_cdiscount.IsChecked = FEyF34x7ZXY.Rows[0]["send_cdiscount"].ToString() == "1" ? true : false;
+                    ck_send_cdiscount.IsChecked = productRecord.Rows[0]["send_cdiscount"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["farmazon"].ToString() == "1")
                 {
-                    ck_send_farmazon.IsChecked = FEyF34x7ZXY.Rows[0]["send_farmazon"].ToString() == "1" ? true : false;
+                    ck_send_farmazon.IsChecked = productRecord.Rows[0]["send_farmazon"].ToString() == "1" ? true : false;
                 }
 
                 // The joom tick is loaded here under the eanship_joom setting as well, from the
                 // same send_joom column as above.
                 if (SettingsStorage.SettingsDatabase.Settings["eanship_joom"].ToString() == "1")
                 {
-                    ck_send_joom.IsChecked = FEyF34x7ZXY.Rows[0]["send_joom"].ToString() == "1" ? true : false;
+                    ck_send_joom.IsChecked = productRecord.Rows[0]["send_joom"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["omnitron"].ToString() == "1")
                 {
-                    send_omnitron.IsChecked = FEyF34x7ZXY.Rows[0]["send_omnitron"].ToString() == "1" ? true : false;
+                    send_omnitron.IsChecked = productRecord.Rows[0]["send_omnitron"].ToString() == "1" ? true : false;
                 }
 
                 // The fulfillment tick is loaded when either the shipment_warehouse or the
                 // fulfillment setting is on.
                 if (SettingsStorage.SettingsDatabase.Settings["shipment_warehouse"].ToString() == "1" || SettingsStorage.SettingsDatabase.Settings["fulfillment"].ToString() == "1")
                 {
-                    isFulfillment.IsChecked = FEyF34x7ZXY.Rows[0]["isFulfillment"].ToString() == "1" ? true : false;
+                    isFulfillment.IsChecked = productRecord.Rows[0]["isFulfillment"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["amazon_fulfillment"].ToString() == "1")
                 {
-                    is_amazon_fulfillment.IsChecked = FEyF34x7ZXY.Rows[0]["is_fulfillment_amazon"].ToString() == "1" ? true : false;
+                    is_amazon_fulfillment.IsChecked = productRecord.Rows[0]["is_fulfillment_amazon"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["narwoo"].ToString() == "1")
                 {
-                    send_narwoo.IsChecked = FEyF34x7ZXY.Rows[0]["send_narwoo"].ToString() == "1" ? true : false;
+                    send_narwoo.IsChecked = productRecord.Rows[0]["send_narwoo"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["farmaborsa"].ToString() == "1")
                 {
-                    send_farmaborsa.IsChecked = FEyF34x7ZXY.Rows[0]["send_farmaborsa"].ToString() == "1" ? true : false;
+                    send_farmaborsa.IsChecked = productRecord.Rows[0]["send_farmaborsa"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["gordumaldim"].ToString() == "1")
                 {
-                    send_gordumAldim.IsChecked = FEyF34x7ZXY.Rows[0]["send_gordumaldim"].ToString() == "1" ? true : false;
+                    send_gordumAldim.IsChecked = productRecord.Rows[0]["send_gordumaldim"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["bisifirat"].ToString() == "1")
                 {
-                    send_bisifirat.IsChecked = FEyF34x7ZXY.Rows[0]["send_bisifirat"].ToString() == "1" ? true : false;
+                    send_bisifirat.IsChecked = productRecord.Rows[0]["send_bisifirat"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["pazarama"].ToString() == "1")
                 {
-                    send_pazarama.IsChecked = FEyF34x7ZXY.Rows[0]["send_pazarama"].ToString() == "1" ? true : false;
+                    send_pazarama.IsChecked = productRecord.Rows[0]["send_pazarama"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["vodafonemall"].ToString() == "1")
                 {
-                    send_vodafonemall.IsChecked = FEyF34x7ZXY.Rows[0]["send_vodafonemall"].ToString() == "1" ? true : false;
+                    send_vodafonemall.IsChecked = productRecord.Rows[0]["send_vodafonemall"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["wish"].ToString() == "1")
                 {
-                    send_wish.IsChecked = FEyF34x7ZXY.Rows[0]["send_wish"].ToString() == "1" ? true : false;
+                    send_wish.IsChecked = productRecord.Rows[0]["send_wish"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["iyifiyat"].ToString() == "1")
                 {
-                    send_iyifiyat.IsChecked = FEyF34x7ZXY.Rows[0]["send_iyifiyat"].ToString() == "1" ? true : false;
+                    send_iyifiyat.IsChecked = productRecord.Rows[0]["send_iyifiyat"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["nevade"].ToString() == "1")
                 {
-                    send_nevade.IsChecked = FEyF34x7ZXY.Rows[0]["send_nevade"].ToString() == "1" ? true : false;
+                    send_nevade.IsChecked = productRecord.Rows[0]["send_nevade"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["turkcellpasaj"].ToString() == "1")
                 {
-                    send_turkcellpasaj.IsChecked = FEyF34x7ZXY.Rows[0]["send_turkcellpasaj"].ToString() == "1" ? true : false;
+                    send_turkcellpasaj.IsChecked = productRecord.Rows[0]["send_turkcellpasaj"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["getir"].ToString() == "1")
                 {
-                    send_getir.IsChecked = FEyF34x7ZXY.Rows[0]["send_getir"].ToString() == "1" ? true : false;
+                    send_getir.IsChecked = productRecord.Rows[0]["send_getir"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["op1001"].ToString() == "1")
                 {
-                    send_op1001.IsChecked = FEyF34x7ZXY.Rows[0]["send_op1001"].ToString() == "1" ? true : false;
+                    send_op1001.IsChecked = productRecord.Rows[0]["send_op1001"].ToString() == "1" ? true : false;
                 }
 
                 // The API tick depends on genel.apiActive rather than on a user setting.
                 if (genel.apiActive)
                 {
-                    send_api.IsChecked = FEyF34x7ZXY.Rows[0]["send_api"].ToString() == "1" ? true : false;
+                    send_api.IsChecked = productRecord.Rows[0]["send_api"].ToString() == "1" ? true : false;
                 }
 
 
                 if (SettingsStorage.SettingsDatabase.Settings["yapisepeti"].ToString() == "1")
                 {
-                    send_yapisepeti.IsChecked = FEyF34x7ZXY.Rows[0]["send_yapisepeti"].ToString() == "1" ? true : false;
+                    send_yapisepeti.IsChecked = productRecord.Rows[0]["send_yapisepeti"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["sumka"].ToString() == "1")
                 {
-                    send_sumka.IsChecked = FEyF34x7ZXY.Rows[0]["send_sumka"].ToString() == "1" ? true : false;
+                    send_sumka.IsChecked = productRecord.Rows[0]["send_sumka"].ToString() == "1" ? true : false;
                 }
                 
                 if (SettingsStorage.SettingsDatabase.Settings["etolye"].ToString() == "1")
                 {
-                    send_etolye.IsChecked = FEyF34x7ZXY.Rows[0]["send_etolye"].ToString() == "1" ? true : false;
+                    send_etolye.IsChecked = productRecord.Rows[0]["send_etolye"].ToString() == "1" ? true : false;
                 }
 
 
                 if (SettingsStorage.SettingsDatabase.Settings["zalratra"].ToString() == "1")
                 {
-                    send_zalratra.IsChecked = FEyF34x7ZXY.Rows[0]["send_zalratra"].ToString() == "1" ? true : false;
+                    send_zalratra.IsChecked = productRecord.Rows[0]["send_zalratra"].ToString() == "1" ? true : false;
                 }
 
 
                 if (SettingsStorage.SettingsDatabase.Settings["trendyolgo"].ToString() == "1")
                 {
-                    send_trendyolgo.IsChecked = FEyF34x7ZXY.Rows[0]["send_trendyolgo"].ToString() == "1" ? true : false;
+                    send_trendyolgo.IsChecked = productRecord.Rows[0]["send_trendyolgo"].ToString() == "1" ? true : false;
                 }
 
                 // Mirakl-based marketplaces come from their own settings list, not from
@@ -602,26 +602,26 @@ namespace ixvivia
 
                     if (x.integration_name == "teknosa")
                     {
-                        send_teknosa.IsChecked = FEyF34x7ZXY.Rows[0]["send_teknosa"].ToString() == "1" ? true : false;
+                        send_teknosa.IsChecked = productRecord.Rows[0]["send_teknosa"].ToString() == "1" ? true : false;
                     }
                     else if (x.integration_name == "decathlon")
                     {
-                        send_decoverse.IsChecked = FEyF34x7ZXY.Rows[0]["send_decoverse"].ToString() == "1" ? true : false;
+                        send_decoverse.IsChecked = productRecord.Rows[0]["send_decoverse"].ToString() == "1" ? true : false;
                     }
                     else if (x.integration_name == "koctas")
                     {
-                        send_koctas.IsChecked = FEyF34x7ZXY.Rows[0]["send_koctas"].ToString() == "1" ? true : false;
+                        send_koctas.IsChecked = productRecord.Rows[0]["send_koctas"].ToString() == "1" ? true : false;
                     }
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["beymen"].ToString() == "1")
                 {
-                    send_beymen.IsChecked = FEyF34x7ZXY.Rows[0]["send_beymen"].ToString() == "1" ? true : false;
+                    send_beymen.IsChecked = productRecord.Rows[0]["send_beymen"].ToString() == "1" ? true : false;
                 }
 
                 if (SettingsStorage.SettingsDatabase.Settings["idefix"].ToString() == "1")
                 {
-                    send_idefix.IsChecked = FEyF34x7ZXY.Rows[0]["send_idefix"].ToString() == "1" ? true : false;
+                    send_idefix.IsChecked = productRecord.Rows[0]["send_idefix"].ToString() == "1" ? true : false;
                 }
             }
         }

@@ -46,11 +46,11 @@ namespace ixvivia
             {
                 // The stored value is compared as a string against each item's "id", so the item
                 // ids must compare equal to that string or nothing is selected.
-                flo_cargo_firm_id.SelectedValue = FEyF34x7ZXY.Rows[0]["flo_cargo_firm_id"].ToString();
-                flo_category.Text = FEyF34x7ZXY.Rows[0]["flo_category"].ToString();
+                flo_cargo_firm_id.SelectedValue = productRecord.Rows[0]["flo_cargo_firm_id"].ToString();
+                flo_category.Text = productRecord.Rows[0]["flo_category"].ToString();
                 // Only the exact lowercase text "true" checks the box; "True", "1" or an empty
                 // cell leave it unchecked.
-                c_flo_optionToProduct.IsChecked = FEyF34x7ZXY.Rows[0]["flo_optionToProduct"].ToString() == "true";
+                c_flo_optionToProduct.IsChecked = productRecord.Rows[0]["flo_optionToProduct"].ToString() == "true";
             }
         }
     }

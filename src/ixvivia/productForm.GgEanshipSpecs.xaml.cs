@@ -26,8 +26,8 @@ namespace ixvivia
 
                  // These four arrays run in parallel, indexed by the attribute's position. The
                  // later layout loop relies on that pairing.
-                 EB0FXWfiiAq = new object[category.Count];
-                KYMFX9IsQFg = new Label[category.Count];
+                 ggSpecControls = new object[category.Count];
+                ggSpecLabels = new Label[category.Count];
                 ssOFXubbOoZ = new int[category.Count];
                  pfoFXVjGRJV= new int[category.Count];
                 int i = 0;
@@ -51,25 +51,25 @@ namespace ixvivia
                     {
                         // The Uid is "category-attribute", for example "7-12". Tag holds the array
                         // index, which ties back to the flags above.
-                        EB0FXWfiiAq[i] = new ComboBox();
-                        (EB0FXWfiiAq[i] as ComboBox).IsTextSearchEnabled = false;
-                        (EB0FXWfiiAq[i] as ComboBox).Uid= ((Newtonsoft.Json.Linq.JObject)property)["category"].ToString() + "-" + ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString();
-                        (EB0FXWfiiAq[i] as ComboBox).Tag = i;
-                        (EB0FXWfiiAq[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(gg_spec_secim_TextChanged));
-                        (EB0FXWfiiAq[i] as ComboBox).DisplayMemberPath = "value";
-                        (EB0FXWfiiAq[i] as ComboBox).SelectedValuePath = "value";
-                        (EB0FXWfiiAq[i] as ComboBox).DropDownOpened+=GG_spec_DropDownOpened;
+                        ggSpecControls[i] = new ComboBox();
+                        (ggSpecControls[i] as ComboBox).IsTextSearchEnabled = false;
+                        (ggSpecControls[i] as ComboBox).Uid= ((Newtonsoft.Json.Linq.JObject)property)["category"].ToString() + "-" + ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString();
+                        (ggSpecControls[i] as ComboBox).Tag = i;
+                        (ggSpecControls[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(gg_spec_secim_TextChanged));
+                        (ggSpecControls[i] as ComboBox).DisplayMemberPath = "value";
+                        (ggSpecControls[i] as ComboBox).SelectedValuePath = "value";
+                        (ggSpecControls[i] as ComboBox).DropDownOpened+=GG_spec_DropDownOpened;
                         // Only the first saved row is used for a single-value combo box.
                         if (dt_filter.Rows.Count > 0)
-                            (EB0FXWfiiAq[i] as ComboBox).Text = dt_filter.Rows[0]["value_val"].ToString();
+                            (ggSpecControls[i] as ComboBox).Text = dt_filter.Rows[0]["value_val"].ToString();
 
-                        (EB0FXWfiiAq[i] as ComboBox).IsEditable = true;
-                        (EB0FXWfiiAq[i] as ComboBox).Width = 200;
-                        (EB0FXWfiiAq[i] as ComboBox).Height = 23;
-                        (EB0FXWfiiAq[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (ggSpecControls[i] as ComboBox).IsEditable = true;
+                        (ggSpecControls[i] as ComboBox).Width = 200;
+                        (ggSpecControls[i] as ComboBox).Height = 23;
+                        (ggSpecControls[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
-                        (EB0FXWfiiAq[i] as ComboBox).SelectionChanged += onSelectionChanged;
+                        (ggSpecControls[i] as ComboBox).SelectionChanged += onSelectionChanged;
                     }
 
 
@@ -77,27 +77,27 @@ namespace ixvivia
                     // every saved value is pre-selected.
                     if (((Newtonsoft.Json.Linq.JObject)property)["type"].ToString() == "listboxmulti")
                     {
-                        EB0FXWfiiAq[i] = new ListBox();
-                        (EB0FXWfiiAq[i] as ListBox).SelectionMode = SelectionMode.Multiple;
-                        (EB0FXWfiiAq[i] as ListBox).ItemsSource = genel.JArrayListBox((JArray)property["value"]).DefaultView;
-                        (EB0FXWfiiAq[i] as ListBox).DisplayMemberPath = "value";
-                        (EB0FXWfiiAq[i] as ListBox).SelectedValuePath = "value";
+                        ggSpecControls[i] = new ListBox();
+                        (ggSpecControls[i] as ListBox).SelectionMode = SelectionMode.Multiple;
+                        (ggSpecControls[i] as ListBox).ItemsSource = genel.JArrayListBox((JArray)property["value"]).DefaultView;
+                        (ggSpecControls[i] as ListBox).DisplayMemberPath = "value";
+                        (ggSpecControls[i] as ListBox).SelectedValuePath = "value";
 
-                        foreach (System.Data.DataRowView sec in (EB0FXWfiiAq[i] as ListBox).Items)
+                        foreach (System.Data.DataRowView sec in (ggSpecControls[i] as ListBox).Items)
                         {
                             // Column 1 of each generated row holds the value text. It is compared
                             // as a string with the stored "value_val", so duplicates in the saved
                             // rows select the item only once.
                             if (dt_filter.Select().Where(x=>x["value_val"].ToString()== sec[1].ToString()).Count()>0)
                             {
-                                (EB0FXWfiiAq[i] as ListBox).SelectedItems.Add(sec);
+                                (ggSpecControls[i] as ListBox).SelectedItems.Add(sec);
                             }
                         }
 
-                        (EB0FXWfiiAq[i] as ListBox).Width = 200;
-                        (EB0FXWfiiAq[i] as ListBox).Height = 300;
-                        (EB0FXWfiiAq[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[i] as ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (ggSpecControls[i] as ListBox).Width = 200;
+                        (ggSpecControls[i] as ListBox).Height = 300;
+                        (ggSpecControls[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[i] as ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
 
@@ -106,17 +106,17 @@ namespace ixvivia
                     // CheckBox.
                     if (((Newtonsoft.Json.Linq.JObject)property)["type"].ToString() == "checkbox")
                     {
-                        EB0FXWfiiAq[i] = new CheckBox();
-                        (EB0FXWfiiAq[i] as CheckBox).Height = 16;
-                        (EB0FXWfiiAq[i] as CheckBox).Content = "";
-                        (EB0FXWfiiAq[i] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[i] as CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ggSpecControls[i] = new CheckBox();
+                        (ggSpecControls[i] as CheckBox).Height = 16;
+                        (ggSpecControls[i] as CheckBox).Content = "";
+                        (ggSpecControls[i] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[i] as CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
                         // The item is checked only when the stored "value" is exactly the
                         // lowercase text "true". Any other text, including "True", leaves it
                         // unchecked.
                         if (dt_filter.Rows.Count > 0)
-                            (EB0FXWfiiAq[i] as CheckBox).IsChecked = (dt_filter.Rows[0]["value"].ToString() == "true" ? true : false);
+                            (ggSpecControls[i] as CheckBox).IsChecked = (dt_filter.Rows[0]["value"].ToString() == "true" ? true : false);
                     }
 
 
@@ -126,24 +126,24 @@ namespace ixvivia
                     // pre-filled from "value_val".
                     if (((Newtonsoft.Json.Linq.JObject)property)["type"].ToString() == "inputsearch")
                     {
-                        EB0FXWfiiAq[i] = new System.Windows.Controls.TextBox();
+                        ggSpecControls[i] = new System.Windows.Controls.TextBox();
                         if (dt_filter.Rows.Count > 0)
-                            (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Text = dt_filter.Rows[0]["value_val"].ToString();
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Width = 200;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Height = 23;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (ggSpecControls[i] as System.Windows.Controls.TextBox).Text = dt_filter.Rows[0]["value_val"].ToString();
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).Width = 200;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).Height = 23;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     if (((Newtonsoft.Json.Linq.JObject)property)["type"].ToString() == "paragraph")
                     {
-                        EB0FXWfiiAq[i] = new System.Windows.Controls.TextBox();
+                        ggSpecControls[i] = new System.Windows.Controls.TextBox();
                         if (dt_filter.Rows.Count > 0)
-                            (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Text = dt_filter.Rows[0]["value_val"].ToString();
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Width = 200;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).Height = 23;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[i] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (ggSpecControls[i] as System.Windows.Controls.TextBox).Text = dt_filter.Rows[0]["value_val"].ToString();
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).Width = 200;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).Height = 23;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[i] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     string unit = "";
@@ -161,16 +161,16 @@ namespace ixvivia
                             unit = "-[" + units[0]["value"].ToString() + "] Cm";
                         }
                     } 
-                    KYMFX9IsQFg[i] = new Label();
+                    ggSpecLabels[i] = new Label();
 
                     // The label reads id, then "*" if required, then the unit. For example,
                     // attribute 12 with required true and unit 5 gives "12*-[5] Cm". The
                     // "required" field must be a JSON boolean for this cast.
-                    KYMFX9IsQFg[i].Content = ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString() + ((bool)property["required"] ? "*" : "") + unit;
-                    KYMFX9IsQFg[i].HorizontalAlignment = HorizontalAlignment.Left;
-                    KYMFX9IsQFg[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    KYMFX9IsQFg[i].Width = 400;
-                    KYMFX9IsQFg[i].Height = 27;
+                    ggSpecLabels[i].Content = ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString() + ((bool)property["required"] ? "*" : "") + unit;
+                    ggSpecLabels[i].HorizontalAlignment = HorizontalAlignment.Left;
+                    ggSpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    ggSpecLabels[i].Width = 400;
+                    ggSpecLabels[i].Height = 27;
                 
 
                     i++;
@@ -182,14 +182,14 @@ namespace ixvivia
                 // The panel is cleared first so that rebuilding for another category does not
                 // stack old fields.
                 this.stac_gg_spec.Children.Clear();
-                  foreach (var item in EB0FXWfiiAq)
+                  foreach (var item in ggSpecControls)
                 {
                     if (item == null) { xa++; continue; }
 
 
                      // Each label is added just before its input, which keeps each pair next to
                      // each other in the stack.
-                     this.stac_gg_spec.Children.Add(KYMFX9IsQFg[xa]);
+                     this.stac_gg_spec.Children.Add(ggSpecLabels[xa]);
 
 
                     // The type is matched by its exact full name, so a subclass of these controls
@@ -238,17 +238,17 @@ namespace ixvivia
         {
             try
             {
-                lZ8F6h5nJQk = eanship.getSpecs((long)tag);
+                eanshipSpecTable = eanship.getSpecs((long)tag);
 
 
 
-                bTlF6RFGjx6 = new object[lZ8F6h5nJQk.Rows.Count];
+                eanshipSpecControls = new object[eanshipSpecTable.Rows.Count];
 
-                atjF6xbRMbi = new Label[lZ8F6h5nJQk.Rows.Count];
+                eanshipSpecLabels = new Label[eanshipSpecTable.Rows.Count];
 
                 int i = 0;
 
-                foreach (System.Data.DataRow property in lZ8F6h5nJQk.Rows)
+                foreach (System.Data.DataRow property in eanshipSpecTable.Rows)
                 {
                     // These are the choices offered for this specification, shown by "val" and
                     // identified by "nameid".
@@ -267,70 +267,70 @@ namespace ixvivia
 
                         // DataContext keeps the ixviviation_id text, so the chosen value can be
                         // tied back to its specification.
-                        bTlF6RFGjx6[i] = new ComboBox();
-                        (bTlF6RFGjx6[i] as ComboBox).DataContext = property["ixviviation_id"].ToString();
-                        (bTlF6RFGjx6[i] as ComboBox).ItemsSource = dt_custom_spec.DefaultView;
-                        (bTlF6RFGjx6[i] as ComboBox).DisplayMemberPath = "val";
-                        (bTlF6RFGjx6[i] as ComboBox).SelectedValuePath = "nameid";
+                        eanshipSpecControls[i] = new ComboBox();
+                        (eanshipSpecControls[i] as ComboBox).DataContext = property["ixviviation_id"].ToString();
+                        (eanshipSpecControls[i] as ComboBox).ItemsSource = dt_custom_spec.DefaultView;
+                        (eanshipSpecControls[i] as ComboBox).DisplayMemberPath = "val";
+                        (eanshipSpecControls[i] as ComboBox).SelectedValuePath = "nameid";
                         // The saved "value" is matched against "nameid" through SelectedValuePath.
                         // If no item matches, nothing is selected.
                         if (dt_filter.Rows.Count > 0)
-                            (bTlF6RFGjx6[i] as ComboBox).SelectedValue = dt_filter.Rows[0]["value"].ToString();
+                            (eanshipSpecControls[i] as ComboBox).SelectedValue = dt_filter.Rows[0]["value"].ToString();
 
-                        (bTlF6RFGjx6[i] as ComboBox).IsEditable = true;
-                        (bTlF6RFGjx6[i] as ComboBox).Width = 200;
-                        (bTlF6RFGjx6[i] as ComboBox).Height = 23;
-                        (bTlF6RFGjx6[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (bTlF6RFGjx6[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (eanshipSpecControls[i] as ComboBox).IsEditable = true;
+                        (eanshipSpecControls[i] as ComboBox).Width = 200;
+                        (eanshipSpecControls[i] as ComboBox).Height = 23;
+                        (eanshipSpecControls[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (eanshipSpecControls[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     else
                     {
 
 
-                        bTlF6RFGjx6[i] = new ListBox();
-                        (bTlF6RFGjx6[i] as ListBox).DataContext = property["ixviviation_id"].ToString();
-                        (bTlF6RFGjx6[i] as ListBox).SelectionMode = SelectionMode.Multiple;
-                        (bTlF6RFGjx6[i] as ListBox).ItemsSource = dt_custom_spec.DefaultView;
-                        (bTlF6RFGjx6[i] as ListBox).DisplayMemberPath = "val";
-                        (bTlF6RFGjx6[i] as ListBox).SelectedValuePath = "nameid";
+                        eanshipSpecControls[i] = new ListBox();
+                        (eanshipSpecControls[i] as ListBox).DataContext = property["ixviviation_id"].ToString();
+                        (eanshipSpecControls[i] as ListBox).SelectionMode = SelectionMode.Multiple;
+                        (eanshipSpecControls[i] as ListBox).ItemsSource = dt_custom_spec.DefaultView;
+                        (eanshipSpecControls[i] as ListBox).DisplayMemberPath = "val";
+                        (eanshipSpecControls[i] as ListBox).SelectedValuePath = "nameid";
 
-                        foreach (System.Data.DataRowView sec in (bTlF6RFGjx6[i] as ListBox).Items)
+                        foreach (System.Data.DataRowView sec in (eanshipSpecControls[i] as ListBox).Items)
                         {
                             // Column 1 of each choice row is compared as text with the saved
                             // "value".
                             if (dt_filter.Select().Where(x => x["value"].ToString() == sec[1].ToString()).Count() > 0)
                             {
-                                (bTlF6RFGjx6[i] as ListBox).SelectedItems.Add(sec);
+                                (eanshipSpecControls[i] as ListBox).SelectedItems.Add(sec);
                             }
                         }
 
-                        (bTlF6RFGjx6[i] as ListBox).Width = 200;
-                        (bTlF6RFGjx6[i] as ListBox).Height = 300;
-                        (bTlF6RFGjx6[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (bTlF6RFGjx6[i] as ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (eanshipSpecControls[i] as ListBox).Width = 200;
+                        (eanshipSpecControls[i] as ListBox).Height = 300;
+                        (eanshipSpecControls[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (eanshipSpecControls[i] as ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
 
 
 
-                    atjF6xbRMbi[i] = new Label();
+                    eanshipSpecLabels[i] = new Label();
 
                     // "zorunlu" marks a required specification. Those labels get a trailing "*",
                     // the same marker the attribute fields use.
                     if ((bool)property["zorunlu"] == false)
                     {
 
-                        atjF6xbRMbi[i].Content = property["name"].ToString();
+                        eanshipSpecLabels[i].Content = property["name"].ToString();
                     }
                     else
                     {
-                        atjF6xbRMbi[i].Content = property["name"].ToString() + "*";
+                        eanshipSpecLabels[i].Content = property["name"].ToString() + "*";
                     }
 
-                    atjF6xbRMbi[i].HorizontalAlignment = HorizontalAlignment.Left;
-                    atjF6xbRMbi[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    atjF6xbRMbi[i].Width = 200;
-                    atjF6xbRMbi[i].Height = 23;
+                    eanshipSpecLabels[i].HorizontalAlignment = HorizontalAlignment.Left;
+                    eanshipSpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    eanshipSpecLabels[i].Width = 200;
+                    eanshipSpecLabels[i].Height = 23;
                  
 
 
@@ -346,10 +346,10 @@ namespace ixvivia
                 // Rebuilding replaces the previous specification fields rather than appending to
                 // them.
                 this.stac_eanship_spec.Children.Clear();
-                foreach (object item in bTlF6RFGjx6)
+                foreach (object item in eanshipSpecControls)
                 {
 
-                    this.stac_eanship_spec.Children.Add(atjF6xbRMbi[xa]);
+                    this.stac_eanship_spec.Children.Add(eanshipSpecLabels[xa]);
 
 
                     if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")

@@ -34,16 +34,16 @@ namespace ixvivia
                     dil = this.lamoda_lang.SelectedValue.ToString();
                 
 
-                QULFXwYmvwW = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaCategoryAttributes(id);
+                lamodaSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaCategoryAttributes(id);
 
                 // These two arrays are filled in parallel. Index i holds one attribute row's
                 // control and its label.
-                hyYFXGKhSql = new object[QULFXwYmvwW.Rows.Count];
-                PafFXH7U0ks = new Label[QULFXwYmvwW.Rows.Count];
+                lamodaSpecControls = new object[lamodaSpecTable.Rows.Count];
+                lamodaSpecLabels = new Label[lamodaSpecTable.Rows.Count];
 
                 int i = 0;
 
-                foreach (DataRow item in QULFXwYmvwW.Rows)
+                foreach (DataRow item in lamodaSpecTable.Rows)
                 {
                     // Only the first saved row is used to pre-fill any field type. Further rows
                     // for the same external_id are ignored.
@@ -53,50 +53,50 @@ namespace ixvivia
                     {
                         DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
-                        hyYFXGKhSql[i] = new ComboBox();
-                        ((ComboBox)hyYFXGKhSql[i]).ItemsSource = dtvalue.DefaultView;
-                        ((ComboBox)hyYFXGKhSql[i]).DisplayMemberPath = dil +"_name";
-                        ((ComboBox)hyYFXGKhSql[i]).SelectedValuePath = "value_id";
+                        lamodaSpecControls[i] = new ComboBox();
+                        ((ComboBox)lamodaSpecControls[i]).ItemsSource = dtvalue.DefaultView;
+                        ((ComboBox)lamodaSpecControls[i]).DisplayMemberPath = dil +"_name";
+                        ((ComboBox)lamodaSpecControls[i]).SelectedValuePath = "value_id";
                         if(dtSelSpec.Rows.Count > 0)
                         {
-                            ((ComboBox)hyYFXGKhSql[i]).SelectedValue = dtSelSpec.Rows[0]["valueid"];
+                            ((ComboBox)lamodaSpecControls[i]).SelectedValue = dtSelSpec.Rows[0]["valueid"];
                         }
-                        ((ComboBox)hyYFXGKhSql[i]).IsEditable = true;
-                        ((ComboBox)hyYFXGKhSql[i]).Width = 200;
-                        ((ComboBox)hyYFXGKhSql[i]).Height = 25;
-                        ((ComboBox)hyYFXGKhSql[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)hyYFXGKhSql[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)lamodaSpecControls[i]).IsEditable = true;
+                        ((ComboBox)lamodaSpecControls[i]).Width = 200;
+                        ((ComboBox)lamodaSpecControls[i]).Height = 25;
+                        ((ComboBox)lamodaSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)lamodaSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     if (item["type"].ToString() == "MULTIPLE_DICTIONARY")
                     {
                         DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
-                        hyYFXGKhSql[i] = new ComboBox();
-                        ((ComboBox)hyYFXGKhSql[i]).ItemsSource = dtvalue.DefaultView;
-                        ((ComboBox)hyYFXGKhSql[i]).DisplayMemberPath = dil + "_name";
-                        ((ComboBox)hyYFXGKhSql[i]).SelectedValuePath = "value_id";
-                        // Wiring dropped, no body stands for this handler anywhere: ((ComboBox)hyYFXGKhSql[i]).MouseDoubleClick += MultiSelector_MouseDoubleClick;
+                        lamodaSpecControls[i] = new ComboBox();
+                        ((ComboBox)lamodaSpecControls[i]).ItemsSource = dtvalue.DefaultView;
+                        ((ComboBox)lamodaSpecControls[i]).DisplayMemberPath = dil + "_name";
+                        ((ComboBox)lamodaSpecControls[i]).SelectedValuePath = "value_id";
+                        // Wiring dropped, no body stands for this handler anywhere: ((ComboBox)lamodaSpecControls[i]).MouseDoubleClick += MultiSelector_MouseDoubleClick;
                         if (dtSelSpec.Rows.Count > 0)
                         {
-                            ((ComboBox)hyYFXGKhSql[i]).SelectedValue = dtSelSpec.Rows[0]["valueid"];
+                            ((ComboBox)lamodaSpecControls[i]).SelectedValue = dtSelSpec.Rows[0]["valueid"];
                         }
-                        ((ComboBox)hyYFXGKhSql[i]).Width = 200;
-                        ((ComboBox)hyYFXGKhSql[i]).Height = 100;
-                        ((ComboBox)hyYFXGKhSql[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)hyYFXGKhSql[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)lamodaSpecControls[i]).Width = 200;
+                        ((ComboBox)lamodaSpecControls[i]).Height = 100;
+                        ((ComboBox)lamodaSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)lamodaSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     if (item["type"].ToString() == "BOOL")
                     {
-                        hyYFXGKhSql[i] = new CheckBox();
-                        ((CheckBox)hyYFXGKhSql[i]).Height = 25;
-                        ((CheckBox)hyYFXGKhSql[i]).Content = "";
-                        ((CheckBox)hyYFXGKhSql[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((CheckBox)hyYFXGKhSql[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        lamodaSpecControls[i] = new CheckBox();
+                        ((CheckBox)lamodaSpecControls[i]).Height = 25;
+                        ((CheckBox)lamodaSpecControls[i]).Content = "";
+                        ((CheckBox)lamodaSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((CheckBox)lamodaSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         if (dtSelSpec.Rows.Count > 0)
                         {
-                            ((CheckBox)hyYFXGKhSql[i]).IsChecked = dtSelSpec.Rows[0]["valueid"].ToString() == "true" ? true : false;
+                            ((CheckBox)lamodaSpecControls[i]).IsChecked = dtSelSpec.Rows[0]["valueid"].ToString() == "true" ? true : false;
                         }
                     }
 
@@ -104,42 +104,42 @@ namespace ixvivia
                     {
                         DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
-                        hyYFXGKhSql[i] = new TextBox();
+                        lamodaSpecControls[i] = new TextBox();
                         // INT fields pre-fill from the "valueid" column, while STRING fields below
                         // use "lamoda_value".
                         if (dtSelSpec.Rows.Count > 0)
                         {
-                            ((TextBox)hyYFXGKhSql[i]).Text = dtSelSpec.Rows[0]["valueid"].ToString();
+                            ((TextBox)lamodaSpecControls[i]).Text = dtSelSpec.Rows[0]["valueid"].ToString();
                         }
-                        ((TextBox)hyYFXGKhSql[i]).Width = 200;
-                        ((TextBox)hyYFXGKhSql[i]).Height = 25;
-                        ((TextBox)hyYFXGKhSql[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((TextBox)hyYFXGKhSql[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((TextBox)lamodaSpecControls[i]).Width = 200;
+                        ((TextBox)lamodaSpecControls[i]).Height = 25;
+                        ((TextBox)lamodaSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((TextBox)lamodaSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     if (item["type"].ToString() == "STRING")
                     {
                         DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
-                        hyYFXGKhSql[i] = new TextBox();
+                        lamodaSpecControls[i] = new TextBox();
                         if (dtSelSpec.Rows.Count > 0)
                         {
-                            ((TextBox)hyYFXGKhSql[i]).Text = dtSelSpec.Rows[0]["lamoda_value"].ToString();
+                            ((TextBox)lamodaSpecControls[i]).Text = dtSelSpec.Rows[0]["lamoda_value"].ToString();
                         }
-                        ((TextBox)hyYFXGKhSql[i]).Width = 200;
-                        ((TextBox)hyYFXGKhSql[i]).Height = 25;
-                        ((TextBox)hyYFXGKhSql[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((TextBox)hyYFXGKhSql[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((TextBox)lamodaSpecControls[i]).Width = 200;
+                        ((TextBox)lamodaSpecControls[i]).Height = 25;
+                        ((TextBox)lamodaSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((TextBox)lamodaSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
-                    PafFXH7U0ks[i] = new Label();
+                    lamodaSpecLabels[i] = new Label();
                     // An is_mandatory value of "1" marks the label with a trailing asterisk. Any
                     // other value leaves the bare name.
-                    PafFXH7U0ks[i].Content = item["name"].ToString() + (item["is_mandatory"].ToString() == "1" ? "*" : "") ;
-                    PafFXH7U0ks[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    PafFXH7U0ks[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    PafFXH7U0ks[i].Width = 200;
-                    PafFXH7U0ks[i].Height = 25;
+                    lamodaSpecLabels[i].Content = item["name"].ToString() + (item["is_mandatory"].ToString() == "1" ? "*" : "") ;
+                    lamodaSpecLabels[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    lamodaSpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    lamodaSpecLabels[i].Width = 200;
+                    lamodaSpecLabels[i].Height = 25;
 
                     i++;
                 }
@@ -155,13 +155,13 @@ namespace ixvivia
                 // row's type is none of DICTIONARY, MULTIPLE_DICTIONARY, BOOL, INT or STRING. Its
                 // label is skipped along with it, but j still advances so later labels stay
                 // matched to their controls.
-                foreach (var item in hyYFXGKhSql)
+                foreach (var item in lamodaSpecControls)
                 {
                     if(item != null)
                     {
                         // The label goes in before its control, so each field sits directly under
                         // its caption in the panel.
-                        this.stac_lamoda_spec.Children.Add(PafFXH7U0ks[j]);
+                        this.stac_lamoda_spec.Children.Add(lamodaSpecLabels[j]);
 
                         if(item.GetType().ToString() == typeof(ComboBox).ToString())
                         {
@@ -200,23 +200,23 @@ namespace ixvivia
                 if (amazon.enable == false)
                     return false;
 
-                KHmFXJoCDDx = new DataTable();
+                amazonTrSpecTable = new DataTable();
 
                 // Only rows whose amazon_type is "required" or "optional" become fields. Any other
                 // value is dropped here.
                 IEnumerable<DataRow> sequence = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.universalAmazonAttributes(cat1, cat2).Select().Where(a => a.Field<string>("amazon_type") == "required" || a.Field<string>("amazon_type") == "optional");
-                // CopyToDataTable throws on an empty sequence. With no matching rows, KHmFXJoCDDx
+                // CopyToDataTable throws on an empty sequence. With no matching rows, amazonTrSpecTable
                 // keeps the empty table from above, both arrays get length zero, the panel is only
                 // cleared, and the method returns true.
                 if (sequence.Count() > 0)
-                    KHmFXJoCDDx  = sequence.CopyToDataTable();
+                    amazonTrSpecTable  = sequence.CopyToDataTable();
 
-                RguFXztcNSU = new object[KHmFXJoCDDx.Rows.Count];
-                FvdFXQA8XxT = new Label[KHmFXJoCDDx.Rows.Count];
+                amazonTrSpecControls = new object[amazonTrSpecTable.Rows.Count];
+                amazonTrSpecLabels = new Label[amazonTrSpecTable.Rows.Count];
 
                 int i = 0;
 
-                foreach (DataRow item in KHmFXJoCDDx.Rows)
+                foreach (DataRow item in amazonTrSpecTable.Rows)
                 {
                     // Saved values are looked up with the form's id field, not with a method
                     // parameter.
@@ -228,43 +228,43 @@ namespace ixvivia
                     {
                         DataTable dt3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fullAttributeValuesUniversal(genel.longConvert(item["stock_category_attribute_id"].ToString()));
 
-                        RguFXztcNSU[i] = new ComboBox();
-                        ((ComboBox)RguFXztcNSU[i]).ItemsSource = dt3.DefaultView;
-                        ((ComboBox)RguFXztcNSU[i]).DisplayMemberPath = "attribute_value";
-                        ((ComboBox)RguFXztcNSU[i]).SelectedValuePath = "category_attribute_value_id";
+                        amazonTrSpecControls[i] = new ComboBox();
+                        ((ComboBox)amazonTrSpecControls[i]).ItemsSource = dt3.DefaultView;
+                        ((ComboBox)amazonTrSpecControls[i]).DisplayMemberPath = "attribute_value";
+                        ((ComboBox)amazonTrSpecControls[i]).SelectedValuePath = "category_attribute_value_id";
                         // Pre-selection matches on category_attribute_value_id. If the saved id is
                         // not in dt3, the drop-down shows nothing selected.
                         if (dtvalue.Rows.Count > 0)
                         {
-                            ((ComboBox)RguFXztcNSU[i]).SelectedValue = dtvalue.Rows[0]["category_attribute_value_id"];
+                            ((ComboBox)amazonTrSpecControls[i]).SelectedValue = dtvalue.Rows[0]["category_attribute_value_id"];
                         }
-                        ((ComboBox)RguFXztcNSU[i]).IsEditable = true;
-                        ((ComboBox)RguFXztcNSU[i]).Width = 200;
-                        ((ComboBox)RguFXztcNSU[i]).Height = 25;
-                        ((ComboBox)RguFXztcNSU[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)RguFXztcNSU[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)amazonTrSpecControls[i]).IsEditable = true;
+                        ((ComboBox)amazonTrSpecControls[i]).Width = 200;
+                        ((ComboBox)amazonTrSpecControls[i]).Height = 25;
+                        ((ComboBox)amazonTrSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)amazonTrSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     else
                     {
-                        RguFXztcNSU[i] = new TextBox();
-                        ((TextBox)RguFXztcNSU[i]).Width = 200;
-                        ((TextBox)RguFXztcNSU[i]).Height = 25;
-                        ((TextBox)RguFXztcNSU[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((TextBox)RguFXztcNSU[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        amazonTrSpecControls[i] = new TextBox();
+                        ((TextBox)amazonTrSpecControls[i]).Width = 200;
+                        ((TextBox)amazonTrSpecControls[i]).Height = 25;
+                        ((TextBox)amazonTrSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((TextBox)amazonTrSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
                         if (dtvalue.Rows.Count > 0)
                         {
-                            ((TextBox)RguFXztcNSU[i]).Text = dtvalue.Rows[0]["value"].ToString();
+                            ((TextBox)amazonTrSpecControls[i]).Text = dtvalue.Rows[0]["value"].ToString();
                         }
                     }
 
-                    FvdFXQA8XxT[i] = new Label();
+                    amazonTrSpecLabels[i] = new Label();
                     // Required attributes get an asterisk after the display name.
-                    FvdFXQA8XxT[i].Content = item["beautifiedname"].ToString() + (item["amazon_type"].ToString()=="required" ? "*" : "");
-                    FvdFXQA8XxT[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    FvdFXQA8XxT[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    FvdFXQA8XxT[i].Width = 200;
-                    FvdFXQA8XxT[i].Height = 25;
+                    amazonTrSpecLabels[i].Content = item["beautifiedname"].ToString() + (item["amazon_type"].ToString()=="required" ? "*" : "");
+                    amazonTrSpecLabels[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    amazonTrSpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    amazonTrSpecLabels[i].Width = 200;
+                    amazonTrSpecLabels[i].Height = 25;
 
                     i++;
                 }
@@ -274,11 +274,11 @@ namespace ixvivia
 
                 this.amazon_spec.Children.Clear();
 
-                foreach (var item in RguFXztcNSU)
+                foreach (var item in amazonTrSpecControls)
                 {
                     // Here every slot is used without a null check. Each row always gets a
                     // ComboBox or a TextBox in the branch above.
-                    this.amazon_spec.Children.Add(FvdFXQA8XxT[j]);
+                    this.amazon_spec.Children.Add(amazonTrSpecLabels[j]);
 
                     if(item.GetType().ToString() == typeof(ComboBox).ToString())
                     {
@@ -312,14 +312,14 @@ namespace ixvivia
                 if (amazon.enable == false)
                     return false;
 
-                RBvF6FplRWG = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amazonEuAttributes(cat1, cat2);
+                amazonEuSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amazonEuAttributes(cat1, cat2);
 
-                uAcF6ExEUcH = new object[RBvF6FplRWG.Rows.Count];
-                bxLF683luiF = new Label[RBvF6FplRWG.Rows.Count];
+                amazonEuSpecControls = new object[amazonEuSpecTable.Rows.Count];
+                amazonEuSpecLabels = new Label[amazonEuSpecTable.Rows.Count];
 
                 int i = 0;
 
-                foreach (DataRow item in RBvF6FplRWG.Rows)
+                foreach (DataRow item in amazonEuSpecTable.Rows)
                 {
                     DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.selAmazonEuVariations2(id, item["attribute_name"].ToString());
 
@@ -329,58 +329,58 @@ namespace ixvivia
                     {
                         DataTable dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fullAttributeValuesAmazonEu(genel.longConvert(item["id"].ToString()));
 
-                        uAcF6ExEUcH[i] = new ComboBox();
-                        ((ComboBox)uAcF6ExEUcH[i]).ItemsSource = dt2.DefaultView;
-                        ((ComboBox)uAcF6ExEUcH[i]).DisplayMemberPath = "attribute_value";
-                        ((ComboBox)uAcF6ExEUcH[i]).SelectedValuePath = "attribute_value_id";
+                        amazonEuSpecControls[i] = new ComboBox();
+                        ((ComboBox)amazonEuSpecControls[i]).ItemsSource = dt2.DefaultView;
+                        ((ComboBox)amazonEuSpecControls[i]).DisplayMemberPath = "attribute_value";
+                        ((ComboBox)amazonEuSpecControls[i]).SelectedValuePath = "attribute_value_id";
                         if (dtvalue.Rows.Count > 0)
                         {
-                            ((ComboBox)uAcF6ExEUcH[i]).SelectedValue = dtvalue.Rows[0]["attribute_value_id"];
+                            ((ComboBox)amazonEuSpecControls[i]).SelectedValue = dtvalue.Rows[0]["attribute_value_id"];
                         }
-                        ((ComboBox)uAcF6ExEUcH[i]).IsEditable = true;
-                        ((ComboBox)uAcF6ExEUcH[i]).Width = 200;
-                        ((ComboBox)uAcF6ExEUcH[i]).Height = 23;
-                        ((ComboBox)uAcF6ExEUcH[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)uAcF6ExEUcH[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)amazonEuSpecControls[i]).IsEditable = true;
+                        ((ComboBox)amazonEuSpecControls[i]).Width = 200;
+                        ((ComboBox)amazonEuSpecControls[i]).Height = 23;
+                        ((ComboBox)amazonEuSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)amazonEuSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     // A text box is made only for this column value. It is pre-filled from
                     // attribute_value_id when a saved row exists.
                     if (item[int.Parse("4") + int.Parse("2") + "value"].ToString() == "Text")
                     {
-                        uAcF6ExEUcH[i] = new TextBox();
+                        amazonEuSpecControls[i] = new TextBox();
                         if (dtvalue.Rows.Count > 0)
                         {
-                            ((TextBox)uAcF6ExEUcH[i]).Text = dtvalue.Rows[0]["attribute_value_id"].ToString();
-                            ((TextBox)uAcF6ExEUcH[i]).Width = 200;
-                            ((TextBox)uAcF6ExEUcH[i]).Height = 23;
-                            ((TextBox)uAcF6ExEUcH[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)uAcF6ExEUcH[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)amazonEuSpecControls[i]).Text = dtvalue.Rows[0]["attribute_value_id"].ToString();
+                            ((TextBox)amazonEuSpecControls[i]).Width = 200;
+                            ((TextBox)amazonEuSpecControls[i]).Height = 23;
+                            ((TextBox)amazonEuSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)amazonEuSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else if (dtvalue.Rows.Count == 0 && item[int.Parse("3330" + "3") + "value"].ToString() == "Optional")
                         {
-                            ((TextBox)uAcF6ExEUcH[i]).Width = 200;
-                            ((TextBox)uAcF6ExEUcH[i]).Height = 23;
-                            ((TextBox)uAcF6ExEUcH[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)uAcF6ExEUcH[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)amazonEuSpecControls[i]).Width = 200;
+                            ((TextBox)amazonEuSpecControls[i]).Height = 23;
+                            ((TextBox)amazonEuSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)amazonEuSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else
                         {
-                            ((TextBox)uAcF6ExEUcH[i]).Width = 200;
-                            ((TextBox)uAcF6ExEUcH[i]).Height = 23;
-                            ((TextBox)uAcF6ExEUcH[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)uAcF6ExEUcH[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)amazonEuSpecControls[i]).Width = 200;
+                            ((TextBox)amazonEuSpecControls[i]).Height = 23;
+                            ((TextBox)amazonEuSpecControls[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)amazonEuSpecControls[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                     }
 
-                    bxLF683luiF[i] = new Label();
+                    amazonEuSpecLabels[i] = new Label();
                     // EU labels show beautifiedname only and never carry a required-field
                     // asterisk.
-                    bxLF683luiF[i].Content = item["beautifiedname"];
-                    bxLF683luiF[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    bxLF683luiF[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    bxLF683luiF[i].Width = 200;
-                    bxLF683luiF[i].Height = 23;
+                    amazonEuSpecLabels[i].Content = item["beautifiedname"];
+                    amazonEuSpecLabels[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    amazonEuSpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    amazonEuSpecLabels[i].Width = 200;
+                    amazonEuSpecLabels[i].Height = 23;
 
                     i++;
                 }
@@ -393,10 +393,10 @@ namespace ixvivia
                 this.amazonEu_spec.Children.Clear();
 
 
-                foreach (var item in uAcF6ExEUcH)
+                foreach (var item in amazonEuSpecControls)
                 {
                     if (item == null) { j++; continue; }
-                    this.amazonEu_spec.Children.Add(bxLF683luiF[j]);
+                    this.amazonEu_spec.Children.Add(amazonEuSpecLabels[j]);
 
                     if (item.GetType().ToString() == typeof(ComboBox).ToString())
                     {

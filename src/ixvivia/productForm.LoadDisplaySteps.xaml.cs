@@ -26,13 +26,13 @@ namespace ixvivia
       // the loaded product table, which would throw if no row were present.
       if (this.id <= 0L)
         return;
-      this.eticaret_category.Text = this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381879966)].ToString();
+      this.eticaret_category.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381879966)].ToString();
       // Stored dates pass through genel.nOcJ1IDAPV before reaching the pickers, unlike the raw
       // setting values above.
-      this.dp_endDate.Text = genel.nOcJ1IDAPV(this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110674684)].ToString());
-      this.dp_startDate.Text = genel.nOcJ1IDAPV(this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1517415868)].ToString());
-      this.min_purchase_quantity.Text = this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457456019)].ToString();
-      this.max_purchase_quantity.Text = this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1104061805)].ToString();
+      this.dp_endDate.Text = genel.nOcJ1IDAPV(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110674684)].ToString());
+      this.dp_startDate.Text = genel.nOcJ1IDAPV(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1517415868)].ToString());
+      this.min_purchase_quantity.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457456019)].ToString();
+      this.max_purchase_quantity.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1104061805)].ToString();
       // These three loaders run only for an existing product, after the category, dates and
       // quantity limits are filled.
       this.metaData2();
@@ -112,29 +112,29 @@ namespace ixvivia
         return;
       // The category list is fetched using a value from the product row, and the stored category
       // is then selected from it; if the stored value is not in the list, nothing is selected.
-      DataTable catList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tvbgtBDjD4(this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209094334)].ToString());
+      DataTable catList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tvbgtBDjD4(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209094334)].ToString());
       this.c_category2.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997041537);
       this.c_category2.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848052383);
       this.c_category2.ItemsSource = (IEnumerable) catList.DefaultView;
-      this.c_category2.SelectedValue = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383646072)].ToString();
+      this.c_category2.SelectedValue = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383646072)].ToString();
       // Currency and the fifteen feed prices are shown as read-only label content, copied as
       // strings from the product row.
-      this.xml_currencyType.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945152550)].ToString();
-      this.t_xmlPrice.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81718437)].ToString();
-      this.xml_price2.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156812258)].ToString();
-      this.xml_price3.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938382008)].ToString();
-      this.xml_price4.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356843816)].ToString();
-      this.xml_price5.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716483747)].ToString();
-      this.xml_price6.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700153870)].ToString();
-      this.xml_price7.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300726793)].ToString();
-      this.xml_price8.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220977169)].ToString();
-      this.xml_price9.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235398349)].ToString();
-      this.xml_price10.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797797453)].ToString();
-      this.xml_price11.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161401701)].ToString();
-      this.xml_price12.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555415213)].ToString();
-      this.xml_price13.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871700999)].ToString();
-      this.xml_price14.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710439788)].ToString();
-      this.xml_price15.Content = (object) this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764395921)].ToString();
+      this.xml_currencyType.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945152550)].ToString();
+      this.t_xmlPrice.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81718437)].ToString();
+      this.xml_price2.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156812258)].ToString();
+      this.xml_price3.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938382008)].ToString();
+      this.xml_price4.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356843816)].ToString();
+      this.xml_price5.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716483747)].ToString();
+      this.xml_price6.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700153870)].ToString();
+      this.xml_price7.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300726793)].ToString();
+      this.xml_price8.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220977169)].ToString();
+      this.xml_price9.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235398349)].ToString();
+      this.xml_price10.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797797453)].ToString();
+      this.xml_price11.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161401701)].ToString();
+      this.xml_price12.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555415213)].ToString();
+      this.xml_price13.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871700999)].ToString();
+      this.xml_price14.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710439788)].ToString();
+      this.xml_price15.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764395921)].ToString();
     }
 
     private void PltFOdZfsYS()

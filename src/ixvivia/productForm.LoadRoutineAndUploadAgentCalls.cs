@@ -69,7 +69,7 @@ namespace ixvivia
         {
             if (this.id <= 0L)
                 return;
-            this.FEyF34x7ZXY = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(this.id);
+            this.productRecord = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(this.id);
             this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
             this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(this.id.ToString());
             this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(this.id);

@@ -183,9 +183,9 @@ namespace ixvivia
             // SelectionChanged also bubbles up from combo boxes and lists inside the tab, so only
             // the TabControl's own event is handled. Attributes load once, while the field is
             // still null, and use the category_id of the first product row.
-            if (c.Source is TabControl && this.FEyF34x7ZXY != null && this.FEyF34x7ZXY.Rows.Count > 0 && this.W42F3T4ZPKM == null)
+            if (c.Source is TabControl && this.productRecord != null && this.productRecord.Rows.Count > 0 && this.needionSpecTable == null)
             {
-                this.LoadNeedionAttributes(genel.longConvert(this.FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                this.LoadNeedionAttributes(genel.longConvert(this.productRecord.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -204,9 +204,9 @@ namespace ixvivia
 
         private void beymenTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.FEyF34x7ZXY != null && this.FEyF34x7ZXY.Rows.Count > 0 && this.dt_platform_mlk == null)
+            if (c.Source is TabControl && this.productRecord != null && this.productRecord.Rows.Count > 0 && this.dt_platform_mlk == null)
             {
-                this.load_platform_specs_beymen(genel.longConvert(this.FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_beymen(genel.longConvert(this.productRecord.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -225,9 +225,9 @@ namespace ixvivia
 
         private void idefixTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.FEyF34x7ZXY != null && this.FEyF34x7ZXY.Rows.Count > 0 && this.dt_platform == null)
+            if (c.Source is TabControl && this.productRecord != null && this.productRecord.Rows.Count > 0 && this.dt_platform == null)
             {
-                this.load_platform_specs_idefix(genel.longConvert(this.FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_idefix(genel.longConvert(this.productRecord.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -245,9 +245,9 @@ namespace ixvivia
 
         private void modanisaTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.FEyF34x7ZXY != null && this.FEyF34x7ZXY.Rows.Count > 0 && this.IveF6KJaQFr == null)
+            if (c.Source is TabControl && this.productRecord != null && this.productRecord.Rows.Count > 0 && this.modanisaSpecTable == null)
             {
-                this.LoadModanisaAttributes(genel.longConvert(this.FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                this.LoadModanisaAttributes(genel.longConvert(this.productRecord.Rows[0]["category_id"].ToString()));
             }
         }
 

@@ -64,20 +64,20 @@ namespace ixvivia
 
 
             // An id above zero marks a saved product whose record is read from the first row of
-            // FEyF34x7ZXY; that table must hold at least one row here, or Rows[0] throws.
+            // productRecord; that table must hold at least one row here, or Rows[0] throws.
             if (id > 0)
             {
-                sp_sanalpazar_category_code.Text = FEyF34x7ZXY.Rows[0]["category_code"].ToString();
-                sp_sanalpazar_store_category_code.Text = FEyF34x7ZXY.Rows[0]["store_category_code"].ToString();
-                sp_cargo_firm_code.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_firm_code"].ToString();
-                sp_cargo_shipping_day.Text = FEyF34x7ZXY.Rows[0]["cargo_shipping_day"].ToString();
-                sp_cargo_shipping_pay_type.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shipping_pay_type"].ToString();
-                sp_cargo_shipping_pay_type2.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shipping_pay_type2"].ToString();
-                sp_min_sale_quantity.Text = FEyF34x7ZXY.Rows[0]["min_sale_quantity"].ToString();
-                sp_max_sale_quantity.Text = FEyF34x7ZXY.Rows[0]["max_sale_quantity"].ToString();
-                sp_use_bold_name.IsChecked = FEyF34x7ZXY.Rows[0]["use_bold_name"].ToString() == "yes" ? true : false;
-                sp_duration.SelectedValue = FEyF34x7ZXY.Rows[0]["duration"].ToString();
-                sp_city.Text = FEyF34x7ZXY.Rows[0]["city"].ToString();
+                sp_sanalpazar_category_code.Text = productRecord.Rows[0]["category_code"].ToString();
+                sp_sanalpazar_store_category_code.Text = productRecord.Rows[0]["store_category_code"].ToString();
+                sp_cargo_firm_code.SelectedValue = productRecord.Rows[0]["cargo_firm_code"].ToString();
+                sp_cargo_shipping_day.Text = productRecord.Rows[0]["cargo_shipping_day"].ToString();
+                sp_cargo_shipping_pay_type.SelectedValue = productRecord.Rows[0]["cargo_shipping_pay_type"].ToString();
+                sp_cargo_shipping_pay_type2.SelectedValue = productRecord.Rows[0]["cargo_shipping_pay_type2"].ToString();
+                sp_min_sale_quantity.Text = productRecord.Rows[0]["min_sale_quantity"].ToString();
+                sp_max_sale_quantity.Text = productRecord.Rows[0]["max_sale_quantity"].ToString();
+                sp_use_bold_name.IsChecked = productRecord.Rows[0]["use_bold_name"].ToString() == "yes" ? true : false;
+                sp_duration.SelectedValue = productRecord.Rows[0]["duration"].ToString();
+                sp_city.Text = productRecord.Rows[0]["city"].ToString();
 
             }
         }
@@ -105,8 +105,8 @@ namespace ixvivia
             n11pro_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
             if (id > 0)
             {
-                n11pro_discountType.SelectedValue = FEyF34x7ZXY.Rows[0]["discountType"].ToString();
-                n11pro_barcode_disable.IsChecked = FEyF34x7ZXY.Rows[0]["barcode_disable"].ToString() == "yes" ? true : false;
+                n11pro_discountType.SelectedValue = productRecord.Rows[0]["discountType"].ToString();
+                n11pro_barcode_disable.IsChecked = productRecord.Rows[0]["barcode_disable"].ToString() == "yes" ? true : false;
                 productMskAddInitialize(id);
             }
         }
@@ -124,7 +124,7 @@ namespace ixvivia
             if (id > 0)
             {
                 // The category name is written into mizu_category, not a ciceksepeti field.
-                mizu_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
+                mizu_category.Text = productRecord.Rows[0]["category_name"].ToString();
                 ciceksepetiFound(id);
             }
         }
@@ -144,7 +144,7 @@ namespace ixvivia
             aliniyor_SomeDayShipping.IsChecked = kINF6JS2aJI["SomeDayShipping"].ToString() == "yes" ? true : false;
             if (id > 0)
             {
-                aliniyor_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
+                aliniyor_category.Text = productRecord.Rows[0]["category_name"].ToString();
                 aliniyorFound(id);
             }
         }

@@ -24,9 +24,9 @@ namespace ixvivia
 			// Stays empty unless a branch passes both of its settings checks. The empty value is
 			// what later skips the whole read-and-apply step.
 			string text = "";
-			// Only the first row is consulted. An empty FEyF34x7ZXY makes this indexer throw
+			// Only the first row is consulted. An empty productRecord makes this indexer throw
 			// before any defaults are considered.
-			DataRow row = FEyF34x7ZXY.Rows[0];
+			DataRow row = productRecord.Rows[0];
 			// Read once so every branch and ReadSetting below use the same settings object.
 			var settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
 

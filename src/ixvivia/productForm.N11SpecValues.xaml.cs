@@ -89,18 +89,18 @@ namespace ixvivia
                             {
 
                                 // Brand only. This reads the fields built by the previous
-                                // n11_setting call, whose row order matches Um5F3r4hSYJ. Any
+                                // n11_setting call, whose row order matches n11CategorySpecTable. Any
                                 // failure, such as no earlier call or an empty NKBF1EptqTU, is
                                 // swallowed and leaves the value empty.
                                 if (row["name"].ToString() == "Marka" && NKBF1EptqTU.Rows[0]["option_type"].ToString().Trim() != "")
                                 {
                                     var specDict = new JObject();
                                     int dene = 0;
-                                    foreach (DataRow row4 in Um5F3r4hSYJ.Rows)
+                                    foreach (DataRow row4 in n11CategorySpecTable.Rows)
                                     {
                                         // dene advances once per spec row, so field dene belongs
-                                        // to row4 of Um5F3r4hSYJ.
-                                        ComboBox combo = (QytFXFvwTyh[dene++]) as ComboBox;
+                                        // to row4 of n11CategorySpecTable.
+                                        ComboBox combo = (n11CategorySpecControls[dene++]) as ComboBox;
                                         string qsp_id = combo.Text;
                                         string qsp_name = row4["name"].ToString();
                                         if (qsp_name == row["name"].ToString())
@@ -403,14 +403,14 @@ namespace ixvivia
                 // A missing Marka key leaves product_value null, so the brand-based lookup below
                 // is skipped.
                 string product_value = content["Marka"]?.ToString();
-                // QytFXFvwTyh and wD4FXKrj7He are sized from this table, one field and one label
+                // n11CategorySpecControls and n11CategorySpecLabels are sized from this table, one field and one label
                 // per spec row, in the same order.
-                Um5F3r4hSYJ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_category_specs_r(category_id);
-                QytFXFvwTyh = new ComboBox[Um5F3r4hSYJ.Rows.Count];
-                wD4FXKrj7He = new System.Windows.Controls.Label[Um5F3r4hSYJ.Rows.Count];
+                n11CategorySpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_category_specs_r(category_id);
+                n11CategorySpecControls = new ComboBox[n11CategorySpecTable.Rows.Count];
+                n11CategorySpecLabels = new System.Windows.Controls.Label[n11CategorySpecTable.Rows.Count];
                 int i = 0;
 
-                foreach (DataRow item in Um5F3r4hSYJ.Rows)
+                foreach (DataRow item in n11CategorySpecTable.Rows)
                 {
 
 
@@ -422,21 +422,21 @@ namespace ixvivia
 
 
                     DataTable q_sp_return = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_product_spec_control(id, item["name"].ToString());
-                    QytFXFvwTyh[i] = new ComboBox();
+                    n11CategorySpecControls[i] = new ComboBox();
                     var search_text = "";
-                    (QytFXFvwTyh[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(category_id.ToString(), item["name"].ToString(), search_text, 1000).DefaultView;
-                    (QytFXFvwTyh[i] as ComboBox).IsTextSearchEnabled = false;
-                    (QytFXFvwTyh[i] as ComboBox).DataContext = item["name"].ToString();
-                    (QytFXFvwTyh[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
-                    (QytFXFvwTyh[i] as ComboBox).DisplayMemberPath = "name";
-                    (QytFXFvwTyh[i] as ComboBox).SelectedValuePath = "name";
+                    (n11CategorySpecControls[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(category_id.ToString(), item["name"].ToString(), search_text, 1000).DefaultView;
+                    (n11CategorySpecControls[i] as ComboBox).IsTextSearchEnabled = false;
+                    (n11CategorySpecControls[i] as ComboBox).DataContext = item["name"].ToString();
+                    (n11CategorySpecControls[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
+                    (n11CategorySpecControls[i] as ComboBox).DisplayMemberPath = "name";
+                    (n11CategorySpecControls[i] as ComboBox).SelectedValuePath = "name";
 
                     // A value from content takes priority. Only when the key is absent is the
                     // brand-based lookup tried.
                     if (content[item["name"].ToString()] != null)
                     {
                         string settext = ((JObject)content)[item["name"].ToString()].ToString();
-                        (QytFXFvwTyh[i] as ComboBox).Text = settext;
+                        (n11CategorySpecControls[i] as ComboBox).Text = settext;
                     }
                     else if (product_value != null)
                     {
@@ -447,7 +447,7 @@ namespace ixvivia
                             // Rows[0] throws when the lookup is empty. That case is swallowed and
                             // leaves the field blank.
                             DataTable vfvfv = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_product_spec_control(category_id, product_value, item["name"].ToString());
-                            (QytFXFvwTyh[i] as ComboBox).Text = vfvfv.Rows[0]["name"].ToString();
+                            (n11CategorySpecControls[i] as ComboBox).Text = vfvfv.Rows[0]["name"].ToString();
                         }
                         catch (Exception)
                         {
@@ -457,21 +457,21 @@ namespace ixvivia
                     // selection replaces it.
                     if (q_sp_return.Rows.Count > 0 && q_sp_return.Rows[0]["value"] != (object)"")
                     {
-                        (QytFXFvwTyh[i] as ComboBox).SelectedValue = q_sp_return.Rows[0]["value"];
+                        (n11CategorySpecControls[i] as ComboBox).SelectedValue = q_sp_return.Rows[0]["value"];
                     }
 
-                    (QytFXFvwTyh[i] as ComboBox).IsEditable = true;
-                    (QytFXFvwTyh[i] as ComboBox).Width = 200;
-                    (QytFXFvwTyh[i] as ComboBox).Height = 23;
-                    (QytFXFvwTyh[i] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    (QytFXFvwTyh[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    wD4FXKrj7He[i] = new System.Windows.Controls.Label();
+                    (n11CategorySpecControls[i] as ComboBox).IsEditable = true;
+                    (n11CategorySpecControls[i] as ComboBox).Width = 200;
+                    (n11CategorySpecControls[i] as ComboBox).Height = 23;
+                    (n11CategorySpecControls[i] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    (n11CategorySpecControls[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    n11CategorySpecLabels[i] = new System.Windows.Controls.Label();
                     // Required specs get a trailing "*", e.g. "Renk*".
-                    wD4FXKrj7He[i].Content = item["name"]?.ToString() + (item["required"].ToString() == "True" ? "*" : "");
-                    wD4FXKrj7He[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    wD4FXKrj7He[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    wD4FXKrj7He[i].Width = 200;
-                    wD4FXKrj7He[i].Height = 23;
+                    n11CategorySpecLabels[i].Content = item["name"]?.ToString() + (item["required"].ToString() == "True" ? "*" : "");
+                    n11CategorySpecLabels[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    n11CategorySpecLabels[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    n11CategorySpecLabels[i].Width = 200;
+                    n11CategorySpecLabels[i].Height = 23;
                     i++;
 
 
@@ -481,10 +481,10 @@ namespace ixvivia
                 // directly above its field.
                 int yu = 0;
                 stac_n11_spec.Children.Clear();
-                foreach (ComboBox item in QytFXFvwTyh)
+                foreach (ComboBox item in n11CategorySpecControls)
                 {
 
-                    stac_n11_spec.Children.Add(wD4FXKrj7He[yu]);
+                    stac_n11_spec.Children.Add(n11CategorySpecLabels[yu]);
                     stac_n11_spec.Children.Add(item);
                     yu++;
                 }

@@ -228,10 +228,10 @@ namespace ixvivia
         {
             // SelectionChanged bubbles up from inner grids and combo boxes, so only the tab
             // control's own event is handled. The first row's sub table is loaded once, while
-            // vFOF6Lri5qH is still null.
-            if (c.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && vFOF6Lri5qH == null)
+            // omnitronSpecTable is still null.
+            if (c.Source is TabControl && productRecord != null && productRecord.Rows.Count > 0 && omnitronSpecTable == null)
             {
-                load_category_omnitron(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                load_category_omnitron(productRecord.Rows[0]["id"].ToString());
             }
         }
 

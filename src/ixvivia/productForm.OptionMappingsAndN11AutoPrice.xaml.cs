@@ -18,8 +18,8 @@ namespace ixvivia
     {
 
         /// <summary>
-        /// Rewrites every marketplace option-value mapping for the product. Row i of RBvF6FplRWG
-        /// must describe the i-th control in uAcF6ExEUcH, because the two are walked in step by one
+        /// Rewrites every marketplace option-value mapping for the product. Row i of amazonEuSpecTable
+        /// must describe the i-th control in amazonEuSpecControls, because the two are walked in step by one
         /// index.
         /// </summary>
         private void M4pFSiZ01p8(long productId)
@@ -34,7 +34,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                if (uAcF6ExEUcH == null)
+                if (amazonEuSpecControls == null)
                 {
                     return;
                 }
@@ -48,18 +48,18 @@ namespace ixvivia
                 // another item_type would resend the previous row's value.
                 Hashtable db = new Hashtable();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_marketplace_option_value(productId);
-                foreach (var item in uAcF6ExEUcH)
+                foreach (var item in amazonEuSpecControls)
                 {
                     db["product_id"] = productId;
-                    db["marketplace"] = RBvF6FplRWG.Rows[i]["store"].ToString();
-                    db["option_value_id"] = RBvF6FplRWG.Rows[i]["option_id"].ToString();
-                    if (RBvF6FplRWG.Rows[i]["item_type"].ToString() == "combobox")
+                    db["marketplace"] = amazonEuSpecTable.Rows[i]["store"].ToString();
+                    db["option_value_id"] = amazonEuSpecTable.Rows[i]["option_id"].ToString();
+                    if (amazonEuSpecTable.Rows[i]["item_type"].ToString() == "combobox")
                     {
                         // SelectedValue is null when nothing is picked, and a null value is passed
                         // on as it is.
                         db["marketplace_option_value_id"] = (item as ComboBox).SelectedValue;
                     }
-                    if (RBvF6FplRWG.Rows[i]["item_type"].ToString() == "textbox")
+                    if (amazonEuSpecTable.Rows[i]["item_type"].ToString() == "textbox")
                     {
                         db["marketplace_option_value_id"] = (item as TextBox).Text;
                     }

@@ -158,7 +158,7 @@ namespace ixvivia
 
             if (id > 0)
             {
-                lamoda_category.Text = FEyF34x7ZXY.Rows[0]["lamoda_category"].ToString();
+                lamoda_category.Text = productRecord.Rows[0]["lamoda_category"].ToString();
             }
         }
         void bamilo_lang_load()
@@ -171,7 +171,7 @@ namespace ixvivia
 
             if (id > 0)
             {
-                bamilo_category.Text = FEyF34x7ZXY.Rows[0]["bamilo_category"].ToString();
+                bamilo_category.Text = productRecord.Rows[0]["bamilo_category"].ToString();
             }
         }
 
@@ -185,14 +185,14 @@ namespace ixvivia
 
             if (id > 0)
             {
-                cdiscount_category.Text = FEyF34x7ZXY.Rows[0]["cdiscount_category"].ToString();
+                cdiscount_category.Text = productRecord.Rows[0]["cdiscount_category"].ToString();
             }
         }
         void ozon_category_load()
         {
             if (id > 0)
             {
-                ozon_category.Text = FEyF34x7ZXY.Rows[0]["ozon_category"].ToString();
+                ozon_category.Text = productRecord.Rows[0]["ozon_category"].ToString();
                 // Tags come from the per-marketplace field table. If there is no row, the existing
                 // text is left as it is.
                 string query = "SELECT * FROM product_marketplace_field WHERE marketplace = 'ozon' AND product_id = @id";
@@ -220,7 +220,7 @@ namespace ixvivia
 
             if (id > 0)
             {
-                rozetka_category.Text = FEyF34x7ZXY.Rows[0]["rozetka_category"].ToString();
+                rozetka_category.Text = productRecord.Rows[0]["rozetka_category"].ToString();
             }
         }
         void trendyol_cargo_firm_id_load()
@@ -261,22 +261,22 @@ namespace ixvivia
                 }
                 // Flags are stored as the string "active". Any other value, including empty,
                 // unchecks the box.
-                trendyol_autoprice_enable.IsChecked = FEyF34x7ZXY.Rows[0]["trendyol_autoprice_enable"].ToString() == "active" ? true : false;
-                trendyol_speed_autoprice_enable.IsChecked = FEyF34x7ZXY.Rows[0]["trendyol_speed_autoprice_enable"].ToString() == "active" ? true : false;
-                trendyol_product_url.Text = FEyF34x7ZXY.Rows[0]["trendyol_product_url"].ToString();
-                trendyol_price_max.Text = FEyF34x7ZXY.Rows[0]["trendyol_auto_price_max"].ToString();
-                trendyol_price_min.Text = FEyF34x7ZXY.Rows[0]["trendyol_auto_price_min"].ToString();
-                trendyol_price_barem.Text = FEyF34x7ZXY.Rows[0]["trendyol_price_barem"].ToString();
-                trendyol_category.Text = FEyF34x7ZXY.Rows[0]["trendyol_category"].ToString();
+                trendyol_autoprice_enable.IsChecked = productRecord.Rows[0]["trendyol_autoprice_enable"].ToString() == "active" ? true : false;
+                trendyol_speed_autoprice_enable.IsChecked = productRecord.Rows[0]["trendyol_speed_autoprice_enable"].ToString() == "active" ? true : false;
+                trendyol_product_url.Text = productRecord.Rows[0]["trendyol_product_url"].ToString();
+                trendyol_price_max.Text = productRecord.Rows[0]["trendyol_auto_price_max"].ToString();
+                trendyol_price_min.Text = productRecord.Rows[0]["trendyol_auto_price_min"].ToString();
+                trendyol_price_barem.Text = productRecord.Rows[0]["trendyol_price_barem"].ToString();
+                trendyol_category.Text = productRecord.Rows[0]["trendyol_category"].ToString();
 
-                trendyol_commission.Text = FEyF34x7ZXY.Rows[0]["trendyol_commission"].ToString();
-                c_trd_optionToProduct.IsChecked = FEyF34x7ZXY.Rows[0]["c_trd_optionToProduct"].ToString() == "active" ? true : false;
-                trendyol_update_price_quantity.IsChecked = FEyF34x7ZXY.Rows[0]["trendyol_update_price_quantity"].ToString() == "active" ? true : false;
-                trendyol_update_quantity.IsChecked = FEyF34x7ZXY.Rows[0]["trendyol_update_quantity"].ToString() == "active" ? true : false;
-                trendyol_update_price.IsChecked = FEyF34x7ZXY.Rows[0]["trendyol_update_price"].ToString() == "active" ? true : false;
+                trendyol_commission.Text = productRecord.Rows[0]["trendyol_commission"].ToString();
+                c_trd_optionToProduct.IsChecked = productRecord.Rows[0]["c_trd_optionToProduct"].ToString() == "active" ? true : false;
+                trendyol_update_price_quantity.IsChecked = productRecord.Rows[0]["trendyol_update_price_quantity"].ToString() == "active" ? true : false;
+                trendyol_update_quantity.IsChecked = productRecord.Rows[0]["trendyol_update_quantity"].ToString() == "active" ? true : false;
+                trendyol_update_price.IsChecked = productRecord.Rows[0]["trendyol_update_price"].ToString() == "active" ? true : false;
 
-                trendyolgo_update_quantity.IsChecked = FEyF34x7ZXY.Rows[0]["trendyolgo_update_quantity"].ToString() == "active" ? true : false;
-                trendyolgo_update_price.IsChecked = FEyF34x7ZXY.Rows[0]["trendyolgo_update_price"].ToString() == "active" ? true : false;
+                trendyolgo_update_quantity.IsChecked = productRecord.Rows[0]["trendyolgo_update_quantity"].ToString() == "active" ? true : false;
+                trendyolgo_update_price.IsChecked = productRecord.Rows[0]["trendyolgo_update_price"].ToString() == "active" ? true : false;
 
                 // Bounds are locked only when automatic pricing is on with a product URL and smart
                 // pricing is enabled.

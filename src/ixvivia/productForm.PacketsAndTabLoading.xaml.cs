@@ -35,8 +35,8 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && WGvF62kpMl2 == null)
-                    get_productImageData(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                if (productRecord != null && productRecord.Rows.Count > 0 && WGvF62kpMl2 == null)
+                    get_productImageData(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
             }
 
         }
@@ -48,8 +48,8 @@ namespace ixvivia
             {
                 // Same lazy rule as the image tab: the description is loaded once per window,
                 // keyed by the id of the first row of the product table.
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && aupF6CZ20Cc == null)
-                    get_desc(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                if (productRecord != null && productRecord.Rows.Count > 0 && aupF6CZ20Cc == null)
+                    get_desc(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
             }
 
         }
@@ -62,9 +62,9 @@ namespace ixvivia
                 // The chart is redrawn on every tab change, but the product data itself is loaded
                 // only once, while its field is null.
                 pieGGGrafic();
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && EB0FXWfiiAq == null)
+                if (productRecord != null && productRecord.Rows.Count > 0 && ggSpecControls == null)
                 {
-                    loadSpecFields(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                    loadSpecFields(productRecord.Rows[0]["id"].ToString());
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace ixvivia
             {
                 // This handler can also fire for other tabs in the same control, so the IsSelected
                 // test keeps the load from running until this tab is actually shown.
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && TPCFXonGppA == null && tab_ozon_genel.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && TPCFXonGppA == null && tab_ozon_genel.IsSelected)
                 {
                     ozon_category_load();
 
@@ -93,9 +93,9 @@ namespace ixvivia
             {
                 // The IsSelected guard works as in the general tab: the spec data is fetched only
                 // when this tab is the one selected.
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && kiBFXy7l615 == null && tab_rozetka_spec.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && kiBFXy7l615 == null && tab_rozetka_spec.IsSelected)
                 {
-                    get_rozetka_spec(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                    get_rozetka_spec(productRecord.Rows[0]["id"].ToString());
 
                 }
             }
@@ -107,9 +107,9 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && fqkFXMNE5fs == null && tab_bamilo_spec.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && fqkFXMNE5fs == null && tab_bamilo_spec.IsSelected)
                 {
-                    get_bamilo_spec(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                    get_bamilo_spec(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
 
                 }
             }
@@ -121,9 +121,9 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && hyYFXGKhSql == null && tab_lamoda_spec.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && lamodaSpecControls == null && tab_lamoda_spec.IsSelected)
                 {
-                    bindAttrLamoda(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                    bindAttrLamoda(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
 
                 }
             }
@@ -134,8 +134,8 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && anEF6SpLWdd == null)
-                    get_quantity(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                if (productRecord != null && productRecord.Rows.Count > 0 && bisifiratSpecTable == null)
+                    get_quantity(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
             }
 
         }
@@ -146,8 +146,8 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && uFyF6kjhJ8i == null)
-                    get_virtualpackageunion(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                if (productRecord != null && productRecord.Rows.Count > 0 && pazaramaSpecTable == null)
+                    get_virtualpackageunion(productRecord.Rows[0]["id"].ToString());
             }
 
         }
@@ -158,8 +158,8 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && KhuF66aZHX1 == null)
-                    get_stock(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                if (productRecord != null && productRecord.Rows.Count > 0 && vodafonemallSpecTable == null)
+                    get_stock(productRecord.Rows[0]["id"].ToString());
             }
 
         }
@@ -172,7 +172,7 @@ namespace ixvivia
             {
                 // Unlike the other loaders, this one is keyed by the number typed in wish_category
                 // rather than by the product id; the id row only has to exist.
-                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && xCIFXNRBDCK == null)
+                if (productRecord != null && productRecord.Rows.Count > 0 && xCIFXNRBDCK == null)
                 {
                     get_wish_spec(genel.longConvert(this.wish_category.Text));
                 }
@@ -259,7 +259,7 @@ namespace ixvivia
 
                 // When the power-adding setting is empty, a normal product that is not yet virtual
                 // goes to the assistant dialog instead of adding packets.
-                if (product_type.Text == "Normal" && FEyF34x7ZXY.Rows[0]["virtual"].ToString() != "1" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s_power_adding"].ToString() == "")
+                if (product_type.Text == "Normal" && productRecord.Rows[0]["virtual"].ToString() != "1" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s_power_adding"].ToString() == "")
                 {
 
                     Asistan r = new Asistan("sanal paket ekleme aktif");

@@ -134,9 +134,9 @@ namespace ixvivia
 
         private void picturesUrunler()
         {
-            // Both the picture list and the refresh read row 0 of FEyF34x7ZXY. An empty table
+            // Both the picture list and the refresh read row 0 of productRecord. An empty table
             // throws here.
-            T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
+            T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.productRecord.Rows[0]["UrunKartiID"].ToString());
             picturesDisplay(T79F1pLkbHf);
         }
 
@@ -168,11 +168,11 @@ namespace ixvivia
             {
                 // Only the first selected picture is removed, even when several rows are selected.
                 DataRowView selectedRow = (DataRowView)this.picturesG.SelectedItems[0];
-                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wm(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), selectedRow["PictureID"].ToString());
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wm(this.productRecord.Rows[0]["UrunKartiID"].ToString(), selectedRow["PictureID"].ToString());
                 // This rebinds the grid directly instead of going through picturesDisplay, so
                 // l_productPictureCount is not updated here.
-                this.picturesG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString()).DefaultView;
-                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                this.picturesG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.productRecord.Rows[0]["UrunKartiID"].ToString()).DefaultView;
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.productRecord.Rows[0]["UrunKartiID"].ToString(), 0);
             }
         }
 
@@ -199,7 +199,7 @@ namespace ixvivia
 
             this.picturesUrunler();
 
-            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.productRecord.Rows[0]["UrunKartiID"].ToString(), 0);
 
         }
 
@@ -218,7 +218,7 @@ namespace ixvivia
             {
                 // Despite the handler's name, this call passes the selected row's SourceID to
                 // DKB_search_brand_remove.
-                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DKB_search_brand_remove(((DataRowView)this.ProductCompatiple.SelectedItems[0])["SourceID"].ToString(), this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DKB_search_brand_remove(((DataRowView)this.ProductCompatiple.SelectedItems[0])["SourceID"].ToString(), this.productRecord.Rows[0]["UrunKartiID"].ToString());
                 this.bindingProductCompatipleDG();
             }
             // These two repository calls run even when nothing is selected or no id check applied,
@@ -256,7 +256,7 @@ namespace ixvivia
                 this.productRelatedG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UrunKartiRelatedProductList(id.ToString()).DefaultView;
                 // Like the other edits, this marks the product card through setUrunKarti with 0
                 // after the change.
-                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.productRecord.Rows[0]["UrunKartiID"].ToString(), 0);
             }
 
         }
@@ -277,7 +277,7 @@ namespace ixvivia
                 // Only the first selected relation is removed, by its iliskiliUrunKartiID.
                 _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.KK_urunProductsRelatedRemove(((DataRowView)productRelatedG.SelectedItems[0])["iliskiliUrunKartiID"].ToString());
                 this.productRelatedG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UrunKartiRelatedProductList(id.ToString()).DefaultView;
-                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.productRecord.Rows[0]["UrunKartiID"].ToString(), 0);
             }
         }
 
@@ -432,7 +432,7 @@ namespace ixvivia
             }
             // All specifications for the product are cleared, not just the selected row.
             _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.itemSpecsClear(this.id.ToString(), 0);
-            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.productRecord.Rows[0]["UrunKartiID"].ToString(), 0);
         }
 
         private void productRelatedG_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -88,16 +88,16 @@ namespace ixvivia
                         gender = catalogFeatures["Cinsiyet"].ToString().Trim();
                     }
                 }
-                O1OFXI8dp0q = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dtCatalog(catalogId);
+                ggSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dtCatalog(catalogId);
                 
                 // Both arrays are sized to the catalogue row count and indexed in step by a, so
                 // the control at position n belongs to the label at position n.
-                EB0FXWfiiAq = new object[O1OFXI8dp0q.Rows.Count];
-                KYMFX9IsQFg = new Label[O1OFXI8dp0q.Rows.Count];
+                ggSpecControls = new object[ggSpecTable.Rows.Count];
+                ggSpecLabels = new Label[ggSpecTable.Rows.Count];
                 
                 int a = 0;
                 
-                foreach (DataRow row in O1OFXI8dp0q.Rows)
+                foreach (DataRow row in ggSpecTable.Rows)
                 {
                     DataTable dtValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductValues(id, row["lng"].ToString());
                     
@@ -113,19 +113,19 @@ namespace ixvivia
                         emt["val"] = "";
                         currentDta.Rows.Add(emt);
 
-                        EB0FXWfiiAq[a] = new ComboBox();
+                        ggSpecControls[a] = new ComboBox();
 
                         DataTable dtValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());                        
-                        (EB0FXWfiiAq[a] as ComboBox).ItemsSource = dtValue.DefaultView;
-                        (EB0FXWfiiAq[a] as ComboBox).DisplayMemberPath = "val_tr";
-                        (EB0FXWfiiAq[a] as ComboBox).SelectedValuePath = "val";
+                        (ggSpecControls[a] as ComboBox).ItemsSource = dtValue.DefaultView;
+                        (ggSpecControls[a] as ComboBox).DisplayMemberPath = "val_tr";
+                        (ggSpecControls[a] as ComboBox).SelectedValuePath = "val";
 
 
                         // A value in the fetched catalogue takes precedence over the gender-based
                         // default for the same feature name.
                         if (catalogFeatures[row["lng"].ToString()] != null)
                         {
-                            (EB0FXWfiiAq[a] as ComboBox).SelectedValue = ((catalogFeatures[row["lng"].ToString()]).ToString()).ToString().Trim();
+                            (ggSpecControls[a] as ComboBox).SelectedValue = ((catalogFeatures[row["lng"].ToString()]).ToString()).ToString().Trim();
                         }
                         else if (gender != null)
                         {
@@ -135,7 +135,7 @@ namespace ixvivia
                             try
                             {
                                 DataTable featureValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGenderFeatureValue(catalogId, gender, row["lng"].ToString());
-                                (EB0FXWfiiAq[a] as ComboBox).SelectedValue = featureValue.Rows[0]["val_tr"].ToString().Trim();
+                                (ggSpecControls[a] as ComboBox).SelectedValue = featureValue.Rows[0]["val_tr"].ToString().Trim();
                             }
                             catch (Exception exc)
                             {
@@ -146,56 +146,56 @@ namespace ixvivia
                         // catalogue value and the gender default chosen above.
                         if (dtValues.Rows.Count > 0)
                         {
-                            (EB0FXWfiiAq[a] as ComboBox).SelectedValue = dtValues.Rows[0]["val"];
+                            (ggSpecControls[a] as ComboBox).SelectedValue = dtValues.Rows[0]["val"];
                         }
 
-                        (EB0FXWfiiAq[a] as ComboBox).IsEditable = true;
+                        (ggSpecControls[a] as ComboBox).IsEditable = true;
 
                         //style
-                        (EB0FXWfiiAq[a] as ComboBox).Width = 200;
-                        (EB0FXWfiiAq[a] as ComboBox).Height = 23;
-                        (EB0FXWfiiAq[a] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[a] as ComboBox).Width = 200;
+                        (ggSpecControls[a] as ComboBox).Height = 23;
+                        (ggSpecControls[a] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
                     }
 
                     //listbox
                     if (row["kontrol"].ToString() == "listbox")
                     {
                         DataTable dtValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
-                        EB0FXWfiiAq[a] = new ListBox();
-                        (EB0FXWfiiAq[a] as ListBox).SelectionMode = SelectionMode.Multiple;
-                        (EB0FXWfiiAq[a] as ListBox).ItemsSource = dtValue.DefaultView;
-                        (EB0FXWfiiAq[a] as ListBox).DisplayMemberPath = "val_tr";
-                        (EB0FXWfiiAq[a] as ListBox).SelectedValuePath = "val";                        
+                        ggSpecControls[a] = new ListBox();
+                        (ggSpecControls[a] as ListBox).SelectionMode = SelectionMode.Multiple;
+                        (ggSpecControls[a] as ListBox).ItemsSource = dtValue.DefaultView;
+                        (ggSpecControls[a] as ListBox).DisplayMemberPath = "val_tr";
+                        (ggSpecControls[a] as ListBox).SelectedValuePath = "val";                        
                         
-                        foreach (DataRowView clbItem in (EB0FXWfiiAq[a] as ListBox).Items)
+                        foreach (DataRowView clbItem in (ggSpecControls[a] as ListBox).Items)
                         {
                             // An item is preselected when the first column of any saved value row
                             // equals the item's val. With several saved rows, several items are
                             // selected.
                             if (dtValues.Select().Where(r => r.ItemArray[0].ToString() == clbItem["val"].ToString()).Count() > 0)
                             {
-                                (EB0FXWfiiAq[a] as ListBox).SelectedItems.Add(clbItem);
+                                (ggSpecControls[a] as ListBox).SelectedItems.Add(clbItem);
                             }                            
                         }
 
-                        (EB0FXWfiiAq[a] as ListBox).Width = 200;
-                        (EB0FXWfiiAq[a] as ListBox).Height = 300;
-                        (EB0FXWfiiAq[a] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[a] as ListBox).VerticalAlignment = VerticalAlignment.Top;
+                        (ggSpecControls[a] as ListBox).Width = 200;
+                        (ggSpecControls[a] as ListBox).Height = 300;
+                        (ggSpecControls[a] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[a] as ListBox).VerticalAlignment = VerticalAlignment.Top;
                     }
 
                     //checkbox
                     if (row["kontrol"].ToString() == "checkbox")
                     {
-                        EB0FXWfiiAq[a] = new CheckBox();
-                        (EB0FXWfiiAq[a] as CheckBox).Height = 16;
-                        (EB0FXWfiiAq[a] as CheckBox).Content = "";
-                        (EB0FXWfiiAq[a] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[a] as CheckBox).VerticalAlignment = VerticalAlignment.Top;
+                        ggSpecControls[a] = new CheckBox();
+                        (ggSpecControls[a] as CheckBox).Height = 16;
+                        (ggSpecControls[a] as CheckBox).Content = "";
+                        (ggSpecControls[a] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[a] as CheckBox).VerticalAlignment = VerticalAlignment.Top;
 
                         if (dtValues.Rows.Count > 0)
                         {
-                            (EB0FXWfiiAq[a] as CheckBox).IsChecked = dtValues.Rows[0]["val"].ToString() == "1" ? true : false;
+                            (ggSpecControls[a] as CheckBox).IsChecked = dtValues.Rows[0]["val"].ToString() == "1" ? true : false;
                         }
                     }
 
@@ -203,41 +203,41 @@ namespace ixvivia
                     if (row["kontrol"].ToString() == "String")
                     {
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
-                        EB0FXWfiiAq[a] = new TextBox();
+                        ggSpecControls[a] = new TextBox();
                         if (dtValues.Rows.Count > 0)
                         {
-                            (EB0FXWfiiAq[a] as TextBox).Text = dtValues.Rows[0]["val"].ToString();
+                            (ggSpecControls[a] as TextBox).Text = dtValues.Rows[0]["val"].ToString();
                         }
-                        (EB0FXWfiiAq[a] as TextBox).Width = 200;
-                        (EB0FXWfiiAq[a] as TextBox).Height = 23;
-                        (EB0FXWfiiAq[a] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[a] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (ggSpecControls[a] as TextBox).Width = 200;
+                        (ggSpecControls[a] as TextBox).Height = 23;
+                        (ggSpecControls[a] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[a] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
 
                     // Integer
                     if (row["kontrol"].ToString() == "Integer")
                     {
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
-                        EB0FXWfiiAq[a] = new TextBox();
+                        ggSpecControls[a] = new TextBox();
                         if (dtValues.Rows.Count > 0)
                         {
-                            (EB0FXWfiiAq[a] as TextBox).Text = dtValues.Rows[0]["val_id"].ToString();
+                            (ggSpecControls[a] as TextBox).Text = dtValues.Rows[0]["val_id"].ToString();
                         }
-                        (EB0FXWfiiAq[a] as TextBox).Width = 200;
-                        (EB0FXWfiiAq[a] as TextBox).Height = 23;
-                        (EB0FXWfiiAq[a] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (EB0FXWfiiAq[a] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (ggSpecControls[a] as TextBox).Width = 200;
+                        (ggSpecControls[a] as TextBox).Height = 23;
+                        (ggSpecControls[a] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (ggSpecControls[a] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    KYMFX9IsQFg[a] = new Label();
+                    ggSpecLabels[a] = new Label();
                     // The zorunlu column must hold a bool, because a DBNull value makes the cast
                     // throw and the panel is cleared. Required features get a trailing " *" on
                     // their label.
-                    KYMFX9IsQFg[a].Content = row["lng"].ToString() + ((bool)row["zorunlu"] ? " *" : "");
-                    KYMFX9IsQFg[a].HorizontalAlignment = HorizontalAlignment.Left;
-                    KYMFX9IsQFg[a].VerticalAlignment = VerticalAlignment.Top;
-                    KYMFX9IsQFg[a].Width = 200;
-                    KYMFX9IsQFg[a].Height = 23;
+                    ggSpecLabels[a].Content = row["lng"].ToString() + ((bool)row["zorunlu"] ? " *" : "");
+                    ggSpecLabels[a].HorizontalAlignment = HorizontalAlignment.Left;
+                    ggSpecLabels[a].VerticalAlignment = VerticalAlignment.Top;
+                    ggSpecLabels[a].Width = 200;
+                    ggSpecLabels[a].Height = 23;
 
                     a++;
                 }
@@ -249,10 +249,10 @@ namespace ixvivia
                 // pairs in catalogue row order. The b counter stays equal to the a index used when
                 // building. A row without one of the handled kontrol values leaves its slot null
                 // and is skipped with its label.
-                foreach (object x in EB0FXWfiiAq)
+                foreach (object x in ggSpecControls)
                 {
                     if (x == null) { b++; continue; }
-                    stac_gg_spec.Children.Add(KYMFX9IsQFg[b]);
+                    stac_gg_spec.Children.Add(ggSpecLabels[b]);
                     if (x.GetType().ToString() == "System.Windows.Controls.ComboBox")
                     {
                         stac_gg_spec.Children.Add((ComboBox)x);
@@ -338,9 +338,9 @@ namespace ixvivia
             // SelectionChanged bubbles up from nested combo boxes and list boxes, so only the tab
             // control's own event is handled. The grid is only regenerated while that field is
             // still null and a category row exists.
-            if (e.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && fiMF3Uuv8eP == null) 
+            if (e.Source is TabControl && productRecord != null && productRecord.Rows.Count > 0 && fiMF3Uuv8eP == null) 
             {
-                LoadHbSpecs(genel.longConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                LoadHbSpecs(genel.longConvert(productRecord.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -348,7 +348,7 @@ namespace ixvivia
         {
             // As above, inner selection changes are ignored. The op1001 grid is rebuilt from the
             // category text box.
-            if (e.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && jrkF3zRocqx == null)
+            if (e.Source is TabControl && productRecord != null && productRecord.Rows.Count > 0 && jrkF3zRocqx == null)
             {
                 load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
             }

@@ -63,7 +63,7 @@ namespace ixvivia
                     // row; Rows[0] assumes that table holds at least one row. The checkbox test is
                     // the last operand of the OR, so a checked no_update_quantity also lets the
                     // refresh through.
-                    if (this.id > 0L && this.FEyF34x7ZXY != null && ((this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847757169)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646687986)) || (this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124989830)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379521988))) || (this.no_update_quantity.IsChecked == true))
+                    if (this.id > 0L && this.productRecord != null && ((this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847757169)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646687986)) || (this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124989830)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379521988))) || (this.no_update_quantity.IsChecked == true))
                     {
                         // Only products with at least one option value get their stock refreshed;
                         // a product without options skips this call.
@@ -227,14 +227,14 @@ namespace ixvivia
 		{
 			try
 			{
-				this.O1OFXI8dp0q = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(key);
-				this.EB0FXWfiiAq = new object[this.O1OFXI8dp0q.Rows.Count];
-				this.KYMFX9IsQFg = new Label[this.O1OFXI8dp0q.Rows.Count];
-				this.nX6FXDQRkHB = new int[this.O1OFXI8dp0q.Rows.Count];
-				this.ssOFXubbOoZ = new int[this.O1OFXI8dp0q.Rows.Count];
-				this.pfoFXVjGRJV = new int[this.O1OFXI8dp0q.Rows.Count];
+				this.ggSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(key);
+				this.ggSpecControls = new object[this.ggSpecTable.Rows.Count];
+				this.ggSpecLabels = new Label[this.ggSpecTable.Rows.Count];
+				this.nX6FXDQRkHB = new int[this.ggSpecTable.Rows.Count];
+				this.ssOFXubbOoZ = new int[this.ggSpecTable.Rows.Count];
+				this.pfoFXVjGRJV = new int[this.ggSpecTable.Rows.Count];
 				int num = 0;
-				foreach (object obj in this.O1OFXI8dp0q.Rows)
+				foreach (object obj in this.ggSpecTable.Rows)
 				{
 					DataRow dataRow = (DataRow)obj;
 					// The three int arrays keep per-field numbers from the definition row, stored
@@ -250,114 +250,114 @@ namespace ixvivia
 					// matches none leaves its slot null; the second loop skips it.
 					if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1525896592 << 5 ^ -1584052826))].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221) ^ -1819294685)) || dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600619850)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584790674) || dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 647987953)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1789777185))
                     {
-                        this.EB0FXWfiiAq[num] = new System.Windows.Controls.ComboBox();
+                        this.ggSpecControls[num] = new System.Windows.Controls.ComboBox();
                         if (dataTable.Rows.Count != 0)
                         {
                             dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843631)].ToString();
                         }
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DataContext = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString();
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.comboBox_TextChanged));
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571330834);
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065244);
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DropDownOpened += this.comboBoxt_Loaded;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).DataContext = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString();
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.comboBox_TextChanged));
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571330834);
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065244);
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).DropDownOpened += this.comboBoxt_Loaded;
                         // Text is set before IsEditable is turned on and before SelectionChanged
                         // is attached, so loading a saved value does not raise that handler.
                         if (dataTable.Rows.Count > 0)
                         {
-                            (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99571920)].ToString();
+                            (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99571920)].ToString();
                         }
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).IsEditable = true;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Width = 200.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Height = 23.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).SelectionChanged += this.onSelectionChanged;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Tag = num;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).IsEditable = true;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).Width = 200.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).Height = 23.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).SelectionChanged += this.onSelectionChanged;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ComboBox).Tag = num;
                     }
                     if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467076554)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51100438))
                     {
                         DataTable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
-                        this.EB0FXWfiiAq[num] = new System.Windows.Controls.ListBox();
+                        this.ggSpecControls[num] = new System.Windows.Controls.ListBox();
 
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).ItemsSource = values.DefaultView;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214575330);
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145087766);
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).ItemsSource = values.DefaultView;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214575330);
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145087766);
                         // An item is preselected when at least one saved row satisfies the
                         // predicate for it; items with no saved match stay unselected.
-                        foreach (object item in (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).Items)
+                        foreach (object item in (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Items)
                         {
                             productForm.pHf0KwExT9QnqNCFxMYL selection = new productForm.pHf0KwExT9QnqNCFxMYL();
                             selection.TfMExJvHPK2 = (DataRowView)item;
                             if (dataTable.Select().Where(selection.PkXExQ57mwY).Count<DataRow>() > 0)
                             {
-                                (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).SelectedItems.Add(selection.TfMExJvHPK2);
+                                (this.ggSpecControls[num] as System.Windows.Controls.ListBox).SelectedItems.Add(selection.TfMExJvHPK2);
                             }
                         }
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).Width = 200.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).Height = 300.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Width = 200.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Height = 300.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (this.ggSpecControls[num] as System.Windows.Controls.ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383543846)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868840212))
                     {
-                        this.EB0FXWfiiAq[num] = new System.Windows.Controls.CheckBox();
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.CheckBox).Height = 16.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.CheckBox).Content = "";
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        this.ggSpecControls[num] = new System.Windows.Controls.CheckBox();
+                        (this.ggSpecControls[num] as System.Windows.Controls.CheckBox).Height = 16.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.CheckBox).Content = "";
+                        (this.ggSpecControls[num] as System.Windows.Controls.CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (this.ggSpecControls[num] as System.Windows.Controls.CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         // With no saved row the checkbox stays at its default, unchecked.
                         if (dataTable.Rows.Count > 0)
                         {
-                            (this.EB0FXWfiiAq[num] as System.Windows.Controls.CheckBox).IsChecked = new bool?(dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382273130)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002396672));
+                            (this.ggSpecControls[num] as System.Windows.Controls.CheckBox).IsChecked = new bool?(dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382273130)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002396672));
                         }
                     }
                     if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080827667)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643185796))
                     {
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString());
-                        this.EB0FXWfiiAq[num] = new System.Windows.Controls.TextBox();
+                        this.ggSpecControls[num] = new System.Windows.Controls.TextBox();
                         if (dataTable.Rows.Count > 0)
                         {
-                            (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437861)].ToString();
+                            (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437861)].ToString();
                         }
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Width = 200.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Height = 23.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Width = 200.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Height = 23.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768249800)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700194336))
                     {
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131879)].ToString());
-                        this.EB0FXWfiiAq[num] = new System.Windows.Controls.TextBox();
+                        this.ggSpecControls[num] = new System.Windows.Controls.TextBox();
                         if (dataTable.Rows.Count > 0)
                         {
-                            (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643004116)].ToString();
+                            (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Text = dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643004116)].ToString();
                         }
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Width = 200.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).Height = 23.0;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Width = 200.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).Height = 23.0;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (this.ggSpecControls[num] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     string text = "";
                     // A non-zero link column makes the label carry extra text taken from the first
                     // linked definition row; if that row is missing, the label gets no suffix.
                     if (genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226112193)].ToString()) != 0L)
                     {
-                        DataRow[] source = this.O1OFXI8dp0q.Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480003484) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500451149)].ToString());
+                        DataRow[] source = this.ggSpecTable.Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480003484) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500451149)].ToString());
                         if (source.Count<DataRow>() > 0)
                         {
                             text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213589176) + source[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177038718)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301853241);
                         }
                     }
-                    this.KYMFX9IsQFg[num] = new System.Windows.Controls.Label();
+                    this.ggSpecLabels[num] = new System.Windows.Controls.Label();
                     // The cast to bool needs that column to hold a real boolean; a DBNull value
                     // throws and sends the whole build to the catch.
-                    this.KYMFX9IsQFg[num].Content = (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString() + ((bool)dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625572240)] ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798137999) : "") + text);
-                    (this.KYMFX9IsQFg[num] as System.Windows.Controls.Label).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    (this.KYMFX9IsQFg[num] as System.Windows.Controls.Label).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    (this.KYMFX9IsQFg[num] as System.Windows.Controls.Label).Width = 400.0;
-                    (this.KYMFX9IsQFg[num] as System.Windows.Controls.Label).Height = 27.0;
+                    this.ggSpecLabels[num].Content = (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString() + ((bool)dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625572240)] ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798137999) : "") + text);
+                    (this.ggSpecLabels[num] as System.Windows.Controls.Label).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    (this.ggSpecLabels[num] as System.Windows.Controls.Label).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    (this.ggSpecLabels[num] as System.Windows.Controls.Label).Width = 400.0;
+                    (this.ggSpecLabels[num] as System.Windows.Controls.Label).Height = 27.0;
                     num++;
                 }
                 // The counter is reset so the second pass reads labels at the same indexes the
@@ -366,12 +366,12 @@ namespace ixvivia
                 // Cleared first so loading the form again does not stack a second set of fields
                 // under the old one.
                 this.stac_gg_spec.Children.Clear();
-                foreach (object obj2 in this.EB0FXWfiiAq)
+                foreach (object obj2 in this.ggSpecControls)
                 {
                     if (obj2 == null) { num++; continue; }
                     // Each label goes in just before its control, so the panel alternates label
                     // and field in row order.
-                    this.stac_gg_spec.Children.Add(this.KYMFX9IsQFg[num]);
+                    this.stac_gg_spec.Children.Add(this.ggSpecLabels[num]);
                     if (obj2.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541366523))
                     {
                         this.stac_gg_spec.Children.Add((System.Windows.Controls.ComboBox)obj2);

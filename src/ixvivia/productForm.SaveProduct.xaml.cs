@@ -971,7 +971,7 @@ namespace ixvivia
 
                     // Reads the first row of the loaded product table, so at least one row must
                     // exist. Otherwise the indexer throws and the method returns false.
-                    if (FEyF34x7ZXY.Rows[0]["trendyol_autoprice_enable"].ToString() == "true" && FEyF34x7ZXY.Rows[0]["CASE WHEN update_price_quantity !=0"].ToString() == "true")
+                    if (productRecord.Rows[0]["trendyol_autoprice_enable"].ToString() == "true" && productRecord.Rows[0]["CASE WHEN update_price_quantity !=0"].ToString() == "true")
                     {
                         allValues.Remove("trendyol_update_price_quantity");
                     }
@@ -995,7 +995,7 @@ namespace ixvivia
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(allValues, id, updateProductValues);
 
 
-                    ProductFormSave.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(FEyF34x7ZXY, id);
+                    ProductFormSave.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(productRecord, id);
 
 
                 }

@@ -87,16 +87,16 @@ namespace ixvivia
                 // stored at that index is positive.
                 if (pfoFXVjGRJV[genel.intConvert(cmb.Tag.ToString())] > 0)
                 {
-                    for (int i = 0; i < EB0FXWfiiAq.Length; i++)
+                    for (int i = 0; i < ggSpecControls.Length; i++)
                     {
                         // A combo is refilled only if its entry matches that value, a selection
                         // exists and the slot holds a ComboBox.
-                        if (ssOFXubbOoZ[i] == pfoFXVjGRJV[genel.intConvert(cmb.Tag.ToString())] && cmb.SelectedItem != null && EB0FXWfiiAq[i] != null && EB0FXWfiiAq[i].GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        if (ssOFXubbOoZ[i] == pfoFXVjGRJV[genel.intConvert(cmb.Tag.ToString())] && cmb.SelectedItem != null && ggSpecControls[i] != null && ggSpecControls[i].GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             int category_id = genel.intConvert(((DataRowView)cmb.SelectedItem)["id"].ToString());
 
-                            ((ComboBox)EB0FXWfiiAq[i]).ItemsSource = null;
-                            ((ComboBox)EB0FXWfiiAq[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGgAttributeValues(nX6FXDQRkHB[i].ToString(), category_id).DefaultView;
+                            ((ComboBox)ggSpecControls[i]).ItemsSource = null;
+                            ((ComboBox)ggSpecControls[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGgAttributeValues(nX6FXDQRkHB[i].ToString(), category_id).DefaultView;
                         }
                     }
                 }
@@ -109,11 +109,11 @@ namespace ixvivia
             {
                 ComboBox cmb = (ComboBox)sender;
 
-                for (int i = 0; i < EB0FXWfiiAq.Length; i++)
+                for (int i = 0; i < ggSpecControls.Length; i++)
                 {
-                    if (EB0FXWfiiAq[i] != null && EB0FXWfiiAq[i].GetType().ToString() == "System.Windows.Controls.ComboBox" && ((ComboBox)EB0FXWfiiAq[i]).Tag.ToString() == cmb.Tag.ToString() && ((ComboBox)EB0FXWfiiAq[i]).SelectedItem != null)
+                    if (ggSpecControls[i] != null && ggSpecControls[i].GetType().ToString() == "System.Windows.Controls.ComboBox" && ((ComboBox)ggSpecControls[i]).Tag.ToString() == cmb.Tag.ToString() && ((ComboBox)ggSpecControls[i]).SelectedItem != null)
                     {
-                        ((ComboBox)EB0FXWfiiAq[i]).DataContext = ((DataRowView)((ComboBox)EB0FXWfiiAq[i]).SelectedItem)["value_id"].ToString();
+                        ((ComboBox)ggSpecControls[i]).DataContext = ((DataRowView)((ComboBox)ggSpecControls[i]).SelectedItem)["value_id"].ToString();
                     }
                 }
             }

@@ -335,7 +335,7 @@ namespace ixvivia
         #endregion
         #region 'n11 Kategori'
         /// <summary>
-        /// Replaces the stored category matches, pairing each RFFF6tutBAe row with the pnoF6eJyN8K
+        /// Replaces the stored category matches, pairing each etsySpecTable row with the etsySpecControls
         /// combo box at the same index; cHash is reused for every insert, and each pass sets all of
         /// its keys again.
         /// </summary>
@@ -346,20 +346,20 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                if (pnoF6eJyN8K == null)
+                if (etsySpecControls == null)
                     return;
 
                 int rowCount = 0;
 
                 Hashtable cHash = new Hashtable();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteN11Categories(id.ToString());
-                foreach (DataRow row in RFFF6tutBAe.Rows)
+                foreach (DataRow row in etsySpecTable.Rows)
                 {
                     cHash["product_id"] = id;
                     cHash["category_id"] = row["page_id"];
                     cHash["category_name"] = row["title"];
-                    cHash["category_site_id"] = (pnoF6eJyN8K[rowCount] as ComboBox).Text;
-                    cHash["category_site_id_code"] = (pnoF6eJyN8K[rowCount] as ComboBox).SelectedValue;
+                    cHash["category_site_id"] = (etsySpecControls[rowCount] as ComboBox).Text;
+                    cHash["category_site_id_code"] = (etsySpecControls[rowCount] as ComboBox).SelectedValue;
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertN11Category(cHash);
                     rowCount++;

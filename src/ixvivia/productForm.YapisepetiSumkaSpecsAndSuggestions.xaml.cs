@@ -20,31 +20,31 @@ namespace ixvivia
             {
                 // Column 0 of each row is the label text. Column 1 is the key used to look up the
                 // product's saved value.
-                BKkF6aJ7HST = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findyapisepetispec(category_id);
-                BmwF67M3dRZ = new object[BKkF6aJ7HST.Rows.Count];
-                Y8GF6fuQdLS = new Label[BKkF6aJ7HST.Rows.Count];
+                yapisepetiSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findyapisepetispec(category_id);
+                yapisepetiSpecControls = new object[yapisepetiSpecTable.Rows.Count];
+                yapisepetiSpecLabels = new Label[yapisepetiSpecTable.Rows.Count];
                 var num = 0;
-                foreach (DataRow item in BKkF6aJ7HST.Rows)
+                foreach (DataRow item in yapisepetiSpecTable.Rows)
                 {
                     // If no saved row is returned, the text box stays empty. Only the first saved
                     // row is used.
                     var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findyapisepetiproductspec(id, item[1].ToString());
-                    BmwF67M3dRZ[num] = new TextBox();
+                    yapisepetiSpecControls[num] = new TextBox();
                     if (dataTable.Rows.Count > 0)
                     {
-                        (BmwF67M3dRZ[num] as TextBox).Text = dataTable.Rows[0][1].ToString();
+                        (yapisepetiSpecControls[num] as TextBox).Text = dataTable.Rows[0][1].ToString();
                     }
 
-                    (BmwF67M3dRZ[num] as TextBox).Width = 200.0;
-                    (BmwF67M3dRZ[num] as TextBox).Height = 25.0;
-                    (BmwF67M3dRZ[num] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                    (BmwF67M3dRZ[num] as TextBox).VerticalAlignment = VerticalAlignment.Top;
-                    Y8GF6fuQdLS[num] = new Label();
-                    Y8GF6fuQdLS[num].Content = item[0].ToString();
-                    Y8GF6fuQdLS[num].HorizontalAlignment = HorizontalAlignment.Left;
-                    Y8GF6fuQdLS[num].VerticalAlignment = VerticalAlignment.Top;
-                    Y8GF6fuQdLS[num].Width = 350.0;
-                    Y8GF6fuQdLS[num].Height = 27.0;
+                    (yapisepetiSpecControls[num] as TextBox).Width = 200.0;
+                    (yapisepetiSpecControls[num] as TextBox).Height = 25.0;
+                    (yapisepetiSpecControls[num] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                    (yapisepetiSpecControls[num] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                    yapisepetiSpecLabels[num] = new Label();
+                    yapisepetiSpecLabels[num].Content = item[0].ToString();
+                    yapisepetiSpecLabels[num].HorizontalAlignment = HorizontalAlignment.Left;
+                    yapisepetiSpecLabels[num].VerticalAlignment = VerticalAlignment.Top;
+                    yapisepetiSpecLabels[num].Width = 350.0;
+                    yapisepetiSpecLabels[num].Height = 27.0;
                     num++;
                 }
 
@@ -54,11 +54,11 @@ namespace ixvivia
                 // Clearing first means reloading a category replaces the old fields instead of
                 // adding to them.
                 stac_yapisepeti_spec.Children.Clear();
-                foreach (var val in BmwF67M3dRZ)
+                foreach (var val in yapisepetiSpecControls)
                 {
                     if (val != null)
                     {
-                        stac_yapisepeti_spec.Children.Add(Y8GF6fuQdLS[num2]);
+                        stac_yapisepeti_spec.Children.Add(yapisepetiSpecLabels[num2]);
                         if (val.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
                             stac_yapisepeti_spec.Children.Add((TextBox)val);
@@ -93,19 +93,19 @@ namespace ixvivia
                     return;
                 }
 
-                bGHF6VuHwEm = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
-                if (bGHF6VuHwEm.Rows.Count == 0)
+                sumkaSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
+                if (sumkaSpecTable.Rows.Count == 0)
                 {
                     // If the category has no attribute rows at all, the "female-bags" set is
                     // loaded in its place.
                     findsumkaspecs_cls.sumka_category = "female-bags";
-                    bGHF6VuHwEm = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
+                    sumkaSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
                 }
 
-                CdLF6DNEltc = new object[bGHF6VuHwEm.Rows.Count];
-                JRjF6u4yoyu = new Label[bGHF6VuHwEm.Rows.Count];
+                sumkaSpecControls = new object[sumkaSpecTable.Rows.Count];
+                sumkaSpecLabels = new Label[sumkaSpecTable.Rows.Count];
                 var num = 0;
-                foreach (DataRow item in bGHF6VuHwEm.Rows)
+                foreach (DataRow item in sumkaSpecTable.Rows)
                 {
                     // Column 2 holds a comma-separated list of categories. A row is kept only if
                     // iscategory accepts at least one entry. For example, "a,b" is kept when
@@ -120,22 +120,22 @@ namespace ixvivia
                     var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaproductspec(id, item[1].ToString());
                     // num counts only kept rows. So if 10 rows are read and 4 are kept, slots 4 to
                     // 9 stay null, and the render loop below skips them.
-                    CdLF6DNEltc[num] = new TextBox();
+                    sumkaSpecControls[num] = new TextBox();
                     if (dataTable.Rows.Count > 0)
                     {
-                        (CdLF6DNEltc[num] as TextBox).Text = dataTable.Rows[0][1].ToString();
+                        (sumkaSpecControls[num] as TextBox).Text = dataTable.Rows[0][1].ToString();
                     }
 
-                    (CdLF6DNEltc[num] as TextBox).Width = 200.0;
-                    (CdLF6DNEltc[num] as TextBox).Height = 25.0;
-                    (CdLF6DNEltc[num] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                    (CdLF6DNEltc[num] as TextBox).VerticalAlignment = VerticalAlignment.Top;
-                    JRjF6u4yoyu[num] = new Label();
-                    JRjF6u4yoyu[num].Content = item[0].ToString();
-                    JRjF6u4yoyu[num].HorizontalAlignment = HorizontalAlignment.Left;
-                    JRjF6u4yoyu[num].VerticalAlignment = VerticalAlignment.Top;
-                    JRjF6u4yoyu[num].Width = 350.0;
-                    JRjF6u4yoyu[num].Height = 27.0;
+                    (sumkaSpecControls[num] as TextBox).Width = 200.0;
+                    (sumkaSpecControls[num] as TextBox).Height = 25.0;
+                    (sumkaSpecControls[num] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                    (sumkaSpecControls[num] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                    sumkaSpecLabels[num] = new Label();
+                    sumkaSpecLabels[num].Content = item[0].ToString();
+                    sumkaSpecLabels[num].HorizontalAlignment = HorizontalAlignment.Left;
+                    sumkaSpecLabels[num].VerticalAlignment = VerticalAlignment.Top;
+                    sumkaSpecLabels[num].Width = 350.0;
+                    sumkaSpecLabels[num].Height = 27.0;
                     num++;
                 }
 
@@ -146,11 +146,11 @@ namespace ixvivia
 
                 var num2 = 0;
                 stac_sumka_spec.Children.Clear();
-                foreach (var val in CdLF6DNEltc)
+                foreach (var val in sumkaSpecControls)
                 {
                     if (val != null)
                     {
-                        stac_sumka_spec.Children.Add(JRjF6u4yoyu[num2]);
+                        stac_sumka_spec.Children.Add(sumkaSpecLabels[num2]);
                         if (val.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
                             stac_sumka_spec.Children.Add((TextBox)val);
@@ -168,7 +168,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Builds a single brand picker. The choices come from the first cell of CotF6wB793t, and
+        /// Builds a single brand picker. The choices come from the first cell of gedikBrandTable, and
         /// the product's saved brand is preselected.
         /// </summary>
         private void findgedikbrand()
@@ -176,12 +176,12 @@ namespace ixvivia
             try
             {
                 var list = new List<ComboBoxItemEx>();
-                if (CotF6wB793t.Rows.Count > 0)
+                if (gedikBrandTable.Rows.Count > 0)
                 {
                     // The brand list is one comma-separated string. Each entry is trimmed and used
                     // as both display text and value, so " A, B" gives the items "A" and "B". If
                     // there are no rows, the list is empty.
-                    var array = CotF6wB793t.Rows[0][0].ToString().Split(',');
+                    var array = gedikBrandTable.Rows[0][0].ToString().Split(',');
                     foreach (var text in array)
                     {
                         var text2 = text.Trim();
@@ -189,40 +189,40 @@ namespace ixvivia
                     }
                 }
 
-                OWjF6GtyaRJ = new object[1];
-                OURF6HyALlf = new Label[1];
+                gedikBrandControls = new object[1];
+                gedikBrandLabels = new Label[1];
                 var num = 0;
-                OWjF6GtyaRJ[num] = new ComboBox();
-                ((ComboBox)OWjF6GtyaRJ[num]).ItemsSource = list;
-                ((ComboBox)OWjF6GtyaRJ[num]).IsTextSearchEnabled = false;
-                ((ComboBox)OWjF6GtyaRJ[num]).DisplayMemberPath = "name";
-                ((ComboBox)OWjF6GtyaRJ[num]).SelectedValuePath = "id";
+                gedikBrandControls[num] = new ComboBox();
+                ((ComboBox)gedikBrandControls[num]).ItemsSource = list;
+                ((ComboBox)gedikBrandControls[num]).IsTextSearchEnabled = false;
+                ((ComboBox)gedikBrandControls[num]).DisplayMemberPath = "name";
+                ((ComboBox)gedikBrandControls[num]).SelectedValuePath = "id";
                 var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findgedikbrand(id);
                 // A blank saved brand is not applied, so the picker opens with nothing selected.
                 if (dataTable.Rows.Count > 0 &&
                     dataTable.Rows[0][0].ToString() != "")
                 {
-                    ((ComboBox)OWjF6GtyaRJ[0]).SelectedValue = dataTable.Rows[0][0];
+                    ((ComboBox)gedikBrandControls[0]).SelectedValue = dataTable.Rows[0][0];
                 }
 
-                ((ComboBox)OWjF6GtyaRJ[num]).IsEditable = true;
-                ((ComboBox)OWjF6GtyaRJ[num]).Width = 200.0;
-                ((ComboBox)OWjF6GtyaRJ[num]).Height = 23.0;
-                ((ComboBox)OWjF6GtyaRJ[num]).HorizontalAlignment = HorizontalAlignment.Left;
-                ((ComboBox)OWjF6GtyaRJ[num]).VerticalAlignment = VerticalAlignment.Top;
-                OURF6HyALlf[num] = new Label();
-                OURF6HyALlf[num].Content = "Marka";
-                OURF6HyALlf[num].HorizontalAlignment = HorizontalAlignment.Left;
-                OURF6HyALlf[num].VerticalAlignment = VerticalAlignment.Top;
-                OURF6HyALlf[num].Width = 350.0;
-                OURF6HyALlf[num].Height = 27.0;
+                ((ComboBox)gedikBrandControls[num]).IsEditable = true;
+                ((ComboBox)gedikBrandControls[num]).Width = 200.0;
+                ((ComboBox)gedikBrandControls[num]).Height = 23.0;
+                ((ComboBox)gedikBrandControls[num]).HorizontalAlignment = HorizontalAlignment.Left;
+                ((ComboBox)gedikBrandControls[num]).VerticalAlignment = VerticalAlignment.Top;
+                gedikBrandLabels[num] = new Label();
+                gedikBrandLabels[num].Content = "Marka";
+                gedikBrandLabels[num].HorizontalAlignment = HorizontalAlignment.Left;
+                gedikBrandLabels[num].VerticalAlignment = VerticalAlignment.Top;
+                gedikBrandLabels[num].Width = 350.0;
+                gedikBrandLabels[num].Height = 27.0;
                 var num2 = 0;
                 stac_telvarel_brand.Children.Clear();
-                foreach (var val in OWjF6GtyaRJ)
+                foreach (var val in gedikBrandControls)
                 {
                     if (val != null)
                     {
-                        stac_telvarel_brand.Children.Add(OURF6HyALlf[num2]);
+                        stac_telvarel_brand.Children.Add(gedikBrandLabels[num2]);
                         if (val.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_telvarel_brand.Children.Add((ComboBox)val);

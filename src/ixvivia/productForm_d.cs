@@ -137,10 +137,10 @@ namespace ixvivia
 				if (text != "##other##")
 				{
 					string text3 = "";
-					// The first ComboBox in EB0FXWfiiAq whose Uid starts with the related name and
+					// The first ComboBox in ggSpecControls whose Uid starts with the related name and
 					// whose DataContext is non-empty supplies the option type. If none matches,
 					// text3 stays empty.
-					foreach (object obj in this.EB0FXWfiiAq)
+					foreach (object obj in this.ggSpecControls)
 					{
 						if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox" && ((ComboBox)obj).DataContext.ToString() != "" && text == ((ComboBox)obj).Uid.ToString().Split(new char[]
 						{
@@ -197,7 +197,7 @@ namespace ixvivia
 				if (text != "##other##")
 				{
 					string text2 = "";
-					foreach (object obj in this.EB0FXWfiiAq)
+					foreach (object obj in this.ggSpecControls)
 					{
 						if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox" && ((ComboBox)obj).DataContext.ToString() != "" && text == ((ComboBox)obj).Uid.ToString().Split(new char[]
 						{

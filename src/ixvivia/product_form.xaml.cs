@@ -34,11 +34,11 @@ namespace ixvivia
         }
         /// <summary>
         /// Sets which fields and variant columns are editable from the flags in row 0 of
-        /// FEyF34x7ZXY. Nothing changes unless category_id is nonzero and slq_type is "1".
+        /// productRecord. Nothing changes unless category_id is nonzero and slq_type is "1".
         /// </summary>
         private void product_state(string channel)
         {             
-            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
+            if (genel.doubleConvert(productRecord.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
             {                                                                  
                 // Everything is locked first and then unlocked flag by flag, so a control that no
                 // flag below reopens stays locked.
@@ -57,7 +57,7 @@ namespace ixvivia
                 {
                     product_type.IsEnabled = true;
                 }
-                if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
                     c_category2.IsEnabled = true;
                 }
@@ -65,7 +65,7 @@ namespace ixvivia
                 {
                     c_category2.IsEnabled = false;
                 }  
-                if (FEyF34x7ZXY.Rows[0]["product_deep_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_deep_type"].ToString() == "1")
                 {
                     t_ProductName.IsReadOnly = false;
                 }
@@ -75,7 +75,7 @@ namespace ixvivia
                 } 
                 // The option and price buttons reopen only for product_type "1". pPdF1rt9R5B is
                 // the inverse of that flag until the kdv_type check below.
-                if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
                     pPdF1rt9R5B = false;
                     option_add.IsEnabled = true;
@@ -88,7 +88,7 @@ namespace ixvivia
                     pPdF1rt9R5B = true;
                 }
 
-                if (FEyF34x7ZXY.Rows[0]["stock_state"].ToString() == "1")
+                if (productRecord.Rows[0]["stock_state"].ToString() == "1")
                 {
                     c_status.IsEnabled = true;
                 }
@@ -96,7 +96,7 @@ namespace ixvivia
                 {
                     c_status.IsEnabled = false;                     
                 }
-                if (FEyF34x7ZXY.Rows[0]["barcode_type"].ToString() == "1")
+                if (productRecord.Rows[0]["barcode_type"].ToString() == "1")
                 {
                     barcode.IsReadOnly = false;
                 }
@@ -104,7 +104,7 @@ namespace ixvivia
                 {
                     barcode.IsReadOnly = true;
                 }
-                if (FEyF34x7ZXY.Rows[0]["gtin_type"].ToString() == "1")
+                if (productRecord.Rows[0]["gtin_type"].ToString() == "1")
                 {
                     gtin.IsReadOnly = false;
                 }
@@ -114,12 +114,12 @@ namespace ixvivia
                 }
                 // This runs after the product_type step so it can clear pPdF1rt9R5B even when
                 // product_type is not "1".
-                if ((FEyF34x7ZXY.Rows[0]["kdv_type"].ToString() == "1") && (FEyF34x7ZXY.Rows[0]["g_multi_barcode"].ToString() == "1"))
+                if ((productRecord.Rows[0]["kdv_type"].ToString() == "1") && (productRecord.Rows[0]["g_multi_barcode"].ToString() == "1"))
                 {
                     pPdF1rt9R5B = false;
                 }
 
-                if (FEyF34x7ZXY.Rows[0]["currency_state"].ToString() == "1")
+                if (productRecord.Rows[0]["currency_state"].ToString() == "1")
                 {
                     c_currencyType.IsEnabled = true;
                     c_kdv.IsEnabled = true;
@@ -140,7 +140,7 @@ namespace ixvivia
                 {
                     if (column.SortMemberPath.Equals("value_code"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["barcode_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["barcode_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }
@@ -150,7 +150,7 @@ namespace ixvivia
                         }}
                     if (column.SortMemberPath.Equals("barcode"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["gtin_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["gtin_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }
@@ -161,7 +161,7 @@ namespace ixvivia
                     }
                     if (column.SortMemberPath.Equals("gtin"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["product_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }

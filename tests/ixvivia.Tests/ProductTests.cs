@@ -687,7 +687,7 @@ namespace ixvivia.Tests
             };
             string product = "[{\"id\":5,\"kdv\":18,\"trendyol_autoprice_enable\":\"false\",\"CASE WHEN update_price_quantity !=0\":\"false\"}]";
             typeof(productForm).GetField("id").SetValue(form, 5L);
-            type.GetField("FEyF34x7ZXY", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
+            type.GetField("productRecord", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
             type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
             type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
             type.GetField("SJpF1yiYcGZ", Own).SetValue(form, new System.Data.DataTable());
@@ -802,8 +802,8 @@ namespace ixvivia.Tests
             }
             attributes.Rows.Add("1", "2", "0", "77");
             typeof(productForm).GetField("id").SetValue(form, 5L);
-            type.GetField("fbyFX2ZJQbr", Own).SetValue(form, new object[] { box });
-            type.GetField("W42F3T4ZPKM", Own).SetValue(form, attributes);
+            type.GetField("needionSpecControls", Own).SetValue(form, new object[] { box });
+            type.GetField("needionSpecTable", Own).SetValue(form, attributes);
             agent.Server.Answers["exec_sql"] = "[{\"CategoryRelationsID\":9}]";
             int before = agent.Server.Requests.Count;
             try
