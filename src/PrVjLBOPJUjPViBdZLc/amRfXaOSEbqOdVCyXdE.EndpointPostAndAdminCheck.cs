@@ -55,7 +55,7 @@ namespace PrVjLBOPJUjPViBdZLc
             ht["warehouse_id"] = 1;
             // post_date is a prefix string followed by the current local time in the format held
             // by ixvivia.genel, so the server sees when the request was built.
-            ht["post_date"] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -38737040) + DateTime.Now.ToString(ixvivia.genel.vYVzSV9f9r);
+            ht["post_date"] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -38737040) + DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
             string cat_id = "";
             string url = "";
             try

@@ -24,17 +24,17 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 		public static long a517geySbv(Hashtable fields, long id)
 		{
-			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851024763)] = DateTime.Now.ToString(ixvivia.genel.vYVzSV9f9r);
+			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851024763)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
 			return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1939245), id);
 		}
 		public static long zKP7SCQJru(Hashtable fields, long id)
 		{
-			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2109845574)] = DateTime.Now.ToString(ixvivia.genel.vYVzSV9f9r);
+			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2109845574)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
 			return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042491709), id);
 		}
 		public static long x3I7PTV3J3(Hashtable fields, long id)
 		{
-			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926597967)] = DateTime.Now.ToString(ixvivia.genel.vYVzSV9f9r);
+			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926597967)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
 			return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250751446), id);
 		}
 		public static long iQW7Bh7V6U(Hashtable fields, long id)

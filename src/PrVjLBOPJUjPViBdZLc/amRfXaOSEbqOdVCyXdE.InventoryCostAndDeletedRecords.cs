@@ -136,14 +136,14 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long SaveDeletedInventory(Hashtable values, long id)
         {
-            // The timestamp uses local time and the format held in genel.vYVzSV9f9r, so stored
+            // The timestamp uses local time and the format held in genel.dbDateTimeFormat, so stored
             // values follow that format.
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return O4VF01MxgaD(values, "cssas4_EnvanterDeletedid", id);
         }
         public static long SaveDeletedCustomer(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             // Tables saved through ycIF0iZTEVX pass an extra string argument. The tables saved
             // through O4VF01MxgaD do not, so moving a table between the two changes the call
             // shape.
@@ -151,110 +151,110 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static long SaveDeletedBankAccount(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_BankaHesaplariDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedInvoice(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_FaturaDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedItemKind(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KalemCinsiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedItemType(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KalemTuruDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedExchangeRate(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KurDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedCategory(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return O4VF01MxgaD(values, "cssas4_KategorilerDeletedid", id);
         }
         public static long SaveDeletedCategoryClass(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KategoriSinifiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedCashRegister(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return O4VF01MxgaD(values, "cssas4_KasaDeletedid", id);
         }
 
         public static long SaveDeletedOrder(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_SiparisDeletedid", id, "YOUR_SERVICE_KEY");
         }
 
         public static long SaveDeletedOffer(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return O4VF01MxgaD(values, "cssas4_TeklifDeletedid", id);
         }
         public static long SaveDeletedDelivery(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return O4VF01MxgaD(values, "cssas4_TeslimatDeletedid", id);
         }
 
         public static long SaveDeletedCountry(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_UlkelerDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedDoor(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KapiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedWardrobe(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_GardirobDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedWardrobeDate(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_GardirobTarihDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedContactDepartment(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_IletisimDepartmaniDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedRoomDefinition(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_OdartanimaDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedPhoneStyle(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_TelefonStiliDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedMailSettings(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_MailAyarlariDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedUser(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_KullanicilarDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedSalesRep(Hashtable values, long id)
         {
-            values["SilmeTarihi"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+            values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
             return ycIF0iZTEVX(values, "cssas4_PlasiyerDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedRelatedCompany(Hashtable values, long id)

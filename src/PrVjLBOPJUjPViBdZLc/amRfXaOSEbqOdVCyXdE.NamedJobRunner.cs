@@ -665,9 +665,9 @@ namespace PrVjLBOPJUjPViBdZLc
                             // the second lookup value.
                             opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)] = item;
                             opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51676768)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472357143);
-                            // The first value goes through Vs0Qw7snSr before it is stored. Similar
+                            // The first value goes through toSlug before it is stored. Similar
                             // branches store the raw value.
-                            opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26978428)] = ixvivia.genel.Vs0Qw7snSr(firstValue);
+                            opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26978428)] = ixvivia.genel.toSlug(firstValue);
                             rnDvgsxv55(opt);
 
                             Hashtable prop = new Hashtable();

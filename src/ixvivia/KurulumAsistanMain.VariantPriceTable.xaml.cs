@@ -1070,7 +1070,7 @@ namespace ixvivia
 							labelFieldValues["isHidden"] = 0;
 							// The date is formatted with the shared date format and appended to an
 							// SQL fragment. That string is stored as the field value.
-							labelFieldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.vYVzSV9f9r);
+							labelFieldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.dbDateTimeFormat);
 							if (labelRows.Rows.Count == 0)
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.TIGvyruaTq(labelFieldValues);
@@ -1128,7 +1128,7 @@ namespace ixvivia
 								goldValues["isiskdv"] = storeInfo["varsayilankdv"].ToString();
 							}
 							goldValues["isHidden"] = 0;
-							goldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.vYVzSV9f9r);
+							goldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.dbDateTimeFormat);
 							if (goldRows.Rows.Count == 0)
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vgZvAtpZvR(goldValues);
@@ -1168,7 +1168,7 @@ namespace ixvivia
 							showcaseFieldValues["isLocked"] = "Hayır";
 							showcaseFieldValues["isiskdv"] = otherStorehouse["subvitriniskdv"].ToString();
 							showcaseFieldValues["isHidden"] = 0;
-							showcaseFieldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.vYVzSV9f9r);
+							showcaseFieldValues["updateDate"] = "UPDATE `products` SET `updatedate`='" + DateTime.Now.ToString(genel.dbDateTimeFormat);
 							if (showcaseRows.Rows.Count == 0)
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.MI6vnDr6JZ(showcaseFieldValues);

@@ -854,7 +854,7 @@ namespace ixvivia
 						data["CSS_setting_status"] = "0";
 						data["products_url"] = products_grp_dr["url_name"].ToString();
 						data["products_viewed"] = 0;
-						data["date_modified"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+						data["date_modified"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
 						if (ttbei_asset1.Rows.Count == 0)
 						{
 							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductDescription(data);

@@ -38,11 +38,11 @@ namespace ixvivia
 	public partial class MainWindow : Window
 	{
     	/// <summary>
-    	/// Exports Xx2jCcGYm6l as it is when called. Nothing is filtered here, so any change to the
+    	/// Exports n11ScoreTable as it is when called. Nothing is filtered here, so any change to the
     	/// table has to be made before this runs.
     	/// </summary>
     	private void downloadCurrentData() {
-       		download (Xx2jCcGYm6l);
+       		download (n11ScoreTable);
     	}
     }
 }

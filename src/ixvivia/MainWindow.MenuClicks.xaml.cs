@@ -131,8 +131,8 @@ namespace ixvivia
             {
                 // The tray icon is hidden and disposed so it does not linger in the notification
                 // area. Any error here is ignored so the shutdown below always runs.
-                iIljCpCkUnp.Visible = false;
-                iIljCpCkUnp.Dispose();
+                trayIcon.Visible = false;
+                trayIcon.Dispose();
             }
             catch
             {
@@ -306,18 +306,18 @@ namespace ixvivia
         private void MyTab_StateChanged(object sender, EventArgs e)
         {
             //notify an icon in the form of a balloon
-            iIljCpCkUnp.BalloonTipTitle = "Bilgi";
-            iIljCpCkUnp.BalloonTipText = ".";
+            trayIcon.BalloonTipTitle = "Bilgi";
+            trayIcon.BalloonTipText = ".";
             //minimized check
             if (WindowState == System.Windows.WindowState.Minimized)
             {
-                iIljCpCkUnp.Visible = true;
-                iIljCpCkUnp.ShowBalloonTip(500);
+                trayIcon.Visible = true;
+                trayIcon.ShowBalloonTip(500);
                 this.Hide();
             }
             else if (WindowState == System.Windows.WindowState.Normal)
             {
-                iIljCpCkUnp.Visible = false;
+                trayIcon.Visible = false;
             }
         }
 
@@ -330,8 +330,8 @@ namespace ixvivia
                 kapat = true;
                 try
                 {
-                    iIljCpCkUnp.Visible = false;
-                    iIljCpCkUnp.Dispose();
+                    trayIcon.Visible = false;
+                    trayIcon.Dispose();
                 }
                 catch
                 {
@@ -348,10 +348,10 @@ namespace ixvivia
             if (kapat == false)
             {
                 e.Cancel = true;
-                iIljCpCkUnp.BalloonTipTitle = "Uygulama çalışmaya devam ediyor";
-                iIljCpCkUnp.BalloonTipText = "Çıkmak için sağ alttan çıkabilirsiniz.";
-                iIljCpCkUnp.Visible = true;
-                iIljCpCkUnp.ShowBalloonTip(500);
+                trayIcon.BalloonTipTitle = "Uygulama çalışmaya devam ediyor";
+                trayIcon.BalloonTipText = "Çıkmak için sağ alttan çıkabilirsiniz.";
+                trayIcon.Visible = true;
+                trayIcon.ShowBalloonTip(500);
                 this.Hide();
             }
         }

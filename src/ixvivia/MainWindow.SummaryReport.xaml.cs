@@ -230,7 +230,7 @@ namespace ixvivia
 			{
 				// One-time setup of the status list and categories. The flag is cleared so later
 				// visits to the tab skip it.
-				if (DlLjCSpUGen)
+				if (reportTabFirstOpen)
 				{
 					filter_pazaryeri_statu.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2672);
 					filter_pazaryeri_statu.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48468);
@@ -238,7 +238,7 @@ namespace ixvivia
 					filter_pazaryeri_statu.SelectedValue = "";
 					load_categories();
 					f.select_status(2);
-					DlLjCSpUGen = false;
+					reportTabFirstOpen = false;
 				}
 				datePicker1.SelectedDate = System.DateTime.Now.AddDays(-1.0);
 				datePicker2.SelectedDate = System.DateTime.Now;
@@ -257,11 +257,11 @@ namespace ixvivia
 				load_summary_report();
 			}
 			// Fetched only while the table is empty, so later visits reuse the loaded rows.
-			if (asistan_tab.IsSelected && e.Source is System.Windows.Controls.TabControl && VB4jCs6Fs8B.Rows.Count == 0 && checkBox2.IsChecked == true)
+			if (asistan_tab.IsSelected && e.Source is System.Windows.Controls.TabControl && helpCategories.Rows.Count == 0 && checkBox2.IsChecked == true)
 			{
 				string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1779396);
 				JObject jObject = new JObject();
-				VB4jCs6Fs8B = genel.JsonToDataTable(JArray.Parse(RemoteService.ServiceClient.Execute(text, jObject)));
+				helpCategories = genel.JsonToDataTable(JArray.Parse(RemoteService.ServiceClient.Execute(text, jObject)));
 				tree_category_create();
 			}
 			if (harita_tab.IsSelected && e.Source is System.Windows.Controls.TabControl)

@@ -20,38 +20,38 @@ namespace ixvivia
             string sorgu = "SELECT * FROM n11_products where deleted=0";
             Hashtable parameters = new Hashtable();
 
-            Xx2jCcGYm6l = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
+            n11ScoreTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
             // Columns the query already returns are reused rather than added again, since
             // Columns.Add throws on a duplicate name.
-            if (!Xx2jCcGYm6l.Columns.Contains("ID")) Xx2jCcGYm6l.Columns.Add("ID");
-            if (!Xx2jCcGYm6l.Columns.Contains("SKOR")) Xx2jCcGYm6l.Columns.Add("SKOR");
-            if (!Xx2jCcGYm6l.Columns.Contains("name")) Xx2jCcGYm6l.Columns.Add("name");
-            if (!Xx2jCcGYm6l.Columns.Contains("title")) Xx2jCcGYm6l.Columns.Add("title");
-            if (!Xx2jCcGYm6l.Columns.Contains("description")) Xx2jCcGYm6l.Columns.Add("description");
-            if (!Xx2jCcGYm6l.Columns.Contains("barcode")) Xx2jCcGYm6l.Columns.Add("barcode");
-            if (!Xx2jCcGYm6l.Columns.Contains("gtim")) Xx2jCcGYm6l.Columns.Add("gtim");
-            if (!Xx2jCcGYm6l.Columns.Contains("price")) Xx2jCcGYm6l.Columns.Add("price");
-            if (!Xx2jCcGYm6l.Columns.Contains("salePrice")) Xx2jCcGYm6l.Columns.Add("salePrice");
-            if (!Xx2jCcGYm6l.Columns.Contains("brand")) Xx2jCcGYm6l.Columns.Add("brand");
-            if (!Xx2jCcGYm6l.Columns.Contains("senderStockCode")) Xx2jCcGYm6l.Columns.Add("senderStockCode");
-            if (!Xx2jCcGYm6l.Columns.Contains("images")) Xx2jCcGYm6l.Columns.Add("images");
-            if (!Xx2jCcGYm6l.Columns.Contains("categoryId")) Xx2jCcGYm6l.Columns.Add("categoryId");
-            if (!Xx2jCcGYm6l.Columns.Contains("categoryName")) Xx2jCcGYm6l.Columns.Add("categoryName");
-            if (!Xx2jCcGYm6l.Columns.Contains("currencyType")) Xx2jCcGYm6l.Columns.Add("currencyType");
-            if (!Xx2jCcGYm6l.Columns.Contains("tmsg")) Xx2jCcGYm6l.Columns.Add("tmsg");
-            if (!Xx2jCcGYm6l.Columns.Contains("suggestedPrice")) Xx2jCcGYm6l.Columns.Add("suggestedPrice");
-            if (!Xx2jCcGYm6l.Columns.Contains("productDetailDuration")) Xx2jCcGYm6l.Columns.Add("productDetailDuration");
-            if (!Xx2jCcGYm6l.Columns.Contains("max_KDV")) Xx2jCcGYm6l.Columns.Add("max_KDV");
-            if (!Xx2jCcGYm6l.Columns.Contains("min_KDV")) Xx2jCcGYm6l.Columns.Add("min_KDV");
-            Xx2jCcGYm6l.Columns.Add("MODEL KODU");
-            Xx2jCcGYm6l.Columns.Add("STOK ADEDİ");
-            Xx2jCcGYm6l.Columns.Add("PAZARYERI FİYATI");
-            Xx2jCcGYm6l.Columns.Add("TEDARIKCI KODU");
-            Xx2jCcGYm6l.Columns.Add("GORSEL SAYISI");
-            Xx2jCcGYm6l.Columns.Add("PARA BİRİMİ");
-            Xx2jCcGYm6l.Columns.Add("PISKALATIK");
-            Xx2jCcGYm6l.Columns.Add("ÖNERI FİYAT");
-            Xx2jCcGYm6l.Columns.Add("TARIH");
+            if (!n11ScoreTable.Columns.Contains("ID")) n11ScoreTable.Columns.Add("ID");
+            if (!n11ScoreTable.Columns.Contains("SKOR")) n11ScoreTable.Columns.Add("SKOR");
+            if (!n11ScoreTable.Columns.Contains("name")) n11ScoreTable.Columns.Add("name");
+            if (!n11ScoreTable.Columns.Contains("title")) n11ScoreTable.Columns.Add("title");
+            if (!n11ScoreTable.Columns.Contains("description")) n11ScoreTable.Columns.Add("description");
+            if (!n11ScoreTable.Columns.Contains("barcode")) n11ScoreTable.Columns.Add("barcode");
+            if (!n11ScoreTable.Columns.Contains("gtim")) n11ScoreTable.Columns.Add("gtim");
+            if (!n11ScoreTable.Columns.Contains("price")) n11ScoreTable.Columns.Add("price");
+            if (!n11ScoreTable.Columns.Contains("salePrice")) n11ScoreTable.Columns.Add("salePrice");
+            if (!n11ScoreTable.Columns.Contains("brand")) n11ScoreTable.Columns.Add("brand");
+            if (!n11ScoreTable.Columns.Contains("senderStockCode")) n11ScoreTable.Columns.Add("senderStockCode");
+            if (!n11ScoreTable.Columns.Contains("images")) n11ScoreTable.Columns.Add("images");
+            if (!n11ScoreTable.Columns.Contains("categoryId")) n11ScoreTable.Columns.Add("categoryId");
+            if (!n11ScoreTable.Columns.Contains("categoryName")) n11ScoreTable.Columns.Add("categoryName");
+            if (!n11ScoreTable.Columns.Contains("currencyType")) n11ScoreTable.Columns.Add("currencyType");
+            if (!n11ScoreTable.Columns.Contains("tmsg")) n11ScoreTable.Columns.Add("tmsg");
+            if (!n11ScoreTable.Columns.Contains("suggestedPrice")) n11ScoreTable.Columns.Add("suggestedPrice");
+            if (!n11ScoreTable.Columns.Contains("productDetailDuration")) n11ScoreTable.Columns.Add("productDetailDuration");
+            if (!n11ScoreTable.Columns.Contains("max_KDV")) n11ScoreTable.Columns.Add("max_KDV");
+            if (!n11ScoreTable.Columns.Contains("min_KDV")) n11ScoreTable.Columns.Add("min_KDV");
+            n11ScoreTable.Columns.Add("MODEL KODU");
+            n11ScoreTable.Columns.Add("STOK ADEDİ");
+            n11ScoreTable.Columns.Add("PAZARYERI FİYATI");
+            n11ScoreTable.Columns.Add("TEDARIKCI KODU");
+            n11ScoreTable.Columns.Add("GORSEL SAYISI");
+            n11ScoreTable.Columns.Add("PARA BİRİMİ");
+            n11ScoreTable.Columns.Add("PISKALATIK");
+            n11ScoreTable.Columns.Add("ÖNERI FİYAT");
+            n11ScoreTable.Columns.Add("TARIH");
 
 
             // The download thread runs with invariant culture so number and date text does not
@@ -62,7 +62,7 @@ namespace ixvivia
             download_product.Start();
 
             // The grid shows the same table the download thread fills.
-            n11_score_grid.ItemsSource = Xx2jCcGYm6l.DefaultView;
+            n11_score_grid.ItemsSource = n11ScoreTable.DefaultView;
         }
 
         /// <summary>
@@ -310,7 +310,7 @@ namespace ixvivia
         {
 
             // Clears the id-to-button map and the tree items before the tree is rebuilt.
-            neAjCgUdoWP.Clear();
+            helpCategoryButtons.Clear();
             treeView1.Items.Clear();
 
             // Root categories are rows whose parent_id reads as an empty string.
@@ -332,7 +332,7 @@ namespace ixvivia
                 List<DataRow> dataRows;
                 try
                 {
-                    dataRows = VB4jCs6Fs8B.Select().Where(x => x["parent_id"].ToString() == parent_id).OrderBy(x => x["name"].ToString()).ToList();
+                    dataRows = helpCategories.Select().Where(x => x["parent_id"].ToString() == parent_id).OrderBy(x => x["name"].ToString()).ToList();
                 }
                 catch
                 {
@@ -347,7 +347,7 @@ namespace ixvivia
                     treeViewItems[i].Header = new System.Windows.Controls.Button();
                     // Each id maps to its header button. With a duplicate id, the map keeps the
                     // last one.
-                    neAjCgUdoWP[dr["id"].ToString()] = (System.Windows.Controls.Button)treeViewItems[i].Header;
+                    helpCategoryButtons[dr["id"].ToString()] = (System.Windows.Controls.Button)treeViewItems[i].Header;
                     ((System.Windows.Controls.Button)treeViewItems[i].Header).DataContext = dr["id"].ToString();
                     ((System.Windows.Controls.Button)treeViewItems[i].Header).Content = dr["name"].ToString();
                     ((System.Windows.Controls.Button)treeViewItems[i].Header).Background = Brushes.Snow;

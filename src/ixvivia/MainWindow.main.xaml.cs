@@ -18,7 +18,7 @@ namespace ixvivia
         /// The tray icon: shown when the window is minimized or closed to the tray; a double click
         /// or "Aç" brings the window back, "Çıkış" ends the program.
         /// </summary>
-        internal System.Windows.Forms.NotifyIcon iIljCpCkUnp;
+        internal System.Windows.Forms.NotifyIcon trayIcon;
 
         /// <summary>
         /// The canvas width after the last resize (MyTab_SizeChanged).
@@ -35,12 +35,12 @@ namespace ixvivia
         /// <summary>
         /// True until the report tab has been opened once (tabControl_SelectionChanged).
         /// </summary>
-        bool DlLjCSpUGen = true;
+        bool reportTabFirstOpen = true;
 
         /// <summary>
         /// The help categories of the assistant tab; fetched once, then built into treeView1.
         /// </summary>
-        System.Data.DataTable VB4jCs6Fs8B = new System.Data.DataTable();
+        System.Data.DataTable helpCategories = new System.Data.DataTable();
 
         /// <summary>
         /// The category list of the report filter, fetched once (load_categories).
@@ -57,12 +57,12 @@ namespace ixvivia
         /// <summary>
         /// The N11 product score table that n11_score_grid shows and downloadCurrentData fills.
         /// </summary>
-        System.Data.DataTable Xx2jCcGYm6l = new System.Data.DataTable();
+        System.Data.DataTable n11ScoreTable = new System.Data.DataTable();
 
         /// <summary>
         /// The header button of each help category in treeView1, by category id.
         /// </summary>
-        System.Collections.Generic.Dictionary<string, System.Windows.Controls.Button> neAjCgUdoWP = new System.Collections.Generic.Dictionary<string, System.Windows.Controls.Button>();
+        System.Collections.Generic.Dictionary<string, System.Windows.Controls.Button> helpCategoryButtons = new System.Collections.Generic.Dictionary<string, System.Windows.Controls.Button>();
 
         /// <summary>
         /// The Mirakl store tiles added to buttonWraps by the last ApplyUserPermissions run.
@@ -79,14 +79,14 @@ namespace ixvivia
         {
             InitializeComponent();
             instance = this;
-            iIljCpCkUnp = new System.Windows.Forms.NotifyIcon();
-            iIljCpCkUnp.Icon = System.Drawing.SystemIcons.Application;
-            iIljCpCkUnp.Text = "IxviviaPOS";
-            iIljCpCkUnp.DoubleClick += NotifyIcon_DoubleClick;
+            trayIcon = new System.Windows.Forms.NotifyIcon();
+            trayIcon.Icon = System.Drawing.SystemIcons.Application;
+            trayIcon.Text = "IxviviaPOS";
+            trayIcon.DoubleClick += NotifyIcon_DoubleClick;
             System.Windows.Forms.ContextMenuStrip menu = new System.Windows.Forms.ContextMenuStrip();
             menu.Items.Add("Aç", null, ContextMenu_Cikis);
             menu.Items.Add("Çıkış", null, ContextMenu_Kapat);
-            iIljCpCkUnp.ContextMenuStrip = menu;
+            trayIcon.ContextMenuStrip = menu;
             ConnectElements();
         }
 

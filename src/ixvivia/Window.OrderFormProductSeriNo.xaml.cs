@@ -103,7 +103,7 @@ namespace ixvivia
                 {
                     ["order_id"] = order_id,
                     ["customer_id"] = customer_id_out,
-                    ["datestamp"] = DateTime.Now.ToString(genel.vYVzSV9f9r),
+                    ["datestamp"] = DateTime.Now.ToString(genel.dbDateTimeFormat),
                     ["status"] = 1
                 }, "product", genel.longConvert(dbResult.Rows[0]["product_id"].ToString()));
 

@@ -178,10 +178,10 @@ namespace ixvivia
                 // Unlike the other check boxes, this flag is stored as the number 1 or 0 rather
                 // than the text "true" or "false".
                 data["iyifiyat_discountEnable"] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
-                // Both discount dates are stored as yyyy-MM-dd (genel.nOcJ1IDAPV); a picker text
+                // Both discount dates are stored as yyyy-MM-dd (genel.toDbDateText); a picker text
                 // that reads as no date is stored empty.
-                data["iyifiyat_discountStartDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
-                data["iyifiyat_discountEndDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
+                data["iyifiyat_discountStartDate"] = genel.toDbDateText(dt_iyifiyat_discountStartDate.Text);
+                data["iyifiyat_discountEndDate"] = genel.toDbDateText(dt_iyifiyat_discountEndDate.Text);
             }
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj"].ToString() == "1")
             {

@@ -36,7 +36,7 @@ namespace ixvivia
                 // File size arrives in bytes and is shown in megabytes, 1048576 bytes each, to two
                 // decimals; 5242880 becomes 5.00.
                 dt.Rows[dt.Rows.Count - 1]["size"] = Math.Round(genel.doubleConvert(obj["file_size"].ToString()) / 1048576, 2);
-                dt.Rows[dt.Rows.Count - 1]["created_at"] = genel.nOcJ1IDAPV(obj["created_at"].ToString());
+                dt.Rows[dt.Rows.Count - 1]["created_at"] = genel.toDbDateText(obj["created_at"].ToString());
             }
             backup_list.ItemsSource = dt.DefaultView;
             // Download progress is reported through onProgress for the life of this window.

@@ -103,7 +103,7 @@ namespace ixvivia
 
 
                     orderdata["subject"] = data["subject"].ToString();
-                    orderdata["created_at"] = genel.nOcJ1IDAPV(data["created_at"].ToString());
+                    orderdata["created_at"] = genel.toDbDateText(data["created_at"].ToString());
                     orderdata["sender"] = data["sender"].ToString();
 
                     orderdata["topic"] = data["topic"].ToString();

@@ -267,7 +267,7 @@ namespace ixvivia
             params_detay_kayit[""] = "";
             params_detay_kayit[""] = rowview[""].ToString();
             params_detay_kayit[""] = 0;
-            params_detay_kayit[""] = "" + DateTime.Now.ToString(genel.vYVzSV9f9r);
+            params_detay_kayit[""] = "" + DateTime.Now.ToString(genel.dbDateTimeFormat);
             // The detail record follows the same rule: update if one exists, otherwise insert.
             if (ds_detay.Rows.Count == 0)
             {

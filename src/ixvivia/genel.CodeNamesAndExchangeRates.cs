@@ -83,7 +83,7 @@ namespace ixvivia
                     reader.Dispose();
                     responseStream.Close();
                     reader.Close();
-                    dTfQu2sjgS(body);
+                    cacheExchange(body);
                     return body;
                 }
                 catch (Exception exc)
@@ -103,13 +103,13 @@ namespace ixvivia
                     }
                 }
                 // Reached only after the fourth failed attempt has been logged. The fallback
-                // result is whatever hI0QDWIYeJ returns, so the caller gets either today's cached
+                // result is whatever getTodaysCachedExchange returns, so the caller gets either today's cached
                 // body or an empty string and never an exception.
-                return hI0QDWIYeJ();
+                return getTodaysCachedExchange();
             }
         }
 
-        private static String hI0QDWIYeJ()
+        private static String getTodaysCachedExchange()
         {
             try
             {
@@ -152,7 +152,7 @@ namespace ixvivia
         /// Stores a freshly downloaded body in the exchange cache. Any failure is swallowed so that
         /// caching can never fail the download that called it.
         /// </summary>
-        private static void dTfQu2sjgS(string body)
+        private static void cacheExchange(string body)
         {
             try
             {
@@ -163,7 +163,7 @@ namespace ixvivia
                     // Only an empty check result allows a write. So once a body carrying today's
                     // date is cached, later downloads that day do not replace it. A cached body
                     // that fails to parse or carries an older date gets overwritten.
-                    if (hI0QDWIYeJ() == "")
+                    if (getTodaysCachedExchange() == "")
                     {
                         entCache.setExchange(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458315747), body);
                     }

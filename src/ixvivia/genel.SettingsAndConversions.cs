@@ -39,7 +39,7 @@ namespace ixvivia
         /// <summary>
         /// Format used when dates are written as text into the database.
         /// </summary>
-        public static string vYVzSV9f9r = "yyyy-MM-dd HH:mm:ss";
+        public static string dbDateTimeFormat = "yyyy-MM-dd HH:mm:ss";
 
         /// <summary>
         /// Visibility for controls that are switched off (Collapsed).
@@ -131,7 +131,7 @@ namespace ixvivia
         /// <summary>
         /// Switches of optional parts: the price analysis in live mode
         /// (live), the analysis on the full server (fullserver), the reconciliation filter and
-        /// report of the order list (efSzZu2sv3) and the extra bulk processes of the product
+        /// report of the order list (mutabakatEnable) and the extra bulk processes of the product
         /// lists (AdvancedFeaturesEnabled), the card-transaction panel of an order
         /// (transactionEnable), the automatic reconciliation of the marketplaces
         /// (otomatik_mutabakat) and the service menus of the product form (enableServiceMenus).
@@ -142,7 +142,7 @@ namespace ixvivia
         public static bool otomatik_mutabakat = false;
         public static bool enableServiceMenus = false;
         public static bool fullserver = false;
-        public static bool efSzZu2sv3 = false;
+        public static bool mutabakatEnable = false;
         public static bool AdvancedFeaturesEnabled = false;
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace ixvivia
             {
                 return tarih;
             }
-            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy", "yyyyMMddHHmm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
+            if (DateTime.TryParseExact(a, new string[] { dbDateTimeFormat, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy", "yyyyMMddHHmm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
             {
                 return tarih;
             }
@@ -499,7 +499,7 @@ namespace ixvivia
         /// Date text in the stored form yyyy-MM-dd, whatever form it was given in (read by the
         /// jNKJ6QUJk0 rule). Empty or unreadable text gives "".
         /// </summary>
-        public static string nOcJ1IDAPV(string tarihMetni)
+        public static string toDbDateText(string tarihMetni)
         {
             DateTime tarih = jNKJ6QUJk0(tarihMetni);
             if (tarih == DateTime.MinValue)
@@ -692,7 +692,7 @@ namespace ixvivia
         /// <summary>
         /// Extension of a file path with its leading dot (".jpg"), or "" when it has none.
         /// </summary>
-        public static string MskJO06Grp(string dosyaYolu)
+        public static string getFileExtension(string dosyaYolu)
         {
             return Path.GetExtension(dosyaYolu);
         }

@@ -8,7 +8,7 @@ internal static partial class genel
     /// Builds a lowercase web slug. ToLower follows the current culture, so how 'I' lowers depends
     /// on the thread culture. A null input throws here; an empty input returns empty.
     /// </summary>
-    public static string Vs0Qw7snSr(string a)
+    public static string toSlug(string a)
     {
             a = a.ToLower();
 

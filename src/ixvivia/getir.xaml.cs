@@ -580,7 +580,7 @@ namespace ixvivia
             link[Superstrings.linkSource] = Superstrings.linkSourceValue;
             link[Superstrings.dn] = order[Superstrings.dn].ToString();
             link[Superstrings.isDeleted] = 0;
-            link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.vYVzSV9f9r);
+            link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.dbDateTimeFormat);
             if (links.Rows.Count == 0)
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductLink(link);

@@ -505,7 +505,7 @@ namespace ixvivia
                                 match["platform"] = "getir";
                                 match["status"] = "1";
                                 match["error_count"] = 0;
-                                match["note"] = "Aktarıldı: " + DateTime.Now.ToString(genel.vYVzSV9f9r);
+                                match["note"] = "Aktarıldı: " + DateTime.Now.ToString(genel.dbDateTimeFormat);
                                 if (dtMatch.Rows.Count == 0)
                                 {
                                     ortak.addGetirMatch(match);

@@ -25,7 +25,7 @@ namespace ixvivia
             xmlformayarla();
             // Only keys already in the module's defaults are overwritten, so stored keys the
             // module no longer has are dropped.
-            Hashtable ayar = genel.vOcJ7bEmiY(ayarlar);
+            Hashtable ayar = genel.jsonToHashtable(ayarlar);
             if (ayar != null)
                 foreach (string key in ayar.Keys)
                     if (tagMap[key] != null)

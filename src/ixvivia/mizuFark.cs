@@ -282,7 +282,7 @@ namespace ixvivia
                                 select["pov_id"] = "0";
                                 select["md_id"] = dataRowView["id"].ToString();
                                 select["storeid"] = 0;
-                                select["note"] = "Ciceksepeti " + DateTime.Now.ToString(genel.vYVzSV9f9r);
+                                select["note"] = "Ciceksepeti " + DateTime.Now.ToString(genel.dbDateTimeFormat);
                                 // One select row per product. It is created on first import and
                                 // overwritten on later ones.
                                 if (selectTable.Rows.Count == 0)

@@ -168,8 +168,8 @@ namespace ixvivia
 
             // SelectedDate is nullable, so a cleared picker sends null instead of a formatted
             // date.
-            hashcampaign["start_date"] = start_date.SelectedDate?.ToString(genel.vYVzSV9f9r);
-            hashcampaign["end_date"] = end_date.SelectedDate?.ToString(genel.vYVzSV9f9r);
+            hashcampaign["start_date"] = start_date.SelectedDate?.ToString(genel.dbDateTimeFormat);
+            hashcampaign["end_date"] = end_date.SelectedDate?.ToString(genel.dbDateTimeFormat);
             // Every new campaign is stored with active 0, whichever status is chosen.
             hashcampaign["active"] = 0;
             if(status.SelectedValue.ToString() == "Aktif")

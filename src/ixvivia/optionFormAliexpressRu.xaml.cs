@@ -360,7 +360,7 @@ namespace ixvivia
                         {
                             string val = dr["name"].ToString().Replace("%20", "");
                             string list = i.name.ToString().Replace("%20", "");
-                            if (genel.Vs0Qw7snSr(val) == genel.Vs0Qw7snSr(list))
+                            if (genel.toSlug(val) == genel.toSlug(list))
                             {
                                 dr["value_name"] = i.name;
                                 dr["hafizadakiID"] = genel.longConvert(i.id);

@@ -229,7 +229,7 @@ namespace ixvivia
 
         /// <summary>
         /// Matching runs in three passes of falling strictness: exact text, then text compared
-        /// through genel.Vs0Qw7snSr, then regex. Each pass only looks at rows whose foreign_value_id is not
+        /// through genel.toSlug, then regex. Each pass only looks at rows whose foreign_value_id is not
         /// yet positive, so a row matched by an earlier pass is never overwritten by a looser one.
         /// </summary>
         private void auto_sync_Click(object sender, RoutedEventArgs e)
@@ -264,7 +264,7 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx o in ozellikler)
                         {
-                            if (genel.Vs0Qw7snSr(item["option_value"].ToString()) == genel.Vs0Qw7snSr(o.name))
+                            if (genel.toSlug(item["option_value"].ToString()) == genel.toSlug(o.name))
                             {
                                 item["value"] = o.name;
                                 item["foreign_value_id"] = genel.longConvert(o.id);

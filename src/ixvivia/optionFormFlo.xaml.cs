@@ -187,7 +187,7 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx category in categories)
                         {
-                            if (genel.Vs0Qw7snSr(item["option_value"].ToString()) == genel.Vs0Qw7snSr(category.name))
+                            if (genel.toSlug(item["option_value"].ToString()) == genel.toSlug(category.name))
                             {
                                 item["option_value"] = category.name;
                                 item["category_option_value"] = genel.longConvert(category.id);

@@ -238,7 +238,7 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx item in optionValues)
                         {
-                            if (genel.Vs0Qw7snSr(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146844417)].ToString()) == genel.Vs0Qw7snSr(item.name))
+                            if (genel.toSlug(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146844417)].ToString()) == genel.toSlug(item.name))
                             {
                                 row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060723774)] = item.name;
                                 row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601066782)] = genel.longConvert(item.id);

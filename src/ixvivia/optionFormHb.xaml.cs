@@ -277,14 +277,14 @@ namespace ixvivia
                         }
                     }
                 }
-                // The second pass compares both sides after genel.Vs0Qw7snSr, so values that
+                // The second pass compares both sides after genel.toSlug, so values that
                 // differ only in what that function changes will match.
                 foreach (DataRowView rows in dtg_option_value.Items)
                 {
                     if (rows["option_value_id"].ToString() == "" || rows["option_value_id"] == null || rows["option_value_id"].ToString() == "Seçiniz")
                     {
-                        string option_value_name = genel.Vs0Qw7snSr(rows["option_value_name"].ToString());
-                        ComboBoxItemEx comboBoxItem = option_values.Find(delegate (ComboBoxItemEx x) { return genel.Vs0Qw7snSr(x.name.ToString()) == option_value_name; });
+                        string option_value_name = genel.toSlug(rows["option_value_name"].ToString());
+                        ComboBoxItemEx comboBoxItem = option_values.Find(delegate (ComboBoxItemEx x) { return genel.toSlug(x.name.ToString()) == option_value_name; });
                         if (comboBoxItem != null)
                         {
                             rows["option_value_id"] = comboBoxItem.name;
@@ -298,7 +298,7 @@ namespace ixvivia
                 {
                     if (rows["option_value_id"].ToString() == "" || rows["option_value_id"] == null || rows["option_value_id"].ToString() == "Seçiniz")
                     {
-                        string option_value_name = genel.Vs0Qw7snSr(rows["option_value_name"].ToString());
+                        string option_value_name = genel.toSlug(rows["option_value_name"].ToString());
                         // Escaping keeps characters like "+" or "(" in a marketplace value from
                         // being read as regex syntax.
                         ComboBoxItemEx comboBoxItem = option_values.Find(x => Regex.IsMatch(option_value_name, Regex.Escape(x.name), RegexOptions.IgnoreCase));

@@ -251,7 +251,7 @@ namespace ixvivia
 
         /// <summary>
         /// Three passes, each looser than the last: exact name, then names compared after removing
-        /// a substring and passing through genel.Vs0Qw7snSr, then a case-insensitive contains
+        /// a substring and passing through genel.toSlug, then a case-insensitive contains
         /// match. A pass only touches rows whose id still converts to 0 or less, so a row matched
         /// earlier is skipped later.
         /// </summary>
@@ -283,7 +283,7 @@ namespace ixvivia
                         {
                             string cellText = item3[y4qEyDjTuTl(~-997005526 ^ 997102069)].ToString().Replace(y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823337472), "");
                             string text = item4.name.ToString().Replace(y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823337472), "");
-                            if (genel.Vs0Qw7snSr(cellText) == genel.Vs0Qw7snSr(text))
+                            if (genel.toSlug(cellText) == genel.toSlug(text))
                             {
                                 item3[y4qEyDjTuTl(796849109 ^ 795003599)] = item4.name;
                                 item3[y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540943619)] = genel.longConvert(item4.id);

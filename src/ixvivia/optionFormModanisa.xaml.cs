@@ -212,7 +212,7 @@ namespace ixvivia
                                 item["getir_option_values_name"] = (object)listDataName.name;
                                 item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
                             }
-                            else if (genel.Vs0Qw7snSr(a) == genel.Vs0Qw7snSr(listDataName.name))
+                            else if (genel.toSlug(a) == genel.toSlug(listDataName.name))
                             {
                                 item["getir_option_values_name"] = (object)listDataName.name;
                                 item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);

@@ -224,7 +224,7 @@ namespace ixvivia
                                     row["name"] = item.name;
                                     row["id"] = item.id;
                                 }
-                                else if (genel.Vs0Qw7snSr(ourData) == genel.Vs0Qw7snSr(item.name))
+                                else if (genel.toSlug(ourData) == genel.toSlug(item.name))
                                 {
                                     row["name"] = item.name;
                                     row["id"] = item.id;

@@ -222,7 +222,7 @@ namespace ixvivia
 			{
 				// Auto matching runs three passes, each only over rows whose option_id still
 				// converts to 0 or less. Pass 1 needs equal names. Pass 2 compares both names
-				// after removing "(" and converting with Vs0Qw7snSr. Pass 3 accepts any value name
+				// after removing "(" and converting with toSlug. Pass 3 accepts any value name
 				// found inside the row's value_name, ignoring case. Within a pass, every match is
 				// written in turn, so the last matching entry in values wins.
 				foreach (DataRowView item in dtg_option_value.Items)
@@ -248,7 +248,7 @@ namespace ixvivia
 						{
 							string seoUrl = item2["value_name"].ToString().Replace("(", "");
 							string seoUrl2 = value2.name.ToString().Replace("(", "");
-							if (genel.Vs0Qw7snSr(seoUrl) == genel.Vs0Qw7snSr(seoUrl2))
+							if (genel.toSlug(seoUrl) == genel.toSlug(seoUrl2))
 							{
 								// Passes 2 and 3 write option_name and the numeric id into option_id
 								// and option_id_, matching the layout the save loop reads.

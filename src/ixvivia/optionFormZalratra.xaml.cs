@@ -237,7 +237,7 @@ namespace ixvivia
                         }
                     }
                 }
-                // Pass two compares both names after genel.Vs0Qw7snSr, catching rows the exact
+                // Pass two compares both names after genel.toSlug, catching rows the exact
                 // pass missed.
                 foreach (DataRowView item2 in dtg_option_value.Items)
                 {
@@ -245,7 +245,7 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx getList2 in this.getList)
                         {
-                            if (genel.Vs0Qw7snSr(item2["value_name"].ToString()) == genel.Vs0Qw7snSr(getList2.name))
+                            if (genel.toSlug(item2["value_name"].ToString()) == genel.toSlug(getList2.name))
                             {
                                 item2["platform_value_name"] = getList2.name;
                                 item2["platform_value_id"] = genel.longConvert(getList2.id);

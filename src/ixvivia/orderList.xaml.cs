@@ -394,7 +394,7 @@ public partial class orderList : Window {
 
         // The reconciliation filter group and its report follow one general flag and are never
         // shown one without the other.
-        if (genel.efSzZu2sv3) {
+        if (genel.mutabakatEnable) {
             mutabakat_filter_group.Visibility = Visibility.Visible;
             mutabakat_rapor.Visibility = Visibility.Visible;
         }

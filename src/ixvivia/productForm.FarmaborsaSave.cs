@@ -16,7 +16,7 @@ namespace ixvivia {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteFarmaborsa(id);
 
                 // An empty expiry date is stored as null; max count is kept as raw text.
-                var data = new System.Collections.Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518527554), miad.SelectedDate == null ? null : miad.SelectedDate.Value.ToString(global::ixvivia.genel.vYVzSV9f9r) } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 569337486), farmaborsa_maxAdet.Text } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 972943979), farmaborsa_miadTip_combo.SelectedValue } };
+                var data = new System.Collections.Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518527554), miad.SelectedDate == null ? null : miad.SelectedDate.Value.ToString(global::ixvivia.genel.dbDateTimeFormat) } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 569337486), farmaborsa_maxAdet.Text } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 972943979), farmaborsa_miadTip_combo.SelectedValue } };
 
                 // The show-on-exchange checkbox maps to one of two table strings, not to 1 or 0.
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999212532)] = farmaborsa_borsadaGoster.IsChecked == true ? global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765099433) : global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349286);

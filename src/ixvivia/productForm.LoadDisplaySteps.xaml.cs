@@ -27,10 +27,10 @@ namespace ixvivia
       if (this.id <= 0L)
         return;
       this.eticaret_category.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381879966)].ToString();
-      // Stored dates pass through genel.nOcJ1IDAPV before reaching the pickers, unlike the raw
+      // Stored dates pass through genel.toDbDateText before reaching the pickers, unlike the raw
       // setting values above.
-      this.dp_endDate.Text = genel.nOcJ1IDAPV(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110674684)].ToString());
-      this.dp_startDate.Text = genel.nOcJ1IDAPV(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1517415868)].ToString());
+      this.dp_endDate.Text = genel.toDbDateText(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110674684)].ToString());
+      this.dp_startDate.Text = genel.toDbDateText(this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1517415868)].ToString());
       this.min_purchase_quantity.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457456019)].ToString();
       this.max_purchase_quantity.Text = this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1104061805)].ToString();
       // These three loaders run only for an existing product, after the category, dates and

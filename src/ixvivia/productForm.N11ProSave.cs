@@ -24,8 +24,8 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83310270)] = n11pro_discountDateEnable.IsChecked == true ? 1 : 0;
                 // An unset date is stored as null rather than formatted; set dates use the shared
                 // date format.
-                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082622599)] = n11pro_discountStart.SelectedDate == null ? null : n11pro_discountStart.SelectedDate.Value.ToString(global::ixvivia.genel.vYVzSV9f9r);
-                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518602196)] = n11pro_discountEnd.SelectedDate == null ? null : n11pro_discountEnd.SelectedDate.Value.ToString(global::ixvivia.genel.vYVzSV9f9r);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082622599)] = n11pro_discountStart.SelectedDate == null ? null : n11pro_discountStart.SelectedDate.Value.ToString(global::ixvivia.genel.dbDateTimeFormat);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518602196)] = n11pro_discountEnd.SelectedDate == null ? null : n11pro_discountEnd.SelectedDate.Value.ToString(global::ixvivia.genel.dbDateTimeFormat);
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460291391)] = n11pro_shipmenttemplate.SelectedValue;
                 // Day and quantity text goes through toInt, while category and box quantity are
                 // stored as raw text.

@@ -232,9 +232,9 @@ namespace ixvivia
                             break;
                         case var store when store == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944568474):
                             // The slug starts from the product's own field, normalised by
-                            // Vs0Qw7snSr. It requires productRecord to have a row, or it throws.
+                            // toSlug. It requires productRecord to have a row, or it throws.
                             string title_tag = productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644929857)].ToString();
-                            title_tag = genel.Vs0Qw7snSr(title_tag);
+                            title_tag = genel.toSlug(title_tag);
 
                             // If the first category has a non-empty template, the template
                             // replaces the product-based slug. The product field is substituted
@@ -252,7 +252,7 @@ namespace ixvivia
                                     title_tag = ctemp.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709311590)].ToString();
                                     Hashtable strings = new Hashtable();
                                     strings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571693)] = productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500016935)].ToString();
-                                    title_tag = genel.Vs0Qw7snSr(genel.esmQWL3k8G(title_tag, strings));
+                                    title_tag = genel.toSlug(genel.esmQWL3k8G(title_tag, strings));
                                 }
                             }
                             // The final URL is the prefix, then the slug, then a separator, then

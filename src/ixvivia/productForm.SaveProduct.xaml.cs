@@ -35,7 +35,7 @@ namespace ixvivia
                 // Converts the VAT rate to a divisor. For example, a rate of 18 gives (18 + 100) /
                 // 100 = 1.18. A gross price of 118 divided by it gives a net 100.
                 decimal kdvToKatsayi = (genel.decimalConvert(c_kdv.Text) + 100) / (100);
-                allValues.Add("up_date", miad.SelectedDate?.ToString(genel.vYVzSV9f9r));
+                allValues.Add("up_date", miad.SelectedDate?.ToString(genel.dbDateTimeFormat));
                 // When the license says prices include VAT, the price is stored net: the entered
                 // gross price divided by the VAT divisor, rounded to 4 decimals.
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
@@ -65,8 +65,8 @@ namespace ixvivia
                     }
                 }
                 allValues.Add("supplier", supplier);
-                allValues.Add("datestart", genel.nOcJ1IDAPV(dp_startDate.Text));
-                allValues.Add("dateend", genel.nOcJ1IDAPV(dp_endDate.Text));
+                allValues.Add("datestart", genel.toDbDateText(dp_startDate.Text));
+                allValues.Add("dateend", genel.toDbDateText(dp_endDate.Text));
                 allValues.Add("min_sale_quantity", genel.intConvert(min_purchase_quantity.Text));
                 allValues.Add("max_sale_quantity", genel.intConvert(max_purchase_quantity.Text));
                 allValues.Add("currency", c_currencyType.SelectedValue);
@@ -160,8 +160,8 @@ namespace ixvivia
                     allValues.Add("eticaret_product_condition_n11", ck_n11_productcondition.IsChecked == true ? "2" : "1");
                     allValues.Add("eticaret_discount_period_active_n11", n11_discountDateEnable.IsChecked == true ? 1 : 0);
                     allValues.Add("eticaret_discount_type_n11", c_n11_discountType.SelectedValue);
-                    allValues.Add("eticaret_discount_start_n11", genel.nOcJ1IDAPV(dt_n11_discountStartDate.Text));
-                    allValues.Add("eticaret_discount_end_n11", genel.nOcJ1IDAPV(dt_n11_discountEndDate.Text));
+                    allValues.Add("eticaret_discount_start_n11", genel.toDbDateText(dt_n11_discountStartDate.Text));
+                    allValues.Add("eticaret_discount_end_n11", genel.toDbDateText(dt_n11_discountEndDate.Text));
                     allValues.Add("eticaret_commission_n11", genel.floatConvert(n11_commission.Text));
 
 
@@ -236,8 +236,8 @@ namespace ixvivia
                     allValues.Add("amazon_fulfillment_latency", amazon_fulfillment_latency.Text);
                     allValues.Add("amazon_no_barcode", amazon_no_barcode.IsChecked == true ? 1 : 0);
                     allValues.Add("amazon_discountDateEnable", amazon_discountDateEnable.IsChecked == true ? 1 : 0);
-                    allValues.Add("amazon_discountStartDate", genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text));
-                    allValues.Add("amazon_discountEndDate", genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text));
+                    allValues.Add("amazon_discountStartDate", genel.toDbDateText(dt_amazon_discountStartDate.Text));
+                    allValues.Add("amazon_discountEndDate", genel.toDbDateText(dt_amazon_discountEndDate.Text));
                     allValues.Add("amazon_externalProductIdType", amazon_external_product_id_type.SelectedValue);
                     allValues.Add("amazon_autoprice_enable", amazon_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("amazon_product_url", amazon_product_url.Text);
@@ -254,8 +254,8 @@ namespace ixvivia
                     allValues.Add("update_trendyol_details_if_available_amazonEu", c_amazonEu_optionToProduct.IsChecked == true ? 1 : 0);
                     allValues.Add("amazon_fulfillment_latency_amazonEu", amazonEu_fulfillment_latency.Text);
                     allValues.Add("amazonEu_discountDateEnable", amazonEu_discountDateEnable.IsChecked == true ? 1 : 0);
-                    allValues.Add("amazonEu_discountStartDate", genel.nOcJ1IDAPV(dt_amazonEu_discountStartDate.Text));
-                    allValues.Add("amazonEu_discountEndDate", genel.nOcJ1IDAPV(dt_amazonEu_discountEndDate.Text));
+                    allValues.Add("amazonEu_discountStartDate", genel.toDbDateText(dt_amazonEu_discountStartDate.Text));
+                    allValues.Add("amazonEu_discountEndDate", genel.toDbDateText(dt_amazonEu_discountEndDate.Text));
                     allValues.Add("amazonEu_externalProductIdType", amazonEu_external_product_id_type.SelectedValue);
                 }
 

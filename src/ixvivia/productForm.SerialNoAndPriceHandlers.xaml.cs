@@ -168,7 +168,7 @@ namespace ixvivia
                 string sql = "UPDATE serino_list SET '" + ((DataRowView)e.Row.DataContext).Row.Table.Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption + "'=@DATA, updated_at=@updated_at WHERE id=@id";
                 Hashtable ht = new Hashtable();
                 ht["DATA"] = text;
-                ht["updated_at"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
+                ht["updated_at"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
                 ht["id"] = ((DataRowView)e.Row.DataContext)["id"].ToString();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
             });
@@ -221,7 +221,7 @@ namespace ixvivia
                 return;
             }
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", xZNFXUwD6Z9 }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", xZNFXUwD6Z9 }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.dbDateTimeFormat) }
             });
 
             // The input is cleared only after a successful save, so a rejected serial stays in
@@ -319,7 +319,7 @@ namespace ixvivia
 
             // The price is formatted with two decimals, so 12.5 becomes "12.50"; the decimal
             // separator follows the current culture.
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveBuyPrice(new Hashtable { { "product_id", id }, { "customer_id", c_id }, { "buyprice", genel.doubleConvert(buyprice.Text).ToString("0.00") }, { "added_date", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }, { "last_updated", System.DateTime.Now.ToString(genel.vYVzSV9f9r) } });
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveBuyPrice(new Hashtable { { "product_id", id }, { "customer_id", c_id }, { "buyprice", genel.doubleConvert(buyprice.Text).ToString("0.00") }, { "added_date", System.DateTime.Now.ToString(genel.dbDateTimeFormat) }, { "last_updated", System.DateTime.Now.ToString(genel.dbDateTimeFormat) } });
 
             getPriceLists();
         }
@@ -354,8 +354,8 @@ namespace ixvivia
                 string text = e.Column.GetCellContent((DataRowView)e.Row.DataContext).GetType().ToString() == "System.Windows.Controls.TextBlock" ? ((TextBlock)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Text : (e.Column.GetCellContent((DataRowView)e.Row.DataContext).GetType().ToString() == "System.Windows.Controls.CheckBox" ? ((CheckBox)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Tag.ToString() : ((TextBox)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Text);
 
                 // The column name is taken from the Caption of the bound DataTable column;
-                // last_updated is stamped with the local time in genel.vYVzSV9f9r format.
-                string sql = "UPDATE product_customer_buyprice SET '" + ((DataTable)this.price_list.ItemsSource).Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption + "'=@DATA, last_updated='" + System.DateTime.Now.ToString(genel.vYVzSV9f9r) + "' WHERE id=@id";
+                // last_updated is stamped with the local time in genel.dbDateTimeFormat format.
+                string sql = "UPDATE product_customer_buyprice SET '" + ((DataTable)this.price_list.ItemsSource).Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption + "'=@DATA, last_updated='" + System.DateTime.Now.ToString(genel.dbDateTimeFormat) + "' WHERE id=@id";
                 Hashtable ht = new Hashtable();
                 ht["DATA"] = text;
                 // Price rows are keyed by row_id, not id.

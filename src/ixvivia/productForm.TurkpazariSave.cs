@@ -21,8 +21,8 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2112864306)] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
 
                 // Discount dates are parsed from the box text with toDate.
-                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701907428)] = global::ixvivia.genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
-                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1980144368)] = global::ixvivia.genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701907428)] = global::ixvivia.genel.toDbDateText(dt_iyifiyat_discountStartDate.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1980144368)] = global::ixvivia.genel.toDbDateText(dt_iyifiyat_discountEndDate.Text);
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertIyifiyat(data, id);
             }

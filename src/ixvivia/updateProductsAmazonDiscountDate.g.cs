@@ -36,8 +36,8 @@ namespace ixvivia
                 if (id != 0L)
                 {
                     Hashtable values = new Hashtable();
-                    values["amazon_discount_start"] = genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text);
-                    values["amazon_discount_end"] = genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text);
+                    values["amazon_discount_start"] = genel.toDbDateText(dt_amazon_discountStartDate.Text);
+                    values["amazon_discount_end"] = genel.toDbDateText(dt_amazon_discountEndDate.Text);
                     values["amazon_discount_enabled"] = amazon_discountDateEnable.IsChecked == true ? 1 : 0;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(values, id);
                 }

@@ -47,11 +47,11 @@ namespace ixvivia
 
             foreach (var id in ids)
             {
-                // Both dates go through genel.nOcJ1IDAPV before being stored.
+                // Both dates go through genel.toDbDateText before being stored.
                 if (id != 0)
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { 
-                    { "amazon_discountStartDate", genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text) },
-                    { "amazon_discountEndDate", genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text) },
+                    { "amazon_discountStartDate", genel.toDbDateText(dt_amazon_discountStartDate.Text) },
+                    { "amazon_discountEndDate", genel.toDbDateText(dt_amazon_discountEndDate.Text) },
                     { "amazon_discountDateEnable", amazon_discountDateEnable.IsChecked == true?1:0 } }, id);
             }
 

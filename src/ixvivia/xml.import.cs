@@ -60,7 +60,7 @@ namespace ixvivia
         /// </summary>
         public static Hashtable getKisayol(string modul)
         {
-            return genel.vOcJ7bEmiY(RemoteService.ServiceClient.call("xml_modul_sabitleri", new object[] { modul }, 400000)["data"].ToString());
+            return genel.jsonToHashtable(RemoteService.ServiceClient.call("xml_modul_sabitleri", new object[] { modul }, 400000)["data"].ToString());
         }
     }
 }

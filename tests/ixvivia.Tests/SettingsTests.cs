@@ -520,7 +520,7 @@ namespace ixvivia.Tests
         [Fact]
         public void ErpMappingListIsSavedUnderTheKeyItsLoaderReads()
         {
-            // SettingsErp's save: the Bizimhesap customer mapping is loaded from one key (jSdFfccbjtT), so its
+            // SettingsErp's save: the Bizimhesap customer mapping is loaded from one key (LoadBizimhesapCariSupplierSettings), so its
             // save must write that list under the same key; another list there would replace it on reload.
             object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(SettingsErp));
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
