@@ -41,7 +41,7 @@ namespace ixvivia
             c_category.IsEnabled = true;
             t_ProductName.IsReadOnly = false;
             c_kdv.IsEnabled = true;
-            pPdF1rt9R5B = false;
+            optionsLocked = false;
             barcode.IsReadOnly = false;
             gtin.IsReadOnly = false;
 
@@ -70,18 +70,18 @@ namespace ixvivia
             // create_prices.
             if (_pcat == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {
-                pPdF1rt9R5B = true;
+                optionsLocked = true;
                 option_add.IsEnabled = false;
                 option_delete.IsEnabled = false;
                 option_value_add.IsEnabled = false;
                 option_value_delete.IsEnabled = false;
                 create_prices.IsEnabled = false;
             }
-            // This must run after the block above. For an n11 row it clears pPdF1rt9R5B again, but
+            // This must run after the block above. For an n11 row it clears optionsLocked again, but
             // the option buttons and create_prices stay disabled.
             if (_pcat == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret" && productRecord.Rows[0]["N11"].ToString() == "n11")
             {
-                pPdF1rt9R5B = false;
+                optionsLocked = false;
             }
             if (_barcode == true && productRecord.Rows[0]["eticaret"].ToString() == "eticaret")
             {

@@ -25,22 +25,22 @@ namespace ixvivia
 				parameters.Add("@id", id);
 				// The result is kept in a field rather than a local, so it stays available after
 				// this method returns.
-				PDqF3n5qPfF = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
-				if(PDqF3n5qPfF.Rows.Count > 0)
+				n11proProductTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
+				if(n11proProductTable.Rows.Count > 0)
 				{
 					// The box is checked only when the stored text is exactly "1". Any other
 					// value, including a database NULL (which ToString turns into an empty
 					// string), unchecks it.
-					n11pro_discountDateEnable.IsChecked = PDqF3n5qPfF.Rows[0]["n11pro_discountDateEnable"].ToString() == "1";
+					n11pro_discountDateEnable.IsChecked = n11proProductTable.Rows[0]["n11pro_discountDateEnable"].ToString() == "1";
 					// Dates are parsed with the invariant culture, so the stored format does not
 					// depend on the user's regional settings.
-					n11pro_discountStart.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-					n11pro_discountEnd.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-					n11pro_shipmenttemplate.SelectedValue = PDqF3n5qPfF.Rows[0]["shipmenttemplate"].ToString();
-					n11pro_preparingday.Text = PDqF3n5qPfF.Rows[0]["n11pro_preparingday"].ToString();
-					n11pro_minimumSaleQuantity.Text = PDqF3n5qPfF.Rows[0]["n11pro_minimumSaleQuantity"].ToString();
-					n11pro_box_quantity.Text = PDqF3n5qPfF.Rows[0]["n11pro_box_quantity"].ToString();
-					n11pro_category.Text = PDqF3n5qPfF.Rows[0]["categoryId"].ToString();
+					n11pro_discountStart.SelectedDate = genel.SlsJXCX5NE(n11proProductTable.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_discountEnd.SelectedDate = genel.SlsJXCX5NE(n11proProductTable.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_shipmenttemplate.SelectedValue = n11proProductTable.Rows[0]["shipmenttemplate"].ToString();
+					n11pro_preparingday.Text = n11proProductTable.Rows[0]["n11pro_preparingday"].ToString();
+					n11pro_minimumSaleQuantity.Text = n11proProductTable.Rows[0]["n11pro_minimumSaleQuantity"].ToString();
+					n11pro_box_quantity.Text = n11proProductTable.Rows[0]["n11pro_box_quantity"].ToString();
+					n11pro_category.Text = n11proProductTable.Rows[0]["categoryId"].ToString();
 				}
 
 
@@ -250,10 +250,10 @@ namespace ixvivia
 				wish_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25174606);
 				wish_freight_type.ItemsSource = dt_select.DefaultView;
 
-				// Shipping price and freight type defaults come from kINF6JS2aJI before any saved
+				// Shipping price and freight type defaults come from storeDefaults before any saved
 				// row is read.
-				wish_shipment_price.Text = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
-				wish_freight_type.SelectedValue = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927208412)].ToString();
+				wish_shipment_price.Text = storeDefaults[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
+				wish_freight_type.SelectedValue = storeDefaults[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927208412)].ToString();
 
 				if (this.id > 0)
 				{

@@ -115,11 +115,11 @@ namespace ixvivia {
                 // The saved defaults are assigned only after loadIdefixAddresses returns. A default that
                 // matches no item in a list leaves that list unselected.
                 loadIdefixAddresses();
-                idefix_cargoCompanyId.SelectedValue = kINF6JS2aJI["idefix_cargoCompanyId"].ToString();
-                idefix_deliveryDuration.Text = kINF6JS2aJI["idefix_deliveryDuration"].ToString();
-                idefix_shipmentAddressId.SelectedValue = kINF6JS2aJI["idefix_shipmentAddressId"].ToString();
-                idefix_returnAddressId.SelectedValue = kINF6JS2aJI["idefix_returnAddressId"].ToString();
-                idefix_deliveryType.SelectedValue = kINF6JS2aJI["idefix_deliveryType"].ToString();
+                idefix_cargoCompanyId.SelectedValue = storeDefaults["idefix_cargoCompanyId"].ToString();
+                idefix_deliveryDuration.Text = storeDefaults["idefix_deliveryDuration"].ToString();
+                idefix_shipmentAddressId.SelectedValue = storeDefaults["idefix_shipmentAddressId"].ToString();
+                idefix_returnAddressId.SelectedValue = storeDefaults["idefix_returnAddressId"].ToString();
+                idefix_deliveryType.SelectedValue = storeDefaults["idefix_deliveryType"].ToString();
             }
 
             // The product row replaces every default assigned above, including blank values. A
@@ -158,8 +158,8 @@ namespace ixvivia {
             // list stays empty and the lead time keeps its current text.
             if (aliexpressRu.enable) {
                 loadAliexpressRuFreightTemplates();
-                aliexpressRu_freight_template_id.SelectedValue = kINF6JS2aJI["aliexpressRu_freight_template_id"].ToString();
-                aliexpressRu_shipping_lead_time.Text = kINF6JS2aJI["aliexpressRu_shipping_lead_time"].ToString();
+                aliexpressRu_freight_template_id.SelectedValue = storeDefaults["aliexpressRu_freight_template_id"].ToString();
+                aliexpressRu_shipping_lead_time.Text = storeDefaults["aliexpressRu_shipping_lead_time"].ToString();
             }
 
             if (id > 0) {
@@ -192,8 +192,8 @@ namespace ixvivia {
                 loadOp1001DeliveryTemplates();
             }
 
-            op1001_preparationDay.Text = kINF6JS2aJI["op1001_preparationDay"].ToString();
-            op1001_deliveryNo.SelectedValue = kINF6JS2aJI["op1001_deliveryNo"].ToString();
+            op1001_preparationDay.Text = storeDefaults["op1001_preparationDay"].ToString();
+            op1001_deliveryNo.SelectedValue = storeDefaults["op1001_deliveryNo"].ToString();
 
             if (id > 0) {
                 op1001_category.Text = productRecord.Rows[0]["category_id"].ToString();
@@ -264,7 +264,7 @@ namespace ixvivia {
             cb_zebramo_cargo_shippingPayment.DisplayMemberPath = "name";
             // This default applies to new products. For an existing product it is replaced by the
             // product's own value.
-            cb_zebramo_cargo_shippingPayment.SelectedValue = kINF6JS2aJI["zebramo_cargo_shippingPayment"].ToString();
+            cb_zebramo_cargo_shippingPayment.SelectedValue = storeDefaults["zebramo_cargo_shippingPayment"].ToString();
 
             if (id > 0) {
                 // A stored value other than "0" or "1" leaves the list with no selection.

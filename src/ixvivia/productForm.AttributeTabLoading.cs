@@ -33,7 +33,7 @@ namespace ixvivia {
             // Sync runs before load, so the grid shows the attribute list just fetched for the
             // typed category.
             ciceksepeti.sync_attribute(genel.longConvert(mizu_category.Text));
-            zy2Flaur6T9(genel.longConvert(mizu_category.Text));
+            ShowProps_ciceksepeti(genel.longConvert(mizu_category.Text));
         }
 
         private void CiceksepetiTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
@@ -41,19 +41,19 @@ namespace ixvivia {
             // check makes only a real tab switch load anything. The null check limits loading to
             // the first visit, and the empty-table check skips new products that have no row yet.
             if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && J7NFXq9qkWM == null) {
-                zy2Flaur6T9(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
+                ShowProps_ciceksepeti(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
             }
         }
 
         private void AliniyorTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && EikFX8t95Xd == null) {
-                gfHFl7nrERX(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
+                ShowProps_aliniyor(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
             }
         }
 
         private void AttributeTab3_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && Ov6FXag35Wq == null) {
-                lAcFlfSjNrb(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
+                ShowProps_narwoo(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
             }
         }
 

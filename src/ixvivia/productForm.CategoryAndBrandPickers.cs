@@ -294,7 +294,7 @@ namespace ixvivia {
 
         private void AliniyorSyncButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             aliniyor.SyncAttributes(genel.longConvert(aliniyor_category.Text));
-            gfHFl7nrERX(genel.longConvert(aliniyor_category.Text));
+            ShowProps_aliniyor(genel.longConvert(aliniyor_category.Text));
         }
 
         private void NarwooCategoryButton_Click(object sender, System.Windows.RoutedEventArgs args) {

@@ -133,7 +133,7 @@ namespace ixvivia
         {
             if (this.tab_mizu.IsSelected)
             {
-                this.zy2Flaur6T9(genel.longConvert(this.mizu_category.Text));
+                this.ShowProps_ciceksepeti(genel.longConvert(this.mizu_category.Text));
                 // The name comes from the ciceksepeti lookup and is shown in
                 // ciceksepeti_cat_name_label, although the code is typed in the mizu field.
                 DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mizu_category_get(genel.stringConvert(this.mizu_category.Text));
@@ -160,7 +160,7 @@ namespace ixvivia
         {
             if (this.tab_aliniyor.IsSelected)
             {
-                this.gfHFl7nrERX(genel.longConvert(this.aliniyor_category.Text));
+                this.ShowProps_aliniyor(genel.longConvert(this.aliniyor_category.Text));
                 DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliniyor_category_get(genel.stringConvert(this.aliniyor_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -173,7 +173,7 @@ namespace ixvivia
         {
             if (this.tab_narwoo.IsSelected)
             {
-                this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
+                this.ShowProps_narwoo(genel.longConvert(this.narwoo_category_id.Text));
                 DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.narwoo_category_get(genel.stringConvert(this.narwoo_category_id.Text));
                 if (dataTable.Rows.Count > 0)
                 {

@@ -9,7 +9,7 @@ namespace ixvivia
         /// This fills the address grid, loads the attribute definitions and option table for the
         /// category, then lays out label and ComboBox pairs in stac_ciceksepeti_spec.
         /// </summary>
-        private void zy2Flaur6T9(long categoryId)
+        private void ShowProps_ciceksepeti(long categoryId)
         {
             try
             {
@@ -145,7 +145,7 @@ namespace ixvivia
         /// This builds the second marketplace's attribute editors. Every row gets a ComboBox, so no
         /// slot stays null and labels always line up one-to-one with controls.
         /// </summary>
-        private void gfHFl7nrERX(long categoryId)
+        private void ShowProps_aliniyor(long categoryId)
         {
             try
             {
@@ -230,7 +230,7 @@ namespace ixvivia
         /// This builds the third marketplace's attribute editors. It follows the same pattern, but
         /// the label has no suffix logic.
         /// </summary>
-        private void lAcFlfSjNrb(long categoryId)
+        private void ShowProps_narwoo(long categoryId)
         {
             try
             {

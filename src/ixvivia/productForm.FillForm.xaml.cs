@@ -27,7 +27,7 @@ namespace ixvivia
             c_category.IsReadOnly = false;
             t_ProductName.IsReadOnly = false;
             c_kdv.IsReadOnly = false;
-            pPdF1rt9R5B = false;
+            optionsLocked = false;
             barcode.IsReadOnly = false;
             gtin.IsReadOnly = false;
             c_currencyType.IsReadOnly = false;
@@ -90,7 +90,7 @@ namespace ixvivia
             c_category.IsEnabled = true;
             t_ProductName.IsReadOnly = false;
             c_kdv.IsEnabled = true;
-            pPdF1rt9R5B = false;
+            optionsLocked = false;
             barcode.IsReadOnly = false;
             gtin.IsReadOnly = false;
             c_currencyType.IsReadOnly = false;
@@ -114,10 +114,10 @@ namespace ixvivia
                 t_ProductName.IsReadOnly = true;
             }
             // When this matches, the option and price buttons are disabled together with
-            // pPdF1rt9R5B, so variants cannot be added or removed.
+            // optionsLocked, so variants cannot be added or removed.
             if (isW && productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481573904)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821080))
             {
-                pPdF1rt9R5B = true;
+                optionsLocked = true;
                 option_add.IsEnabled = false;
                 option_delete.IsEnabled = false;
                 option_value_add.IsEnabled = false;
@@ -128,7 +128,7 @@ namespace ixvivia
             // buttons and create_prices stay disabled unless the check further down enables them
             // again.
             if (unchecked(isW && productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2021954460)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2022364674) && productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944135148)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209081052))) {
-                pPdF1rt9R5B = false;
+                optionsLocked = false;
             }
             if (isS && productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1385942403)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110739166)) {
                 barcode.IsReadOnly = true;

@@ -21,8 +21,8 @@ namespace ixvivia
             try
             {
 
-                B4BF1Lhw9Vw = gg.jsonParser(a);
-                JArray category = (JArray)B4BF1Lhw9Vw["attributes"];
+                ggSpecJson = gg.jsonParser(a);
+                JArray category = (JArray)ggSpecJson["attributes"];
 
                  // These four arrays run in parallel, indexed by the attribute's position. The
                  // later layout loop relies on that pairing.

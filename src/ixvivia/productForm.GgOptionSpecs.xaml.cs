@@ -115,7 +115,7 @@ namespace ixvivia
                                     // All three screen refreshes run after each matched update, so
                                     // the grids reflect the new link before the next spec is
                                     // processed.
-                                    q1uFOVLxJ0M();
+                                    reloadProductOptions();
                                     product_option_values_refresh();
                                     gg_option_value_spec_fill(response);
                                     isNew = false;

@@ -359,7 +359,7 @@ namespace ixvivia
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SyncProductStock(form.id);
                 form.productPacketRefresh();
                 form.calculatePacketTotals();
-                form.JNyFOBhp7L8();
+                form.loadProductTables();
             }
         }
 

@@ -45,8 +45,8 @@ namespace ixvivia
       if (this.id <= 0L)
         return;
       this.uEbFK8w5Iwj(this.fEiF1ba3efm);
-      this.picturesDisplay(this.T79F1pLkbHf);
-      this.productRelatedG.ItemsSource = (IEnumerable) this.jOFF1CiHfiU.DefaultView;
+      this.picturesDisplay(this.productPictures);
+      this.productRelatedG.ItemsSource = (IEnumerable) this.relatedProductTable.DefaultView;
     }
 
     private void rjCFO1JMb6S()
@@ -67,11 +67,11 @@ namespace ixvivia
       this.update_option_sale_price.SelectedValue = (object) "";
       if (this.id <= 0L)
         return;
-      this.ProductCompatiple.ItemsSource = (IEnumerable) this.NKBF1EptqTU.DefaultView;
+      this.ProductCompatiple.ItemsSource = (IEnumerable) this.productBrandCategories.DefaultView;
       // With no compatibility rows there is no brand to look up, so the brand box is left unbound.
-      if (this.NKBF1EptqTU.Rows.Count <= 0)
+      if (this.productBrandCategories.Rows.Count <= 0)
         return;
-      DataTable marka = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindByValue(this.NKBF1EptqTU.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642801236)].ToString());
+      DataTable marka = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindByValue(this.productBrandCategories.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642801236)].ToString());
       this.p_marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1939257792);
       this.p_marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610011384);
       this.p_marka.ItemsSource = (IEnumerable) marka.DefaultView;
@@ -83,7 +83,7 @@ namespace ixvivia
         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oPyeI907P0(new Hashtable()
         {
           [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339934031)] = (object) "",
-          [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51723706)] = (object) this.NKBF1EptqTU.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339849995)].ToString(),
+          [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51723706)] = (object) this.productBrandCategories.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339849995)].ToString(),
           [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996822679)] = (object) 0,
           [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309944572)] = (object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725070850)
         });
@@ -94,14 +94,14 @@ namespace ixvivia
         this.p_marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1013956895);
       }
       // Text is set last so it applies to whichever source ended up bound.
-      this.p_marka.Text = this.NKBF1EptqTU.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970749871)].ToString();
+      this.p_marka.Text = this.productBrandCategories.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970749871)].ToString();
     }
 
-    private void VuxFOZRvwOr()
+    private void showProductCampaigns()
     {
       if (this.id <= 0L)
         return;
-      this.productCampaign.ItemsSource = (IEnumerable) this.hpAF12l8XJs.DefaultView;
+      this.productCampaign.ItemsSource = (IEnumerable) this.productCampaigns.DefaultView;
     }
 
     private void H73FOicwRSF()
@@ -137,21 +137,21 @@ namespace ixvivia
       this.xml_price15.Content = (object) this.productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764395921)].ToString();
     }
 
-    private void PltFOdZfsYS()
+    private void showProductDescriptions()
     {
       // Descriptions need both a saved product and at least one description row; Rows[0] is read
       // unguarded after this check.
-      if (this.id <= 0L || this.a6UF1O3Bfqu.Rows.Count <= 0)
+      if (this.id <= 0L || this.productDescriptions.Rows.Count <= 0)
         return;
-      this.html_productDescription.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458911501)].ToString());
-      this.html_productDescription1.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709311968)].ToString());
-      this.html_productDescription2.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251409942)].ToString());
-      this.html_productDescription3.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413000)].ToString());
-      this.html_productDescription4.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023011)].ToString());
-      this.html_productDescription5.setHtml(this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733377578)].ToString());
+      this.html_productDescription.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458911501)].ToString());
+      this.html_productDescription1.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709311968)].ToString());
+      this.html_productDescription2.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251409942)].ToString());
+      this.html_productDescription3.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413000)].ToString());
+      this.html_productDescription4.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023011)].ToString());
+      this.html_productDescription5.setHtml(this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733377578)].ToString());
       // This field is a plain text box, unlike the six HTML editors above, so its value is
       // assigned as text rather than through setHtml.
-      this.eanshare_description.Text = this.a6UF1O3Bfqu.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970410267)].ToString();
+      this.eanshare_description.Text = this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970410267)].ToString();
     }
 
     private void QC3FON0JDqE()
@@ -162,13 +162,13 @@ namespace ixvivia
       this.calculatePacketTotals();
     }
 
-    private void jdqFOtCkc73()
+    private void showProductOptions()
     {
       if (this.id <= 0L)
         return;
       // Options are bound from the already loaded table before value specs are built and
       // refreshed; the later steps read the options shown here.
-      this.product_options_refresh_dt(this.ky8F1cQ6iLU);
+      this.product_options_refresh_dt(this.productOptionTable);
       this.createOptionValueSpecs();
       this.product_option_values_refresh();
     }
@@ -181,11 +181,11 @@ namespace ixvivia
       this.getPriceLists();
     }
 
-    private void nHsFOvTy3PK()
+    private void showProductBindings()
     {
       if (this.id <= 0L)
         return;
-      this.productBindingDisplay2(this.dB9F1Ken69P);
+      this.productBindingDisplay2(this.productBindingTable);
     }
 
     private void f2nFO7I8fvW()
@@ -206,12 +206,12 @@ namespace ixvivia
       this.cb_gg_cargo_city.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
     }
 
-    private void q1uFOVLxJ0M()
+    private void reloadProductOptions()
     {
       // Reloads the option table for the current id and rebinds it, replacing the previously
       // loaded table field.
-      this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
-      this.product_options_refresh_dt(this.ky8F1cQ6iLU);
+      this.productOptionTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
+      this.product_options_refresh_dt(this.productOptionTable);
     }
 
     private void product_options_refresh_dt(DataTable product_options_dt)

@@ -8,7 +8,7 @@ using System.Windows.Controls;
 namespace ixvivia
 {
     // productForm's own members whose bodies stand nowhere. The load routine runs the fetch step
-    // (JNyFOBhp7L8, slot FOB), then the uncalled display steps of productForm.LoadDisplaySteps in declaration order
+    // (loadProductTables, slot FOB), then the uncalled display steps of productForm.LoadDisplaySteps in declaration order
     // (slots FOX..FOV), then the store grids (store_prices). The upload run's marketplace steps that have
     // no module or body anywhere go to the account's agent under this class's and the member's own name,
     // as the bulk windows' lost members do.
@@ -43,21 +43,21 @@ namespace ixvivia
         /// </summary>
         private void load_form()
         {
-            this.JNyFOBhp7L8();
+            this.loadProductTables();
             this.fillProductForm();
             this.PuWFOXQnlYT();
             this.fQuFO6ClMvv();
             this.rjCFO1JMb6S();
-            this.VuxFOZRvwOr();
+            this.showProductCampaigns();
             this.H73FOicwRSF();
-            this.PltFOdZfsYS();
+            this.showProductDescriptions();
             this.QC3FON0JDqE();
-            this.jdqFOtCkc73();
+            this.showProductOptions();
             this.QbWFOeCVkST();
-            this.nHsFOvTy3PK();
+            this.showProductBindings();
             this.f2nFO7I8fvW();
             this.nmJFOff1Ggf();
-            this.q1uFOVLxJ0M();
+            this.reloadProductOptions();
             this.store_prices();
         }
 
@@ -65,15 +65,15 @@ namespace ixvivia
         /// Reads the saved product's tables: the product row, its options, pictures, compatibility rows,
         /// campaigns, bindings, descriptions and related products. Nothing is read for a new product.
         /// </summary>
-        private void JNyFOBhp7L8()
+        private void loadProductTables()
         {
             if (this.id <= 0L)
                 return;
             this.productRecord = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(this.id);
-            this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
-            this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(this.id.ToString());
-            this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(this.id);
-            this.jOFF1CiHfiU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductRelated(this.id);
+            this.productOptionTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
+            this.productPictures = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(this.id.ToString());
+            this.productDescriptions = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(this.id);
+            this.relatedProductTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductRelated(this.id);
             this.bindingProductCompatipleDG();
             this.productCampaingsBinding();
             this.productBinding();
@@ -83,25 +83,25 @@ namespace ixvivia
         /// After a save: the product's tables are read again and the id-dependent display steps rerun,
         /// so the form shows what was written.
         /// </summary>
-        private void eVAFOa5bvtE()
+        private void reloadAfterSave()
         {
             if (this.id <= 0L)
                 return;
-            this.JNyFOBhp7L8();
+            this.loadProductTables();
             this.PuWFOXQnlYT();
             this.fQuFO6ClMvv();
             this.rjCFO1JMb6S();
-            this.VuxFOZRvwOr();
+            this.showProductCampaigns();
             this.H73FOicwRSF();
-            this.PltFOdZfsYS();
+            this.showProductDescriptions();
             this.QC3FON0JDqE();
-            this.jdqFOtCkc73();
+            this.showProductOptions();
             this.QbWFOeCVkST();
-            this.nHsFOvTy3PK();
+            this.showProductBindings();
         }
 
         /// <summary>
-        /// Ciceksepeti attribute combo (built by zy2Flaur6T9): searches the attribute's values for the typed
+        /// Ciceksepeti attribute combo (built by ShowProps_ciceksepeti): searches the attribute's values for the typed
         /// text, in the style of the other marketplaces' spec combos.
         /// </summary>
         private void peKFlr1C7OX(object a, TextChangedEventArgs c)

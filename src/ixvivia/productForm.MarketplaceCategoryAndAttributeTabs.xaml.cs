@@ -85,7 +85,7 @@ namespace ixvivia
             // The category's attributes are fetched from the marketplace first, then loaded into
             // the form. Reversing the order would show the data held before the fetch.
             narwoo.getCategoryAttributes(genel.longConvert(this.narwoo_category_id.Text));
-            this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
+            this.ShowProps_narwoo(genel.longConvert(this.narwoo_category_id.Text));
         }
 
         private void bisifiratAttributesLoad_Click(object a, RoutedEventArgs c)

@@ -8,7 +8,7 @@ namespace ixvivia
     public partial class productForm : Window
     {
         /// <summary>
-        /// Fills the marketplace fields twice: first from the store defaults in kINF6JS2aJI, then,
+        /// Fills the marketplace fields twice: first from the store defaults in storeDefaults, then,
         /// for a saved product, from its stored record, so stored values override the defaults.
         /// </summary>
         private void trendyolFill()
@@ -50,17 +50,17 @@ namespace ixvivia
 
             // A value with no matching item leaves the box with nothing selected; no error is
             // raised.
-            sp_cargo_firm_code.SelectedValue = kINF6JS2aJI["cargo_firm_code"].ToString();
-            sp_cargo_shipping_day.Text = kINF6JS2aJI["cargo_shipping_day"].ToString();
-            sp_cargo_shipping_pay_type.SelectedValue = kINF6JS2aJI["cargo_shipping_pay_type"].ToString();
-            sp_cargo_shipping_pay_type2.SelectedValue = kINF6JS2aJI["cargo_shipping_pay_type2"].ToString();
-            sp_max_sale_quantity.Text = kINF6JS2aJI["max_sale_quantity"].ToString();
-            sp_min_sale_quantity.Text = kINF6JS2aJI["min_sale_quantity"].ToString();
+            sp_cargo_firm_code.SelectedValue = storeDefaults["cargo_firm_code"].ToString();
+            sp_cargo_shipping_day.Text = storeDefaults["cargo_shipping_day"].ToString();
+            sp_cargo_shipping_pay_type.SelectedValue = storeDefaults["cargo_shipping_pay_type"].ToString();
+            sp_cargo_shipping_pay_type2.SelectedValue = storeDefaults["cargo_shipping_pay_type2"].ToString();
+            sp_max_sale_quantity.Text = storeDefaults["max_sale_quantity"].ToString();
+            sp_min_sale_quantity.Text = storeDefaults["min_sale_quantity"].ToString();
             // Only the exact string "yes" checks the box; any other value, including an empty one,
             // leaves it unchecked.
-            sp_use_bold_name.IsChecked = kINF6JS2aJI["use_bold_name"].ToString() == "yes" ? true : false;
-            sp_duration.SelectedValue = kINF6JS2aJI["duration"].ToString();
-            sp_city.Text = kINF6JS2aJI["city"].ToString();
+            sp_use_bold_name.IsChecked = storeDefaults["use_bold_name"].ToString() == "yes" ? true : false;
+            sp_duration.SelectedValue = storeDefaults["duration"].ToString();
+            sp_city.Text = storeDefaults["city"].ToString();
 
 
             // An id above zero marks a saved product whose record is read from the first row of
@@ -100,9 +100,9 @@ namespace ixvivia
             // The minimum sale quantity always starts at 1 and is not read from the defaults or
             // the stored record.
             n11pro_minimumSaleQuantity.Text = "1";
-            n11pro_preparingday.Text = kINF6JS2aJI["preparingday"].ToString();
+            n11pro_preparingday.Text = storeDefaults["preparingday"].ToString();
             n11pro_shipmenttemplate.ItemsSource = n11pro.shipment_list();
-            n11pro_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
+            n11pro_shipmenttemplate.SelectedValue = storeDefaults["shipment_id"].ToString();
             if (id > 0)
             {
                 n11pro_discountType.SelectedValue = productRecord.Rows[0]["discountType"].ToString();
@@ -119,8 +119,8 @@ namespace ixvivia
             ciceksepeti_deliveryMessageType.DisplayMemberPath = "name";
             ciceksepeti_deliveryMessageType.SelectedValuePath = "id";
             ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
-            ciceksepeti_deliveryType.SelectedValue = kINF6JS2aJI["deliveryType"].ToString();
-            ciceksepeti_deliveryMessageType.SelectedValue = kINF6JS2aJI["deliveryMessageType"].ToString();
+            ciceksepeti_deliveryType.SelectedValue = storeDefaults["deliveryType"].ToString();
+            ciceksepeti_deliveryMessageType.SelectedValue = storeDefaults["deliveryMessageType"].ToString();
             if (id > 0)
             {
                 // The category name is written into mizu_category, not a ciceksepeti field.
@@ -138,10 +138,10 @@ namespace ixvivia
             {
                 loadAliniyorShipmentTemplates();
             }
-            aliniyor_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
-            aliniyor_preparingday.Text = kINF6JS2aJI["preparingday"].ToString();
-            aliniyor_EstimatedShippingCharge.Text = kINF6JS2aJI["EstimatedShippingCharge"].ToString();
-            aliniyor_SomeDayShipping.IsChecked = kINF6JS2aJI["SomeDayShipping"].ToString() == "yes" ? true : false;
+            aliniyor_shipmenttemplate.SelectedValue = storeDefaults["shipment_id"].ToString();
+            aliniyor_preparingday.Text = storeDefaults["preparingday"].ToString();
+            aliniyor_EstimatedShippingCharge.Text = storeDefaults["EstimatedShippingCharge"].ToString();
+            aliniyor_SomeDayShipping.IsChecked = storeDefaults["SomeDayShipping"].ToString() == "yes" ? true : false;
             if (id > 0)
             {
                 aliniyor_category.Text = productRecord.Rows[0]["category_name"].ToString();

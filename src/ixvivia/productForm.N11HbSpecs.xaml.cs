@@ -170,8 +170,8 @@ namespace ixvivia
 
                 // The response is kept in a field. The attribute array is read from one of its
                 // properties.
-                this.gR6F1HmYu7W = hepsiburada.bBujjGdE2Zl(a);
-                JArray attributes = (JArray)this.gR6F1HmYu7W[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578965561)];
+                this.hbSpecJson = hepsiburada.bBujjGdE2Zl(a);
+                JArray attributes = (JArray)this.hbSpecJson[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578965561)];
                 // Both arrays are sized to the attribute count. Every branch below fills one slot
                 // in each and advances index.
                 this.hbSpecControls = new object[((JContainer)attributes).Count];

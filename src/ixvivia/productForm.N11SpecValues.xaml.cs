@@ -90,9 +90,9 @@ namespace ixvivia
 
                                 // Brand only. This reads the fields built by the previous
                                 // n11_setting call, whose row order matches n11CategorySpecTable. Any
-                                // failure, such as no earlier call or an empty NKBF1EptqTU, is
+                                // failure, such as no earlier call or an empty productBrandCategories, is
                                 // swallowed and leaves the value empty.
-                                if (row["name"].ToString() == "Marka" && NKBF1EptqTU.Rows[0]["option_type"].ToString().Trim() != "")
+                                if (row["name"].ToString() == "Marka" && productBrandCategories.Rows[0]["option_type"].ToString().Trim() != "")
                                 {
                                     var specDict = new JObject();
                                     int dene = 0;
@@ -110,7 +110,7 @@ namespace ixvivia
                                             // limited to 1.
                                             if (qsp_id == "")
                                             {
-                                                var returnn = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(cat_id, "Marka", NKBF1EptqTU.Rows[0]["option_type"].ToString().Trim(), 1);
+                                                var returnn = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(cat_id, "Marka", productBrandCategories.Rows[0]["option_type"].ToString().Trim(), 1);
                                                 if (returnn.Rows.Count <= 0)
                                                 {
                                                     // No lookup match leaves the brand empty for the

@@ -74,12 +74,12 @@ namespace ixvivia
         {
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"].ToString() != "")
             {
-                UUCF1Dt4S9k = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"].ToString());
+                optionColumnSettings = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"].ToString());
             }
 
             // When nothing is stored, the current column order becomes the layout, numbered 0, 1,
             // 2 and so on. The setting itself is written back as an empty string.
-            if (UUCF1Dt4S9k.Count == 0)
+            if (optionColumnSettings.Count == 0)
             {
                 try
                 {
@@ -90,7 +90,7 @@ namespace ixvivia
                         column.DisplayIndex = i;
                         obj["DisplayIndex"] = i;
                         obj["Visibility"] = column.Visibility.ToString();
-                        UUCF1Dt4S9k.Add(column.SortMemberPath.ToString(), obj);
+                        optionColumnSettings.Add(column.SortMemberPath.ToString(), obj);
                         i++;
                     }
                 }
@@ -115,7 +115,7 @@ namespace ixvivia
                         var obj = new JObject();
                         obj["DisplayIndex"] = column.DisplayIndex;
                         obj["Visibility"] = column.Visibility.ToString();
-                        UUCF1Dt4S9k[column.SortMemberPath.ToString()] = obj;
+                        optionColumnSettings[column.SortMemberPath.ToString()] = obj;
                     }
                     catch (Exception e)
                     {
@@ -123,7 +123,7 @@ namespace ixvivia
                     }
                 }
 
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"] = UUCF1Dt4S9k;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"] = optionColumnSettings;
                 entsettings.saveSettingsByName("options");
                 return;
             }
@@ -137,11 +137,11 @@ namespace ixvivia
                 {
                     try
                     {
-                        if (UUCF1Dt4S9k[column.SortMemberPath.ToString()] != null)
+                        if (optionColumnSettings[column.SortMemberPath.ToString()] != null)
                         {
                             try
                             {
-                                var tmp = JObject.Parse(UUCF1Dt4S9k[column.SortMemberPath.ToString()].ToString());
+                                var tmp = JObject.Parse(optionColumnSettings[column.SortMemberPath.ToString()].ToString());
                                 // A "NaN" index only restores visibility and leaves the column
                                 // where it is.
                                 if (tmp["DisplayIndex"].ToString() != "NaN")
@@ -166,10 +166,10 @@ namespace ixvivia
                                 {
                                     // If the entry is not an object, it is read as a bare display
                                     // index. Zero is skipped.
-                                    if (UUCF1Dt4S9k[column.SortMemberPath.ToString()].ToString() != "0")
+                                    if (optionColumnSettings[column.SortMemberPath.ToString()].ToString() != "0")
                                     {
                                         column.DisplayIndex =
-                                            (int) UUCF1Dt4S9k[column.SortMemberPath.ToString()];
+                                            (int) optionColumnSettings[column.SortMemberPath.ToString()];
                                     }
                                 }
                                 catch (Exception)

@@ -133,7 +133,7 @@ namespace ixvivia
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOption(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497297)].ToString());
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionValues(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355752665)].ToString()));
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionSpecs(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214571291)].ToString()));
-      q1uFOVLxJ0M();
+      reloadProductOptions();
       product_option_values_refresh();
       option_value_specs_refresh();
       createOptionValueSpecs();
@@ -157,7 +157,7 @@ namespace ixvivia
         new updateProductOptionQuantity2Settings(longList).ShowDialog();
       }
 
-      q1uFOVLxJ0M();
+      reloadProductOptions();
       product_option_values_refresh();
       option_value_specs_refresh();
       createOptionValueSpecs();

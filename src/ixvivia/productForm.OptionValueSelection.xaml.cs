@@ -240,10 +240,10 @@ namespace ixvivia
             if (trendyol.enable)
             {
                 loadTrendyolAddresses();
-                trendyol_cargo_firm_id.SelectedValue = kINF6JS2aJI["cargo_id"].ToString();
-                trendyol_deliveryDuration.Text = kINF6JS2aJI["deliveryDuration"].ToString();
-                trendyol_shipmentAddressId.SelectedValue = kINF6JS2aJI["shipmentAddressId"].ToString();
-                trendyol_returningAddressId.SelectedValue = kINF6JS2aJI["returningAddressId"].ToString();
+                trendyol_cargo_firm_id.SelectedValue = storeDefaults["cargo_id"].ToString();
+                trendyol_deliveryDuration.Text = storeDefaults["deliveryDuration"].ToString();
+                trendyol_shipmentAddressId.SelectedValue = storeDefaults["shipmentAddressId"].ToString();
+                trendyol_returningAddressId.SelectedValue = storeDefaults["returningAddressId"].ToString();
             }
 
             if (id > 0)

@@ -136,8 +136,8 @@ namespace ixvivia
         {
             // Both the picture list and the refresh read row 0 of productRecord. An empty table
             // throws here.
-            T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.productRecord.Rows[0]["UrunKartiID"].ToString());
-            picturesDisplay(T79F1pLkbHf);
+            productPictures = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.productRecord.Rows[0]["UrunKartiID"].ToString());
+            picturesDisplay(productPictures);
         }
 
         private void picturesDisplay(DataTable picturesTable_t)
@@ -300,8 +300,8 @@ namespace ixvivia
         {
             try
             {
-                NKBF1EptqTU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productBrandsCategorise(this.id);
-                this.ProductCompatiple.ItemsSource = this.NKBF1EptqTU.DefaultView;
+                productBrandCategories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productBrandsCategorise(this.id);
+                this.ProductCompatiple.ItemsSource = this.productBrandCategories.DefaultView;
             }
             catch (Exception ex)
             {
@@ -319,8 +319,8 @@ namespace ixvivia
                 // With id 0 or below, the campaign grid keeps whatever it was bound to before.
                 if (this.id > 0)
                 {
-                    hpAF12l8XJs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_CAMPAIGN_BRAND(this.id);
-                    this.productCampaign.ItemsSource = this.hpAF12l8XJs.DefaultView;
+                    productCampaigns = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_CAMPAIGN_BRAND(this.id);
+                    this.productCampaign.ItemsSource = this.productCampaigns.DefaultView;
                 }
             }
             catch (Exception ex)
@@ -336,11 +336,11 @@ namespace ixvivia
 
         private void productBinding()
         {
-            this.dB9F1Ken69P = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_URUN_CARD_SIZE_SELECT(this.id);
-            productBindingDisplay(this.dB9F1Ken69P);
+            this.productBindingTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_URUN_CARD_SIZE_SELECT(this.id);
+            productBindingDisplay(this.productBindingTable);
             // Both displays share the same DataTable, so the marketplace grid and the toggle Tags
             // come from a single query.
-            productBindingDisplay2(this.dB9F1Ken69P);
+            productBindingDisplay2(this.productBindingTable);
         }
 
         private void productBindingDisplay2(DataTable ds)

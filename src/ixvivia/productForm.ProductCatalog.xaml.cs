@@ -378,7 +378,7 @@ namespace ixvivia
         {
             // This is reset before the category data source reloads, so no value from the previous
             // category carries over.
-            oIxF1xHpvXH = "";
+            n11SpecValueViewKey = "";
             n11.n11_category_datasource(genel.longConvert(n11_category.Text));
             LoadN11Specs(genel.longConvert(n11_category.Text));
         }

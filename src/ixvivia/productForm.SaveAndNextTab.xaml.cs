@@ -125,7 +125,7 @@ namespace ixvivia
             // Nothing changes on screen when the save fails.
             if (save(true))
             {
-                eVAFOa5bvtE();
+                reloadAfterSave();
 
                 // Tab navigation happens only when both flags are set; otherwise the save still
                 // stands and the current tab stays selected.

@@ -31,7 +31,7 @@ namespace ixvivia
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933308695));
 					result = false;
 				}
-				else if (!this.DUsFl2v3bCg())
+				else if (!this.allCategoryControlsPass())
 				{
 					result = false;
 				}

@@ -40,7 +40,7 @@ namespace ixvivia
         /// productForm.CategoryChecks, which say they gate the save). A disabled marketplace never blocks the save. productForm.AfterEditAndChecks's
         /// Check*/proverka_* gate the marketplace export, not the save, and stay out of here.
         /// </summary>
-        private bool DUsFl2v3bCg()
+        private bool allCategoryControlsPass()
         {
             return this.gg_category_control()
                 && this.n11_category_control()
@@ -58,14 +58,14 @@ namespace ixvivia
 
         /// <summary>
         /// The category combo boxes' shared view: all categories, which the typed-text filters of c_category and
-        /// c_product_category narrow (Y6pF1l7A5tX).
+        /// c_product_category narrow (categoryComboView).
         /// </summary>
         private void createComboKategoriTree()
         {
             this.category = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategories(0L);
-            this.Y6pF1l7A5tX = this.category.DefaultView;
-            this.c_category.ItemsSource = this.Y6pF1l7A5tX;
-            this.c_product_category.ItemsSource = this.Y6pF1l7A5tX;
+            this.categoryComboView = this.category.DefaultView;
+            this.c_category.ItemsSource = this.categoryComboView;
+            this.c_product_category.ItemsSource = this.categoryComboView;
         }
 
         /// <summary>
@@ -142,17 +142,17 @@ namespace ixvivia
         /// </summary>
         private void get_productImageData(long productId)
         {
-            this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(productId.ToString());
-            this.picturesDisplay(this.T79F1pLkbHf);
+            this.productPictures = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(productId.ToString());
+            this.picturesDisplay(this.productPictures);
         }
 
         /// <summary>
-        /// The description tab: the description row read again and shown by the load's display step PltFOdZfsYS.
+        /// The description tab: the description row read again and shown by the load's display step showProductDescriptions.
         /// </summary>
         private void get_desc(long productId)
         {
-            this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(productId);
-            this.PltFOdZfsYS();
+            this.productDescriptions = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(productId);
+            this.showProductDescriptions();
         }
 
         private void getProductDetail(long marketId)

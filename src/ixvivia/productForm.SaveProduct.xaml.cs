@@ -845,7 +845,7 @@ namespace ixvivia
 
                                 ProductFormSave.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
 
-                                JNyFOBhp7L8();
+                                loadProductTables();
                             }
                             catch
                             {
@@ -861,7 +861,7 @@ namespace ixvivia
                             throw;
                         }
 
-                        eVAFOa5bvtE();
+                        reloadAfterSave();
                     }
                     else
                     {
@@ -967,7 +967,7 @@ namespace ixvivia
 
                     ProductFormSave.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
 
-                    JNyFOBhp7L8();
+                    loadProductTables();
 
                     // Reads the first row of the loaded product table, so at least one row must
                     // exist. Otherwise the indexer throws and the method returns false.
@@ -978,7 +978,7 @@ namespace ixvivia
 
                     // When vEwFA7PqvJH returns true for the collected values, the record is
                     // flagged with pov_changed.
-                    if (ProductFormSave.mXAyiJFAvq6XUGaj9hZB.vEwFA7PqvJH(a6UF1O3Bfqu, allValues))
+                    if (ProductFormSave.mXAyiJFAvq6XUGaj9hZB.vEwFA7PqvJH(productDescriptions, allValues))
                     {
                         allValues["pov_changed"] = "true";
                     }

@@ -258,8 +258,8 @@ namespace ixvivia
                 }
 
                 var filter = "" + c_product_category.Text.Trim() + "";
-                Y6pF1l7A5tX.RowFilter = filter;
-                c_product_category.ItemsSource = this.Y6pF1l7A5tX;
+                categoryComboView.RowFilter = filter;
+                c_product_category.ItemsSource = this.categoryComboView;
             }
         }
 
@@ -275,8 +275,8 @@ namespace ixvivia
                 }
 
                 var filter = "" + c_category.Text.Trim() + "";
-                Y6pF1l7A5tX.RowFilter = filter;
-                c_category.ItemsSource = this.Y6pF1l7A5tX;
+                categoryComboView.RowFilter = filter;
+                c_category.ItemsSource = this.categoryComboView;
             }
         }
 
@@ -300,21 +300,21 @@ namespace ixvivia
                         comboBox)).CaretIndex = 1;
                 }
 
-                if ((object)oIxF1xHpvXH != dataContext)
+                if ((object)n11SpecValueViewKey != dataContext)
                 {
                     // The values come from the JSON array of the selected category at index Tag.
                     // They are converted to a table and sorted so the suggestions appear
                     // alphabetically.
-                    HWtF19bTsDn = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][num]["values"]).DefaultView;
-                    HWtF19bTsDn.Sort = "subCategoryValue ASC";
+                    n11SpecValueView = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)n11SpecJson[n11_category.Text][num]["values"]).DefaultView;
+                    n11SpecValueView.Sort = "subCategoryValue ASC";
                 }
 
                 var dataTable = new DataTable();
                 // Single quotes are doubled so the typed text stays inside the RowFilter string
                 // literal. The trailing % makes this a prefix match.
-                HWtF19bTsDn.RowFilter =
+                n11SpecValueView.RowFilter =
                     string.Format("subCategoryValue LIKE '{0}%'", comboBox.Text.Replace("'", "''"));
-                dataTable = HWtF19bTsDn.ToTable();
+                dataTable = n11SpecValueView.ToTable();
                 // At most 100 suggestions are bound. For example, 350 matches become the first 100
                 // in sorted order.
                 while (dataTable.Rows.Count > 100)
@@ -335,7 +335,7 @@ namespace ixvivia
             var comboBox = (ComboBox)sender;
             var dataContext = comboBox.DataContext;
             var text =
-                (Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][genel.intConvert(comboBox.Tag.ToString())]["values"];
+                (Newtonsoft.Json.Linq.JArray)n11SpecJson[n11_category.Text][genel.intConvert(comboBox.Tag.ToString())]["values"];
             var mylist =
                 new Newtonsoft.Json.Linq.JArray(text.Cast<Newtonsoft.Json.Linq.JToken>().Take(100));
             comboBox.ItemsSource = mylist;
@@ -365,19 +365,19 @@ namespace ixvivia
                     // The DataContext string identifies the attribute. Values are fetched again
                     // only when the attribute changes; otherwise the cached view is filtered
                     // again.
-                    if (oIxF1xHpvXH != dataContext.ToString())
+                    if (n11SpecValueViewKey != dataContext.ToString())
                     {
-                        oIxF1xHpvXH = dataContext.ToString();
+                        n11SpecValueViewKey = dataContext.ToString();
                         var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findn11subcategoryvalues(n11_category.Text,
                             dataContext.ToString());
-                        HWtF19bTsDn = dataTable2.DefaultView;
-                        HWtF19bTsDn.Sort = "subCategoryValue ASC";
+                        n11SpecValueView = dataTable2.DefaultView;
+                        n11SpecValueView.Sort = "subCategoryValue ASC";
                         // The dotted and dotless forms of the Turkish letter i are rewritten
                         // before matching, and quotes are doubled for the filter literal.
-                        HWtF19bTsDn.RowFilter =
+                        n11SpecValueView.RowFilter =
                             string.Format("subCategoryValue LIKE '{0}%'",
                                 comboBox.Text.Replace("i̇", "İ").Replace("ı", "I").Replace("'", "''"));
-                        dataTable = HWtF19bTsDn.ToTable();
+                        dataTable = n11SpecValueView.ToTable();
                         while (dataTable.Rows.Count > 100)
                         {
                             dataTable = dataTable.AsEnumerable().Skip(0).Take(100).CopyToDataTable();
@@ -387,9 +387,9 @@ namespace ixvivia
                     }
                     else
                     {
-                        HWtF19bTsDn.RowFilter = string.Format("subCategoryValue LIKE '{0}%'",
+                        n11SpecValueView.RowFilter = string.Format("subCategoryValue LIKE '{0}%'",
                             comboBox.Text.Replace("İ", "i̇").Replace("I", "ı").Replace("'", "''"));
-                        dataTable = HWtF19bTsDn.ToTable();
+                        dataTable = n11SpecValueView.ToTable();
                         while (dataTable.Rows.Count > 100)
                         {
                             dataTable = dataTable.AsEnumerable().Skip(0).Take(100).CopyToDataTable();
@@ -406,7 +406,7 @@ namespace ixvivia
 
         /// <summary>
         /// Same prefix filtering as the other marketplace handler, but over the values from the
-        /// gR6F1HmYu7W JSON for the chosen category.
+        /// hbSpecJson JSON for the chosen category.
         /// </summary>
         private void hb_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -425,16 +425,16 @@ namespace ixvivia
 
                 // A new DataContext means a different attribute, so the value view is rebuilt and
                 // sorted before filtering.
-                if ((object)oaeF1ntNy7m != dataContext)
+                if ((object)hbSpecValueViewKey != dataContext)
                 {
-                    xu2F1Wujcfv = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)gR6F1HmYu7W[hb_category.Text][num]["values"]).DefaultView;
-                    xu2F1Wujcfv.Sort = "subCategoryValue ASC";
+                    hbSpecValueView = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)hbSpecJson[hb_category.Text][num]["values"]).DefaultView;
+                    hbSpecValueView.Sort = "subCategoryValue ASC";
                 }
 
                 var dataTable = new DataTable();
-                xu2F1Wujcfv.RowFilter =
+                hbSpecValueView.RowFilter =
                     $"subCategoryValue LIKE '{comboBox.Text.Replace("'", "''")}%'";
-                dataTable = xu2F1Wujcfv.ToTable();
+                dataTable = hbSpecValueView.ToTable();
                 while (dataTable.Rows.Count > 100)
                 {
                     dataTable = dataTable.AsEnumerable().Skip(0).Take(100).CopyToDataTable();
@@ -446,7 +446,7 @@ namespace ixvivia
 
         /// <summary>
         /// Value suggestions for a subcategory come from the database and are cached per attribute
-        /// through oaeF1ntNy7m.
+        /// through hbSpecValueViewKey.
         /// </summary>
         private void hb_spec_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -463,19 +463,19 @@ namespace ixvivia
                 }
 
                 var dataTable = new DataTable();
-                if (oaeF1ntNy7m != dataContext.ToString())
+                if (hbSpecValueViewKey != dataContext.ToString())
                 {
                     // The attribute key is stored before loading, so later keystrokes on the same
                     // attribute take the cached path below.
-                    oaeF1ntNy7m = dataContext.ToString();
+                    hbSpecValueViewKey = dataContext.ToString();
                     var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findhbsubcategoryvalues(hb_category.Text,
                         dataContext.ToString());
-                    xu2F1Wujcfv = dataTable2.DefaultView;
-                    xu2F1Wujcfv.Sort = "subCategoryValue ASC";
-                    xu2F1Wujcfv.RowFilter =
+                    hbSpecValueView = dataTable2.DefaultView;
+                    hbSpecValueView.Sort = "subCategoryValue ASC";
+                    hbSpecValueView.RowFilter =
                         string.Format("subCategoryValue LIKE '{0}%'",
                             comboBox.Text.Replace("i̇", "İ").Replace("ı", "I").Replace("'", "''"));
-                    dataTable = xu2F1Wujcfv.ToTable();
+                    dataTable = hbSpecValueView.ToTable();
                     while (dataTable.Rows.Count > 100)
                     {
                         dataTable = dataTable.AsEnumerable().Skip(0).Take(100).CopyToDataTable();
@@ -489,9 +489,9 @@ namespace ixvivia
 
                 // The same attribute is being typed into again, so only the filter on the loaded
                 // view changes. Results are capped at 100 as above.
-                xu2F1Wujcfv.RowFilter = string.Format("subCategoryValue LIKE '{0}%'",
+                hbSpecValueView.RowFilter = string.Format("subCategoryValue LIKE '{0}%'",
                     comboBox.Text.Replace("İ", "i̇").Replace("I", "ı").Replace("'", "''"));
-                dataTable = xu2F1Wujcfv.ToTable();
+                dataTable = hbSpecValueView.ToTable();
                 while (dataTable.Rows.Count > 100)
                 {
                     dataTable = dataTable.AsEnumerable().Skip(0).Take(100).CopyToDataTable();

@@ -46,7 +46,7 @@ namespace ixvivia
         DataTable dtgen_Product_sql;
         DataTable aupF6CZ20Cc;
         DataTable WfjF1qlqeeU;
-        DataTable NKBF1EptqTU;
+        DataTable productBrandCategories;
         DataTable priceRuleTable;
         DataTable optionTable;
         DataTable dtHtmlcomboboxesDegerList3;
@@ -110,7 +110,7 @@ namespace ixvivia
         object[] BrBF6bwQl8a;
         object[] kgAF6cOgx4g;
 
-        Hashtable kINF6JS2aJI;
+        Hashtable storeDefaults;
         DataTable siteData;
         Hashtable defaultSettings;
         Hashtable ggDefaults;

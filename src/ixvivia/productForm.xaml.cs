@@ -9,7 +9,7 @@ namespace ixvivia
         public string status;
         private long longValue1;
         private System.Data.DataTable productRecord;
-        private System.Data.DataTable PDqF3n5qPfF;
+        private System.Data.DataTable n11proProductTable;
         private System.Data.DataTable dataTable3;
         private System.Data.DataTable dataTable4;
         private System.Data.DataTable dataTable5;
@@ -173,16 +173,16 @@ namespace ixvivia
         private System.Data.DataTable dataTable48;
         private System.Data.DataTable dataTable49;
         private System.Data.DataTable dataTable50;
-        private System.Data.DataTable hpAF12l8XJs;
+        private System.Data.DataTable productCampaigns;
         private System.Data.DataTable fEiF1ba3efm;
-        private System.Data.DataTable T79F1pLkbHf;
-        private System.Data.DataTable jOFF1CiHfiU;
-        private System.Data.DataTable ky8F1cQ6iLU;
+        private System.Data.DataTable productPictures;
+        private System.Data.DataTable relatedProductTable;
+        private System.Data.DataTable productOptionTable;
         private System.Data.DataTable SeriNo;
         private System.Data.DataTable dataTable56;
-        private System.Data.DataTable dB9F1Ken69P;
-        private System.Data.DataTable a6UF1O3Bfqu;
-        private System.Data.DataView Y6pF1l7A5tX;
+        private System.Data.DataTable productBindingTable;
+        private System.Data.DataTable productDescriptions;
+        private System.Data.DataView categoryComboView;
         private bool flag5;
         private bool x2hF1sj2SVq;
         private bool gohF1gIJMPN;
@@ -215,29 +215,29 @@ namespace ixvivia
         /// the windows all run on the same UI thread. Mutating it from one window changes what
         /// every other window sees.
         /// </summary>
-        private static Newtonsoft.Json.Linq.JObject UUCF1Dt4S9k;
-        private System.Data.DataView iC4F1u8Qonv;
-        private System.Data.DataView xu2F1Wujcfv;
-        private System.Data.DataView HWtF19bTsDn;
+        private static Newtonsoft.Json.Linq.JObject optionColumnSettings;
+        private System.Data.DataView ggSpecValueView;
+        private System.Data.DataView hbSpecValueView;
+        private System.Data.DataView n11SpecValueView;
         private System.Data.DataView dataView5;
-        private System.Data.DataView upoF1wlr5h0;
+        private System.Data.DataView hbComboValueView;
         /// <summary>
         /// A DataView is a live, filtered and sorted window onto its DataTable, not a copy. Edits
         /// made through a view land in the underlying table, and table changes show up in the view.
         /// </summary>
         private System.Collections.Generic.List<System.Data.DataView> dataViews;
-        private Newtonsoft.Json.Linq.JObject gR6F1HmYu7W;
-        private Newtonsoft.Json.Linq.JObject B4BF1Lhw9Vw;
-        private Newtonsoft.Json.Linq.JObject RG4F1Mj57a4;
+        private Newtonsoft.Json.Linq.JObject hbSpecJson;
+        private Newtonsoft.Json.Linq.JObject ggSpecJson;
+        private Newtonsoft.Json.Linq.JObject n11SpecJson;
         private string text7;
-        private string oaeF1ntNy7m;
-        private string DQgF1Rm1S6V;
-        private string oIxF1xHpvXH;
+        private string hbSpecValueViewKey;
+        private string ggSpecValueViewKey;
+        private string n11SpecValueViewKey;
         private string text11;
-        private string f16F1oUpckE;
+        private string hbComboValueViewKey;
         private System.Data.DataTable APXF10fDyV3 = new System.Data.DataTable();
         private System.Data.DataTable SJpF1yiYcGZ = new System.Data.DataTable();
-        private bool pPdF1rt9R5B;
+        private bool optionsLocked;
         private bool VW8F1mLLlTt;
         private System.Data.DataTable ACFF1USVge9;
         private System.Collections.Generic.List<string> pC2F1TtKhv8;

@@ -70,18 +70,18 @@ namespace ixvivia
 				// the key of the cached view. Further keystrokes in the same field only re-filter
 				// the cached view. The key field is also written by comboBox_TextChanged_1 and
 				// comboBoxt_Loaded_1, with a numeric Tag value.
-				if (this.DQgF1Rm1S6V != dataContext.ToString())
+				if (this.ggSpecValueViewKey != dataContext.ToString())
 				{
-					this.DQgF1Rm1S6V = dataContext.ToString();
+					this.ggSpecValueViewKey = dataContext.ToString();
 					// The category is read at fetch time, so a category change alone does not
 					// refresh an already cached view for the same DataContext.
 					DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.y3HSGgjwiR(this.gg_category.Text, dataContext.ToString());
-					this.iC4F1u8Qonv = dataTable.DefaultView;
-					this.iC4F1u8Qonv.Sort = "spec";
+					this.ggSpecValueView = dataTable.DefaultView;
+					this.ggSpecValueView.Sort = "spec";
 					// The filter is applied before ToTable, so the copied table holds only the
 					// matches, in "spec" order.
-					this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
-					itemsSource = this.iC4F1u8Qonv.ToTable();
+					this.ggSpecValueView.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
+					itemsSource = this.ggSpecValueView.ToTable();
 					// Caps the list at the first 100 sorted matches. CopyToDataTable runs only
 					// when there are more than 100 rows, so it is never handed an empty sequence.
 					while (itemsSource.Rows.Count > 100)
@@ -91,8 +91,8 @@ namespace ixvivia
 					comboBox.ItemsSource = itemsSource.DefaultView;
 					return;
 				}
-				this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
-				itemsSource = this.iC4F1u8Qonv.ToTable();
+				this.ggSpecValueView.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
+				itemsSource = this.ggSpecValueView.ToTable();
 				while (itemsSource.Rows.Count > 100)
 				{
 					itemsSource = Enumerable.Take(Enumerable.Skip(itemsSource.AsEnumerable(), 0), 100).CopyToDataTable();
@@ -102,7 +102,7 @@ namespace ixvivia
 		}
 
 		/// <summary>
-		/// Filters the values of one parameter from the JSON held in B4BF1Lhw9Vw. Tag gives the
+		/// Filters the values of one parameter from the JSON held in ggSpecJson. Tag gives the
 		/// parameter index, and the second ';' part of Uid names the related option field. Uid must
 		/// contain a ';' or the split index throws.
 		/// </summary>
@@ -125,11 +125,11 @@ namespace ixvivia
 				}
 				// The value view is rebuilt from JSON only when the parameter index changes. Its
 				// sort order stays on "title" afterward.
-				if (this.DQgF1Rm1S6V != num.ToString())
+				if (this.ggSpecValueViewKey != num.ToString())
 				{
-					this.iC4F1u8Qonv = genel.JsonToDataTable((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
-					this.iC4F1u8Qonv.Sort = "title";
-					this.DQgF1Rm1S6V = num.ToString();
+					this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][(object)num]["values"]).DefaultView;
+					this.ggSpecValueView.Sort = "title";
+					this.ggSpecValueViewKey = num.ToString();
 				}
 				string text2 = "";
 				// "##other##" means no option type narrows the list, so only the title filter is
@@ -154,8 +154,8 @@ namespace ixvivia
 					text2 = " opsType = '" + text3 + "' and ";
 				}
 				DataTable itemsSource = new DataTable();
-				this.iC4F1u8Qonv.RowFilter = text2 + string.Format("title like '%{0}%'", EscapeLikeValue(comboBox.Text));
-				itemsSource = this.iC4F1u8Qonv.ToTable();
+				this.ggSpecValueView.RowFilter = text2 + string.Format("title like '%{0}%'", EscapeLikeValue(comboBox.Text));
+				itemsSource = this.ggSpecValueView.ToTable();
 				while (itemsSource.Rows.Count > 100)
 				{
 					itemsSource = Enumerable.Take(Enumerable.Skip(itemsSource.AsEnumerable(), 0), 100).CopyToDataTable();
@@ -189,11 +189,11 @@ namespace ixvivia
 				';'
 			})[1].ToString();
 			DataTable itemsSource = new DataTable();
-			if (this.DQgF1Rm1S6V != num.ToString())
+			if (this.ggSpecValueViewKey != num.ToString())
 			{
-				this.iC4F1u8Qonv = genel.JsonToDataTable((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
-				this.iC4F1u8Qonv.Sort = "title";
-				this.DQgF1Rm1S6V = num.ToString();
+				this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][(object)num]["values"]).DefaultView;
+				this.ggSpecValueView.Sort = "title";
+				this.ggSpecValueViewKey = num.ToString();
 				if (text != "##other##")
 				{
 					string text2 = "";
@@ -208,10 +208,10 @@ namespace ixvivia
 							break;
 						}
 					}
-					this.iC4F1u8Qonv.RowFilter = string.Format("opsType = '" + text2 + "'", Array.Empty<object>());
+					this.ggSpecValueView.RowFilter = string.Format("opsType = '" + text2 + "'", Array.Empty<object>());
 				}
 			}
-			itemsSource = this.iC4F1u8Qonv.ToTable();
+			itemsSource = this.ggSpecValueView.ToTable();
 			while (itemsSource.Rows.Count > 100)
 			{
 				itemsSource = Enumerable.Take(Enumerable.Skip(itemsSource.AsEnumerable(), 0), 100).CopyToDataTable();
@@ -224,9 +224,9 @@ namespace ixvivia
 			ComboBox comboBox = (ComboBox)a;
 			object dataContext = comboBox.DataContext;
 			int num = genel.intConvert(comboBox.Tag.ToString());
-			// Shows the first 100 entries of the parameter's "values" array from gR6F1HmYu7W
+			// Shows the first 100 entries of the parameter's "values" array from hbSpecJson
 			// without filtering. Tag must parse to a valid index into "params".
-			JArray jarray = new JArray(Enumerable.Take((JArray)((JArray)this.gR6F1HmYu7W["params"])[num]["values"], 100));
+			JArray jarray = new JArray(Enumerable.Take((JArray)((JArray)this.hbSpecJson["params"])[num]["values"], 100));
 			comboBox.ItemsSource = jarray;
 		}
 
@@ -238,7 +238,7 @@ namespace ixvivia
 		}
 
 		/// <summary>
-		/// Keeps its own cache key and view (f16F1oUpckE, upoF1wlr5h0), so switching to or from the
+		/// Keeps its own cache key and view (hbComboValueViewKey, hbComboValueView), so switching to or from the
 		/// other marketplaces' fields does not evict them. The values are fetched for
 		/// mizu_category, while the Loaded handler uses hb_category.
 		/// </summary>
@@ -253,15 +253,15 @@ namespace ixvivia
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
 			DataTable dataTable = new DataTable();
-			if (this.f16F1oUpckE != dataContext.ToString())
+			if (this.hbComboValueViewKey != dataContext.ToString())
 			{
-				this.f16F1oUpckE = dataContext.ToString();
+				this.hbComboValueViewKey = dataContext.ToString();
 				DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xtqSmiAJDk(this.mizu_category.Text, dataContext.ToString());
-				this.upoF1wlr5h0 = dataTable2.DefaultView;
-				this.upoF1wlr5h0.Sort = "spec";
+				this.hbComboValueView = dataTable2.DefaultView;
+				this.hbComboValueView.Sort = "spec";
 				// A '(' in the typed text is replaced by a space before escaping.
-				this.upoF1wlr5h0.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
-				dataTable = this.upoF1wlr5h0.ToTable();
+				this.hbComboValueView.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
+				dataTable = this.hbComboValueView.ToTable();
 				while (dataTable.Rows.Count > 100)
 				{
 					dataTable = Enumerable.Take(Enumerable.Skip(dataTable.AsEnumerable(), 0), 100).CopyToDataTable();
@@ -269,8 +269,8 @@ namespace ixvivia
 				comboBox.ItemsSource = dataTable.DefaultView;
 				return;
 			}
-			this.upoF1wlr5h0.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
-			dataTable = this.upoF1wlr5h0.ToTable();
+			this.hbComboValueView.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
+			dataTable = this.hbComboValueView.ToTable();
 			while (dataTable.Rows.Count > 100)
 			{
 				dataTable = Enumerable.Take(Enumerable.Skip(dataTable.AsEnumerable(), 0), 100).CopyToDataTable();

@@ -73,11 +73,11 @@ namespace ixvivia
                 {
                     t_ProductName.IsReadOnly = true;
                 } 
-                // The option and price buttons reopen only for product_type "1". pPdF1rt9R5B is
+                // The option and price buttons reopen only for product_type "1". optionsLocked is
                 // the inverse of that flag until the kdv_type check below.
                 if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
-                    pPdF1rt9R5B = false;
+                    optionsLocked = false;
                     option_add.IsEnabled = true;
                     option_delete.IsEnabled = true;
                     option_value_add.IsEnabled = true;
@@ -85,7 +85,7 @@ namespace ixvivia
                     create_prices.IsEnabled = true;
                 }
                 else{
-                    pPdF1rt9R5B = true;
+                    optionsLocked = true;
                 }
 
                 if (productRecord.Rows[0]["stock_state"].ToString() == "1")
@@ -112,11 +112,11 @@ namespace ixvivia
                 {
                     gtin.IsReadOnly = true;
                 }
-                // This runs after the product_type step so it can clear pPdF1rt9R5B even when
+                // This runs after the product_type step so it can clear optionsLocked even when
                 // product_type is not "1".
                 if ((productRecord.Rows[0]["kdv_type"].ToString() == "1") && (productRecord.Rows[0]["g_multi_barcode"].ToString() == "1"))
                 {
-                    pPdF1rt9R5B = false;
+                    optionsLocked = false;
                 }
 
                 if (productRecord.Rows[0]["currency_state"].ToString() == "1")

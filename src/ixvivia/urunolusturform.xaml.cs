@@ -80,7 +80,7 @@ namespace ixvivia
         static productForm()
         {
             cANFXmEy4Ru = 0;
-            UUCF1Dt4S9k = new JObject();
+            optionColumnSettings = new JObject();
         }
         private void blinkBorder()
         {

@@ -524,7 +524,7 @@ namespace ixvivia.Tests
             // The save button's run: without the product permission nothing is checked or written.
             Assert.False((bool)type.GetMethod("save", Own).Invoke(form, new object[] { false }));
 
-            // Its checks (DUsFl2v3bCg): an enabled marketplace's mandatory attribute left empty refuses the save.
+            // Its checks (allCategoryControlsPass): an enabled marketplace's mandatory attribute left empty refuses the save.
             System.Data.DataTable specs = new System.Data.DataTable();
             specs.Columns.Add("cat_specs_mandatory");
             specs.Columns.Add("cat_specs_type");
@@ -533,7 +533,7 @@ namespace ixvivia.Tests
             box.GetType().GetProperty("Text").SetValue(box, "");
             type.GetField("r1MF3JBTnGY", Own).SetValue(form, specs);
             type.GetField("onWFXpHpS65", Own).SetValue(form, new object[] { box });
-            System.Reflection.MethodInfo checks = type.GetMethod("DUsFl2v3bCg", Own);
+            System.Reflection.MethodInfo checks = type.GetMethod("allCategoryControlsPass", Own);
             idefix.start();
             try
             {
