@@ -303,7 +303,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Moves the visible question one position back through the order stored in nyjjIioL9MQ.
+        /// Moves the visible question one position back through the order stored in questionOrder.
         /// Each item there is a child index into setup_questions.
         /// </summary>
         private void asistan_kurulum_back(object sender, RoutedEventArgs e)
@@ -312,20 +312,20 @@ namespace ixvivia
             // The value -1 means no question has been stepped yet, so the cursor starts just past
             // the last entry. For example, with 4 entries it becomes 4 and then 3, which shows the
             // last question.
-            if (this.VCjjIokFUdV == -1)
+            if (this.questionCursor == -1)
             {
-                this.VCjjIokFUdV = nyjjIioL9MQ.Count();
+                this.questionCursor = questionOrder.Count();
             }
             // At 0 the cursor is already on the first question, so nothing changes.
-            if (this.VCjjIokFUdV > 0) {
-                this.VCjjIokFUdV = this.VCjjIokFUdV - 1;
-                foreach (JToken item in nyjjIioL9MQ)
+            if (this.questionCursor > 0) {
+                this.questionCursor = this.questionCursor - 1;
+                foreach (JToken item in questionOrder)
                 {
                     int a = (Int32)item;
                     // Every listed child is hidden first, so exactly one is left visible. Children
                     // that are not listed keep their state.
                     this.setup_questions.Children[a].Visibility = Visibility.Collapsed;
-                    if (this.VCjjIokFUdV == index)
+                    if (this.questionCursor == index)
                     {
                         this.setup_questions.Children[a].Visibility = Visibility.Visible;
                     }

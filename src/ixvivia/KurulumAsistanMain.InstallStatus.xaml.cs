@@ -109,68 +109,68 @@ namespace ixvivia
             // N11.
             bool n11Tamamlandi=false;
             
-            if (trendyol.GetCurrentStatus() >= 99 && LsxjwPIvXAD)
+            if (trendyol.GetCurrentStatus() >= 99 && trendyolSetupRunning)
             {
-                LsxjwPIvXAD = false;
+                trendyolSetupRunning = false;
                 n11Tamamlandi = true;
                 textBlock1.Text = "Lütfen kurulumların tamamlanmasını bekleyiniz.";
 
             }
-            if (trendyol.GetCurrentStatus() == -1 && LsxjwPIvXAD)
+            if (trendyol.GetCurrentStatus() == -1 && trendyolSetupRunning)
             {
-                LsxjwPIvXAD = false;
+                trendyolSetupRunning = false;
                 n11Tamamlandi = true;
                 MessageBox.Show("Trendyol kurulumunda problem oluştu.");
             }
-            if (hepsiburada.GetCurrentStatus() >= 99 && V6ijwBaHidg)
+            if (hepsiburada.GetCurrentStatus() >= 99 && hbSetupRunning)
             {
                 textBlock1.Text = "Lütfen kurulumların tamamlanmasını bekleyiniz.";
-                V6ijwBaHidg = false;
+                hbSetupRunning = false;
                 n11Tamamlandi = true;
 
             }
-            if (hepsiburada.GetCurrentStatus() == -1 && V6ijwBaHidg)
+            if (hepsiburada.GetCurrentStatus() == -1 && hbSetupRunning)
             {
                 n11Tamamlandi = true;
-                V6ijwBaHidg = false;
+                hbSetupRunning = false;
                 MessageBox.Show("Hepsiburada kurulumunda problem oluştu.");
             }
 
-            if (n11.GetCurrentStatus() >= 99 && yFfjwkvFMvL)
+            if (n11.GetCurrentStatus() >= 99 && n11SetupRunning)
             {
 
                 textBlock1.Text = "Lütfen kurulumların tamamlanmasını bekleyiniz.";
-                yFfjwkvFMvL = false;
+                n11SetupRunning = false;
                 n11Tamamlandi = true;
 
             }
-            if (n11.GetCurrentStatus() == -1 && yFfjwkvFMvL)
+            if (n11.GetCurrentStatus() == -1 && n11SetupRunning)
             {
                 n11Tamamlandi = true;
-                yFfjwkvFMvL = false;
+                n11SetupRunning = false;
                 MessageBox.Show("N11 kurulumunda problem oluştu.");
             }
 
-            if (gg.GetCurrentStatus() >= 99 && ghTjw3mLPxW)
+            if (gg.GetCurrentStatus() >= 99 && ggSetupRunning)
             {
 
                 textBlock1.Text = "Lütfen kurulumların tamamlanmasını bekleyiniz.";
-                ghTjw3mLPxW = false;
+                ggSetupRunning = false;
                 n11Tamamlandi = true;
 
             }
-            if (gg.GetCurrentStatus() == -1 && ghTjw3mLPxW)
+            if (gg.GetCurrentStatus() == -1 && ggSetupRunning)
             {
                 n11Tamamlandi = true;
-                ghTjw3mLPxW = false;
+                ggSetupRunning = false;
                 MessageBox.Show("GG kurulumunda problem oluştu.");
             }
             // Çiçeksepeti has no success branch here; only a failure sets the flag and unlocks the
             // controls.
-            if (ciceksepeti.getKurulumStatusInt() == -1 && A4CjwXYorMY)
+            if (ciceksepeti.getKurulumStatusInt() == -1 && ciceksepetiSetupRunning)
             {
                 n11Tamamlandi = true;
-                A4CjwXYorMY = false;
+                ciceksepetiSetupRunning = false;
                 MessageBox.Show("Çiçeksepeti kurulumunda problem oluştu.");
             }
 

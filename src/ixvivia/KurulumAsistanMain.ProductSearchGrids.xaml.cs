@@ -92,10 +92,10 @@ namespace ixvivia
 			if (varyant.Text == "Varyantlı Olmayan Ürünler")
 				product_search_list["varyant_type"] = "1";
 
-			// The result table is kept in EYBjwc5lcR2 and the grid binds to its default view, so
+			// The result table is kept in productSearchResults and the grid binds to its default view, so
 			// sorting in the grid does not reorder the table itself.
-			EYBjwc5lcR2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(product_search_list);
-			product_dataGrid.ItemsSource = EYBjwc5lcR2.DefaultView;
+			productSearchResults = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(product_search_list);
+			product_dataGrid.ItemsSource = productSearchResults.DefaultView;
 		}
 
 		private void product_dataGrid_MouseDoubleClick(object a, MouseButtonEventArgs c)

@@ -58,19 +58,19 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Fills the question order the Back button steps through (nyjjIioL9MQ, which nothing
+        /// Fills the question order the Back button steps through (questionOrder, which nothing
         /// else sets): the index of every child of setup_questions, in order, with the cursor put
         /// back to "not stepped yet" (-1), the value asistan_kurulum_back starts from. It stands
         /// nowhere; written from its reader (guess).
         /// </summary>
         private void asistan_kurulum_fillQuestion()
         {
-            nyjjIioL9MQ = new JArray();
+            questionOrder = new JArray();
             for (int i = 0; i < setup_questions.Children.Count; i++)
             {
-                nyjjIioL9MQ.Add(i);
+                questionOrder.Add(i);
             }
-            VCjjIokFUdV = -1;
+            questionCursor = -1;
         }
 
         /// <summary>

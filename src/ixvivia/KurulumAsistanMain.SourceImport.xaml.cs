@@ -186,24 +186,24 @@ namespace ixvivia
             // An empty page box is read as page 1 and written back, so the box shows the page
             // actually loaded.
             if (textBox3.Text != "")
-                AL9jIyv4KTn = genel.longConvert(textBox3.Text.ToString());
+                rafAdetLimit = genel.longConvert(textBox3.Text.ToString());
             else
             {
-                AL9jIyv4KTn = 1;
+                rafAdetLimit = 1;
                 textBox3.Text = "1";
             }
 
             // Pages below 1 are clamped to 1, which keeps the LIMIT offset from going negative.
-            if (AL9jIyv4KTn < 1)
-                AL9jIyv4KTn = 1;
+            if (rafAdetLimit < 1)
+                rafAdetLimit = 1;
 
             // YhtjIrxUwav only grows, so it keeps the highest page number requested.
-            if (AL9jIyv4KTn > YhtjIrxUwav)
-                YhtjIrxUwav = AL9jIyv4KTn;
+            if (rafAdetLimit > YhtjIrxUwav)
+                YhtjIrxUwav = rafAdetLimit;
 
             Hashtable formInfo = new Hashtable();
             formInfo["formInfo.rafadetNoDegeri"] = xNejImwAxwy;
-            formInfo["rafadetLimit"] = AL9jIyv4KTn;
+            formInfo["rafadetLimit"] = rafAdetLimit;
             string fiyatGuncellemeParametre = "";
             formInfo["formInfo.fiyatGuncellemeFormulDegisken"] = textBox5.Text;
             Hashtable handlingData = new Hashtable();

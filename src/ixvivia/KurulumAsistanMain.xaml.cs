@@ -51,7 +51,7 @@ namespace ixvivia
             /// step assigns them.
             /// </summary>
             JObject setupInfo;
-            JArray nyjjIioL9MQ;
+            JArray questionOrder;
             
             JArray Gerp_list;
             JArray G360_list;
@@ -61,11 +61,11 @@ namespace ixvivia
             bool u7BjIRdcXVh;
             bool H2ljIxfNX0R;
             bool omBjIhMeqqb;
-            int VCjjIokFUdV;
+            int questionCursor;
             long page;
             long mlCjIAxGp0p;
             long PV9jI0l9TBM;
-            long AL9jIyv4KTn;
+            long rafAdetLimit;
             long YhtjIrxUwav;
             long xNejImwAxwy;
             long yrIjIUTFhfi;
@@ -92,8 +92,8 @@ namespace ixvivia
             /// </summary>
             static System.Timers.Timer OgmjwpkcgTJ;
             bool V77jwCm9aHO;
-            DataTable EYBjwc5lcR2;
-            JObject QEdjw5JRRtN;
+            DataTable productSearchResults;
+            JObject n11SetupSettings;
             bool ps3jwKTcZk0;
             bool i6vjwOSCtAI;
             bool CfjjwlTvqRD;
@@ -101,11 +101,11 @@ namespace ixvivia
             double hsnjwsgKWJG;
             bool KWgjwgBU44q;
             bool a3CjwSuxcZd;
-            bool LsxjwPIvXAD;
-            bool V6ijwBaHidg;
-            bool yFfjwkvFMvL;
-            bool ghTjw3mLPxW;
-            bool A4CjwXYorMY;
+            bool trendyolSetupRunning;
+            bool hbSetupRunning;
+            bool n11SetupRunning;
+            bool ggSetupRunning;
+            bool ciceksepetiSetupRunning;
             bool VyUjw6ZgjLr;
             bool iiZjw1AaroH;
             bool vajjwZt0LEA;

@@ -89,7 +89,7 @@ namespace ixvivia
                     // The chooser lists are built only after a successful sign-in, and this array
                     // is kept so later period, branch and warehouse loads can look the chosen
                     // company up again; while it stays null those loads return at once.
-                    ySoFHd8PBJH = (JArray)result[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1154920202 - -1199037278) ^ 45754430)]; // firms.
+                    firmList = (JArray)result[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1154920202 - -1199037278) ^ 45754430)]; // firms.
                     List<ComboBoxItemEx> firms = new List<ComboBoxItemEx>();
                     firms.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796752367), ""));
                     // A saved company code is put back in the list, even before the server's
@@ -137,7 +137,7 @@ namespace ixvivia
             try
             {
                 // Periods can only be listed from the company data kept by a successful sign-in.
-                if (ySoFHd8PBJH == null) // no login.
+                if (firmList == null) // no login.
                 {
                     return;
                 }
@@ -154,7 +154,7 @@ namespace ixvivia
 
                 // Only the first matching company is used; when none matches, the choosers below
                 // keep their old contents.
-                List<JToken> firm = ySoFHd8PBJH.Where(CpfFwT3jmNK).ToList();
+                List<JToken> firm = firmList.Where(CpfFwT3jmNK).ToList();
                 if (firm.Count > 0)
                 {
                     List<ComboBoxItemEx> periods = new List<ComboBoxItemEx>();
@@ -207,7 +207,7 @@ namespace ixvivia
         {
             try
             {
-                if (ySoFHd8PBJH == null) // no login.
+                if (firmList == null) // no login.
                 {
                     return;
                 }
@@ -225,7 +225,7 @@ namespace ixvivia
                     return;
                 }
 
-                List<JToken> firm = ySoFHd8PBJH.Where(HcuFwQA8ENp).ToList();
+                List<JToken> firm = firmList.Where(HcuFwQA8ENp).ToList();
                 if (firm.Count > 0)
                 {
                     // With the empty branch entry selected the two warehouse choosers are left as

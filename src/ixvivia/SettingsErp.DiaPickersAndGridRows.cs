@@ -12,7 +12,7 @@ namespace ixvivia
     public partial class SettingsErp
     {
         /// <summary>The DIA companies the sign-in returned; null until a sign-in succeeds.</summary>
-        private JArray ySoFHd8PBJH;
+        private JArray firmList;
 
         /// <summary>Company picked in dia_firmakodu (matched on the value the company list is built with).</summary>
         private bool CpfFwT3jmNK(JToken firm)

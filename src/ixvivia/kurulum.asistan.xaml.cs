@@ -145,11 +145,11 @@ namespace ixvivia
                 {
                     // Stores 0 or 1 in the shared settings table that is passed to the n11
                     // transfer, so it has to be written before any transfer starts.
-                    QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378707064)] = 0;
+                    n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378707064)] = 0;
                 }
                 else
                 {
-                    QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870361332)] = 1;
+                    n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870361332)] = 1;
                 }
                 // Disables the start buttons and the option groups before any transfer begins, so
                 // a second click cannot start an overlapping run or change options mid-run.
@@ -169,25 +169,25 @@ namespace ixvivia
                     expected = true;
                     if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                     {
-                        QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622629550)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569097282);
+                        n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622629550)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569097282);
                     }
                     else
                     {
-                        QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626471958)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516763332);
+                        n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626471958)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516763332);
                     }
                     // Each store's running flag is set before its transfer call, so code that
                     // checks the flag during or after the call sees the store as active.
-                    yFfjwkvFMvL = true;
+                    n11SetupRunning = true;
                     // The stores are started one after another in a fixed order: n11, Hepsiburada,
                     // Trendyol, then Çiçeksepeti. Each one runs only if its own checkbox is
                     // checked, and no store depends on another.
-                    n11.yCOEFLF0xcR(QEdjw5JRRtN, false);
+                    n11.yCOEFLF0xcR(n11SetupSettings, false);
                 }
                 isChecked = kurulum_hb_chk.IsChecked;
                 expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
-                    V6ijwBaHidg = true;
+                    hbSetupRunning = true;
                     hepsiburada.M3YjjxRLMGl(false);
                 }
                 isChecked = kurulum_trd_chk.IsChecked;
@@ -204,7 +204,7 @@ namespace ixvivia
                     {
                         withCategories = true;
                     }
-                    LsxjwPIvXAD = true;
+                    trendyolSetupRunning = true;
                     isChecked = kurulum_trd_archive_chk.IsChecked;
                     expected = true;
                     if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
@@ -219,7 +219,7 @@ namespace ixvivia
                 expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
-                    A4CjwXYorMY = true;
+                    ciceksepetiSetupRunning = true;
                     // Çiçeksepeti alone is started on a thread-pool task, so this handler returns
                     // without waiting for it. Anything that task touches in the UI has to be
                     // marshalled back to the UI thread.
@@ -259,10 +259,10 @@ namespace ixvivia
                 bool expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
-                    QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117075341)] = 0;
+                    n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117075341)] = 0;
                 }
                 else {
-                    QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911344918)] = 1;
+                    n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911344918)] = 1;
                 }
                 button5.IsEnabled = false;
                 button7.IsEnabled = false;
@@ -278,25 +278,25 @@ namespace ixvivia
                     expected = true;
                     if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                     {
-                        QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580146655)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871028467);
+                        n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580146655)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871028467);
                     }
                     else
                     {
-                        QEdjw5JRRtN[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716505695)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022332374);
+                        n11SetupSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716505695)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022332374);
                     }
                     // Runs this store's reset statement before the transfer starts. The order
                     // matters because the transfer that follows works from the reset state. Each
                     // store has its own statement, and it runs only when that store is checked.
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081989581), new Hashtable());
-                    yFfjwkvFMvL = true;
-                    n11.yCOEFLF0xcR(QEdjw5JRRtN, false);
+                    n11SetupRunning = true;
+                    n11.yCOEFLF0xcR(n11SetupSettings, false);
                 }
                 isChecked = kurulum_hb_chk.IsChecked;
                 expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290125908), new Hashtable());
-                    V6ijwBaHidg = true;
+                    hbSetupRunning = true;
                     hepsiburada.M3YjjxRLMGl(false);
                 }
                 isChecked = kurulum_trd_chk.IsChecked;
@@ -314,7 +314,7 @@ namespace ixvivia
                     // Here the reset runs before the archive box is read. Only the Trendyol call
                     // itself needs both flags.
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25345106), new Hashtable());
-                    LsxjwPIvXAD = true;
+                    trendyolSetupRunning = true;
                     isChecked = kurulum_trd_archive_chk.IsChecked;
                     expected = true;
                     if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
@@ -328,7 +328,7 @@ namespace ixvivia
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000416728), new Hashtable());
-                    A4CjwXYorMY = true;
+                    ciceksepetiSetupRunning = true;
                     Task.Factory.StartNew(new Action(n11_ciceksepeti));
                 }
             }

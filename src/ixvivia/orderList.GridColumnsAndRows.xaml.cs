@@ -354,11 +354,11 @@ namespace ixvivia
             // Collapsing the row details on every selection change keeps an expanded row from
             // staying open after the user moves on.
             dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
-            pyN8pHfaQFy = dataGrid1.SelectedItems.Count;
+            selectedOrderCount = dataGrid1.SelectedItems.Count;
             b6V8boeyNmb();
             // In the mode where AsistanPostId is "1", selecting exactly one row returns its id
             // through AsistanGetId and closes the window; a multi-select returns nothing.
-            if (pyN8pHfaQFy == 1 && AsistanPostId == "1")
+            if (selectedOrderCount == 1 && AsistanPostId == "1")
             {
                 DataRowView drv = (DataRowView)dataGrid1.SelectedItem;
                 AsistanGetId = drv["id"].ToString();

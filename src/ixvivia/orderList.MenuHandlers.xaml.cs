@@ -759,7 +759,7 @@ namespace ixvivia
             // 250 / 100 + 1 = 3, and 200 gives 200 / 100 + 1 = 3 as well. A divisor of zero throws
             // DivideByZeroException.
             pageCount = totalRecords / pageSize + 1;
-            statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 83626321) + totalRecords + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474775042) + page + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822751876) + pageCount + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284540222) + pyN8pHfaQFy;
+            statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 83626321) + totalRecords + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474775042) + page + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822751876) + pageCount + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284540222) + selectedOrderCount;
         }
 
         /// <summary>

@@ -48,7 +48,7 @@ namespace ixvivia
         /// <summary>
         /// Number of rows selected in the order grid; the status line shows it.
         /// </summary>
-        private int pyN8pHfaQFy;
+        private int selectedOrderCount;
         /// <summary>
         /// Set by expander_Click; row details are filled only while it is set.
         /// </summary>

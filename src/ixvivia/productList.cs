@@ -271,12 +271,12 @@ namespace ixvivia {
         /// </summary>
         private void ProductGrid_SelectionChanged(object a, System.Windows.Controls.SelectionChangedEventArgs c) {
             dataGrid1.RowDetailsVisibilityMode = System.Windows.Controls.DataGridRowDetailsVisibilityMode.Collapsed;
-            rjGFiH4fP8O = dataGrid1.SelectedItems.Count;
+            selectedProductCount = dataGrid1.SelectedItems.Count;
             UpdateStatusText();
 
             // In the mode set by AsistanPostId, choosing exactly one row returns its id through
             // AsistanGetId and closes the window. Multi-row selections never close it.
-            if (rjGFiH4fP8O == 1 && AsistanPostId == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26132575)) {
+            if (selectedProductCount == 1 && AsistanPostId == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26132575)) {
                 DataRowView currentRowView = (DataRowView)dataGrid1.SelectedItem;
                 AsistanGetId = currentRowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)].ToString();
                 this.Close();
@@ -285,7 +285,7 @@ namespace ixvivia {
         /// <summary>
         /// Shows the total rows in the grid followed by the selected count.
         /// </summary>
-        void UpdateStatusText() { statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797567863) + dataGrid1.Items.Count.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308467414) + rjGFiH4fP8O.ToString(); }
+        void UpdateStatusText() { statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797567863) + dataGrid1.Items.Count.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308467414) + selectedProductCount.ToString(); }
 
         private void ProductOptionValues_Click(object a, System.Windows.RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368514131))) {

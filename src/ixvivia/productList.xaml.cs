@@ -32,7 +32,7 @@ namespace ixvivia
         private bool column_flag = false;
 
         // Rows selected in the grid, shown in the status bar.
-        int rjGFiH4fP8O = 0;
+        int selectedProductCount = 0;
         // Set once the page-size box has its items and value, so its first selection does not reload.
         bool pageSizeLoaded = false;
 
