@@ -53,7 +53,7 @@ namespace CS_XAMPP_PR4
             if (SQLPerformance != "")
                 SQLPerformance = " where " + SQLPerformance;
 
-            return DukF0k0rj1e(" SELECT * FROM view_monitoringAgent" + SQLPerformance + " order by waktu desc ",
+            return SelectTable(" SELECT * FROM view_monitoringAgent" + SQLPerformance + " order by waktu desc ",
                     arrParam);
         }
     }

@@ -29,7 +29,7 @@ namespace DataLayer
                 parameters["intBase"] = intBase; //int
 
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -56,7 +56,7 @@ namespace DataLayer
                 parameters["intBase"] = intBase; //int
 
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -81,7 +81,7 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -106,7 +106,7 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -134,7 +134,7 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -161,7 +161,7 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -190,7 +190,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss");
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -221,7 +221,7 @@ namespace DataLayer
                 // receive times built the same way.
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss");
                 parameters["intBase"] = intBase; //int
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -249,7 +249,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -275,7 +275,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -301,7 +301,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -327,7 +327,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -356,7 +356,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -382,7 +382,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -409,7 +409,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -435,7 +435,7 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                Jf3F0XKqBYA(executionPath, parameters);
+                ExecuteSql(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)

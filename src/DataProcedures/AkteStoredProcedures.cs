@@ -11,14 +11,14 @@ using e5maRXEyYc1fIZdgEjFZ;
 namespace DataProcedures
 {
     /// <summary>
-    /// Static wrappers that each run one stored query through the inherited Jf3F0XKqBYA. Every
+    /// Static wrappers that each run one stored query through the inherited ExecuteSql. Every
     /// method follows the same pattern: it collects its identifiers in a Hashtable, runs the query,
     /// and turns any exception into a logged message and a false return.
     /// </summary>
     class AkteStoredProcedures : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
-        /// Returns true whenever Jf3F0XKqBYA finishes without throwing. True says nothing about how
+        /// Returns true whenever ExecuteSql finishes without throwing. True says nothing about how
         /// many rows were touched or whether any record matched the identifiers.
         /// </summary>
         public static bool DetectFaceFromImageFile(long akte_id, long sheet_id, long objid)
@@ -40,7 +40,7 @@ namespace DataProcedures
 
                 // Runs synchronously on the calling thread, so a caller on the UI thread waits
                 // until the query completes.
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -68,7 +68,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209431556)] = sheet_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998427652)] = objid;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -93,7 +93,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471900425)] = sheet_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540005982)] = objid;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -118,7 +118,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768463396)] = sheet_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034426669)] = objid;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -142,7 +142,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600565422)] = sheet_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590562035)] = objid;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -167,7 +167,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383465410)] = pkey;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146090400)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -193,7 +193,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324654902)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156551680)] = contract_type_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -218,7 +218,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147120227)] = id_to;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291294051)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
                 return true;
             }
             catch (Exception ex)
@@ -252,7 +252,7 @@ namespace DataProcedures
 
                 // Any failure to find or run the built key, such as an unknown middle part, ends
                 // in the catch below and returns false.
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -279,7 +279,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116479733)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517827794)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -306,7 +306,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788913504)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001363518)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -333,7 +333,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602183090)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404465131)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -358,7 +358,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991421996)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983269570)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -385,7 +385,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540573508)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63826141)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -410,7 +410,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702042298)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387236959)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -436,7 +436,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471900425)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215784559)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -463,7 +463,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81054980)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160547847)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -489,7 +489,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209431556)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178131030)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
                 return true;
 
             }
@@ -515,7 +515,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80577403)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700299600)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
                 return true;
             }
             catch (Exception ex)
@@ -540,7 +540,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003088566)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460338091)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }
@@ -567,7 +567,7 @@ namespace DataProcedures
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600565422)] = akte_id;
                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620160677)] = sheet_id;
 
-                Jf3F0XKqBYA(queryKey, hashtable);
+                ExecuteSql(queryKey, hashtable);
 
                 return true;
             }

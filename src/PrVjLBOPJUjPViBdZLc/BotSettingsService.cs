@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742679299);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624890)] = id;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static async Task<DataTable> GetSettingsAsync(string id)
         {
@@ -27,7 +27,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39477286);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131879)] = id;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
 
                 Hashtable ht = new Hashtable();
-                return BotSettingsService.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25765333) + (name ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105911464), ht);
+                return BotSettingsService.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25765333) + (name ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105911464), ht);
             }
             catch (Exception ex)
             {
@@ -56,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244362952);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222625265)] = title;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379249492);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821058)] = paymentTemplate_Id;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -88,7 +88,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236887725);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)] = id;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114160702);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003699535)] = id;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269355532);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589496575)] = id;
-                return BotSettingsService.DukF0k0rj1e(query, ht);
+                return BotSettingsService.SelectTable(query, ht);
             }
             catch (Exception ex)
             {
@@ -135,7 +135,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669323626);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710)] = value;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetByCode(string value)
         {
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924243084);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706)] = value;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetByValue(string value)
         {
@@ -151,7 +151,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39480170);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002379166)] = value;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetByReference(string value)
         {
@@ -159,7 +159,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043197859);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042943861)] = value;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetByIdentifier(string value)
         {
@@ -167,7 +167,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039960);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51665514)] = value;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static async Task<DataTable> GetByProductIdAsync(long product_id)
         {
@@ -179,12 +179,12 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209511470);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516750890)] = product_id;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetByTemplateAndName(string paymentTempl, string name)
         {
             Hashtable parameters = new Hashtable();
-            return BotSettingsService.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948307328) + (name ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539463519) + (paymentTempl ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864326318), parameters);
+            return BotSettingsService.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948307328) + (name ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539463519) + (paymentTempl ?? "").Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864326318), parameters);
         }
         public static DataTable GetRowById(long id)
         {
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355197380);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96925879)] = id;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetRelatedById(long id)
         {
@@ -200,7 +200,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81073336);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715796139)] = id;
-            return BotSettingsService.DukF0k0rj1e(query, parameters);
+            return BotSettingsService.SelectTable(query, parameters);
         }
         public static DataTable GetFiltered(Hashtable newFilter)
         {
@@ -266,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 query = unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938825506) + where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1105950831));
             }
 
-            return BotSettingsService.DukF0k0rj1e(query, ht);
+            return BotSettingsService.SelectTable(query, ht);
         }
     }
 }

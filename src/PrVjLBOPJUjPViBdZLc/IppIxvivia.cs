@@ -43,7 +43,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530670950)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355248338)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619401151)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355248374)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766924181)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382623404)];
-                return iL6F0tF0dqJ(sql, parameters);
+                return ExecuteInt64(sql, parameters);
             }
             catch (Exception ex)
             {
@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477981476)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871321746)];
                 // Only the entries copied into the new table reach the
                 // statement.
-                return iL6F0tF0dqJ(sql, parameters);
+                return ExecuteInt64(sql, parameters);
             }
             catch (Exception ex)
             {
@@ -92,7 +92,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long IppSaveTransaction(Hashtable parameter)
         {
-            return uyMF06s7Dev(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25683359));
+            return InsertRow(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25683359));
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004812173)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115000486)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715393465)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997160428)];
 
-                return iL6F0tF0dqJ(sql, parameters);
+                return ExecuteInt64(sql, parameters);
             }
             catch (Exception ex)
             {
@@ -152,7 +152,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948037322)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003475288)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -354655315)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701179486)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733744292)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818763519)];
-                return iL6F0tF0dqJ(sql, parameters);
+                return ExecuteInt64(sql, parameters);
             }
             catch (Exception ex)
             {
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)] = a_type;
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044045785), parameters);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044045785), parameters);
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace PrVjLBOPJUjPViBdZLc
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969451899);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142005276)] = trNo;
-            DataTable dt = DukF0k0rj1e(sql, parameters);
+            DataTable dt = SelectTable(sql, parameters);
             if (dt.Rows.Count > 0)
             {
                 Desc = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911700272)].ToString();
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-597201737 ^ 1404775528);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1837537990) ^ 2057481067)] = product_id;
-                return DukF0k0rj1e(sql, parameters);
+                return SelectTable(sql, parameters);
             });
         }
 
@@ -207,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
             Hashtable parameters = new Hashtable();
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117440225);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481540730)] = product_id;
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
 
         /// <summary>
@@ -218,14 +218,14 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Hashtable parameters = new Hashtable();
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -79846008);
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
 
         public static int SelectTerminalBillSetting()
         {
             Hashtable parameters = new Hashtable();
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383306814);
-            DataTable dt = DukF0k0rj1e(sql, parameters);
+            DataTable dt = SelectTable(sql, parameters);
             // Reads only the first row. No row throws an IndexOutOfRangeException, and a null or
             // non-numeric value makes int.Parse throw a FormatException, because a database null
             // turns into an empty string through ToString. Neither case is caught here.
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Hashtable parameter = new Hashtable();
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26034148);
-            return DukF0k0rj1e(sql, parameter);
+            return SelectTable(sql, parameter);
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The round update goes through the same helper as the card status update, keyed
                 // by the transaction number.
-                return O4VF01MxgaD(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290740315), TR_NO);
+                return UpdateRow(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290740315), TR_NO);
             }
             catch (Exception ex)
             {
@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return ycIF0iZTEVX(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102683643), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449));
+                return UpdateRowsByKey(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102683643), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449));
             }
             catch (Exception ex)
             {
@@ -288,7 +288,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return ycIF0iZTEVX(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848292625), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643709));
+                return UpdateRowsByKey(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848292625), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643709));
             }
             catch (Exception ex)
             {
@@ -305,7 +305,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105989016), IN_TRAN_NO);
+                return UpdateRow(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105989016), IN_TRAN_NO);
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return ycIF0iZTEVX(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553806375), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739355559));
+                return UpdateRowsByKey(parameter, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553806375), IN_TRAN_NO, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739355559));
             }
             catch (Exception ex)
             {

@@ -3,14 +3,14 @@ namespace PrVjLBOPJUjPViBdZLc
     partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
-        /// Looks up the account by the "cariKodu" query through uyMF06s7Dev and returns the long it
+        /// Looks up the account by the "cariKodu" query through InsertRow and returns the long it
         /// yields; failures are logged under "cariAra" and rethrown.
         /// </summary>
         public static long IW1vKPKcYW(System.Collections.Hashtable parametreler)
         {
             try
             {
-                return uyMF06s7Dev(parametreler, "cariKodu");
+                return InsertRow(parametreler, "cariKodu");
 
             }
             catch (System.Exception ex)
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Overwrites any caller value with local time to the second, for example
                 // "2024-03-05 14:07:09".
                 parametreler["islemZamani"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                long cariId = uyMF06s7Dev(parametreler, "cariInsertUpdate");
+                long cariId = InsertRow(parametreler, "cariInsertUpdate");
                 if (geri == 0)
                 {
                     // The two path checks are independent string comparisons, so at most one of
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return uyMF06s7Dev(parametreler, "cariInsertUpdate");
+                return InsertRow(parametreler, "cariInsertUpdate");
 
             }
             catch (System.Exception ex)
@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         public static long lavvYnPc7F(System.Collections.Hashtable parametreler, long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketToplamlari", hareketId);
+            return UpdateRow(parametreler, "cariHareketToplamlari", hareketId);
         }
 
         /// <summary>
@@ -134,11 +134,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sql = "cariInsertStandart";
                 System.Collections.Hashtable arama = new System.Collections.Hashtable();
                 arama["userid"] = kullaniciId;
-                System.Data.DataTable standart = DukF0k0rj1e(sql, arama);
+                System.Data.DataTable standart = SelectTable(sql, arama);
 
                 if (standart.Rows.Count == 0)
                 {
-                    standart = DukF0k0rj1e("cariInsertIhtiyac", arama);
+                    standart = SelectTable("cariInsertIhtiyac", arama);
                 }
 
                 if (standart.Rows.Count == 0)
@@ -155,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Runs cariUserList once with only userid, before cariMasterID and islemTip are
                 // added, then runs it again below with the fuller table for the rows to copy.
-                Jf3F0XKqBYA("cariUserList", liste);
+                ExecuteSql("cariUserList", liste);
                 liste["cariMasterID"] = cariMasterId;
                 liste["islemTip"] = 1;
 
@@ -163,11 +163,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 // One Hashtable is reused for every row; cariKodu is overwritten each pass, so
                 // anything the called methods add to liste carries into later rows and into the
                 // final update.
-                foreach (System.Data.DataRow row in DukF0k0rj1e("cariUserList", liste).Rows)
+                foreach (System.Data.DataRow row in SelectTable("cariUserList", liste).Rows)
                 {
                     liste["cariKodu"] = row["cariKodu"].ToString();
 
-                    System.Data.DataTable cari = DukF0k0rj1e("cariTest", liste);
+                    System.Data.DataTable cari = SelectTable("cariTest", liste);
 
                     // An existing account for the code is updated by its ID; otherwise a new one
                     // is inserted.
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Runs with the cariKodu of the last row still in liste, or without one when the
                 // list was empty.
-                Jf3F0XKqBYA("cariInsertStandartGuncelle", liste);
+                ExecuteSql("cariInsertStandartGuncelle", liste);
 
             }
 
@@ -236,7 +236,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 dosya["cariKodu"] = parametreler["cariKodu"];
                 dosya["fileName"] = parametreler["fileName"];
 
-                DukF0k0rj1e(sql, dosya);
+                SelectTable(sql, dosya);
 
                 return dtXvBMZrb7(parametreler);
             }
@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return uyMF06s7Dev(parametreler, "cariFileUpdateID");
+                return InsertRow(parametreler, "cariFileUpdateID");
 
 
             }
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return uyMF06s7Dev(parametreler, "bagliCariInsertUpdate");
+                return InsertRow(parametreler, "bagliCariInsertUpdate");
 
             }
             catch (System.Exception ex)
@@ -298,17 +298,17 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static long zsGv3pakms(System.Collections.Hashtable parametreler , long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketIDDokum", hareketId);
+            return UpdateRow(parametreler, "cariHareketIDDokum", hareketId);
         }
         /// <summary>
-        /// Unlike zsGv3pakms, passes a second query name ("cariAra") to ycIF0iZTEVX along with the
+        /// Unlike zsGv3pakms, passes a second query name ("cariAra") to UpdateRowsByKey along with the
         /// movement query.
         /// </summary>
         public static long MyjvXeJ5a8(System.Collections.Hashtable parametreler, long hareketId)
         {
             try
             {
-                return ycIF0iZTEVX(parametreler, "cariHareketIDDokum", hareketId, "cariAra");
+                return UpdateRowsByKey(parametreler, "cariHareketIDDokum", hareketId, "cariAra");
 
             }
             catch (System.Exception ex)
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return ycIF0iZTEVX(parametreler, "bagliCariHareketIDDokum", hareketId, "bagliCariInsertUpdate");
+                return UpdateRowsByKey(parametreler, "bagliCariHareketIDDokum", hareketId, "bagliCariInsertUpdate");
 
             }
             catch (System.Exception ex)
@@ -334,13 +334,13 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static long E61v15DpYX(System.Collections.Hashtable parametreler, long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketMikroKasaHareketID", hareketId);
+            return UpdateRow(parametreler, "cariHareketMikroKasaHareketID", hareketId);
         }
         public static long foQvZfhqiW(System.Collections.Hashtable parametreler, long hareketId)
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroCariHareketID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroCariHareketID", hareketId);
 
             }
             catch (System.Exception ex)
@@ -354,7 +354,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroCariMutabakatID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroCariMutabakatID", hareketId);
 
             }
             catch (System.Exception ex)
@@ -366,21 +366,21 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static long iWLvdKAhm4(System.Collections.Hashtable parametreler, long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketMikroIrsaliyeID", hareketId);
+            return UpdateRow(parametreler, "cariHareketMikroIrsaliyeID", hareketId);
         }
         public static long YKBvNyP8Xo(System.Collections.Hashtable parametreler, long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketMikroOdemeEmriID", hareketId);
+            return UpdateRow(parametreler, "cariHareketMikroOdemeEmriID", hareketId);
         }
         public static long EPkvtRN95R(System.Collections.Hashtable parametreler, long hareketId)
         {
-            return O4VF01MxgaD(parametreler, "cariHareketMikroCariID", hareketId);
+            return UpdateRow(parametreler, "cariHareketMikroCariID", hareketId);
         }
         public static long Io0venHkwK(System.Collections.Hashtable parametreler, long hareketId)
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroCekPortfoyID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroCekPortfoyID", hareketId);
 
             }
             catch (System.Exception ex)
@@ -394,7 +394,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroOgunlukAlisVerisID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroOgunlukAlisVerisID", hareketId);
 
             }
             catch (System.Exception ex)
@@ -408,7 +408,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroSiparisID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroSiparisID", hareketId);
 
             }
             catch (System.Exception ex)
@@ -422,7 +422,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(parametreler, "cariHareketMikroSatisFaturaID", hareketId);
+                return UpdateRow(parametreler, "cariHareketMikroSatisFaturaID", hareketId);
 
             }
             catch (System.Exception ex)

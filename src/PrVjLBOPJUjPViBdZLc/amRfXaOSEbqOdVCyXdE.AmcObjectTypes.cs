@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     sql = " WHERE " + sql;
                 }
-                return gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from geo_city public" + sql + order + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
+                return gJCCjtF0SXrbJAaDXSbW.SelectTable("select * from geo_city public" + sql + order + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
             }
             catch (Exception ex)
             {

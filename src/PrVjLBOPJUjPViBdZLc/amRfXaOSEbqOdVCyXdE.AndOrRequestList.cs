@@ -272,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212828902), filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768126482)]);
 
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
             }
             catch (Exception ex)
             {

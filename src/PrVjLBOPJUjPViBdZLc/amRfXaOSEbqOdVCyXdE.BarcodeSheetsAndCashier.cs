@@ -58,10 +58,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     query += " and wait_flag = '0'";
                 }
 
-                // The clause starts with "where", so the query text DukF0k0rj1e builds has to end
+                // The clause starts with "where", so the query text SelectTable builds has to end
                 // just before a WHERE; the extra conditions each begin with " and" so they chain
                 // onto it.
-                return DukF0k0rj1e("where compress = 'N'" + query + " order by orders.id desc", parameter);
+                return SelectTable("where compress = 'N'" + query + " order by orders.id desc", parameter);
             }
             catch (Exception ex)
             {
@@ -97,7 +97,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     query = "''";
                 }
 
-                DataTable dt = DukF0k0rj1e("SELECT id, order_barcode1,order_barcode2,order_barcode3,order_barcode4,order_barcode5,store_member_id,Order_ID FROM orders WHERE compress = 'N' AND master_id IN (" + query + ")", parameter);
+                DataTable dt = SelectTable("SELECT id, order_barcode1,order_barcode2,order_barcode3,order_barcode4,order_barcode5,store_member_id,Order_ID FROM orders WHERE compress = 'N' AND master_id IN (" + query + ")", parameter);
 
                 // Branches are tried in order and only the first one whose switch and flags match
                 // runs; the later lists are never checked once an earlier branch is taken.
@@ -214,7 +214,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Every unpacked order is joined with its detail rows, so an order with several
                 // details appears once per detail and one with none is left out.
-                dt = DukF0k0rj1e("INNER JOIN orders_details ON orders_details.master_id = orders.id WHERE compress = 'N'", parameter);
+                dt = SelectTable("INNER JOIN orders_details ON orders_details.master_id = orders.id WHERE compress = 'N'", parameter);
 
                 return dt;
             }
@@ -235,7 +235,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Only the last matching row's id is kept, so if several store records link to a
                 // cashier point, the one the query returns last wins.
-                foreach (DataRow row in DukF0k0rj1e("INNER JOIN poss ON poss.id = store_details.pos_id WHERE poss.is_cashier ='5'", parameter).Rows)
+                foreach (DataRow row in SelectTable("INNER JOIN poss ON poss.id = store_details.pos_id WHERE poss.is_cashier ='5'", parameter).Rows)
                 {
                     item_setting = row["id"].ToString();
                 }

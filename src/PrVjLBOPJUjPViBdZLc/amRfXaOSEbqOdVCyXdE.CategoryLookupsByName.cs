@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// <summary>
 	/// Each lookup follows the same pattern. It resolves a stored query name and a parameter name
 	/// through y4qEyDjTuTl from an integer key, fills a Hashtable, and hands both to the inherited
-	/// DukF0k0rj1e. The integer expressions are constant keys and must be kept exactly as written;
+	/// SelectTable. The integer expressions are constant keys and must be kept exactly as written;
 	/// changing one resolves a different name.
 	/// </summary>
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
@@ -24,9 +24,9 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1997367644 ^ 1997164294);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1102173331 ^ 1102208989)] = value;
-			// The result is whatever DataTable DukF0k0rj1e returns for this query. Whether no
+			// The result is whatever DataTable SelectTable returns for this query. Whether no
 			// matching rows yields an empty table is decided there.
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable oUuPSmcyNm (long value)
@@ -34,7 +34,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1643006726 ^ 1642687836);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (715866891 ^ 715704389)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		public static DataTable flhPPSXSMV ()
 		{
 			var parameters=new Hashtable ();
-			return DukF0k0rj1e (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-383541636 ^ -383469422), parameters);
+			return SelectTable (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-383541636 ^ -383469422), parameters);
 		}
 
 		public static DataTable cepPBbiU1y (long value)
@@ -52,19 +52,19 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1020136101 << 6 ^ 864390772);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (555542302 - 1176484632 ^ -621147172)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
 		/// A null string is stored as a null Hashtable value, which Hashtable permits. How a null
-		/// is bound is left to DukF0k0rj1e.
+		/// is bound is left to SelectTable.
 		/// </summary>
 		public static DataTable S9sPkjj6UF (string value)
 		{
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1820822062 - -1781179038 ^ -39571336);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1525896592 << 5 ^ -1584241024)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable xCiP37tIwu (string value, string secondValue)
@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			// secondValue is stored as a string here. The sibling GvBPXoaaUo stores a boxed int
 			// under its second name, so the two methods are not interchangeable.
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1376112659 + 1490112323 ^ 113997120)] = secondValue;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable GvBPXoaaUo (string value, int secondValue)
@@ -86,10 +86,10 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (530985728 ^ 530651728);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-2110779284 ^ -2110310164)] = value;
-			// secondValue is boxed as an int. The stored query receives whatever type DukF0k0rj1e
+			// secondValue is boxed as an int. The stored query receives whatever type SelectTable
 			// binds for Int32, not a string.
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (81569053 ^ 81497915)] = secondValue;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable zxXP6LhWHl (string value)
@@ -97,7 +97,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1116436151 ^ 1116495093);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1820822062 - -1781179038 ^ -39570776)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable vdsP1FnoCE (string value)
@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-574849183 - 193397699 ^ -768454284);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-721684471 ^ 183469869 ^ -569158148)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable iICPZQ6k3A (string value)
@@ -113,7 +113,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1450949955 ^ 1451005635);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1254557433 - -300956679 ^ -953278506)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable qRZPiLF4uY (string value)
@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-51722186 ^ -51518424);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-721684471 ^ 183469869 ^ -569158686)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable HC5Pd7C1b2 (string value)
@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1742318155 ^ 1742636713);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1870016855 ^ -1868819004 ^ 1242865)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable uOmPNvq2vG (string value)
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1481632218 ^ -1481163880);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1676378108 >> 6 ^ 25724711)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable x72PtKfMLK (string value)
@@ -145,7 +145,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-355606773 ^ -355798687);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1699325390 ^ -1699647254)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable QBoPePtacq (string value)
@@ -153,7 +153,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1379084110 ^ -1379141724);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1290234427 ^ 1289765091)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable StfPv6P26P (string value)
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (2074276026 >> 5 ^ 64632907);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-799051172 ^ -799213294)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable rhYPa36nVw (string value, string secondValue)
@@ -172,7 +172,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			// must stay distinct, or the first value is silently lost.
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (728032741 ^ 728198827)] = value;
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (176118743 - -647248413 ^ 823369604)] = secondValue;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable k9QP7caXlG (string value)
@@ -180,7 +180,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (706973412 << 2 ^ -1467413864);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1655916105 - -116289532 ^ -1539570641)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable LuvPfWUtNY (string value)
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1154920202 - -1199037278 ^ 44440994);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1116436151 ^ 1116488921)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable etpPV0orXb (string value)
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (530985728 ^ 530645374);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (81569053 ^ 81500019)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable emrPDe2aIs (string value)
@@ -204,7 +204,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1088542736);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (565020837 ^ 1175469974 ^ 1740466371)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable jmaPubWKQM (string value)
@@ -212,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (725059736 ^ 724614106);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (307308871 ^ 307632937)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable yvRPWf8Ls0 (string value)
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1619087357 ^ 1619426343);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1643006726 ^ 1642690920)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable pdPP9bFGR0 (string value)
@@ -228,11 +228,11 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1481632218 ^ -1481170368);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1230485496 ^ 1230013846)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
-		/// Runs one of two stored queries, depending on the inherited setting ivfF0REuIho. The
+		/// Runs one of two stored queries, depending on the inherited setting DatabaseKind. The
 		/// setting is read at call time, so changing it between calls changes which query runs.
 		/// </summary>
 		public static DataTable SesPIxUevA (string value)
@@ -242,13 +242,13 @@ namespace PrVjLBOPJUjPViBdZLc
 			// The query is chosen before the parameter is added, so both query variants receive
 			// the same parameter name and value. Any variant added here must accept that same
 			// parameter set, because the parameter line below does not depend on which query won.
-			if (ivfF0REuIho == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (105393670 ^ 105786266)) {
+			if (DatabaseKind == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (105393670 ^ 105786266)) {
 				// This replaces the default query name only when the active setting matches. Any
 				// other value, including null, keeps the default from above.
 				query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (669228370 ^ 669297318);
 			}
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (176118743 - -647248413 ^ 823439142)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
@@ -258,7 +258,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		public static DataTable J8WPwVDcs1 ()
 		{
 			var parameters=new Hashtable ();
-			return DukF0k0rj1e (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1619374047 - -1367943099 ^ -251376328), parameters);
+			return SelectTable (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1619374047 - -1367943099 ^ -251376328), parameters);
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1819244221 ^ -1818774913);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-799051172 ^ -799027448)] = id;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable QgkPGH3MZo (string value)
@@ -278,7 +278,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1683383904 ^ 1683054038);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1991431176)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable Eq1PHX7g54 (string value)
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1208300203 << 4 ^ -2141972746);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (735049426 << 2 ^ -1355224794)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable EbrPLFHpFJ (string value)
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-926194841 ^ -926130243);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1388278023 ^ -1387807593)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable J51PMWJeU2 (string value)
@@ -302,7 +302,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (709329892 ^ 708886166);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (669228370 ^ 669298492)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable BMOP4xh3uM (string value)
@@ -310,7 +310,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1043030741 ^ 1043095337);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1571328196 ^ -1571302808)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable c5SPnKYdGA (string value)
@@ -318,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (669228370 ^ 669295406);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1209081926 ^ 1209113874)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable u6dPRijKgv (string value)
@@ -326,7 +326,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1742318155 ^ 1742640459);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-51722186 ^ -51743390)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1525896592 << 5 ^ -1584238218);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-2060130344 ^ -2060268338)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable aqRPhsr5CJ (string value)
@@ -346,7 +346,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-130967296 ^ -579277758 ^ 625882442);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1301834705 ^ 1301862021)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (565020837 ^ 1175469974 ^ 1740306251);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (~-997005526 ^ 997041537)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable LXjPA4ITQ7 (string value)
@@ -366,7 +366,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1870360784 ^ -1870409746);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1043030741 ^ 1043032229)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable nbIP0RVF9T (int value)
@@ -374,7 +374,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1376112659 + 1490112323 ^ 114048638);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-850904237 ^ -850885113)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable NimPy8n43g (int value)
@@ -382,7 +382,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1655916105 - -116289532 ^ -1539545087);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665758394)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable Y3uPr6angk (string value)
@@ -390,7 +390,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (715866891 ^ 715915537);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-721684471 ^ 183469869 ^ -569190770)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable OrxPmgTaAt (int value)
@@ -398,7 +398,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (998317475 - 1644501581 ^ -646233616);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1254557433 - -300956679 ^ -953579430)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable aPfPUQepcL (int value)
@@ -406,7 +406,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1847785865 ^ -1847966341);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1481632218 ^ -1481593998)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable JwUPTJCFLT (string value)
@@ -414,7 +414,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1037470286 << 2 ^ -144872896);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1020136101 << 6 ^ 864415040)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		public static DataTable HEHPQKi9rx (string value)
@@ -422,7 +422,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1699816614 ^ -1700159674);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1102173331 ^ 1102483603)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 
 		/// <summary>
@@ -434,7 +434,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (706973412 << 2 ^ -1467384008);
 			parameters [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1239844418 >> 2 ^ 310305920)] = value;
-			return DukF0k0rj1e (query, parameters);
+			return SelectTable (query, parameters);
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369093469);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209113874)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114110190)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 // The exception is logged and absorbed here. Any partial effect of the query stays
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         }
         /// <summary>
         /// This helper takes the same two-value, parameter-bound write as the one above, but for
-        /// two Int32 values. It returns true only if Jf3F0XKqBYA finished without throwing.
+        /// two Int32 values. It returns true only if ExecuteSql finished without throwing.
         /// </summary>
         public static System.Boolean cY4uwg2ePp(System.Int32 a, System.Int32 c) {
             try {
@@ -49,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800092264);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610023436)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355825335)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214737910) + ex.Message.ToString(), 0, null);
@@ -69,7 +69,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25952332) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81436403);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355248374)] = c;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741247763)] = e;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250378062);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026013)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102480081)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + ex.Message.ToString(), 0, null);
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270784076);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001285378)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 // This reuses the same log prefix as aGCuGM5VwI, so the log line alone cannot tell
@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004518518);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023484292)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403561077) + ex.Message.ToString(), 0, null);
@@ -131,7 +131,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849790437);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058708)] = a;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539538959)] = c;
-                amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
+                amRfXaOSEbqOdVCyXdE.ExecuteSql(query, parameters);
                 return true;
             } catch (System.Exception ex) {
                 Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147043047) + ex.Message.ToString(), 0, null);

@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 // The value becomes part of the statement text itself and is not bound as a
                 // parameter, so the parameter table stays empty.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214262352) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214262352) +
                     value +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765423805) +
                     value +
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225619777),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225619777),
                     parameters);
             }
             catch (Exception ex)
@@ -55,7 +55,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614370053),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614370053),
                     parameters);
             }
             catch (Exception ex)
@@ -69,7 +69,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996301993),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996301993),
                     parameters);
             }
             catch (Exception ex)
@@ -95,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 
-                Jf3F0XKqBYA
+                ExecuteSql
                 (
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059689686) +
                     suffix + 
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 );
                 // Runs only after the first statement succeeds and uses the same suffix, so both
                 // statements always agree on whether the extra part is present.
-                Jf3F0XKqBYA
+                ExecuteSql
                 (
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380011343) +
                     suffix + 
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225617453);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480631662) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480631662) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221984533),
                     parameters
@@ -151,7 +151,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Each of the following methods runs one fixed statement with no parameters and
                 // passes failures back to the caller unlogged.
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105341312),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105341312),
                     parameters);
             }
             catch (Exception ex)
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141423044),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141423044),
                     parameters);
             }
             catch (Exception ex)
@@ -179,7 +179,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531194506),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531194506),
                     parameters);
             }
             catch (Exception ex)
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699149754),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699149754),
                     parameters);
             }
             catch (Exception ex)
@@ -216,7 +216,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250862406);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665572068) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665572068) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535631562),
                     parameters
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478962246);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347377711) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347377711) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194815917),
                     parameters
@@ -268,7 +268,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105273422);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642139696) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642139696) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26453356),
                     parameters
@@ -294,12 +294,12 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934671381);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926663299) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926663299) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002562224),
                     parameters
                 );
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308180829) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308180829) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355760820),
                     parameters
@@ -325,7 +325,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26451018);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864930484) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864930484) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105335348),
                     parameters
@@ -351,12 +351,12 @@ namespace PrVjLBOPJUjPViBdZLc
                     suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790836011);
                 }
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926677561) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926677561) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742130347),
                     parameters
                 );
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579170859) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579170859) +
                     suffix + 
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869879460),
                     parameters
@@ -373,7 +373,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970358023),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970358023),
                     parameters);
             }
             catch (Exception ex)
@@ -387,7 +387,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1103019619),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1103019619),
                     parameters);
             }
             catch (Exception ex)
@@ -401,7 +401,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002559278),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002559278),
                     parameters);
             }
             catch (Exception ex)
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022016600),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022016600),
                     parameters);
             }
             catch (Exception ex)
@@ -429,7 +429,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800055360),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800055360),
                     parameters);
             }
             catch (Exception ex)
@@ -443,7 +443,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194813481),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194813481),
                     parameters);
             }
             catch (Exception ex)
@@ -457,7 +457,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160322583),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160322583),
                     parameters);
             }
             catch (Exception ex)
@@ -471,7 +471,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089051346),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089051346),
                     parameters);
             }
             catch (Exception ex)
@@ -485,7 +485,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1734275570),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1734275570),
                     parameters);
             }
             catch (Exception ex)
@@ -499,7 +499,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656131564),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656131564),
                     parameters);
             }
             catch (Exception ex)
@@ -513,7 +513,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709423368),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709423368),
                     parameters);
             }
             catch (Exception ex)
@@ -527,7 +527,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800063086),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800063086),
                     parameters);
             }
             catch (Exception ex)
@@ -541,7 +541,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002898651),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002898651),
                     parameters);
             }
             catch (Exception ex)
@@ -559,7 +559,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590137397) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590137397) +
                     name +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367686593) +
                     name +
@@ -577,7 +577,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646744610),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646744610),
                     parameters);
             }
             catch (Exception ex)
@@ -591,7 +591,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646745028),
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646745028),
                     parameters);
             }
             catch (Exception ex)
@@ -605,7 +605,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309
                     ^ 1129397733 ^ -871469446), parameters);
             }
             catch (Exception ex)
@@ -624,7 +624,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540951718)] = id;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002895697), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002895697), parameters);
             }
             catch (Exception ex)
             {
@@ -645,7 +645,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742131337) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102573437), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742131337) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102573437), parameters);
             }
             catch (Exception ex)
             {
@@ -664,7 +664,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669835538), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669835538), parameters);
             }
             catch (Exception ex)
             {
@@ -695,11 +695,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The id is passed as a named parameter rather than pasted into the statement
                 // text. The same table is reused by both calls below, so both see the same id.
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382230552)] = id;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823955250) + suffix +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823955250) + suffix +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145402810), parameters);
                 // This runs only after the statement above has finished without throwing, so it
                 // can rely on whatever that statement changed.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214237656) +
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214237656) +
                     suffix + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105284882), parameters);
             }
             catch (Exception ex)
@@ -728,12 +728,12 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022008556), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022008556), parameters);
                 // The setting is read after the first statement has run, using its current text.
                 // The same empty parameter table is reused for the optional statement.
                 if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944113896)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997362630))
                 {
-                    Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566496844), parameters);
+                    ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566496844), parameters);
                 }
             }
             catch (Exception ex)

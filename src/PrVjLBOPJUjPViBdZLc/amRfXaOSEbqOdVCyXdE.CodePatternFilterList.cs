@@ -336,7 +336,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     extraJoin =
                         e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102098745);
                 }
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403371045)
                     + selectModifier
                     + extraColumns

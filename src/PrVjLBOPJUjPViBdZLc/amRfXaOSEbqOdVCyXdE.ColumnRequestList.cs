@@ -739,7 +739,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
 
-                return DukF0k0rj1e(y4qEyDjTuTl(unchecked(796849109 ^ 796702757)) + columns + y4qEyDjTuTl(unchecked(-1458930905 ^ -1459571167)) + where, parameters);
+                return SelectTable(y4qEyDjTuTl(unchecked(796849109 ^ 796702757)) + columns + y4qEyDjTuTl(unchecked(-1458930905 ^ -1459571167)) + where, parameters);
             }
             catch (Exception ex)
             {

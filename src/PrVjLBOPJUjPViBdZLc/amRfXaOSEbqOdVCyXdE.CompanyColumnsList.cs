@@ -277,7 +277,7 @@ namespace PrVjLBOPJUjPViBdZLc {
           companyClause = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155538190);
         }
 
-        return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+        return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948093082) + selectColumns +
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080629609) + joinClause +
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290142639) + companyClause +

@@ -206,7 +206,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // part, then conditions. Reordering them changes the statement's shape.
                 string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700079730) + leadingPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539407204) + columnPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766839265) + sourcePart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269633220) + trailingPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991682312) + conditions + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060071084);
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception exception)
             {

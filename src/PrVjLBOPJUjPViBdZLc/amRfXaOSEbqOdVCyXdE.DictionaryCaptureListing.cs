@@ -182,7 +182,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The pieces are concatenated strictly in this order, and each empty part drops
                 // out without leaving a gap. The fixed separators between parts must keep the SQL
                 // valid when any optional part is empty.
-                dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
+                dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]
                 {
                     Strings.y4qEyDjTuTl(143530), countColumns,
                     Strings.y4qEyDjTuTl(271526), modePart,
@@ -352,7 +352,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     modeExtraPart = Strings.y4qEyDjTuTl(91562);
                 }
 
-                dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
+                dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]
                 {
                     Strings.y4qEyDjTuTl(274716), modePart,
                     Strings.y4qEyDjTuTl(92564), settingsPart,

@@ -224,7 +224,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable param = new Hashtable();
                 // The stored query is run with no parameters. Unlike the bool and JArray methods,
                 // a failure here is logged and then rethrown to the caller.
-                return DukF0k0rj1e("S00025", param);
+                return SelectTable("S00025", param);
             }
             catch (Exception ex)
             {
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtshHashtable = new DataTable();
                 Hashtable param = new Hashtable();
                 // The stored query takes no parameters, and a failure is logged and rethrown.
-                return DukF0k0rj1e("S00002", param);
+                return SelectTable("S00002", param);
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtshHashtable = new DataTable();
                 Hashtable param = new Hashtable();
                 // The stored query takes no parameters, and a failure is logged and rethrown.
-                return DukF0k0rj1e("S00006", param);
+                return SelectTable("S00006", param);
             }
             catch (Exception ex)
             {
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The step number is passed through as the @step_num parameter without any
                 // conversion.
                 param["@step_num"] = (strstep_num);
-                dtshHashtable = DukF0k0rj1e("S00003", param);
+                dtshHashtable = SelectTable("S00003", param);
                 if (dtshHashtable.Rows.Count > 0)
                 {
                     strphg_process = (dtshHashtable.Rows[0]["Process_Order_Def_Sum"].ToString());

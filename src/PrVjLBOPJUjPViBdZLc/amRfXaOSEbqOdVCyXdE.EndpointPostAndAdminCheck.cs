@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // When action is "Son" and category is empty, url stays "" and the call still runs
                 // with an empty URL.
-                amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(url, ht);
+                amRfXaOSEbqOdVCyXdE.SelectTable(url, ht);
             }
             catch (Exception Ex)
             {
@@ -179,14 +179,14 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// Forwards ht to uyMF06s7Dev together with a fixed second argument. A failure is logged
+        /// Forwards ht to InsertRow together with a fixed second argument. A failure is logged
         /// instead of being passed on to the caller.
         /// </summary>
         public static void Rs6L7D7UD6(Hashtable ht)
         {
             try
             {
-                amRfXaOSEbqOdVCyXdE.uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539589382));
+                amRfXaOSEbqOdVCyXdE.InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539589382));
             }
             catch (Exception Ex)
             {

@@ -5,14 +5,14 @@ namespace PrVjLBOPJUjPViBdZLc
 {
   /// <summary>
   /// Every public method here follows one pattern. It builds a Hashtable of named values, passes it
-  /// to Jf3F0XKqBYA together with a method name, and turns any exception into an error-log entry
+  /// to ExecuteSql together with a method name, and turns any exception into an error-log entry
   /// and a false result. Callers get a bool, never an exception.
   /// </summary>
   partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
   {
     /// <summary>
     /// Sends firstValue, secondValue and thirdValue with an expiry time minutesToAdd minutes from
-    /// now. It returns true only when Jf3F0XKqBYA returns without throwing.
+    /// now. It returns true only when ExecuteSql returns without throwing.
     /// </summary>
     public static bool cxcIbLtUUm(long firstValue, long secondValue, double minutesToAdd, long thirdValue)
     {
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457840423)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81463738));
         // Values are boxed into the table as long. They are converted to text only where the
         // request is serialized.
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         // True only means no exception was raised. No response content is checked here.
         return true;
       }
@@ -74,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
         // This uses the same local-time expiry rule as the other methods. Out-of-range results
         // fail through the catch and return false.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281310288)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194732709));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry is computed immediately before sending, from DateTime.Now in local time.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666755600)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733890590));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
         // An overflowing or out-of-range minutesToAdd throws here and is reported as false,
         // without sending.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925235559)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472868275));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -154,7 +154,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // A zero minutesToAdd gives the current time as the expiry.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795842091)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642519038));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -180,7 +180,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry text is formatted here. The receiver sees text, not a DateTime value.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404373325)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230972160));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -207,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
         // The expiry is always set after the identifier entries. No entry depends on another, so
         // this order does not affect the result.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308855918)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034974349));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -233,7 +233,7 @@ namespace PrVjLBOPJUjPViBdZLc
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156551680)] = thirdValue;
         // The table is sent directly, without the htReqObj alias used elsewhere. Behaviour is the
         // same.
-        Jf3F0XKqBYA(strMethodName, hashtable);
+        ExecuteSql(strMethodName, hashtable);
         return true;
       }
 
@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry is computed immediately before sending, from DateTime.Now.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281310288)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356168205));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
         // An out-of-range minutesToAdd makes AddMinutes throw. The catch logs it and returns
         // false, and nothing is sent.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928897552)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324408204));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -312,7 +312,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry is computed immediately before sending, from DateTime.Now.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769384864)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115939919));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry is computed immediately before sending, from DateTime.Now.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290462834)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698772790));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -364,7 +364,7 @@ namespace PrVjLBOPJUjPViBdZLc
         Hashtable htReqObj = hashtable;
         // The expiry is computed immediately before sending, from DateTime.Now.
         htReqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795842091)] = DateTime.Now.AddMinutes(minutesToAdd).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948443538));
-        Jf3F0XKqBYA(strMethodName, htReqObj);
+        ExecuteSql(strMethodName, htReqObj);
         return true;
       }
 
@@ -388,8 +388,8 @@ namespace PrVjLBOPJUjPViBdZLc
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467054396)] = firstValue;
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646228716)] = secondValue;
         // No validation happens before the send. Any rejection surfaces only as an exception from
-        // Jf3F0XKqBYA, logged and returned as false.
-        Jf3F0XKqBYA(strMethodName, hashtable);
+        // ExecuteSql, logged and returned as false.
+        ExecuteSql(strMethodName, hashtable);
         return true;
       }
 
@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
         string strMethodName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449803483);
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)] = firstValue;
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996822679)] = secondValue;
-        Jf3F0XKqBYA(strMethodName, hashtable);
+        ExecuteSql(strMethodName, hashtable);
         return true;
       }
 
@@ -433,7 +433,7 @@ namespace PrVjLBOPJUjPViBdZLc
         string strMethodName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225208635);
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39607004)] = firstValue;
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354796321)] = secondValue;
-        Jf3F0XKqBYA(strMethodName, hashtable);
+        ExecuteSql(strMethodName, hashtable);
         return true;
       }
 
@@ -455,7 +455,7 @@ namespace PrVjLBOPJUjPViBdZLc
         string strMethodName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949030880);
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377458)] = firstValue;
         hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = secondValue;
-        Jf3F0XKqBYA(strMethodName, hashtable);
+        ExecuteSql(strMethodName, hashtable);
         return true;
       }
 

@@ -30,10 +30,10 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403394755)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429789)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767104263)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739957429)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699742590)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269790838)];
-				// The statement and parameters are handed to the inherited iL6F0tF0dqJ, whose long
+				// The statement and parameters are handed to the inherited ExecuteInt64, whose long
 				// result is returned unchanged. Any exception it throws is caught below, logged,
 				// and rethrown.
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124832308)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383773390)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104872712)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340575575)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403193577)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568910978)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -88,7 +88,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944537874)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459458821)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478520318)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871824952)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355110271)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307835227)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -109,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700345816)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159983661)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042868635)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388116553)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355609221)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620943754)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516260088)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1231004810)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383773390)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088774574)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64822773)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602130820)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -151,7 +151,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741797689)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645428657)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27227476)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64920779)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080827589)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -173,7 +173,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146845039)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568855446)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766911109)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177485578)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600619676)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934978067)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string statement = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26534808);
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926715883)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221680787)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222199185)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368015487)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212848486)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269186702)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869836272)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911719008)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579616669)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403534245)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -257,10 +257,10 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				// The whole values table is passed straight to uyMF06s7Dev together with a
+				// The whole values table is passed straight to InsertRow together with a
 				// statement key; nothing is copied or renamed here. The keys that table needs are
 				// therefore set by that helper, not by this method.
-				return uyMF06s7Dev(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355176850));
+				return InsertRow(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355176850));
 			}
 			catch (Exception ex)
 			{
@@ -273,13 +273,13 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		/// <summary>
-		/// Delegates to uyMF06s7Dev with its own statement key; returns 0 after logging on failure.
+		/// Delegates to InsertRow with its own statement key; returns 0 after logging on failure.
 		/// </summary>
 		public static long HaXXEe90pq(Hashtable values)
 		{
 			try
 			{
-				return uyMF06s7Dev(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081342183));
+				return InsertRow(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081342183));
 			}
 			catch (Exception ex)
 			{
@@ -289,13 +289,13 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		/// <summary>
-		/// Delegates to uyMF06s7Dev; returns 0 after logging on failure.
+		/// Delegates to InsertRow; returns 0 after logging on failure.
 		/// </summary>
 		public static long QTvX2j93HJ(Hashtable values)
 		{
 			try
 			{
-				return uyMF06s7Dev(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002871862));
+				return InsertRow(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002871862));
 			}
 			catch (Exception ex)
 			{
@@ -305,13 +305,13 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		/// <summary>
-		/// Delegates to uyMF06s7Dev; returns 0 after logging on failure.
+		/// Delegates to InsertRow; returns 0 after logging on failure.
 		/// </summary>
 		public static long BMlXb9kvjS(Hashtable values)
 		{
 			try
 			{
-				return uyMF06s7Dev(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225823747));
+				return InsertRow(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225823747));
 			}
 			catch (Exception ex)
 			{
@@ -321,13 +321,13 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		/// <summary>
-		/// Delegates to uyMF06s7Dev; returns 0 after logging on failure.
+		/// Delegates to InsertRow; returns 0 after logging on failure.
 		/// </summary>
 		public static long SYqXpHb54r(Hashtable values)
 		{
 			try
 			{
-				return uyMF06s7Dev(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870524630));
+				return InsertRow(values, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870524630));
 			}
 			catch (Exception ex)
 			{
@@ -349,7 +349,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644930455)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291534040)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620943754)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947945754)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492479427)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269331132)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -374,7 +374,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212848486)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665778590)];
 				parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013536605)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700204468)];
-				return iL6F0tF0dqJ(statement, parameters);
+				return ExecuteInt64(statement, parameters);
 			}
 			catch (Exception ex)
 			{

@@ -676,7 +676,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					grouping = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768336332);
 				}
-				return amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(string.Concat(new string[]
+				return amRfXaOSEbqOdVCyXdE.SelectTable(string.Concat(new string[]
 				{
 					e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647873191),
 					columns,

@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The inner query joins tags to registers on both site and root, so a tag only
                 // matches the register for its own root.
-                return DukF0k0rj1e("select " + text5 + " from (select " + text4 + " " + text3 + " " + text6 + " from crm_hashtag as h join webkurumsite_register as r on h.webkurumsite_id=r.webkurumsite_id and h.crm_hashtag_root_id = r.crm_hashtag_root_id join crm_hashtag_root as root on root.id=h.crm_hashtag_root_id left join webkurumsite_eh as ehe on ehe.webkurumsite_id=h.webkurumsite_id" + text2 + ") as t", hashtable);
+                return SelectTable("select " + text5 + " from (select " + text4 + " " + text3 + " " + text6 + " from crm_hashtag as h join webkurumsite_register as r on h.webkurumsite_id=r.webkurumsite_id and h.crm_hashtag_root_id = r.crm_hashtag_root_id join crm_hashtag_root as root on root.id=h.crm_hashtag_root_id left join webkurumsite_eh as ehe on ehe.webkurumsite_id=h.webkurumsite_id" + text2 + ") as t", hashtable);
             }
             catch (Exception ex)
             {

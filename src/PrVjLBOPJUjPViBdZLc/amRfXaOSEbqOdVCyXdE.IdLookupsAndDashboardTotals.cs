@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 767057629);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244796124)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387669977);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145013608)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003297151);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517369676)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796371511);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156068974);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379027694)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -56,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579030833);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124923102)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -65,7 +65,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -52194158);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -768338370)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -74,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579029253);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110685748)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -52193714);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996963701)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -92,7 +92,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114767814);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765021331)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517892794) + clause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799665460);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715005609)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -110,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739904625);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251520388)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch { return null; }
 		}
@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476426320);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388057949)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269251256);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870140566)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -954183396);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96792909)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -146,7 +146,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355366846);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864144666)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -155,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236024553);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481411972)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926808963);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517498546)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -173,7 +173,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516225946);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -601925546)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -182,7 +182,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64257669);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340243459)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -191,7 +191,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206540859);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566813776)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -200,7 +200,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269249490);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477083174)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97451543);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145142430)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733880598);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -768204860)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -227,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367549159);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870140566)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -236,7 +236,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97450177) + clause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035044963);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003346094)] = id;
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}
@@ -272,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					+ extra + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194676123) + extra + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013320357) + where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042421059);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871060281)] = filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864801106)].ToString();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864227368)] = filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871862754)].ToString();
-				return DukF0k0rj1e(query, parameters);
+				return SelectTable(query, parameters);
 			}
 			catch (System.Exception) { return null; }
 		}

@@ -150,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     filter = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002190326);
                     idRow = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44059134);
                 }
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864515838) + filter + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716087825) + query + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799370274) + query2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742259167) + idRow + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699497878) + sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003459708), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864515838) + filter + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716087825) + query + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799370274) + query2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742259167) + idRow + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699497878) + sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003459708), parameters);
             }
             catch (Exception ex)
             {

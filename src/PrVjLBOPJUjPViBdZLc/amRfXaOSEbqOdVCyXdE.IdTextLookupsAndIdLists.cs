@@ -26,7 +26,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // to the shared runner.
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124996366)] = value;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -46,7 +46,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96925879)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614158859)] = value;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -62,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991672372)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600619676)] = value;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796337285);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669055240)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033)] = value;
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -93,7 +93,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013359691);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481540730)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003402888)] = value;
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081372703);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105409644)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579477243)] = value;
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700330988);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222123585)] = id;
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221664437)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)] = value;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819022055)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911719008)] = value;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035025721), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035025721), parameters);
             }
             catch (Exception ex)
             {
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647386387);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870995773)] = id;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44158146), ids);
                 // The parameter table is passed empty because the ids are already part of the
                 // query text.
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402818595) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579073407), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402818595) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579073407), parameters);
             }
             catch (Exception ex)
             {
@@ -231,7 +231,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619111787), ids);
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467491890) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081361677), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467491890) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081361677), parameters);
             }
             catch (Exception ex)
             {
@@ -245,7 +245,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492595267), ids);
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367582157) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355405124), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367582157) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355405124), parameters);
             }
             catch (Exception ex)
             {
@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644908629), ids);
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355164649) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145037220), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355164649) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145037220), parameters);
             }
             catch (Exception ex)
             {
@@ -273,7 +273,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244762602), ids);
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194645469) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478653956), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194645469) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478653956), parameters);
             }
             catch (Exception ex)
             {
@@ -287,7 +287,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string idList = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347809539), ids);
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002749490) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380920305), parameters);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002749490) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380920305), parameters);
             }
             catch (Exception ex)
             {
@@ -303,7 +303,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return uyMF06s7Dev(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035133091));
+                return InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035133091));
             }
             catch (Exception ex)
             {
@@ -391,7 +391,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499657433) + itemPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823773158) + extraPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492218265) + idList + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381887176);
                 }
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception ex)
             {

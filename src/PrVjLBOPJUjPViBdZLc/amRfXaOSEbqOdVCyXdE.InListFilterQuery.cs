@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Strings.y4qEyDjTuTl(172102) + chrWhere +
                     Strings.y4qEyDjTuTl(75916);
 
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashtable1);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(query, hashtable1);
             }
             catch (Exception ex)
             {

@@ -25,7 +25,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // 0 and are left out.
                 String query = "Select * From cssas4_SiparisDetay Where SiparisEnvanterId=@eid And CAST(isnull(dbo.fGetEnvIsskArttirim(esemeId,FaturaNo,0,ID),0) AS INT)>0";
                 parameters["@eid"] = inventoryId;
-                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters).Rows)
+                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters).Rows)
                 {
                     // count goes up by one per row, whatever its quantity. usedAmount adds each
                     // quantity rounded to 4 decimals. For example, rows of 1.23456 and 2 give
@@ -35,7 +35,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         Hashtable pr = new Hashtable(); String e2 = ("Select * From cssas4_Esemeler Where ID=@eid");
                         pr["@eid"] = row["EsemeId"].ToString();
-                        DataTable esemeTable = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e2, pr);
+                        DataTable esemeTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(e2, pr);
                         if (esemeTable.Rows.Count > 0)
                         {
                             // The weight for this row is YuzdeFark times the rounded quantity, for
@@ -52,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // and usedAmount.
                 String ea = "Select (Select S2.EnvanterId FROM cssas4_Siparisler AS S2 WHERE S2.ID=S.SiparisId) As EnvanterId, * From cssas4_SiparisDetay AS S Where S.SiparisEnvanterId=@eid";
                 inventoryParameters["@eid"] = inventoryId;
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ea, inventoryParameters).Rows)
+                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable(ea, inventoryParameters).Rows)
                 {
                     // Order rows contribute MaliyetDoz, while invoice rows below contribute
                     // Maliyet. Both add to the same cost total.
@@ -61,7 +61,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // This reuses inventoryParameters, so @eid here is the same inventoryId, matched
                 // against the invoice detail EnvanterId.
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", inventoryParameters).Rows)
+                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", inventoryParameters).Rows)
                 {
                     cost = cost + genel.doubleConvert(dr2["Maliyet"].ToString()); standardCost = standardCost + genel.doubleConvert(dr2["MaliyetStn"].ToString());
                 }
@@ -101,14 +101,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable orderParameters = new Hashtable();
                 String query = "Select * From cssas4_SiparisDetay Where EnvanterID=@eid";
                 orderParameters["@eid"] = inventoryId;
-                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, orderParameters).Rows)
+                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.SelectTable(query, orderParameters).Rows)
                 {
                     cost = cost + genel.doubleConvert(row["MaliyetDoz"].ToString());
                     standardCost = standardCost + genel.doubleConvert(row["MaliyetStn"].ToString());
                 }
                 Hashtable pr = new Hashtable();
                 pr["@eid"] = inventoryId;
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", pr).Rows)
+                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", pr).Rows)
                 {
                     cost = cost + genel.doubleConvert(dr2["Maliyet"].ToString()); standardCost = standardCost + genel.doubleConvert(dr2["MaliyetStn"].ToString());
                 }
@@ -139,135 +139,135 @@ namespace PrVjLBOPJUjPViBdZLc
             // The timestamp uses local time and the format held in genel.dbDateTimeFormat, so stored
             // values follow that format.
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return O4VF01MxgaD(values, "cssas4_EnvanterDeletedid", id);
+            return UpdateRow(values, "cssas4_EnvanterDeletedid", id);
         }
         public static long SaveDeletedCustomer(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            // Tables saved through ycIF0iZTEVX pass an extra string argument. The tables saved
-            // through O4VF01MxgaD do not, so moving a table between the two changes the call
+            // Tables saved through UpdateRowsByKey pass an extra string argument. The tables saved
+            // through UpdateRow do not, so moving a table between the two changes the call
             // shape.
-            return ycIF0iZTEVX(values, "cssas8_MusteriDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas8_MusteriDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedBankAccount(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_BankaHesaplariDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_BankaHesaplariDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedInvoice(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_FaturaDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_FaturaDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedItemKind(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KalemCinsiDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KalemCinsiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedItemType(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KalemTuruDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KalemTuruDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedExchangeRate(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KurDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KurDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedCategory(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return O4VF01MxgaD(values, "cssas4_KategorilerDeletedid", id);
+            return UpdateRow(values, "cssas4_KategorilerDeletedid", id);
         }
         public static long SaveDeletedCategoryClass(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KategoriSinifiDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KategoriSinifiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedCashRegister(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return O4VF01MxgaD(values, "cssas4_KasaDeletedid", id);
+            return UpdateRow(values, "cssas4_KasaDeletedid", id);
         }
 
         public static long SaveDeletedOrder(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_SiparisDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_SiparisDeletedid", id, "YOUR_SERVICE_KEY");
         }
 
         public static long SaveDeletedOffer(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return O4VF01MxgaD(values, "cssas4_TeklifDeletedid", id);
+            return UpdateRow(values, "cssas4_TeklifDeletedid", id);
         }
         public static long SaveDeletedDelivery(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return O4VF01MxgaD(values, "cssas4_TeslimatDeletedid", id);
+            return UpdateRow(values, "cssas4_TeslimatDeletedid", id);
         }
 
         public static long SaveDeletedCountry(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_UlkelerDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_UlkelerDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedDoor(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KapiDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KapiDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedWardrobe(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_GardirobDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_GardirobDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedWardrobeDate(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_GardirobTarihDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_GardirobTarihDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedContactDepartment(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_IletisimDepartmaniDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_IletisimDepartmaniDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedRoomDefinition(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_OdartanimaDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_OdartanimaDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedPhoneStyle(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_TelefonStiliDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_TelefonStiliDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedMailSettings(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_MailAyarlariDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_MailAyarlariDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedUser(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_KullanicilarDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_KullanicilarDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedSalesRep(Hashtable values, long id)
         {
             values["SilmeTarihi"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
-            return ycIF0iZTEVX(values, "cssas4_PlasiyerDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_PlasiyerDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedRelatedCompany(Hashtable values, long id)
         {
-            return ycIF0iZTEVX(values, "cssas4_IliskiliFirmalarDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas4_IliskiliFirmalarDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedStockMovement(Hashtable values, long id)
         {
-            return ycIF0iZTEVX(values, "cssas8_StrHareketDeletedid", id, "YOUR_SERVICE_KEY");
+            return UpdateRowsByKey(values, "cssas8_StrHareketDeletedid", id, "YOUR_SERVICE_KEY");
         }
         public static long SaveDeletedInvoiceDetail(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "cssas4_FaturaDetayDeletedid", id);
+            return UpdateRow(values, "cssas4_FaturaDetayDeletedid", id);
         }
         #endregion
     }

@@ -41,8 +41,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 idParams["rid"] = invoiceId;
                 // Rows[0] throws when no EERP record matches, which lands in the catch and returns
                 // null.
-                headerFactor = ixvivia.genel.decimalConvert(DukF0k0rj1e("select OZELKOD1 from EERP WHERE RID=@rid", idParams).Rows[0]["OZELKOD1"].ToString());
-                DataTable invoiceRows = DukF0k0rj1e("select FATDETSERISIRA,CARIKODU,PROBNO,OZELKOD3,ACIKLAMA1,ACIKLAMA2,TETKINO3,KODU,ADET,BIRIMFIYAT,ONKAYITID FROM FAT WHERE RID=@rid", idParams);
+                headerFactor = ixvivia.genel.decimalConvert(SelectTable("select OZELKOD1 from EERP WHERE RID=@rid", idParams).Rows[0]["OZELKOD1"].ToString());
+                DataTable invoiceRows = SelectTable("select FATDETSERISIRA,CARIKODU,PROBNO,OZELKOD3,ACIKLAMA1,ACIKLAMA2,TETKINO3,KODU,ADET,BIRIMFIYAT,ONKAYITID FROM FAT WHERE RID=@rid", idParams);
                 // With no invoice rows nothing is saved; the failure is logged with the scanner
                 // code and null is returned.
                 if (invoiceRows.Rows.Count == 0)
@@ -53,14 +53,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 String cariSql = "select CARIKUR,ADI,CARIGRUPID from CARI WHERE KODU=@KODU";
                 Hashtable cariParams = new Hashtable();
                 cariParams["KODU"] = invoiceRows.Rows[0]["CARIKODU"];
-                DataTable cariTable = DukF0k0rj1e(cariSql, cariParams);
+                DataTable cariTable = SelectTable(cariSql, cariParams);
                 int rowNo = 1;
                 foreach (DataRow invoiceRow in invoiceRows.Rows)
                 {
                     String stockSql = "select ISINKODU,RESIMADI" + taxColumns + ",FATDETSERISIRA,KDV,KODU,ADI from STK WHERE KODU=@KODU";
                     Hashtable stockParams = new Hashtable();
                     stockParams["KODU"] = invoiceRow["KODU"];
-                    DataTable stockTable = DukF0k0rj1e(stockSql, stockParams);
+                    DataTable stockTable = SelectTable(stockSql, stockParams);
                     if (stockTable.Rows.Count == 0)
                     {
                         Logging.LogHelper.writeLog(1, documentType, "", documentType + " stok bilgileri cekilemedi-" + scannerCode, 0);
@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             Hashtable preParams = new Hashtable();
                             preParams["ONKAYITID"] = (Int64)preRecordId;
                             preParams["ONKAYITTIP"] = (Int64)ixvivia.genel.longConvert(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
-                            DataTable preTable = DukF0k0rj1e(preSql, preParams);
+                            DataTable preTable = SelectTable(preSql, preParams);
                             if (preTable.Rows.Count > 0)
                             {
                                 line["onkayitcari"] = preTable.Rows[0]["CARIKODU"].ToString();
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static Int64 l2Xv59MQjR(Hashtable values, Int64 id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "rid", id);
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.UpdateRow(values, "rid", id);
         }
     }
 }

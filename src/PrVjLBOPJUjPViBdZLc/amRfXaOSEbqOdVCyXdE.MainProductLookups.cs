@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38718496) + clause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64765705);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)] = value;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable RfvHT9iLi8(string value) {
@@ -32,7 +32,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             Hashtable parameters = new Hashtable();
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583470080) + clause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309511306);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)] = value;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable gohHQ3msaO(string value, double amount, int option = 0) {
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023282490) + selectPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290142639) + amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621001326) + extraColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643061906) + integrationColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1014841293) + joinPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236551505) + amountJoin + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620249629) + tailClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500112425);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600694092)] = value;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable NhnHJbQ8o4(long firstId, long secondId) {
@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -79814606) + joinPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146250786) + selectPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404295753) + tailClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996946009);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)] = firstId;
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102146171)] = secondId;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable WggHz9buaS(string filter, long id) {
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466138852) + joinPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043933235) + selectPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243559490) + filter + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214622804) + tailClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997291984);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142006184)] = id;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable YfULqVaJTD(string firstValue, string secondValue) {
@@ -138,14 +138,14 @@ namespace PrVjLBOPJUjPViBdZLc {
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666941596);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569044348)] = firstValue;
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)] = secondValue;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable akpLjE7mkn(long id) {
             Hashtable parameters = new Hashtable();
             string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933815939);
             parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669196294)] = id;
-            return DukF0k0rj1e(query, parameters);
+            return SelectTable(query, parameters);
         }
 
         public static DataTable aPcL8AVgcF(long firstId, long secondId, string value) {
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 clause = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765677923);
             }
 
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643972753) + clause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482535192), parameters);
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643972753) + clause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482535192), parameters);
         }
 
         public static DataTable lKyLFDBHBe(long firstId, long secondId) {
@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 thirdClause = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723899104);
             }
 
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949146000) + firstClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229319176) + secondClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117334101) + thirdClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115488104), parameters);
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949146000) + firstClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229319176) + secondClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117334101) + thirdClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115488104), parameters);
         }
         
         public static bool bedLEc5SER(Hashtable values, long id) {
@@ -190,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742301671)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459280223)];
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354800084)] = values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016340)];
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388190887)] = id;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             } catch (Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212945360) + ex.Message.ToString(), 0, null);

@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	/// <summary>
 	/// Static query helpers that build a command text plus a Hashtable of named parameters and run
-	/// it through the inherited DukF0k0rj1e.
+	/// it through the inherited SelectTable.
 	/// </summary>
 	internal partial class amRfXaOSEbqOdVCyXdE :
 		gJCCjtF0SXrbJAaDXSbW
@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			// The final command is head + optional clause + tail, run with the collected
 			// parameters. Keys set in hashtable but not referenced by the fragments are still
 			// passed along.
-			return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64730867) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105392456), hashtable);
+			return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64730867) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105392456), hashtable);
 		}
 		/// <summary>
 		/// Single-id lookup. The id is bound as a long parameter.
@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871124673);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105913)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		/// <summary>
 		/// Lookup by text value. The value is bound as a parameter, so a null is passed through as
@@ -140,70 +140,70 @@ namespace PrVjLBOPJUjPViBdZLc
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481198894);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290143643)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable kDrgHAPmjJ(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708912492);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282360846)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable rMYgLyCRVJ(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310314604);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938824096)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable jbUgMTHZqV(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647569675);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740316313)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable zMag4QgyFg(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214731510);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159879275)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable JPGgnMbnf5(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646272998);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141879932)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable rg9gRHd20C(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324545998);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013567861)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable f0xgxoZfoU(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81081886);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105802425)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable iyjghiXEBf(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114151576);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96792909)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable sqGgo6KOuN(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002035022);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788958856)] = value;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		/// <summary>
 		/// Combines two result sets for the same id. If the row counts match, the second set is
@@ -222,13 +222,13 @@ namespace PrVjLBOPJUjPViBdZLc
 			dataTable.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996911215));
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870512150);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699889408)] = id;
-			DataTable dataTable2 = DukF0k0rj1e(cmdText, hashtable);
+			DataTable dataTable2 = SelectTable(cmdText, hashtable);
 			string cmdText2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647575775);
 			// The same hashtable is reused for the second query. If this key equals the earlier
 			// one, the entry is overwritten with the same id. If not, both keys are passed to the
 			// second command.
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600822966)] = id;
-			DataTable dataTable3 = DukF0k0rj1e(cmdText2, hashtable);
+			DataTable dataTable3 = SelectTable(cmdText2, hashtable);
 			// Equal counts skip the merge entirely, even if the rows do not correspond. Example: 3
 			// rows versus 3 rows returns the second set unchanged, while 3 versus 5 builds the
 			// merged table.
@@ -268,77 +268,77 @@ namespace PrVjLBOPJUjPViBdZLc
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110348550);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926415043)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable OPcgyfaLoR(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141873714);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911679606)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable kxLgrYZyDS(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870513274);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378894616)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable qJYgmpB1vt(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244355778);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113777514)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable gOGgUdaSAq(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44538516);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -601925546)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable T0UgTWICOj(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938818074);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340243459)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable buegQaUE7n(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467448678);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -645961972)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable I1CgJUdRO5(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871912442);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728203711)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable eXGgzP6vqM(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823471836);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911679606)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable mN2SqHt9oL(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105943862);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970616999)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 		public static DataTable mfiSjRCvSI(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105943754);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113777514)] = id;
-			return DukF0k0rj1e(cmdText, hashtable);
+			return SelectTable(cmdText, hashtable);
 		}
 	}
 }

@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					firstExtra = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003820465);
 					secondExtra = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467115606);
 				}
-				firstTable = amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(string.Concat(unchecked(new string[]
+				firstTable = amRfXaOSEbqOdVCyXdE.SelectTable(string.Concat(unchecked(new string[]
 				{
 					e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080722819),
 					firstSource,
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// The second query reuses the same filter and parameter table and then rewrites
 				// parts of its text with Replace, so both queries must accept the same parameter
 				// names.
-				System.Data.DataTable secondTable = amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(string.Concat(new string[]
+				System.Data.DataTable secondTable = amRfXaOSEbqOdVCyXdE.SelectTable(string.Concat(new string[]
 				{
 					e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212759286),
 					secondSource,
@@ -176,8 +176,8 @@ namespace PrVjLBOPJUjPViBdZLc
 					firstExtra = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796890751);
 					secondExtra = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799220122);
 				}
-				firstTable = amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481400116) + firstSource + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382378838) + firstExtra + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715713591) + filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728068325), parameters);
-				System.Data.DataTable secondTable = amRfXaOSEbqOdVCyXdE.DukF0k0rj1e(string.Concat(new string[]
+				firstTable = amRfXaOSEbqOdVCyXdE.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481400116) + firstSource + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382378838) + firstExtra + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715713591) + filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728068325), parameters);
+				System.Data.DataTable secondTable = amRfXaOSEbqOdVCyXdE.SelectTable(string.Concat(new string[]
 				{
 					e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 647770417),
 					secondSource,

@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194291231)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990531378)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645345409)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044094349)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
                 return true;
 
             }
@@ -69,7 +69,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230441132)] = aaa;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646228716)] = bbbb;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620916398)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209431556)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26058090);
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)] = aaa;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926141147)] = bbbb;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368061275)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646228716)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143037976)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324002954)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767136889));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590562035)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281310288)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646671954));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -247,7 +247,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555088289)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97972457)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492050989));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -274,7 +274,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590562035)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106456118)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340542113));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568033106)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666755600)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44678828));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -328,7 +328,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820297701)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355725469)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499487325));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160547847)] = ddd;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925235559)] = DateTime.Now.AddMinutes(ccc).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356168205));
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -382,7 +382,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798345775)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603143340)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -408,7 +408,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105797514)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729029309)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -434,7 +434,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530670914)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1946133398)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -460,7 +460,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147120227)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111770828)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;
@@ -486,7 +486,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96518997)] = bbb;
                 q[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355625531)] = ccc;
 
-                Jf3F0XKqBYA(query, q);
+                ExecuteSql(query, q);
 
 
                 return true;

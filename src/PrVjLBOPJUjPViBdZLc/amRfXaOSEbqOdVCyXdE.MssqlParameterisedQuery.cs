@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 sonEk = Metin.y4qEyDjTuTl(-354588003 ^ -354676937);
             }
 
-            return DukF0k0rj1e(string.Concat(new string[]
+            return SelectTable(string.Concat(new string[]
             {
                 Metin.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39758976), alanlar,
                 Metin.y4qEyDjTuTl(-1481632218 ^ -1481315370), ekSorgu,

@@ -41,175 +41,175 @@ namespace PrVjLBOPJUjPViBdZLc
                     if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820116269)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728029567))
                     {
                         // Each simple branch has the same shape: prefix, joined ids, suffix, then
-                        // one call to Jf3F0XKqBYA with the shared table.
+                        // one call to ExecuteSql with the shared table.
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301010559) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642623208);
-                        Jf3F0XKqBYA(f, h);
+                        ExecuteSql(f, h);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724815916))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682297432) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471977125);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449661537))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206945617) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700208460);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822099134))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178309106) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96579321);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96655813))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567817572) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51579944);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583967838))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646990192) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302220863);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569911736))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555135185) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646301512);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043909441))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123795448) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715453671);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111587878))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111592816) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355161434);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516502336))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50807244) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790223133);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081268555))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933830623) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387875049);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990610822))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869138134) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25794065);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795695557))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404284107) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669361852);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944768166))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535952216) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81436403);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323824474))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215587336) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870482210);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567814748))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460551529) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282274368);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283004972))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795691481) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289834965);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243633412))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716765549) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043159355);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290283284))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50809944) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740344541);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997520698))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457930227) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105421);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123792336))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601820008) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609585730);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123792286))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115383154) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567131108);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944727282))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -79701882) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553860375);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1698860974))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572547676) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155323722);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535947440))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 192957605) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379212452);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997146793))
                 {
                     // This job sends two requests in a fixed order over the same ids. If the first
                     // one throws, the second is never sent.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765639657) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602273822);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     // Reuses f for the second request. The shared table h is passed unchanged.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517877312) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251311054);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871187080))
                 {
                     // Two requests in sequence. The second one runs only after the first returns
                     // without throwing.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221260207) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642623208);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923002562) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324582042);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221256855))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729242273) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666183680);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911555248))
                 {
                     // Two requests in a fixed order. A failure in the first one skips the second.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2061019026) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996877115);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383438248) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147062223);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848726033))
                 {
                     // First of two ordered requests over the same joined ids.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871967469) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571728174);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491735099) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795695213))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723798522) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291696226);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925316939))
                 {
@@ -228,7 +228,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     f = string.Concat(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820112755), idParams, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997376042));
                     // Gets a fresh, empty parameter table, so keys already in h do not leak into
                     // this request.
-                    Jf3F0XKqBYA(f, new Hashtable());
+                    ExecuteSql(f, new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229200420))
                 {
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // TrimEnd strips every trailing comma from the joined text. The value is
                         // the same on each pass.
                         string ids = b.TrimEnd(',');
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969594527) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790081925), new Hashtable());
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969594527) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790081925), new Hashtable());
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822099474))
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // The number 20 is passed as the value for this key. Branches that follow
                         // the same pattern send 30 or 10 instead.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584261054)] = 20;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644064763) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997063587), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644064763) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997063587), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869142848))
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable opt = new Hashtable();
                         // Same shape as the branch above, but sends the value 30.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935198241)] = 30;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822105804) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991574816), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822105804) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991574816), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621901828))
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable opt = new Hashtable();
                         // Same shape again, sending the value 10.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647552789)] = 10;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323830348) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467033370), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323830348) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467033370), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034635889))
@@ -283,7 +283,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     foreach (long item in c)
                     {
                         string ids = b.TrimEnd(',');
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822104550) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822104550) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517881732))
@@ -332,7 +332,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Sends 20 here, matching the pattern of the earlier 20/30/10 group but
                         // against a different endpoint.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226147179)] = 20;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601846792) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002406932), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601846792) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002406932), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613085261))
@@ -343,7 +343,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable opt = new Hashtable();
                         // Sends 30, as in the matching earlier branch.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872005516)] = 30;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849608777) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945092024), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849608777) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945092024), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 192961565))
@@ -354,7 +354,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable opt = new Hashtable();
                         // Sends 10, as in the matching earlier branch.
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380539903)] = 10;
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567821550) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992506), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567821550) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992506), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790205288))
@@ -362,7 +362,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     foreach (long item in c)
                     {
                         string ids = b.TrimEnd(',');
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460523849) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476852490), new Hashtable());
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460523849) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476852490), new Hashtable());
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1644029778))
@@ -373,7 +373,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // The only looped request that puts the current item into the path, along
                         // with the full joined id list. Each id therefore gives a separate
                         // request.
-                        Jf3F0XKqBYA(string.Concat(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670063578), item.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567822140), ids, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767027789)), new Hashtable());
+                        ExecuteSql(string.Concat(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670063578), item.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567822140), ids, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767027789)), new Hashtable());
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539788632))
@@ -384,7 +384,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable opt = new Hashtable();
                         // opt is created but nothing is added, so the request goes out with an
                         // empty table.
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539815562) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307696297), opt);
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539815562) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307696297), opt);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38751208))
@@ -392,7 +392,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     foreach (long item in c)
                     {
                         string ids = b.TrimEnd(',');
-                        Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117303129) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927630368), new Hashtable());
+                        ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117303129) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927630368), new Hashtable());
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949167896))
@@ -400,7 +400,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // A single request over the full joined list, with no loop.
                     string ids = b.TrimEnd(',');
                     f = string.Concat(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281467390), ids, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214728769));
-                    Jf3F0XKqBYA(f, new Hashtable());
+                    ExecuteSql(f, new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323824904))
                 {
@@ -412,10 +412,10 @@ namespace PrVjLBOPJUjPViBdZLc
                         // current id.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)] = item;
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229225754);
-                        // DukF0k0rj1e returns a DataTable. Rows[0] is read without a count check.
+                        // SelectTable returns a DataTable. Rows[0] is read without a count check.
                         // If no row comes back, the indexer throws, the outer catch ends the call,
                         // and the remaining ids are skipped.
-                        DataTable dt = DukF0k0rj1e(f, h);
+                        DataTable dt = SelectTable(f, h);
                         string firstValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996509167)].ToString();
                         string secondValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765021331)].ToString();
                         // An empty first column means there is nothing to record. That id is
@@ -483,7 +483,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         string url = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739488853);
                         Hashtable p1 = new Hashtable();
                         p1[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)] = ixvivia.genel.longConvert(item.ToString());
-                        DukF0k0rj1e(url, p1);
+                        SelectTable(url, p1);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281459968))
@@ -495,12 +495,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     // A single request over the trimmed joined ids, with a fresh empty table.
                     string ids = b.TrimEnd(',');
-                    Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100440788) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796790947), new Hashtable());
+                    ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100440788) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796790947), new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323825078))
                 {
                     string ids = b.TrimEnd(',');
-                    Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580497237) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301842087), new Hashtable());
+                    ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580497237) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301842087), new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27001139))
                 {
@@ -529,7 +529,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457924147))
                 {
                     string ids = b.TrimEnd(',');
-                    Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229225308) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600593306), new Hashtable());
+                    ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229225308) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600593306), new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871187774))
                 {
@@ -541,7 +541,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 478091596);
                         // An empty result makes Rows[0] throw, and the outer catch stops the whole
                         // job.
-                        DataTable dt = DukF0k0rj1e(f, h);
+                        DataTable dt = SelectTable(f, h);
                         string firstValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700425318)].ToString();
                         string secondValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString();
                         // An empty first value skips both the log record and the flag update for
@@ -590,7 +590,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         string url = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535922748);
                         Hashtable p1 = new Hashtable();
                         p1[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)] = ixvivia.genel.longConvert(item.ToString());
-                        DukF0k0rj1e(url, p1);
+                        SelectTable(url, p1);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 192961863))
@@ -621,7 +621,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106684952);
                         // An empty result throws at Rows[0] and stops the job before the field is
                         // cleared.
-                        DataTable dt = DukF0k0rj1e(f, h);
+                        DataTable dt = SelectTable(f, h);
                         string firstValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567823518)].ToString();
                         string secondValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715796139)].ToString();
                         if (firstValue != "")
@@ -652,7 +652,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638689)] = item;
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123768288);
                         // An empty result throws at Rows[0] and ends the call.
-                        DataTable dt = DukF0k0rj1e(f, h);
+                        DataTable dt = SelectTable(f, h);
                         string firstValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021798716)].ToString();
                         string secondValue = dt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324942880)].ToString();
                         if (firstValue != "")
@@ -707,13 +707,13 @@ namespace PrVjLBOPJUjPViBdZLc
                         // similar branches.
                         p1[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699289242)] = item;
                         // The returned table is discarded.
-                        DukF0k0rj1e(url, p1);
+                        SelectTable(url, p1);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206951577))
                 {
                     string ids = b.TrimEnd(',');
-                    Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143230170) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644908469), new Hashtable());
+                    ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143230170) + ids + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644908469), new Hashtable());
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800268538))
                 {
@@ -725,7 +725,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788958425);
                         // Reads Rows[0] straight from the call. No row, or a missing column,
                         // throws and ends the job.
-                        string value = DukF0k0rj1e(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534969448)].ToString();
+                        string value = SelectTable(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534969448)].ToString();
                         if (value != "")
                         {
                             Hashtable opt = new Hashtable();
@@ -781,7 +781,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)] = item;
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516477420);
                         // An empty result throws at Rows[0] and stops the job.
-                        string value = DukF0k0rj1e(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946184)].ToString();
+                        string value = SelectTable(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946184)].ToString();
                         Hashtable opt = new Hashtable();
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645345409)] = 0;
                         // Sends 10 where similar record branches send 0.
@@ -802,7 +802,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Overwrites the key on each pass so the lookup uses the current id.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923874722)] = item;
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001170970);
-                        string value = DukF0k0rj1e(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44143362)].ToString();
+                        string value = SelectTable(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44143362)].ToString();
                         Hashtable opt = new Hashtable();
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022554842)] = 0;
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926682699)] = 0;
@@ -843,7 +843,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380935197)] = item;
                         f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714047605);
                         // No row throws at Rows[0], and the outer catch stops the job.
-                        string value = DukF0k0rj1e(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013957405)].ToString();
+                        string value = SelectTable(f, h).Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013957405)].ToString();
                         Hashtable opt = new Hashtable();
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602183090)] = 0;
                         opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590032761)] = 0;
@@ -890,234 +890,234 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601824558))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115388656) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403530077);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50764292))
                 {
                     // Six requests in a fixed order over the same ids and the shared table. An
                     // exception in any of them skips all the later ones.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100434838) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194366387);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990604418) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81109168);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     // This step uses the same suffix as another job above.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865171492) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302220863);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952441664) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177427680);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501240479) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105780712);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034630365) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106012941);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871028467))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952438048) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997230770);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946622))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382707216) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944676128);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472336521))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910594866) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766983535);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870199370))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482439344) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569228086);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601824574))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501240683) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742705061);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291110369))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 192947317) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125139604);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 796995983))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540282490) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106012941);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250553802))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998165567) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571728174);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45253030))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666850246) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516663396);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123792520))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27031739) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870482210);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818595531))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221236805) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212983544);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765776719))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383440962) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355161434);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270739376))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710170036) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060264394);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355547977))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644067437) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141908642);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601824958))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869129728) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764966621);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938103732))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50798870) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645291309);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621903198))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848716901) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467481986);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729238313))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910593126) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655526912);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281460412))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491737213) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459732765);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665347460))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243662458) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530581742);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146231377))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555147173) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002997530);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014813559))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235646959) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110379134);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626711046))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923001734) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116556633);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250554224))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540844947) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702000406);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467109106))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306376949) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500443979);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948109788))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97799967) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530581742);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820121577))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765648095) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214587609);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501258233))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301000551) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788950423))
                 {
                     // Two requests in a fixed order. The second one is skipped if the first
                     // throws.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146148810) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870482210);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106617422) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25794065);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567816038))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160620715) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39509090);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539788914))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739484015) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727899659);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938103476))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306378113) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251311054);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739462839))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106618084) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51563894);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938103364))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620218471) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768393104);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990609406))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820108983) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251311054);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143255252))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215612736) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708950026);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952460630))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306378625) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236859179);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229199444))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539003344) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589661765);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646719203))
                 {
                     // Two requests in a fixed order over the same ids.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117301147) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144960810);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795683941) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682988430);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700399730))
                 {
                     // Reads rows for the ids and watermarks the file named in one column into the
                     // path named in another. Both paths start from ixvivia.genel.path.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949185286) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625954476);
-                    foreach (DataRow row in DukF0k0rj1e(f, h).Rows)
+                    foreach (DataRow row in SelectTable(f, h).Rows)
                     {
                         // The try is per row. A file that fails is logged and the loop moves on to
                         // the next row.
@@ -1138,7 +1138,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     // A second pass runs after all of the first pass, over another row set.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933841081) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387875049);
-                    foreach (DataRow row in DukF0k0rj1e(f, h).Rows)
+                    foreach (DataRow row in SelectTable(f, h).Rows)
                     {
                         try
                         {
@@ -1157,7 +1157,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Reads rows for the ids and passes two paths per row to AskJvUY5FF, both
                     // built on ixvivia.genel.path.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156751650) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310352510);
-                    foreach (DataRow row in DukF0k0rj1e(f, h).Rows)
+                    foreach (DataRow row in SelectTable(f, h).Rows)
                     {
                         try
                         {
@@ -1175,7 +1175,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716762311))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26157038) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222604303);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555133229))
                 {
@@ -1185,52 +1185,52 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215583980))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323838736) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209473960);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145785381))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100446656) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818840403);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945955552))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106619628) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003337717);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014811677))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114859086) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226219719);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1698862332))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491744055) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669361852);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356043474))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790186852) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105421);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215995225))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105237476) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114170690);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160598985))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117295551) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715453671);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387053513))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700413612) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927630368);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383433900))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1698873698) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403530077);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540843379))
                 {
@@ -1244,93 +1244,93 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620246171))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034616919) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655526912);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466070502))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106884255) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471977125);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910587266))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769221304) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459732765);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38753884))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501243797) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569913608))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769221630) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700208460);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355542151))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820106421) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646301512);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369045475))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208141866) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81436403);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531989236))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602942244) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492483387);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849638737))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 478100294) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230081046);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50759118))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567830958) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81436403);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178310402))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45270594) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354725517);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457927885))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865158088) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621078552);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925314693))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998488498) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699716644);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208128098))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540291492) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699716644);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540842593))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355565219) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727899659);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101162151))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2061038604) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799454798);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225337109))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928994150) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764966621);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990612014))
                 {
                     // Reads rows and makes one call per row to ixvivia.hepsiburada.VFkjjvqSpCy.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323841416) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282274368);
-                    foreach (DataRow row in DukF0k0rj1e(f, h).Rows)
+                    foreach (DataRow row in SelectTable(f, h).Rows)
                     {
                         try
                         {
@@ -1361,17 +1361,17 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723794644))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089800124) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944676128);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387053907))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38734428) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458814775);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567816790))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014796825) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925314813))
                 {
@@ -1382,70 +1382,70 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952465566))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209658140) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997230770);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004682863))
                 {
                     // Three requests in a fixed order. A failure skips the rest.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716746201) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105421);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123771508) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948351108);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608876184) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699716644);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998511062))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341262301) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926066551);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281453316))
                 {
                     // Two requests in a fixed order over the same ids.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014802245) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355161434);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849619865) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823504410);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981948650))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 406667) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115380844))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849622249) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796444731);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467314748))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480297122) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324582042);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741297827))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404270003) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236859179);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270738082))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482430600) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553860375);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45260654))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081756027) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953217312);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177324304))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517890486) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251311054);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281453254))
                 {
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281469744) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214587609);
-                    Jf3F0XKqBYA(f, h);
+                    ExecuteSql(f, h);
                 }
             }
             catch (Exception ex)

@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// </summary>
 		public static DataTable qG1iDZfpTm(long id, string attribute)
 		{
-			return DukF0k0rj1e("SELECT * FROM omnitron_product_spec WHERE product_id=@id AND attribute_name=@attribute", new Hashtable
+			return SelectTable("SELECT * FROM omnitron_product_spec WHERE product_id=@id AND attribute_name=@attribute", new Hashtable
 			{
 				["id"] = id,
 				["attribute"] = attribute

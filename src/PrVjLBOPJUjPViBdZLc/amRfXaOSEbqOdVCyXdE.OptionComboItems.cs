@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The query runs with an empty parameter table. If it returns no rows, the list
                 // keeps only the blank entry. Rows are added in the order the query returns them,
                 // and duplicate rows become duplicate choices because nothing filters them.
-                foreach (DataRow dr in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818594029), new System.Collections.Hashtable()).Rows)
+                foreach (DataRow dr in SelectTable(y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818594029), new System.Collections.Hashtable()).Rows)
                 {
                     // Both columns are read by name, so the query must return them under those
                     // names or the indexer throws. A database null becomes an empty string through

@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     tablePart + y4qEyDjTuTl(-355606773 ^ -355471841) + joinPart + y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871072765) + joinFilterPart + y4qEyDjTuTl(709329892 ^ 709210474) +
                     conditions + y4qEyDjTuTl(~1982248345 ^ -1982307606);
 
-                result = DukF0k0rj1e(query, parameters);
+                result = SelectTable(query, parameters);
                 return result;
             }
             catch (Exception ex)

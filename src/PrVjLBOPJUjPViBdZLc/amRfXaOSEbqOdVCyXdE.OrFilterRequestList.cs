@@ -281,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     options = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(91562);
                 }
 
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(150512) + columns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(336172) + joins + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(92564) + options + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335106) + where + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(150512) + columns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(336172) + joins + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(92564) + options + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335106) + where + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
             }
             catch (Exception ex)
             {

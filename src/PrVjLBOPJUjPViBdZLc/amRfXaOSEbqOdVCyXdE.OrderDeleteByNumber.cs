@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // is examined here, while the deletes below use a subquery that expects a single
                 // id.
                 query = "SELECT id FROM siparisler WHERE ordernumber = @ordernumber;";
-                System.Data.DataTable tblCheck = DukF0k0rj1e(query, parameters);
+                System.Data.DataTable tblCheck = SelectTable(query, parameters);
                 // No matching order: nothing has been deleted yet, so returning false leaves the
                 // database untouched.
                 if (tblCheck.Rows.Count == 0)
@@ -105,20 +105,20 @@ namespace PrVjLBOPJUjPViBdZLc
                 // through a subquery on siparisler, so once the parent is deleted the subquery
                 // yields no id and those child rows could no longer be reached.
                 query = "DELETE FROM siparisler_urunler_ilgili WHERE siparis_id = (SELECT id FROM siparisler WHERE ordernumber = @ordernumber);";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 query = "DELETE FROM kargo_giden WHERE siparis_id = (SELECT id FROM siparisler WHERE ordernumber = @ordernumber);";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 query = "DELETE FROM siparisler_fatura_adresi WHERE siparis_id = (SELECT id FROM siparisler WHERE ordernumber = @ordernumber);";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 query = "DELETE FROM siparisler_teslimat_adresi WHERE siparis_id = (SELECT id FROM siparisler WHERE ordernumber = @ordernumber);";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 query = "DELETE FROM siparisler_urunler WHERE siparis_id = (SELECT id FROM siparisler WHERE ordernumber = @ordernumber);";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 query = ResourceText.y4qEyDjTuTl(307308871 ^ 306398325);
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 // The parent row goes last, after every statement that looks it up by ordernumber.
                 query = "DELETE FROM siparisler WHERE ordernumber = @ordernumber;";
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
 
                 // If the outer setting matches but neither inner setting does, query still holds
                 // the statement from the previous step, and that statement is executed again.
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     else if (df4LW5Tg1c[ResourceText.y4qEyDjTuTl(-383541636 ^ -383550612)].ToString() == ResourceText.y4qEyDjTuTl(-1003404536 ^ -1003389038))
                         query = ResourceText.y4qEyDjTuTl(-620942330 ^ -621847416);
 
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
                 }
 
                 // Each channel block below runs only when that channel's enable flag is set. A
@@ -141,7 +141,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (ixvivia.bpazar.enable)
                 {
                     query = ResourceText.y4qEyDjTuTl(-1699325390 ^ -1700516988);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
                 }
 
                 // In each channel block, the helper calls run before that channel's statements,
@@ -153,22 +153,22 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     query = ResourceText.y4qEyDjTuTl(1013939275 ^ 1014828727);
 
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
 
                     query = ResourceText.y4qEyDjTuTl(-799051172 ^ -800258538);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
 
                     query = ResourceText.y4qEyDjTuTl(-926194841 ^ -925297353);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.amazon.enable)
                 {
                     query = ResourceText.y4qEyDjTuTl(-354588003 ^ -355525347);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
 
                     query = ResourceText.y4qEyDjTuTl(403397299 ^ 404300607);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
                 }
 
 
@@ -177,11 +177,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     BY7fALt8gE();
                     V64fSjTYOR();
 
-                    query = ResourceText.y4qEyDjTuTl(1997367644 ^ 1998525342); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1997367644 ^ 1998525342); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(589544875 ^ 590463417); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(589544875 ^ 590463417); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1614157435 ^ -1612998753); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1614157435 ^ -1612998753); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.trendyol.enable)
@@ -189,11 +189,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     qUdf0qod7M();
                     L7ifPUMPyp();
 
-                    query = ResourceText.y4qEyDjTuTl(530985728 ^ 531909708); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(530985728 ^ 531909708); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1847785865 ^ -1848670509); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1847785865 ^ -1848670509); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580425279); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580425279); ExecuteSql(query, parameters);
                 }
 
 
@@ -203,11 +203,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     csl7WYjRC0();
                     e7NfXqs5lP();
 
-                    query = ResourceText.y4qEyDjTuTl(673162933 << 4 ^ -2115442498); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(673162933 << 4 ^ -2115442498); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1699325390 ^ -1700470920); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1699325390 ^ -1700470920); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1043030741 ^ 1043981707); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1043030741 ^ 1043981707); ExecuteSql(query, parameters);
                 }
 
 
@@ -219,11 +219,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     MA9f6uAqvl();
 
                     query = ResourceText.y4qEyDjTuTl(1619087357 ^ 1620297569);
-                    Jf3F0XKqBYA(query, parameters);
+                    ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089757970); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089757970); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1551454586 >> 4 ^ 97851671); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1551454586 >> 4 ^ 97851671); ExecuteSql(query, parameters);
                 }
 
 
@@ -233,9 +233,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     U9yfzj5wgr();
                     Ahnf1IGR7M();
 
-                    query = ResourceText.y4qEyDjTuTl(-768246882 ^ -769132890); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-768246882 ^ -769132890); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(823367156 ^ 822155978); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(823367156 ^ 822155978); ExecuteSql(query, parameters);
                 }
 
 
@@ -244,11 +244,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     XuGVqZeKSH();
                     QHffZPnivN();
 
-                    query = ResourceText.y4qEyDjTuTl(-1525896592 << 5 ^ -1584931218); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1525896592 << 5 ^ -1584931218); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-2060130344 ^ -2061076962); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-2060130344 ^ -2061076962); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1789391138 ^ 1790272244); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1789391138 ^ 1790272244); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.morhipo.enable)
@@ -256,11 +256,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     UdhV89iN89();
                     VmJfiOWmZs();
 
-                    query = ResourceText.y4qEyDjTuTl(-1765112627 ^ -1764224547); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1765112627 ^ -1764224547); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-355606773 ^ -354465427); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-355606773 ^ -354465427); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1699816614 ^ -1698938066); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1699816614 ^ -1698938066); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.zebramo.enable)
@@ -268,11 +268,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     rQBVFnXFEs();
                     nhofdHmqD8();
 
-                    query = ResourceText.y4qEyDjTuTl(1043030741 ^ 1043987321); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1043030741 ^ 1043987321); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1301834705 ^ 1300951251); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1301834705 ^ 1300951251); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1676378108 >> 6 ^ 27078895); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1676378108 >> 6 ^ 27078895); ExecuteSql(query, parameters);
 
                 }
 
@@ -283,11 +283,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     z467VQmJSB();
                     c1sfcAPUIu();
 
-                    query = ResourceText.y4qEyDjTuTl(-1571328196 ^ -1572474508); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1571328196 ^ -1572474508); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1102173331 ^ 1101220615); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1102173331 ^ 1101220615); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-39643024 ^ -38684184); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-39643024 ^ -38684184); ExecuteSql(query, parameters);
 
                 }
 
@@ -297,11 +297,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     Ct2fbKuTPq();
                     bxffCXdk8X();
 
-                    query = ResourceText.y4qEyDjTuTl(-1458930905 ^ -1457989151); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1458930905 ^ -1457989151); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225397051); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225397051); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(2074276026 >> 5 ^ 63943059); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(2074276026 >> 5 ^ 63943059); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.farmazon.enable)
@@ -309,9 +309,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     jZvVj5oOnA();
                     FHpfNbO7lm();
 
-                    query = ResourceText.y4qEyDjTuTl(-1614157435 ^ -1613017407); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1614157435 ^ -1613017407); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-383541636 ^ -382650584); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-383541636 ^ -382650584); ExecuteSql(query, parameters);
                 }
 
 
@@ -320,11 +320,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     REUVOIdo4e();
                     C67fYENwEL();
 
-                    query = ResourceText.y4qEyDjTuTl(-1458930905 ^ -1457991255); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1458930905 ^ -1457991255); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1500040869 ^ -1501193551); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1500040869 ^ -1501193551); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123858814); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123858814); ExecuteSql(query, parameters);
                 }
 
 
@@ -333,11 +333,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     DI0VlPqMs8();
                     knNfs4BKbB();
 
-                    query = ResourceText.y4qEyDjTuTl(-214721335 ^ -215927817); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-214721335 ^ -215927817); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(871033449 ^ 871914215); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(871033449 ^ 871914215); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(99570434 ^ 100524442); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(99570434 ^ 100524442); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.ciceksepeti.enable)
@@ -345,11 +345,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     ci0VohvAsj();
                     q6NftlXqtO();
 
-                    query = ResourceText.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535883852); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535883852); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1789391138 ^ 1790264330); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1789391138 ^ 1790264330); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(27065882 ^ 26102052); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(27065882 ^ 26102052); ExecuteSql(query, parameters);
                 }
 
 
@@ -364,9 +364,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     f9BVAy00vU();
                     p3Sfeqwkrv();
 
-                    query = ResourceText.y4qEyDjTuTl(-1991632490 ^ -1990680088); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1991632490 ^ -1990680088); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(194244701 ^ 193022675); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(194244701 ^ 193022675); ExecuteSql(query, parameters);
                 }
 
 
@@ -375,9 +375,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     MAYVmqEqYj();
 
-                    query = ResourceText.y4qEyDjTuTl(105393670 ^ 106599886); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(105393670 ^ 106599886); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(798137453 ^ 796926227); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(798137453 ^ 796926227); ExecuteSql(query, parameters);
                 }
 
 
@@ -385,9 +385,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     oUoVUV9YdS();
 
-                    query = ResourceText.y4qEyDjTuTl(-1003404536 ^ -1004274244); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1003404536 ^ -1004274244); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1102173331 ^ 1101206753); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1102173331 ^ 1101206753); ExecuteSql(query, parameters);
                 }
 
 
@@ -395,9 +395,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     LNBVTXebfV();
 
-                    query = ResourceText.y4qEyDjTuTl(566984714 ^ 567886266); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(566984714 ^ 567886266); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(541010182 ^ 539880054); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(541010182 ^ 539880054); ExecuteSql(query, parameters);
                 }
 
 
@@ -405,18 +405,18 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     NvcVQQO15d();
 
-                    query = ResourceText.y4qEyDjTuTl(-1222200801 ^ -1221298513); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1222200801 ^ -1221298513); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(934979683 ^ 933785097); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(934979683 ^ 933785097); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.bisifirat.enable)
                 {
                     NDZVJLmxWU();
 
-                    query = ResourceText.y4qEyDjTuTl(-620942330 ^ -621810782); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-620942330 ^ -621810782); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1619087357 ^ 1620280989); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1619087357 ^ 1620280989); ExecuteSql(query, parameters);
                 }
 
 
@@ -425,36 +425,36 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     D4qVzvKxDr();
 
-                    query = ResourceText.y4qEyDjTuTl(725059736 ^ 723862020); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(725059736 ^ 723862020); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1239844418 >> 2 ^ 309030338); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1239844418 >> 2 ^ 309030338); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.iyifiyat.enable)
                 {
                     WjCDqdiul3();
 
-                    query = ResourceText.y4qEyDjTuTl(-953600754 ^ -952371066); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-953600754 ^ -952371066); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(214573872 ^ 215542898); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(214573872 ^ 215542898); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.nevade.enable)
                 {
                     DbjDjNygS5();
 
-                    query = ResourceText.y4qEyDjTuTl(1907575283 >> 2 ^ 478020096); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1907575283 >> 2 ^ 478020096); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1699816614 ^ -1698952856); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1699816614 ^ -1698952856); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.turkcellpasaj.enable)
                 {
                     tF1D8pycJA();
 
-                    query = ResourceText.y4qEyDjTuTl(1676378108 >> 6 ^ 27098775); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1676378108 >> 6 ^ 27098775); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1683595271 << 1 ^ -928934622); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1683595271 << 1 ^ -928934622); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.needion.enable)
@@ -462,9 +462,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     Q0oV09ZBAK();
                     iVufvonbdn();
 
-                    query = ResourceText.y4qEyDjTuTl(-953600754 ^ -952376450); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-953600754 ^ -952376450); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-459328755 ^ -460461197); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-459328755 ^ -460461197); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.op1001.enable)
@@ -472,9 +472,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     uo4VyLGwgo();
                     UYkfaWZV7J();
 
-                    query = ResourceText.y4qEyDjTuTl(-1702120700 ^ -1701221710); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1702120700 ^ -1701221710); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-602129396 ^ -603002930); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-602129396 ^ -603002930); ExecuteSql(query, parameters);
                 }
 
 
@@ -484,16 +484,16 @@ namespace PrVjLBOPJUjPViBdZLc
                     HgMVrNF6WW();
                     f4vf7GobTV();
 
-                    query = ResourceText.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871118130); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225391147); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871118130); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225391147); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.yapisepeti.enable)
                 {
                     pkWDFxOa82();
 
-                    query = ResourceText.y4qEyDjTuTl(1733394662 ^ 1732468944); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(1230485496 ^ 1229280780); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1733394662 ^ 1732468944); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1230485496 ^ 1229280780); ExecuteSql(query, parameters);
                 }
 
 
@@ -502,8 +502,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     x9VDEVWVQX();
 
-                    query = ResourceText.y4qEyDjTuTl(-926194841 ^ -925269931); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(-2003745307 ^ -2004639485); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-926194841 ^ -925269931); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-2003745307 ^ -2004639485); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.wish.enable)
@@ -511,18 +511,18 @@ namespace PrVjLBOPJUjPViBdZLc
                     ouvVgqy4pS();
                     Be6ffyto4e();
 
-                    query = ResourceText.y4qEyDjTuTl(-383541636 ^ -382633882); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-383541636 ^ -382633882); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(-1388278023 ^ -1387108645); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1388278023 ^ -1387108645); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.etolye.enable)
                 {
                     A4hDb7pHyZ();
 
-                    query = ResourceText.y4qEyDjTuTl(1646283853 << 1 ^ -1001229874); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1646283853 << 1 ^ -1001229874); ExecuteSql(query, parameters);
 
-                    query = ResourceText.y4qEyDjTuTl(1891673640 >> 3 ^ 235601871); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1891673640 >> 3 ^ 235601871); ExecuteSql(query, parameters);
                 }
 
                 // Mirakl channels are configured per integration, so each enabled entry gets its
@@ -540,34 +540,34 @@ namespace PrVjLBOPJUjPViBdZLc
                         string tableName = Regex.Replace(mirakl_integration.integration_name ?? "", @"\W", "");
                         // The table name sits between two fixed fragments. The order number is
                         // still passed through parameters, not concatenated.
-                        query = ResourceText.y4qEyDjTuTl(600617196 ^ 600032626) + tableName + ResourceText.y4qEyDjTuTl(-459328755 ^ -460464307); Jf3F0XKqBYA(query, parameters);
-                        query = ResourceText.y4qEyDjTuTl(-2003745307 ^ -2002898821) + tableName + ResourceText.y4qEyDjTuTl(1291551628 ^ 1290366528); Jf3F0XKqBYA(query, parameters);
+                        query = ResourceText.y4qEyDjTuTl(600617196 ^ 600032626) + tableName + ResourceText.y4qEyDjTuTl(-459328755 ^ -460464307); ExecuteSql(query, parameters);
+                        query = ResourceText.y4qEyDjTuTl(-2003745307 ^ -2002898821) + tableName + ResourceText.y4qEyDjTuTl(1291551628 ^ 1290366528); ExecuteSql(query, parameters);
                     }
                 }
 
                 if (ixvivia.beymen.enable)
                 {
                     xoHfyJo8jf();
-                    query = ResourceText.y4qEyDjTuTl(1790089459 ^ 1788900907); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(923817986 ^ 922921006); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(-1939256272 ^ -1938047480); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1790089459 ^ 1788900907); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(923817986 ^ 922921006); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(-1939256272 ^ -1938047480); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.idefix.enable)
                 {
                     cVFfrEJVw0();
 
-                    query = ResourceText.y4qEyDjTuTl(2074276026 >> 5 ^ 63956203); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(766576257 ^ 765719107); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(347850645 ^ 346632539); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(2074276026 >> 5 ^ 63956203); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(766576257 ^ 765719107); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(347850645 ^ 346632539); ExecuteSql(query, parameters);
                 }
 
                 if (ixvivia.aliexpressRu.enable)
                 {
                     onFfm0oauN();
-                    query = ResourceText.y4qEyDjTuTl(1945066702 ^ 1946002634); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225383501); Jf3F0XKqBYA(query, parameters);
-                    query = ResourceText.y4qEyDjTuTl(1733394662 ^ 1732475802); Jf3F0XKqBYA(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1945066702 ^ 1946002634); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(226356521 ^ 225383501); ExecuteSql(query, parameters);
+                    query = ResourceText.y4qEyDjTuTl(1733394662 ^ 1732475802); ExecuteSql(query, parameters);
                 }
 
                 // Refresh steps run only after all deletes have succeeded. A failure above skips

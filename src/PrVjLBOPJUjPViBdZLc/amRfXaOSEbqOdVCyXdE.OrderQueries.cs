@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4818);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E2E2)] = orderId;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -99,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B48B8);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E2E2)] = orderId;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 var dataParams = new Hashtable();
 
 
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B51AE) + string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000E096), orderIds) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00063BEE), dataParams);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B51AE) + string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000E096), orderIds) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00063BEE), dataParams);
             }
             catch (Exception ex)
             {
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
    
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E2E2)] = orderId;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B5D0A);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E2E2)] = orderId;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -205,7 +205,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B603C);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E770)] = id;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B6400) + productCodesQ + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B651A);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00016DA0)] = orderId;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0007E2E2)] = order_id;
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000C16C)] = status;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 var dataParams = new Hashtable();
 
 
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7204), dataParams);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7204), dataParams);
             }
             catch (Exception ex)
             {
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 var dataParams = new Hashtable();
 
 
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7346), dataParams);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7346), dataParams);
             }
             catch (Exception ex)
             {
@@ -344,7 +344,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B73C8);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000B500)] = productCode;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex) { return null; }
          }
@@ -361,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00056352)] = second;
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00000A70)] = third;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex) { return null; }
         }
@@ -378,7 +378,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00056352)] = first;
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7B34)] = second;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
             catch (Exception ex) { return null; }
          }
@@ -390,7 +390,7 @@ namespace PrVjLBOPJUjPViBdZLc
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B73C8);
             dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000B500)] = productCode;
 
-            var dt = DukF0k0rj1e(query, dataParams);
+            var dt = SelectTable(query, dataParams);
             if (dt.Rows.Count > 0)
             {
                 return int.Parse(dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000BD54)].ToString());
@@ -412,7 +412,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7B40);
 
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch  { return null; }
@@ -428,7 +428,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7B7C);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00000A70)] = code;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -445,7 +445,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7BDA);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000BD54)] = id;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -463,7 +463,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7D2E)] = id;
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7D52)] = code;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -479,7 +479,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7D6C);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7D2E)] = name;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -494,7 +494,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000674A2);
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -510,7 +510,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00075234);
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x00000A70)] = value;
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -525,7 +525,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7E0C);
 
-                return DukF0k0rj1e(query, dataParams);
+                return SelectTable(query, dataParams);
             }
 
             catch { return null; }
@@ -538,7 +538,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 var dataParams = new Hashtable();
                 dataParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0000BD54)] = key;
 
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7E3A), dataParams);
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B7E3A), dataParams);
             }
             catch (Exception ex) { return null; }
          }

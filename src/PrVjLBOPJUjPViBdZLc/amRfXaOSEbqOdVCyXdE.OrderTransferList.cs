@@ -378,7 +378,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     technopos_service_column = "";
                 }
 
-                dataTable = DukF0k0rj1e("" + selectList + "" + technopos_service_join + "" + technopos_service_column + "" + sqlWhere + "", parameters);
+                dataTable = SelectTable("" + selectList + "" + technopos_service_join + "" + technopos_service_column + "" + sqlWhere + "", parameters);
 
 
                 return dataTable;

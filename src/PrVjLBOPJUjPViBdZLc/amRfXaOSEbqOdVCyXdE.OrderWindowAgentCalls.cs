@@ -303,7 +303,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         public static string getOptionValueId(string product_option_value_id) { return orders2Text("getOptionValueId", product_option_value_id); }
 
-        // SQL: the form's queries, run through DukF0k0rj1e with the parameters the form gives
+        // SQL: the form's queries, run through SelectTable with the parameters the form gives
         public static string OrderProductSql() { return orders2Text("OrderProductSql"); }
 
         public static string OrdersSql() { return orders2Text("OrdersSql"); }

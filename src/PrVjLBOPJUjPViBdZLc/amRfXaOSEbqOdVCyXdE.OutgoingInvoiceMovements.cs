@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			try
 			{
 				string text = "";
-				// Holds the parameter values passed to DukF0k0rj1e together with the SQL text.
+				// Holds the parameter values passed to SelectTable together with the SQL text.
 				Hashtable hashtable = new Hashtable();
 				if (filter["fatural_no"] != null && filter["fatural_no"].ToString() != "")
 				{
@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// Removes the trailing comma left by the last selected column. If no column
 				// matched, the select list is empty.
 				sql = sql.Trim(new char[] { ',' });
-				return gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
+				return gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]
 				{
 					"SELECT ",
 					sql,

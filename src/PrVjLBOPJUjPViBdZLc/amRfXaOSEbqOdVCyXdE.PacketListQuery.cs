@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
 
-                dr = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
+                dr = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]
 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44091116),
                     isIptalPaket,

@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     condition = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290251171) + condition;
                 }
                 condition += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609847798);
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982126596) + firstFieldPart + secondFieldPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554136505) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251502768), queryParameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982126596) + firstFieldPart + secondFieldPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554136505) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251502768), queryParameters);
             } catch (Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155587950) + ex.ToString(), 0, null);
                 throw ex;

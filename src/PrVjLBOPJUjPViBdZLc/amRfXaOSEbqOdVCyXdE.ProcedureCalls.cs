@@ -19,7 +19,7 @@ using System.Windows;
 namespace PrVjLBOPJUjPViBdZLc
 {
     /// <summary>
-    /// Each method here is static and runs through Jf3F0XKqBYA from the base class. Every method
+    /// Each method here is static and runs through ExecuteSql from the base class. Every method
     /// follows the same contract: build a Hashtable of named parameters, pass it with a procedure
     /// name, and return true. Any exception is caught, written to the error log and turned into
     /// false, so callers never see an exception from these methods.
@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
 
         /// <summary>
-        /// Returns true only when Jf3F0XKqBYA returned without throwing. It does not report how
+        /// Returns true only when ExecuteSql returned without throwing. It does not report how
         /// many rows the procedure touched or whether it found anything to change.
         /// </summary>
         public static bool QNaILXCRq0(long firstId, long secondId, long thirdId)
@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566947242)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796501399)] = secondId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789028267)] = thirdId;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101056181), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101056181), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290143643)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871218219)] = secondId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933910331)] = thirdId;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822216608), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822216608), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -82,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610023436)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226147179)] = secondId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193138437)] = thirdId;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156607986), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156607986), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // If procedurePart is null, C# string concatenation treats it as empty, and the
                 // call goes to the prefix and suffix joined directly. If that name does not exist,
                 // the failure surfaces as a caught exception and the method returns false.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491592859) + procedurePart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491592859) + procedurePart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035570133)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147120227)] = secondId;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 654648026), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 654648026), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146720641)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516605384)] = secondId;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1946077900), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1946077900), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)] = firstValue;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820254673)] = secondValue;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741175963), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741175963), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -202,7 +202,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // database side therefore receives exactly what this format string produces, and
                 // any precision the format omits is lost.
                 target[dateKey] = date.ToString((e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356168205)));
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540702671), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540702671), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766622677)] = firstValue;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953551774)] = secondValue;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473329521), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473329521), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -238,7 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531062432)] = firstValue;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715883111)] = secondValue;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115243116), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115243116), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -251,7 +251,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Sends a single text value. A null string is stored in the table as null; how the
-        /// procedure call handles that is decided inside Jf3F0XKqBYA.
+        /// procedure call handles that is decided inside ExecuteSql.
         /// </summary>
         public static bool mbZIy07TvY(string value)
         {
@@ -261,7 +261,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453348)] = value;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998385202), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998385202), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)] = value;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281315344), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281315344), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -299,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309927108)] = value;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741172825), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741172825), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -316,7 +316,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105915319)] = value;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869277872), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869277872), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997394952)] = value;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580619837), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580619837), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -354,7 +354,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621002330)] = value;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = number;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50596700), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50596700), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -366,14 +366,14 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Runs a procedure that takes no parameters. An empty Hashtable is passed rather than
-        /// null, so Jf3F0XKqBYA always receives a table.
+        /// null, so ExecuteSql always receives a table.
         /// </summary>
         public static bool dNxIJGUwnx()
         {
             try
             {
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457790913), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457790913), new Hashtable());
                 return true;
             }
             catch (Exception ex)
@@ -388,7 +388,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80559695), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80559695), new Hashtable());
                 return true;
             }
             catch (Exception ex)
@@ -407,7 +407,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449797323), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449797323), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -427,9 +427,9 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Whatever this first call does stays done if the second call throws. In that case
                 // the method returns false even though half the work took effect.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50687268), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50687268), new Hashtable());
                 // This call is reached only if the first one did not throw.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215727924), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215727924), new Hashtable());
                 return true;
             }
             catch (Exception ex)
@@ -450,7 +450,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043084439)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034517045), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034517045), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -472,7 +472,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609644526)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146033218), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146033218), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -490,7 +490,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823444406)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355921514), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355921514), parameters);
 
                 return true;
             }
@@ -509,7 +509,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105797514)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532131358), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532131358), parameters);
 
                 return true;
             }
@@ -529,7 +529,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116479733)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369167209), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369167209), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -547,7 +547,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872005516)] = id;
 
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215727748), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215727748), parameters);
                 return true;
             }
             catch (Exception ex)

@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Hashtable prm = new Hashtable();
             prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403412589), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26174085));
-            Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002420084), prm);
+            ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002420084), prm);
         }
         /// <summary>
         /// Runs once for every row number from 0 through row_count_ inclusive, so row_count_ + 1
@@ -38,9 +38,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Inserts only when the lookup returns exactly one row; zero rows or several rows
                 // skip this row number without any error, so a failed or ambiguous check leaves no
                 // trace.
-                if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953550202), prm).Rows.Count == 1)
+                if (SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953550202), prm).Rows.Count == 1)
                 {
-                    Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991587564), prm);
+                    ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991587564), prm);
                 }
             }
         }
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable m46O9W8gAe(Hashtable prm)
         {
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388290065), prm);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388290065), prm);
         }
         public static bool hJoOIkWv6j(string process_code_)
         {
@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc
             prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110726990), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354819650));
             prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043050013), process_code_);
             // Any returned row, however many, counts as enabled; the row contents are not read.
-            if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459283765), prm).Rows.Count > 0)
+            if (SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459283765), prm).Rows.Count > 0)
             {
                 result = true;
             }
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
             Boolean result = false;
             Hashtable prm = new Hashtable();
             prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727984443), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27013472));
-            DataTable persons = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002419678), prm);
+            DataTable persons = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002419678), prm);
             // The check happens only when exactly one settings row comes back; no row or more than
             // one always yields false.
             if (persons.Rows.Count == 1)
@@ -95,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static Int64 KQ6OGx78dd(Hashtable prm, Int64 process_id_)
         {
-            return O4VF01MxgaD(prm, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534941924), process_id_);
+            return UpdateRow(prm, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534941924), process_id_);
         }
         public static DataTable XUkOHb44i8()
         {
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // keeps the original trace.
             try
             {
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516767990), new Hashtable());
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516767990), new Hashtable());
             }
             catch (Exception ex)
             {
@@ -116,7 +116,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789338980), new Hashtable());
+                return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789338980), new Hashtable());
             }
             catch (Exception ex)
             {
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string spName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269730114);
                 Hashtable prm = new Hashtable();
-                return DukF0k0rj1e(spName, prm);
+                return SelectTable(spName, prm);
             }
             catch (Exception ex)
             {

@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // clause, text, suffix, closing. The prefix must come right after the opening, and
                 // the suffix right before the closing, for the row-limit wording to land where the
                 // engine expects it.
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841))^-926437231)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891^715635543)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795<<2^-105248776)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586>>4^96926851)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290>>3^-160286213), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841))^-926437231)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891^715635543)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795<<2^-105248776)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586>>4^96926851)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290>>3^-160286213), parameters);
             }
             catch (Exception ex)
             {
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 // The pieces are joined in the same order as the other list routines. Keep the
                 // prefix first and the suffix last when editing.
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958^-1268943964)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026>>5^63969085)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186))^-51918294)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933<<4^-2114256188)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728^531313976), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958^-1268943964)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026>>5^63969085)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186))^-51918294)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933<<4^-2114256188)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728^531313976), parameters);
             }
             catch (Exception ex)
             {
@@ -167,7 +167,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The shorter query has no filter or clause slots. The prefix and suffix still
                 // wrap the statement in the same order as the list routines.
-                return DukF0k0rj1e (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413^824089962) + strPrefix + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212)^-1518165570)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644^1996514416), parameters);
+                return SelectTable (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413^824089962) + strPrefix + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212)^-1518165570)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644^1996514416), parameters);
             }
             catch (Exception ex)
             {
@@ -224,7 +224,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 // The join order here matches the other list routines: prefix, filter, clause,
                 // suffix.
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644^1996514866) + strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046^1176843370)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714^566661846)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053^81644681)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105^340378893), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644^1996514866) + strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046^1176843370)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714^566661846)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053^81644681)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105^340378893), parameters);
             }
             catch (Exception ex)
             {
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 Hashtable parameters = new Hashtable();
                 // The pieces are joined in the fixed order shared by the list routines.
-                return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151^1116106293)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975^-602856266)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038^-38928026)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155^1742259167)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984^-501556139^1380126763), parameters);
+                return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151^1116106293)+strPrefix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975^-602856266)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038^-38928026)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155^1742259167)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984^-501556139^1380126763), parameters);
             }
             catch (Exception ex)
             {
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 // The pieces are joined in the same order as elsewhere, so the row-limit prefix
                 // and suffix wrap the whole statement.
-                return DukF0k0rj1e (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900)^2022062446) + strPrefix + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837^1175469974^1739630769)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891^715547203)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357^1619011177)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271<<1^-927046608), parameters);
+                return SelectTable (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900)^2022062446) + strPrefix + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837^1175469974^1739630769)+strFilter+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891^715547203)+strClause+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357^1619011177)+strSuffix+L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271<<1^-927046608), parameters);
             }
             catch (Exception ex)
             {

@@ -97,7 +97,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>The smart-price rules of one product (variant id 0) or one variant.</summary>
         public static DataTable smartPriceSettingsList(long product_id, long product_option_value_id)
         {
-            return DukF0k0rj1e("SELECT * FROM smart_price_settings WHERE product_id=@product_id AND product_option_value_id=@product_option_value_id", new Hashtable
+            return SelectTable("SELECT * FROM smart_price_settings WHERE product_id=@product_id AND product_option_value_id=@product_option_value_id", new Hashtable
             {
                 ["product_id"] = product_id,
                 ["product_option_value_id"] = product_option_value_id
@@ -107,19 +107,19 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>One smart-price rule by id.</summary>
         public static DataTable smartPriceSettingGet(long id)
         {
-            return DukF0k0rj1e("SELECT * FROM smart_price_settings WHERE id=@id", new Hashtable { ["id"] = id });
+            return SelectTable("SELECT * FROM smart_price_settings WHERE id=@id", new Hashtable { ["id"] = id });
         }
 
         /// <summary>Adds a smart-price rule and returns its id.</summary>
         public static long smartPriceSettingAdd(Hashtable values)
         {
-            return uyMF06s7Dev(values, "smart_price_settings");
+            return InsertRow(values, "smart_price_settings");
         }
 
         /// <summary>Writes the given columns of one smart-price rule.</summary>
         public static long smartPriceSettingUpdate(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "smart_price_settings", id);
+            return UpdateRow(values, "smart_price_settings", id);
         }
 
         /// <summary>Deletes the rules of a comma-separated id list (numbers only, as the caller builds it).</summary>
@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 return;
             }
-            Jf3F0XKqBYA("DELETE FROM smart_price_settings WHERE id IN (" + ids + ")", new Hashtable());
+            ExecuteSql("DELETE FROM smart_price_settings WHERE id IN (" + ids + ")", new Hashtable());
         }
 
         /// <summary>The comparison (decision) cards a rule can follow: fiyat_tanimi, id.</summary>
@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>Adds a store row from @name and @status (the keys the window's own duplicate check uses).</summary>
         public static void add_new_store(Hashtable p)
         {
-            Jf3F0XKqBYA("INSERT INTO stores (name, status) VALUES (@name, @status)", p);
+            ExecuteSql("INSERT INTO stores (name, status) VALUES (@name, @status)", p);
         }
 
         public static void reloadStores()

@@ -52,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665267970)
             };
             // Each name is checked and dropped one at a time in list order. An exception from
-            // DukF0k0rj1e or Jf3F0XKqBYA is not caught here, so it stops the remaining tables in
+            // SelectTable or ExecuteSql is not caught here, so it stops the remaining tables in
             // this group and the groups that follow.
             using (List<string>.Enumerator enumerator = firstTables.GetEnumerator())
             {
@@ -63,12 +63,12 @@ namespace PrVjLBOPJUjPViBdZLc
                     // variable part is the table name, and that is concatenated into the text. The
                     // drop step below runs only when that query returns at least one row, so a
                     // table that is already gone is skipped and no error is raised.
-                    if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104951804) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646127600), new Hashtable()).Rows.Count > 0)
+                    if (SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104951804) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646127600), new Hashtable()).Rows.Count > 0)
                     {
                         // The drop reuses the same table name as the existence check just before
                         // it. Any change to one statement must be matched in the other, or a table
                         // could be found by the check but missed by the drop.
-                        Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954173556) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578965673), new Hashtable());
+                        ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954173556) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578965673), new Hashtable());
                     }
                 }
             }
@@ -81,9 +81,9 @@ namespace PrVjLBOPJUjPViBdZLc
             secondTables.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367542581));
             foreach (string table in secondTables)
             {
-                if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25620129) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516780236), new Hashtable()).Rows.Count > 0)
+                if (SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25620129) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516780236), new Hashtable()).Rows.Count > 0)
                 {
-                    Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98963686) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566477864), new Hashtable());
+                    ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98963686) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566477864), new Hashtable());
                 }
             }
             List<string> thirdTables = new List<string>();
@@ -93,9 +93,9 @@ namespace PrVjLBOPJUjPViBdZLc
             thirdTables.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159940533));
             foreach (string table in thirdTables)
             {
-                if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64246447) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110721238), new Hashtable()).Rows.Count > 0)
+                if (SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64246447) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110721238), new Hashtable()).Rows.Count > 0)
                 {
-                    Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733870932) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97505589), new Hashtable());
+                    ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733870932) + table + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97505589), new Hashtable());
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string where_sql;
                 // The lookup runs with the config table while it is still empty. The id is only
                 // added further down, just before the main query.
-                foreach (DataRow r in DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476419980), config).Rows)
+                foreach (DataRow r in SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476419980), config).Rows)
                 {
                     // Every value read from the row is escaped before it goes into the SQL text. A
                     // null cell turns into an empty string through ToString, and that empty string
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The id is bound as a parameter after the SQL text has been built. The statement
                 // text and the parameter values are kept apart this way.
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336798)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222625279);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023853)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -173,7 +173,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97440615);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939213980)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 - 265137500 ^ 540438482);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837560)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002978240);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927728294)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798741541);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991596862)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -233,7 +233,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206548621);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355550383)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// This looks up a product by a string value, which is bound as a parameter. A null value
-        /// is passed on to DukF0k0rj1e as it is, and any failure comes back as null.
+        /// is passed on to SelectTable as it is, and any failure comes back as null.
         /// </summary>
         public static DataTable DQPZCBQj0l(string value)
         {
@@ -252,7 +252,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-926194841 ^ -926799669);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81450864)] = value;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The id is sent as a named parameter in config and is not concatenated into the
                 // text. Only the configurable values go into the SQL string itself.
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113454180)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -324,7 +324,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282877028) + where_sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733873404);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643062950)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -354,7 +354,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39168340) + where_sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554453439);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589484043)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -384,7 +384,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301363677) + where_sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1570889606);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600694092)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch (Exception)
             {
@@ -414,7 +414,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245331722) + where_sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642529856);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -429,7 +429,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81447844);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -460,7 +460,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1570882258) + where_sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 647420725);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080737007)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -475,7 +475,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1105396681);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767743798)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -490,7 +490,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1013327889);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742260203)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -505,7 +505,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347247427);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -520,7 +520,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059554288);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939332720)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -535,7 +535,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1871241);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226263177)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {
@@ -550,7 +550,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable config = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459409679);
                 config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)] = id;
-                return DukF0k0rj1e(sql, config);
+                return SelectTable(sql, config);
             }
             catch
             {

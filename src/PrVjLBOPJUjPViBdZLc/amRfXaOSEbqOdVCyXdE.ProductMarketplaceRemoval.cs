@@ -46,7 +46,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				// One query fetches every product at once. Each row then gets its own delete
 				// requests, one per marketplace where the relevant column is filled.
-				foreach (DataRow row in DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269591816) + text2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25643157) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81109168), hashtable).Rows)
+				foreach (DataRow row in SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269591816) + text2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25643157) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81109168), hashtable).Rows)
 				{
 					// An empty value means the product is not listed there, so no request is
 					// queued for it.
@@ -170,7 +170,7 @@ namespace PrVjLBOPJUjPViBdZLc
 						hashtable9[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226263177)] = row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531062432)].ToString();
 						// This query runs once per product row, so a large id list means as many
 						// extra round trips.
-						foreach (DataRow row2 in DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944564890), hashtable9).Rows)
+						foreach (DataRow row2 in SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944564890), hashtable9).Rows)
 						{
 							// Related records with an empty value are skipped. The rest each get
 							// their own request.
@@ -217,7 +217,7 @@ namespace PrVjLBOPJUjPViBdZLc
 						hashtable12[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368073647)] = row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)].ToString();
 						// A separate lookup per product. Only its first row is used, and only if
 						// its key is filled and differs from a fixed value.
-						DataTable dataTable = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282982720), hashtable12);
+						DataTable dataTable = SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282982720), hashtable12);
 						if (unchecked(dataTable.Rows.Count > 0 && dataTable.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926680993)].ToString() != "" && dataTable.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924369722)].ToString() != L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644930445)))
 						{
 							Hashtable hashtable13 = new Hashtable();
@@ -261,22 +261,22 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				// Local deletes start only after every delete request has been queued. If queueing
 				// throws partway, some requests are already queued but no local rows are removed.
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235994775) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282274368), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235994775) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282274368), hashtable);
 				// Each statement runs on its own. If a later one throws, the earlier deletes stay
 				// done and the method returns false, leaving the related tables partly cleaned.
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982750590) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110194940) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621078552), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387764451) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553860375), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282983882) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64695403), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823884048) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310352510), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739938411) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354725517), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013420447) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105421), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799564798) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51579944), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741767829) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724677494), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625056276) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144960810), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81491088) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64695403), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340533365) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), hashtable);
-				Jf3F0XKqBYA(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934435019) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347995259), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982750590) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110194940) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621078552), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387764451) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553860375), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282983882) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64695403), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823884048) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310352510), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739938411) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354725517), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013420447) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105421), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799564798) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51579944), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741767829) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724677494), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625056276) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144960810), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81491088) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64695403), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340533365) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), hashtable);
+				ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934435019) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347995259), hashtable);
 				// True means every queue call and delete completed without an exception. It does
 				// not mean the marketplaces accepted the deletes.
 				return true;

@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     par.Add("@sproduct_id", quantity);
                     // The store-specific update and the code update run only when this first call
                     // returns at least one row.
-                    if (DukF0k0rj1e(sql, par).Rows.Count > 0)
+                    if (SelectTable(sql, par).Rows.Count > 0)
                     {
                         // If default_store_id is neither "1" nor "0", sql keeps its previous
                         // value, so the same procedure is executed again.
@@ -34,7 +34,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             par.Add("@store_id", movement_type);
                         }
                         par.Add("@increase_quantity", movement_id);
-                        Jf3F0XKqBYA(sql, par);
+                        ExecuteSql(sql, par);
                         // The cast to string throws if the setting is not stored as a string. The
                         // failure is then logged and false is returned.
                         if ((string)df4LW5Tg1c["update_product_code"] == "0")
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 par.Add("@code", code);
                             }
                             sql = "ixvivia_product_update_code_by_product_id";
-                            Jf3F0XKqBYA(sql, par);
+                            ExecuteSql(sql, par);
                         }
                     }
                 }
@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         sql = "ixvivia_product_update_quantity_out_by_production";
                         par.Add("@store_id", movement_type);
                     }
-                    Jf3F0XKqBYA(sql, par);
+                    ExecuteSql(sql, par);
                     if ((string)df4LW5Tg1c["update_product_code"] == "0")
                     {
                         if (code == "-1")
@@ -85,7 +85,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             par.Add("@code", code);
                         }
                         sql = "ixvivia_product_update_code_by_production";
-                        Jf3F0XKqBYA(sql, par);
+                        ExecuteSql(sql, par);
                     }
 
                     Hashtable par2 = new Hashtable();
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     par2.Add("@product_id", product_id);
                     // The stock check below applies only in mode "1". In mode "0" the lookup runs
                     // but its result is not used.
-                    DataTable dt = DukF0k0rj1e(sql, par2);
+                    DataTable dt = SelectTable(sql, par2);
                     if (dt.Rows.Count > 0 && df4LW5Tg1c["default_store_id"].ToString() == "1")
                     {
                         // Either condition is enough: quantity at or below zero, or stock_quantity
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             sql = "sp_product_controll_by_product_id";
                             Hashtable par3 = new Hashtable();
                             par3.Add("@product_id", product_id);
-                            foreach (DataRow dr in DukF0k0rj1e(sql, par3).Rows)
+                            foreach (DataRow dr in SelectTable(sql, par3).Rows)
                             {
                                 Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr["product_id"].ToString()), 0, 0, 0.0, "", null);
                                 // Rows are flagged for sync only when a movement id is given. With
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                                 // Rows[0] is read without checking the row count. An empty result
                                 // throws, and the method then returns false through the catch.
-                                if (genel.intConvert(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
+                                if (genel.intConvert(SelectTable(sql, p).Rows[0]["cnt"].ToString()) > 0)
                                 {
                                     code = "";
                                 }
@@ -154,7 +154,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 p.Add("@product_id", product_id);
                                 sql = "ixvivia_product_control_product_stock_code_by_product_id";
 
-                                if (genel.intConvert(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
+                                if (genel.intConvert(SelectTable(sql, p).Rows[0]["cnt"].ToString()) > 0)
                                 {
                                     code = "";
                                 }
@@ -191,7 +191,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sql = "ixvivia_document_get_by_documents_id";
                 Hashtable p = new Hashtable();
                 p.Add("@documents_id", documents_id);
-                DataTable dt = DukF0k0rj1e(sql, p);
+                DataTable dt = SelectTable(sql, p);
 
 
                 // A document with no row falls through to return false.
@@ -212,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         sql = "ixvivia_document_product_package_by_documents_id";
                         Hashtable p2 = new Hashtable();
                         p2.Add("@documents_id", documents_id);
-                        foreach (DataRow r in DukF0k0rj1e(sql, p2).Rows)
+                        foreach (DataRow r in SelectTable(sql, p2).Rows)
                         {
                             // Long division truncates toward zero: pq 25 with package_quantity 10
                             // gives 2. A package_quantity of 0 throws DivideByZeroException, which
@@ -235,7 +235,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         /// <summary>
         /// Keys are passed without the "@" prefix, unlike the quantity procedures in this class.
-        /// The value comes from iL6F0tF0dqJ.
+        /// The value comes from ExecuteInt64.
         /// </summary>
         public static Int64 InsertProductMovement(Hashtable par)
         {
@@ -249,7 +249,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 p.Add("movement_type", par["movement_type"]);
                 p.Add("quantity", par["quantity"]);
                 p.Add("document_code", par["document_code"]);
-                return iL6F0tF0dqJ(sql, p);
+                return ExecuteInt64(sql, p);
             }
             catch (Exception ex)
             {
@@ -276,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 p.Add("date_of_expire", par["date_of_expire"]);
                 p.Add("movement_type", par["movement_type"]);
                 p.Add("quantity", par["quantity"]);
-                return iL6F0tF0dqJ(sql, p);
+                return ExecuteInt64(sql, p);
             }
             catch (Exception ex)
             {
@@ -297,7 +297,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable p = new Hashtable();
                 p.Add("@stock_id", stock_id);
-                return iL6F0tF0dqJ("ixvivia_logo_stock_by_STOCKREF @stock_id", p);
+                return ExecuteInt64("ixvivia_logo_stock_by_STOCKREF @stock_id", p);
             }
             catch (Exception ex)
             {
@@ -312,7 +312,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable p = new Hashtable();
                 p.Add("@stock_code", stock_code);
-                return iL6F0tF0dqJ("ixvivia_logo_stock_barcode_by_ITEMREF @stock_code", p);
+                return ExecuteInt64("ixvivia_logo_stock_barcode_by_ITEMREF @stock_code", p);
             }
             catch (Exception ex)
             {
@@ -326,7 +326,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable p = new Hashtable();
                 p.Add("@stock_code", stock_code);
-                return iL6F0tF0dqJ("ixvivia_logo_stock_by_ITEMREF @stock_code", p);
+                return ExecuteInt64("ixvivia_logo_stock_by_ITEMREF @stock_code", p);
             }
             catch (Exception ex)
             {

@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The SQL is built by joining the fixed fragments and the ordering strings in this
                 // order, with the filters and limit last; validaWhere holds the values for the
                 // placeholders.
-                tabela = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT" + OrdenacaoDirecaoPersonalida + PRODUTO + Ordenacao + 
+                tabela = gJCCjtF0SXrbJAaDXSbW.SelectTable("SELECT" + OrdenacaoDirecaoPersonalida + PRODUTO + Ordenacao + 
                     PRODUTO_F_IDHASH + OrdenacaoTipo +
                     PRODUTO_IMAGENS_ic + OrdenacaoPersonalida + PRODUTO_F_FILTROS + condicao, validaWhere);
             }

@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     // One queued record per returned row. Rows whose parsed value is zero or below
                     // are skipped.
-                    foreach(DataRow i in DukF0k0rj1e(y4qEyDjTuTl(1676378108>>6^25640879) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams).Rows)
+                    foreach(DataRow i in SelectTable(y4qEyDjTuTl(1676378108>>6^25640879) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams).Rows)
                     {
                         // A row passes only when t4tJB6LdnY returns a value above zero, so a zero
                         // or negative result queues nothing. The same test guards most loops
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                     // Same pattern as the loop above, with 0 in both numeric fields.
-                    foreach (DataRow j in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(-644900547))^645461473) + idList + y4qEyDjTuTl(1102173331 ^ 1102573437), emptyParams).Rows)
+                    foreach (DataRow j in SelectTable(y4qEyDjTuTl(unchecked(-(-644900547))^645461473) + idList + y4qEyDjTuTl(1102173331 ^ 1102573437), emptyParams).Rows)
                     {
                         if (ixvivia.genel.intConvert(j[y4qEyDjTuTl(796849109^796806275)].ToString()) > 0)
                         {
@@ -81,7 +81,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                     // This loop queues one record for the row itself and then one for each related
                     // row found by a second, parameterised query.
-                    foreach (DataRow j in DukF0k0rj1e(y4qEyDjTuTl(unchecked(998317475 - 1644501581)^-646672138) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams).Rows)
+                    foreach (DataRow j in SelectTable(y4qEyDjTuTl(unchecked(998317475 - 1644501581)^-646672138) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams).Rows)
                     {
                         // The value is chosen in order: the default column, then the alternative
                         // column when the df4LW5Tg1c setting matches, then the override column
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Unlike the outer queries, this lookup binds the row's id as a parameter
                         // instead of joining it into the statement text.
                         db[y4qEyDjTuTl(unchecked(176118743 - -647248413)^823326804)] = j[y4qEyDjTuTl(934979683 ^ 935052739)].ToString();
-                        DataTable shopseri = DukF0k0rj1e(qq, db);
+                        DataTable shopseri = SelectTable(qq, db);
                         // No rows means no extra records, and no error.
                         if (shopseri.Rows.Count > 0)
                         {
@@ -150,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                     // Each row queues one record right away, whatever related rows the lookup
                     // below finds.
-                    foreach (DataRow gg in DukF0k0rj1e(y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1714492241) + idList + y4qEyDjTuTl(-459328755 ^ -459732765), emptyParams).Rows)
+                    foreach (DataRow gg in SelectTable(y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1714492241) + idList + y4qEyDjTuTl(-459328755 ^ -459732765), emptyParams).Rows)
                     {
 
                         Hashtable pp = new Hashtable
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         string rr = y4qEyDjTuTl(unchecked(-1376112659 + 1490112323)^113502388);
                         Hashtable da = new Hashtable();
                         da[y4qEyDjTuTl(unchecked(768738189 - -1415449823)^-2110685748)] = gg[y4qEyDjTuTl(1020136101<<6^864273632)].ToString();
-                        DataTable tasinimdusunuyoruz = DukF0k0rj1e(rr, da);
+                        DataTable tasinimdusunuyoruz = SelectTable(rr, da);
                         if (tasinimdusunuyoruz.Rows.Count > 0)
                         {
                             foreach (DataRow ps in tasinimdusunuyoruz.Rows)
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // This block runs only while the idefix integration is enabled.
                     if (ixvivia.idefix.enable)
                     {
-                        foreach (DataRow sss in DukF0k0rj1e(y4qEyDjTuTl(-77732692 << 1 ^ -156020402) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams).Rows)
+                        foreach (DataRow sss in SelectTable(y4qEyDjTuTl(-77732692 << 1 ^ -156020402) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams).Rows)
                         {
                             // The id comes from the default column, or from the alternative column
                             // when the setting matches. When the resulting id is empty, the row's
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             string fas = y4qEyDjTuTl(~-600617197 ^ 600058296);
                             Hashtable all = new Hashtable();
                             all[y4qEyDjTuTl(-1702120700 ^ -1702175068)] = sss[y4qEyDjTuTl(unchecked(-1102836870 + 1973870319)^871073737)].ToString();
-                            DataTable pdetail = DukF0k0rj1e(fas, all);
+                            DataTable pdetail = SelectTable(fas, all);
                             if (pdetail.Rows.Count > 0)
                             {
                                 foreach (DataRow lena in pdetail.Rows)
@@ -254,7 +254,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // This block runs only while the aliexpressRu integration is enabled.
                     if (ixvivia.aliexpressRu.enable)
                     {
-                        foreach (DataRow shopa in DukF0k0rj1e(y4qEyDjTuTl(-1847785865 ^ -1848270965) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams).Rows)
+                        foreach (DataRow shopa in SelectTable(y4qEyDjTuTl(-1847785865 ^ -1848270965) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams).Rows)
                         {
                             // A row is used only when the first column is not empty and the second
                             // column differs from a fixed value.
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 string alitrylan = y4qEyDjTuTl(unchecked(-1820822062 - -1781179038)^-39091414);
                                 Hashtable db = new Hashtable();
                                 db[y4qEyDjTuTl(1290234427 ^ 1290143643)] = shopa[y4qEyDjTuTl(unchecked(-19251163 - -1964317865)^1944990062)].ToString();
-                                DataTable drren = DukF0k0rj1e(alitrylan, db);
+                                DataTable drren = SelectTable(alitrylan, db);
                                 // When detail rows exist, one record is queued per detail row and
                                 // the single record below is skipped through continue. When none
                                 // exist, exactly one record is queued from the row itself.
@@ -315,7 +315,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
 
                     // One record per row with a parsed value above zero.
-                    foreach (DataRow urunol in DukF0k0rj1e(y4qEyDjTuTl(unchecked(768738189 - -1415449823)^-2110223164) + idList + y4qEyDjTuTl(435541215 - 1935582084 ^ -1500443979), emptyParams).Rows)
+                    foreach (DataRow urunol in SelectTable(y4qEyDjTuTl(unchecked(768738189 - -1415449823)^-2110223164) + idList + y4qEyDjTuTl(435541215 - 1935582084 ^ -1500443979), emptyParams).Rows)
                     {
                         if ( ixvivia.genel.intConvert(urunol[y4qEyDjTuTl(unchecked(-(1379084110))^-1379646072)].ToString()) > 0)
                         {
@@ -335,7 +335,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // branch sets its own keys and queues m again. Keys set by an earlier branch
                     // stay in m unless a later branch sets the same key, so a later record can
                     // hold values from an earlier branch.
-                    foreach (DataRow wq in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(-1105875171))^1105382833) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams).Rows)
+                    foreach (DataRow wq in SelectTable(y4qEyDjTuTl(unchecked(-(-1105875171))^1105382833) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams).Rows)
                     {
                         Hashtable m = new Hashtable();
                         m[y4qEyDjTuTl(-1699325390 ^ -1699672976)] = 0;
@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         string dsdd = y4qEyDjTuTl(-850904237 ^ -851401417);
                         Hashtable drni = new Hashtable();
                         drni[y4qEyDjTuTl(unchecked(190177790 + -90607356)^99499682)] = wq[y4qEyDjTuTl(1037470286<<2^-145058708)].ToString();
-                        DataTable drn = DukF0k0rj1e(dsdd, drni);
+                        DataTable drn = SelectTable(dsdd, drni);
                         if (drn.Rows.Count > 0)
                         {
                             foreach (DataRow ben in drn.Rows)
@@ -441,7 +441,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
                     // Same positive-value filter as the earlier single-record loops.
-                    foreach (DataRow kk in DukF0k0rj1e(y4qEyDjTuTl(934979683 ^ 934426483) + idList + y4qEyDjTuTl(-1702120700 ^ -1702000406), emptyParams).Rows)
+                    foreach (DataRow kk in SelectTable(y4qEyDjTuTl(934979683 ^ 934426483) + idList + y4qEyDjTuTl(-1702120700 ^ -1702000406), emptyParams).Rows)
                     {
                         if (ixvivia.genel.intConvert(kk[y4qEyDjTuTl(1301834705 ^ 1301345395)].ToString()) > 0)
                         {
@@ -461,7 +461,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Both loops below depend on this one setting.
                     if (df4LW5Tg1c[y4qEyDjTuTl(~-655669231 ^ 656156706)].ToString() == y4qEyDjTuTl(1230485496 ^ 1230474082))
                     {
-                        foreach (DataRow pp in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(-1105875171))^1105383189) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams).Rows)
+                        foreach (DataRow pp in SelectTable(y4qEyDjTuTl(unchecked(-(-1105875171))^1105383189) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams).Rows)
                         {
                             // The first record needs a value above zero. The inner loop below runs
                             // for each outer row, whatever that check gave.
@@ -481,7 +481,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                             // The inner query depends only on idList, not on the outer row, so it
                             // returns the same rows on each pass of the outer loop.
-                            foreach (DataRow mal in DukF0k0rj1e(y4qEyDjTuTl(827287946>>4^52188718) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams).Rows)
+                            foreach (DataRow mal in SelectTable(y4qEyDjTuTl(827287946>>4^52188718) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams).Rows)
                             {
                                 if (ixvivia.genel.intConvert(mal[y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871778638)].ToString()) > 0)
                                 {
@@ -506,7 +506,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // In both loops of this block, the SKU chosen last wins.
                     if (df4LW5Tg1c[y4qEyDjTuTl(923817986 ^ 924383570)].ToString() == y4qEyDjTuTl(~-600617197 ^ 600607862))
                     {
-                        foreach (DataRow pnk in DukF0k0rj1e(y4qEyDjTuTl(1035527797 ^ 1034962697) + idList + y4qEyDjTuTl(unchecked(-(-1105875171))^1106012941), emptyParams).Rows)
+                        foreach (DataRow pnk in SelectTable(y4qEyDjTuTl(1035527797 ^ 1034962697) + idList + y4qEyDjTuTl(unchecked(-(-1105875171))^1106012941), emptyParams).Rows)
                         {
                             if (ixvivia.genel.intConvert(pnk[y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)].ToString()) > 0)
                             {
@@ -533,7 +533,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 rnDvgsxv55(ps);
                             }
 
-                            foreach (DataRow mal in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(-647989591))^647440963) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams).Rows)
+                            foreach (DataRow mal in SelectTable(y4qEyDjTuTl(unchecked(-(-647989591))^647440963) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams).Rows)
                             {
                                 Hashtable m = new Hashtable();
                                 m[y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1368202829)] = 0;
@@ -569,11 +569,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     // queue a record.
                     if (df4LW5Tg1c[y4qEyDjTuTl(947948394 ^ 948449116)].ToString() == y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569097282))
                     {
-                        foreach (DataRow p in DukF0k0rj1e(y4qEyDjTuTl(-354588003 ^ -355086651) + idList + y4qEyDjTuTl(~1982248345 ^ -1981845112), emptyParams).Rows)
+                        foreach (DataRow p in SelectTable(y4qEyDjTuTl(-354588003 ^ -355086651) + idList + y4qEyDjTuTl(~1982248345 ^ -1981845112), emptyParams).Rows)
                         {
                             // This query depends only on idList, so it gives the same rows for
                             // every parent row p.
-                            DataTable alt = DukF0k0rj1e(y4qEyDjTuTl(unchecked(-1619374047+1367943099)^-250883414) + idList + y4qEyDjTuTl(674939908 ^ 179359887 ^ 579612517), emptyParams);
+                            DataTable alt = SelectTable(y4qEyDjTuTl(unchecked(-1619374047+1367943099)^-250883414) + idList + y4qEyDjTuTl(674939908 ^ 179359887 ^ 579612517), emptyParams);
                             foreach (DataRow l in alt.Rows)
                             {
                                 if (ixvivia.genel.intConvert(l[y4qEyDjTuTl(1035527797 ^ 1034960979)].ToString()) > 0)
@@ -618,7 +618,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // otherwise the second.
                     if (df4LW5Tg1c[y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089359032)].ToString() == y4qEyDjTuTl(-1870360784 ^ -1870351446))
                     {
-                        foreach (DataRow sitge in DukF0k0rj1e(y4qEyDjTuTl(-472381259 ^ -472863033) + idList + y4qEyDjTuTl(1177036046 ^ 1177427680), emptyParams).Rows)
+                        foreach (DataRow sitge in SelectTable(y4qEyDjTuTl(-472381259 ^ -472863033) + idList + y4qEyDjTuTl(1177036046 ^ 1177427680), emptyParams).Rows)
                         {
                             Hashtable m = new Hashtable();
                             m[y4qEyDjTuTl(1665780206 ^ 1666097068)] = 0;
@@ -643,7 +643,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Same positive-value filter as above, under its own setting.
                     if (df4LW5Tg1c[y4qEyDjTuTl(1676378108>>6^25627211)].ToString() == y4qEyDjTuTl(194244701 ^ 194235591))
                     {
-                        foreach (DataRow trendyolcg in DukF0k0rj1e(y4qEyDjTuTl(unchecked(435541215 - 1935582084)^-1499490687) + idList + y4qEyDjTuTl(unchecked(-(1517311212))^-1517711110), emptyParams).Rows)
+                        foreach (DataRow trendyolcg in SelectTable(y4qEyDjTuTl(unchecked(435541215 - 1935582084)^-1499490687) + idList + y4qEyDjTuTl(unchecked(-(1517311212))^-1517711110), emptyParams).Rows)
                         {
                             if (ixvivia.genel.intConvert(trendyolcg[y4qEyDjTuTl(-1458930905 ^ -1459432609)].ToString()) > 0)
                             {
@@ -665,7 +665,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Same positive-value filter as above, under its own setting.
                     if (df4LW5Tg1c[y4qEyDjTuTl(1208300203 << 4 ^ -2141486562)].ToString() == y4qEyDjTuTl(unchecked(-1376112659 + 1490112323)^113984426))
                     {
-                        foreach (DataRow n11 in DukF0k0rj1e(y4qEyDjTuTl(-1699325390 ^ -1698761992) + idList + y4qEyDjTuTl(-771588689 << 4 ^ 539091230), emptyParams).Rows)
+                        foreach (DataRow n11 in SelectTable(y4qEyDjTuTl(-1699325390 ^ -1698761992) + idList + y4qEyDjTuTl(-771588689 << 4 ^ 539091230), emptyParams).Rows)
                         {
                             if (ixvivia.genel.intConvert(n11[y4qEyDjTuTl(1646283853<<1^-1001901618)].ToString()) > 0)
                             {
@@ -691,7 +691,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable db = new Hashtable
                         {
                         };
-                        DataTable dt = DukF0k0rj1e(a5vvvv, db);
+                        DataTable dt = SelectTable(a5vvvv, db);
                         // Only the first row is read, and one record is queued for the whole id
                         // list.
                         if (ixvivia.genel.intConvert(dt.Rows[0][y4qEyDjTuTl(-1100103795 << 2 ^ -104966176)].ToString()) > 0)
@@ -709,7 +709,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                         // Per-row records for the same setting, again with 10 in the second
                         // numeric field.
-                        foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(unchecked(806147682 + -265137500)^540508392) + idList + y4qEyDjTuTl(-850904237 ^ -850526019), emptyParams).Rows)
+                        foreach (DataRow row in SelectTable(y4qEyDjTuTl(unchecked(806147682 + -265137500)^540508392) + idList + y4qEyDjTuTl(-850904237 ^ -850526019), emptyParams).Rows)
                         {
                             if(ixvivia.genel.intConvert(row[y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450383315)].ToString())>0)
                             {
@@ -735,7 +735,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // method through the catch.
                         string kdvalver = y4qEyDjTuTl(-1222200801 ^ -1221715791) + idList + y4qEyDjTuTl(-1003404536 ^ -1002997530);
                         Hashtable db = new Hashtable();
-                        DataTable dt = DukF0k0rj1e(kdvalver, db);
+                        DataTable dt = SelectTable(kdvalver, db);
                         // Here the test is for a non-empty value instead of a parsed positive
                         // number.
                         if (dt.Rows[0][y4qEyDjTuTl(827287946>>4^51659672)].ToString() != "")
@@ -759,7 +759,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Rows with an empty first column are skipped completely. Otherwise one
                         // record is queued per related row that has a value, or one record from
                         // the row itself when the lookup returns nothing.
-                        foreach (DataRow denizli in DukF0k0rj1e(y4qEyDjTuTl(1290234427 ^ 1290780949) + idList + y4qEyDjTuTl(1683383904 ^ 1682988430), emptyParams).Rows)
+                        foreach (DataRow denizli in SelectTable(y4qEyDjTuTl(1290234427 ^ 1290780949) + idList + y4qEyDjTuTl(1683383904 ^ 1682988430), emptyParams).Rows)
                         {
                             string taknot = denizli[y4qEyDjTuTl(-850904237 ^ -851406677)].ToString();
                             string takfar = denizli[y4qEyDjTuTl(~-997005526 ^ 996521183)].ToString();
@@ -769,7 +769,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 string a2vvvv = y4qEyDjTuTl(226356521 ^ 225788271);
                                 Hashtable db = new Hashtable();
                                 db[y4qEyDjTuTl(-1222200801 ^ -1222123585)] = denizli[y4qEyDjTuTl(~-655669231 ^ 655743566)].ToString();
-                                DataTable dt = DukF0k0rj1e(a2vvvv, db);
+                                DataTable dt = SelectTable(a2vvvv, db);
                                 if(dt.Rows.Count > 0)
                                 {
                                     foreach(DataRow kargs in dt.Rows)
@@ -816,7 +816,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // same w2 rows.
                     if (df4LW5Tg1c[y4qEyDjTuTl(unchecked(-(-644900547))^645450699)].ToString() == y4qEyDjTuTl(unchecked(998317475 - 1644501581)^-646168628))
                     {
-                        foreach (DataRow w1 in DukF0k0rj1e(y4qEyDjTuTl(-1870360784 ^ -1869864426) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams).Rows)
+                        foreach (DataRow w1 in SelectTable(y4qEyDjTuTl(-1870360784 ^ -1869864426) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams).Rows)
                         {
                             if (ixvivia.genel.intConvert(w1[y4qEyDjTuTl(1290234427 ^ 1290782607)].ToString()) > 0)
                             {
@@ -831,7 +831,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 };
                                 rnDvgsxv55(m);
                             }
-                            foreach (DataRow w2 in DukF0k0rj1e(y4qEyDjTuTl(unchecked(190177790 + -90607356)^99090136) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams).Rows)
+                            foreach (DataRow w2 in SelectTable(y4qEyDjTuTl(unchecked(190177790 + -90607356)^99090136) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams).Rows)
                             {
                                 // This test is != 0, unlike the > 0 used elsewhere, so negative
                                 // parsed values also queue a record.
@@ -858,7 +858,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     if (df4LW5Tg1c[y4qEyDjTuTl(unchecked(-1820822062 - -1781179038)^-39078380)].ToString() == y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380857639))
                     {
-                        foreach (DataRow mp in DukF0k0rj1e(y4qEyDjTuTl(151164171 ^ -383833739 ^ -535489794) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams).Rows)
+                        foreach (DataRow mp in SelectTable(y4qEyDjTuTl(151164171 ^ -383833739 ^ -535489794) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams).Rows)
                         {
                             Hashtable m = new Hashtable();
                             m[y4qEyDjTuTl(674939908 ^ 179359887 ^ 579683017)] = 0;
@@ -890,7 +890,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
 
 
-                    foreach (DataRow nn in DukF0k0rj1e(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823867948) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams).Rows)
+                    foreach (DataRow nn in SelectTable(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823867948) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams).Rows)
                     {
                         // Same positive-value filter as the other single-record loops.
                         if (ixvivia.genel.intConvert(nn[y4qEyDjTuTl(-492603605 ^ -492058763)].ToString()) > 0)
@@ -912,7 +912,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Runs on every call. For each row with a positive parsed value, it executes a
                 // statement with that number bound as its only parameter.
-                foreach (DataRow vat in DukF0k0rj1e(y4qEyDjTuTl(1609985964 ^ 1610538960) + idList + y4qEyDjTuTl(-1991632490 ^ -1991499144), emptyParams).Rows)
+                foreach (DataRow vat in SelectTable(y4qEyDjTuTl(1609985964 ^ 1610538960) + idList + y4qEyDjTuTl(-1991632490 ^ -1991499144), emptyParams).Rows)
                 {
                     if(ixvivia.genel.intConvert(vat[y4qEyDjTuTl(1239844418>>2^309927108)].ToString() ) > 0)
                     {
@@ -920,7 +920,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             [y4qEyDjTuTl(-2060130344 ^ -2059619188)] = ixvivia.genel.intConvert(vat[y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString())
                         };
-                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1683595271<<1^-927207200), db);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1683595271<<1^-927207200), db);
                     }
                 }
 
@@ -940,7 +940,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                             // integration_name is placed into the statement text twice, and idList
                             // once.
-                            foreach (DataRow raynn in DukF0k0rj1e(y4qEyDjTuTl(-1222200801 ^ -1221721215) + order.integration_name + y4qEyDjTuTl(~1982248345 ^ -1982727272) + order.integration_name + y4qEyDjTuTl(-1388278023 ^ -1387774801) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams).Rows)
+                            foreach (DataRow raynn in SelectTable(y4qEyDjTuTl(-1222200801 ^ -1221721215) + order.integration_name + y4qEyDjTuTl(~1982248345 ^ -1982727272) + order.integration_name + y4qEyDjTuTl(-1388278023 ^ -1387774801) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams).Rows)
                             {
                                 // The row's own record needs a non-empty column. The lookup below
                                 // runs for every row either way.
@@ -963,7 +963,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 string eimzaveir = y4qEyDjTuTl(unchecked(-(-644900547)^645453253)) + order.integration_name + y4qEyDjTuTl(-574849183 - 193397699 ^ -767702818);
                                 Hashtable aaas = new Hashtable();
                                 aaas[y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740429971)] = raynn[y4qEyDjTuTl(unchecked(-(-1105875171))^1105935683)].ToString();
-                                DataTable urundetayyyy = DukF0k0rj1e(eimzaveir, aaas);
+                                DataTable urundetayyyy = SelectTable(eimzaveir, aaas);
                                 if (urundetayyyy.Rows.Count > 0)
                                 {
                                     foreach (DataRow imsasatis in urundetayyyy.Rows)
@@ -989,7 +989,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                             // This runs once per enabled, named integration, after all of its rows
                             // have been queued.
-                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125563554) + order.integration_name + y4qEyDjTuTl(-459328755 ^ -459831531) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125563554) + order.integration_name + y4qEyDjTuTl(-459328755 ^ -459831531) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams);
 
                         }
 
@@ -1001,90 +1001,90 @@ namespace PrVjLBOPJUjPViBdZLc
                 // From here, a fixed list of statements runs in order over the same idList on
                 // every call. They are not wrapped in their own try, so the first failure stops
                 // the rest and the method returns false.
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1891673640>>3^235970691) + idList + y4qEyDjTuTl(unchecked(190177790 + -90607356)^99182828), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1102173331 ^ 1102667811) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(735049426 << 2 ^ -1355321748) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1301834705 ^ 1301339735) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(18243579 + -620372975)^-602633760) + idList + y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39509090), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(530985728 ^ 531531100) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823862076) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1997367644 ^ 1996873330) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(1819244221))^-1818738979) + idList + y4qEyDjTuTl(-799051172 ^ -799454798), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(2074276026>>5^64335759) + idList + y4qEyDjTuTl(1683595271<<1^-927630368), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1551454586>>4^97463677) + idList + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642623208), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1789391138 ^ 1789872626) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-459328755 ^ -459830705) + idList + y4qEyDjTuTl(1907575283>>2^476768658), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(600654248 + -275693620)^324417754) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1301834705 ^ 1301336565) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1116436151 ^ 1115933735) + idList + y4qEyDjTuTl(669228370 ^ 669722366), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-80976706 ^ -81469688) + idList + y4qEyDjTuTl(1907575283>>2^476342736), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939738396) + idList + y4qEyDjTuTl(1619087357 ^ 1619489811), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44667156) + idList + y4qEyDjTuTl(998317475 - 1644501581    ^-646301512), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(-766576257))^767146799) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871782396) + idList + y4qEyDjTuTl(725059736 ^ 724677494), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1676378108>>6^25629551) + idList + y4qEyDjTuTl(unchecked(806147682 + -265137500)^540611304), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-2099699273 << 3 ^ 381793102) + idList + y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621078552), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(735049426 << 2 ^ -1355324400) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1367537597) + idList + y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1451067053), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(51722186))^-52295648) + idList + y4qEyDjTuTl(226356521 ^ 226219719), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1037470286<<2^-145561278) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-80976706 ^ -81484712) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939763842) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1907575283>>2^476320712) + idList + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44505018), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1208300203 << 4 ^ -2141460312) + idList + y4qEyDjTuTl(1742318155 ^ 1742705061), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1458930905 ^ -1459439277) + idList + y4qEyDjTuTl(-1699816614 ^ -1700208460), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1254557433 - -300956679)^-954075180) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1699816614 ^ -1700390810) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621416532) + idList + y4qEyDjTuTl(-1525896592 << 5 ^ -1584171538), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1997367644 ^ 1996860746) + idList + y4qEyDjTuTl(673162933 << 4 ^ -2114170690), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(-1733394662))^1733903518) + idList + y4qEyDjTuTl(516789130 ^ 516663396), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(2112665467 + -322576008)^1790598165) + idList + y4qEyDjTuTl(1290234427 ^ 1289834965), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(1819244221))^-1818735593) + idList + y4qEyDjTuTl(-472381259 ^ -471977125), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(827287946>>4^52179804) + idList + y4qEyDjTuTl(715866891 ^ 716011749), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-19251163 - -1964317865)^1944558322) + idList + y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(1613569974 - -1475325055)^-1206646127) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-80976706 ^ -81484872) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1208300203 << 4 ^ -2141458986) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(403397299 ^ 402890105) + idList + y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1715453671), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(2074276026>>5^64348093) + idList + y4qEyDjTuTl(709329892 ^ 708950026), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(725059736 ^ 725565442) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(926194841))^-926700653) + idList + y4qEyDjTuTl(~-2080826038 ^ 2080430427), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(934979683 ^ 934437169) + idList + y4qEyDjTuTl(-1003404536 ^ -1002997530), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(226356521 ^ 225780881) + idList + y4qEyDjTuTl(735049426 << 2 ^ -1355161434), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(~-2080826038 ^ 2081302685) + idList + y4qEyDjTuTl(~-997005526 ^ 996877115), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(715866891 ^ 715360647) + idList + y4qEyDjTuTl(-492603605 ^ -492483387), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-492603605 ^ -492061223) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1700983967>>4^-106882068) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(194244701 ^ 194722797) + idList + y4qEyDjTuTl(282399150 ^ 282274368), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1146682401 ^ 1146107861) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1458930905 ^ -1459439747) + idList + y4qEyDjTuTl(1239844418>>2^310352510), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1742318155 ^ 1741776513) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(934979683 ^ 934438231) + idList + y4qEyDjTuTl(-2060130344 ^ -2060264394), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(970527997 ^ 970053997) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(553977593 ^ 554552079) + idList + y4qEyDjTuTl(1230485496 ^ 1230081046), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-771588689 << 4 ^ 539956370) + idList + y4qEyDjTuTl(unchecked(-1655916105 - -116289532)^-1539501475), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(516789130 ^ 516250948) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(81569053 ^ 81029681) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621419626) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-2099699273 << 3 ^ 381803960) + idList + y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1368159201), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(796849109 ^ 796271543) + idList + y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(~-347850646 ^ 347281243) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642502708) + idList + y4qEyDjTuTl(1789391138 ^ 1788988108), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(566984714 ^ 566448554) + idList + y4qEyDjTuTl(1551454586>>4^96579321), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450405697) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1614726171) + idList + y4qEyDjTuTl(555542302 - 1176484632    ^-621078552), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-2099699273 << 3 ^ 381804294) + idList + y4qEyDjTuTl(-1100103795 << 2 ^ -105855526), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380374685) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(926194841))^-926699295) + idList + y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1613770133), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(706973412<<2^-1467553668) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1043030741 ^ 1042527881) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(340054105 ^ 340526311) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(unchecked(-(-1013939275))^1013426529) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1020136101<<6^864713936) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(27065882 ^ 26486810) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-1525896592 << 5 ^ -1583507360) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-354588003 ^ -355091361) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(-383541636 ^ -383039144) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1891673640>>3^235970691) + idList + y4qEyDjTuTl(unchecked(190177790 + -90607356)^99182828), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1102173331 ^ 1102667811) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355321748) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301339735) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(18243579 + -620372975)^-602633760) + idList + y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39509090), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(530985728 ^ 531531100) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823862076) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996873330) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818738979) + idList + y4qEyDjTuTl(-799051172 ^ -799454798), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64335759) + idList + y4qEyDjTuTl(1683595271<<1^-927630368), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1551454586>>4^97463677) + idList + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642623208), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1789391138 ^ 1789872626) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-459328755 ^ -459830705) + idList + y4qEyDjTuTl(1907575283>>2^476768658), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(600654248 + -275693620)^324417754) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301336565) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1116436151 ^ 1115933735) + idList + y4qEyDjTuTl(669228370 ^ 669722366), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81469688) + idList + y4qEyDjTuTl(1907575283>>2^476342736), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939738396) + idList + y4qEyDjTuTl(1619087357 ^ 1619489811), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44667156) + idList + y4qEyDjTuTl(998317475 - 1644501581    ^-646301512), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(-766576257))^767146799) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871782396) + idList + y4qEyDjTuTl(725059736 ^ 724677494), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1676378108>>6^25629551) + idList + y4qEyDjTuTl(unchecked(806147682 + -265137500)^540611304), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381793102) + idList + y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621078552), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355324400) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1367537597) + idList + y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1451067053), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(51722186))^-52295648) + idList + y4qEyDjTuTl(226356521 ^ 226219719), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1037470286<<2^-145561278) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484712) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939763842) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1907575283>>2^476320712) + idList + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44505018), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141460312) + idList + y4qEyDjTuTl(1742318155 ^ 1742705061), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439277) + idList + y4qEyDjTuTl(-1699816614 ^ -1700208460), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1254557433 - -300956679)^-954075180) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1699816614 ^ -1700390810) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621416532) + idList + y4qEyDjTuTl(-1525896592 << 5 ^ -1584171538), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996860746) + idList + y4qEyDjTuTl(673162933 << 4 ^ -2114170690), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1733394662))^1733903518) + idList + y4qEyDjTuTl(516789130 ^ 516663396), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(2112665467 + -322576008)^1790598165) + idList + y4qEyDjTuTl(1290234427 ^ 1289834965), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818735593) + idList + y4qEyDjTuTl(-472381259 ^ -471977125), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(827287946>>4^52179804) + idList + y4qEyDjTuTl(715866891 ^ 716011749), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-19251163 - -1964317865)^1944558322) + idList + y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(1613569974 - -1475325055)^-1206646127) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484872) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141458986) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(403397299 ^ 402890105) + idList + y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1715453671), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64348093) + idList + y4qEyDjTuTl(709329892 ^ 708950026), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(725059736 ^ 725565442) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926700653) + idList + y4qEyDjTuTl(~-2080826038 ^ 2080430427), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934437169) + idList + y4qEyDjTuTl(-1003404536 ^ -1002997530), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(226356521 ^ 225780881) + idList + y4qEyDjTuTl(735049426 << 2 ^ -1355161434), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(~-2080826038 ^ 2081302685) + idList + y4qEyDjTuTl(~-997005526 ^ 996877115), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(715866891 ^ 715360647) + idList + y4qEyDjTuTl(-492603605 ^ -492483387), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-492603605 ^ -492061223) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1700983967>>4^-106882068) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(194244701 ^ 194722797) + idList + y4qEyDjTuTl(282399150 ^ 282274368), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1146682401 ^ 1146107861) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439747) + idList + y4qEyDjTuTl(1239844418>>2^310352510), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1742318155 ^ 1741776513) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934438231) + idList + y4qEyDjTuTl(-2060130344 ^ -2060264394), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(970527997 ^ 970053997) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(553977593 ^ 554552079) + idList + y4qEyDjTuTl(1230485496 ^ 1230081046), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-771588689 << 4 ^ 539956370) + idList + y4qEyDjTuTl(unchecked(-1655916105 - -116289532)^-1539501475), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(516789130 ^ 516250948) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(81569053 ^ 81029681) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621419626) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381803960) + idList + y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1368159201), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(796849109 ^ 796271543) + idList + y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(~-347850646 ^ 347281243) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642502708) + idList + y4qEyDjTuTl(1789391138 ^ 1788988108), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(566984714 ^ 566448554) + idList + y4qEyDjTuTl(1551454586>>4^96579321), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450405697) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1614726171) + idList + y4qEyDjTuTl(555542302 - 1176484632    ^-621078552), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381804294) + idList + y4qEyDjTuTl(-1100103795 << 2 ^ -105855526), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380374685) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926699295) + idList + y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1613770133), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(706973412<<2^-1467553668) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1043030741 ^ 1042527881) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(340054105 ^ 340526311) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1013939275))^1013426529) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(1020136101<<6^864713936) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(27065882 ^ 26486810) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-1525896592 << 5 ^ -1583507360) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-354588003 ^ -355091361) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-383541636 ^ -383039144) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
                 // true is reached only when every query, every queue call and every statement
                 // above finished without throwing.
                 return true;

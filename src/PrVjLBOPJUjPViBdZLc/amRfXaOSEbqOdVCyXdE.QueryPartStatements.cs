@@ -24,7 +24,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1133898) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1134154) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1134398) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1134642) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1134890) +
                     queryPart +
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
 
                     return true;
 
@@ -156,7 +156,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1135148) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -182,7 +182,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1135406) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -208,7 +208,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1135658) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -234,7 +234,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1135908) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -260,7 +260,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1136156) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1136402) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
 
                     return true;
 
@@ -312,7 +312,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query_textbox1 = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1136608) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -340,7 +340,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1136804) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -366,7 +366,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1136960) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -392,7 +392,7 @@ namespace PrVjLBOPJUjPViBdZLc
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1137158) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -419,7 +419,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     queryPart +
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
 
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -445,7 +445,7 @@ namespace PrVjLBOPJUjPViBdZLc
                   L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1137554) +
                    queryPart +
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -471,7 +471,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1137748) +
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -497,7 +497,7 @@ namespace PrVjLBOPJUjPViBdZLc
                   L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1137988) +
                    queryPart +
                    L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -523,7 +523,7 @@ namespace PrVjLBOPJUjPViBdZLc
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1138236) +
                      queryPart +
                      L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }
@@ -550,7 +550,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     queryPart +
                     L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(408558);
 
-                    Jf3F0XKqBYA(query_textbox1, ht);
+                    ExecuteSql(query_textbox1, ht);
                     return true;
 
             }

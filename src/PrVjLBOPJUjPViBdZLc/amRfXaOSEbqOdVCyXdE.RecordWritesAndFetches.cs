@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Any failure from the command, including one caused by a null or wrongly typed
                 // value, is caught below.
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938943850)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715394991)];
                 }
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1761621506 + -1082395835 ^ 1451024701)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116482249)];
                 }
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621121376)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1761621506 + -1082395835 ^ 1451024869)];
                 }
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -602185558)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368200361)];
                 }
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571802214)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981933888)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655616912)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035975179)];
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728203711)] = id;
 
                 // The result comes from the base fetch unchanged.
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870461754)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619444747)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282238398)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764947747)];
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -281,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214575330)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99571920)];
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -310,7 +310,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619084685)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124996272)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44115846)];
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// Binds two ids and runs them through Jf3F0XKqBYA rather than iL6F0tF0dqJ. Failures are
+        /// Binds two ids and runs them through ExecuteSql rather than ExecuteInt64. Failures are
         /// logged at level 0 instead of 1.
         /// </summary>
         public static bool UIMkxTiXU7(long firstId, long secondId)
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Any return value from the base call is ignored. Success means only that no
                 // exception was thrown.
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
 
                 return true;
             }
@@ -361,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003699535)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155410662)] = secondId;
 
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
 
                 return true;
             }
@@ -386,7 +386,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114255120)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827)] = text;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -408,7 +408,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733485756)] = id;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553979017)] = text;
 
-                return DukF0k0rj1e(query, parameters);
+                return SelectTable(query, parameters);
             }
             catch (Exception)
             {
@@ -433,7 +433,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206153141)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380538307)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479485094)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733745728)];
 
-                iL6F0tF0dqJ(query, parameters);
+                ExecuteInt64(query, parameters);
 
                 return true;
             }

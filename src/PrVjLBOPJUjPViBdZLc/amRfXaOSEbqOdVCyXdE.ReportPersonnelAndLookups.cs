@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // The id is bound as a parameter under key 48468, the same key GetListItem and
             // GetReportPersonnelSummary use.
             hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48468)] = id;
-            return DukF0k0rj1e(SQL, hitFumpGridStock);
+            return SelectTable(SQL, hitFumpGridStock);
         }
 
 
@@ -34,7 +34,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // each value is found by its key.
             hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(114748)] = end;
             hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(46336)] = start;
-            return DukF0k0rj1e(SQL, hitFumpGridStock);
+            return SelectTable(SQL, hitFumpGridStock);
         }
 
 
@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The report id is the only bound parameter. All filter fragments are part of the
                 // SQL text itself.
                 hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = reportId;
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
             }
             catch (Exception e1)
             {
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(92564)
                                  + bolge
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(813794);
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
 
             }
             catch (Exception e1)
@@ -226,7 +226,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 + bolge
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(817056);
                 hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48468)] = reportId;
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
             }
             catch (Exception e1)
             {
@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(92564)
                                  + bolge
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(818202);
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
             }
             catch (Exception e1)
             {
@@ -328,7 +328,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(819506)
                                 + calismaTipiWhere+ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(820064);
                 hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = reportId;
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
             }
             catch (Exception e1)
             {
@@ -392,7 +392,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                   + bolge
                                 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821108);
                 hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = reportId;
-                return DukF0k0rj1e(SQL, hitFumpGridStock);
+                return SelectTable(SQL, hitFumpGridStock);
             }
             catch (Exception e1)
             {
@@ -407,7 +407,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static DataTable GetList()
         {
             System.Collections.Hashtable hitFumpGridStock = new Hashtable();
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821302), hitFumpGridStock);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821302), hitFumpGridStock);
         }
 
 
@@ -418,7 +418,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Hashtable hitFumpGridStock = new Hashtable();
             hitFumpGridStock[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48468)] = id;
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(738756), hitFumpGridStock);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(738756), hitFumpGridStock);
         }
 
 
@@ -428,7 +428,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static DataTable GetDefinitions()
         {
             System.Collections.Hashtable hitFumpGridStock = new Hashtable();
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821476), hitFumpGridStock);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821476), hitFumpGridStock);
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static DataTable GetTypes()
         {
             System.Collections.Hashtable hitFumpGridStock = new Hashtable();
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821680), hitFumpGridStock);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(821680), hitFumpGridStock);
         }
 
     }

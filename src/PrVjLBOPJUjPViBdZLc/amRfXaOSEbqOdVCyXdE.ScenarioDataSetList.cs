@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Removes the leading comma of the first selected column. If no scenario matched,
                 // the select list is empty.
                 secilecek = secilecek.Trim(new char[] { ',' });
-                return DukF0k0rj1e("select " + secilecek + " from v" + sql_where1 + "", ht);
+                return SelectTable("select " + secilecek + " from v" + sql_where1 + "", ht);
             }
             catch (Exception e)
             {

@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     ekParca1 = Metin.y4qEyDjTuTl(-1700983967 >> 4 ^ -106384100);
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
                     Metin.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105730323) + alanlar
                     + Metin.y4qEyDjTuTl(1683595271 << 1 ^ -927966338) + ekParca2
                     + Metin.y4qEyDjTuTl(~-600617197 ^ 600812788) + secimKosulu

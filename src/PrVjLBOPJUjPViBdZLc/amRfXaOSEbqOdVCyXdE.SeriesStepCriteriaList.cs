@@ -278,7 +278,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                 }
 
-                return DukF0k0rj1e(Metin.y4qEyDjTuTl(1789391138 ^ 1789247880) + SecimSorgu + Metin.y4qEyDjTuTl(1043030741 ^ 1043264261) + ThkEthkKdsrp + Metin.y4qEyDjTuTl(1733394662 ^ 1733375762) + ThkEthkKdsrt + Metin.y4qEyDjTuTl(934979683 ^ 934944663) + WHRsrt + Metin.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214824503), ht);
+                return SelectTable(Metin.y4qEyDjTuTl(1789391138 ^ 1789247880) + SecimSorgu + Metin.y4qEyDjTuTl(1043030741 ^ 1043264261) + ThkEthkKdsrp + Metin.y4qEyDjTuTl(1733394662 ^ 1733375762) + ThkEthkKdsrt + Metin.y4qEyDjTuTl(934979683 ^ 934944663) + WHRsrt + Metin.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214824503), ht);
             }
             catch (Exception hata4)
             {

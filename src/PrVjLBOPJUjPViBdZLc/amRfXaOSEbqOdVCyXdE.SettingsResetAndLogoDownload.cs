@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 wTd6YmqHqQ(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796498187));
                 // Runs with an empty parameter table, so this query takes no bound values. It must
                 // stay after the statements above, because they prepare the tables it works on.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614699175), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614699175), new Hashtable());
                 // The in-memory saved settings are reset only after the store itself has been
                 // rebuilt. That keeps them from being reloaded from rows that are about to be
                 // replaced.
@@ -167,9 +167,9 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // These three calls share no parameters, so each statement must be complete on its
                 // own.
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531522112), new Hashtable());
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621445774), new Hashtable());
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600105292), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531522112), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621445774), new Hashtable());
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600105292), new Hashtable());
 
                 return true;
             }
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // concatenation. Any text passed in is therefore sent as a bound value.
                 String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206608351);
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927728294)] = sLastLogoCategoryDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516276508);
 
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383005400)] = sLastLogoPosXDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725605220);
 
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230428760)] = sLastLogoPosYDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -262,7 +262,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583539522);
 
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222123585)] = sLastLogoPercentageDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -283,7 +283,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable data = new Hashtable();
                 String query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214185483);
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923874722)] = sLastLogoIdDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355683669)] = sLastBackgroundIdDownload;
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
                 return true;
             }
             catch (Exception ex)
@@ -332,7 +332,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99499682)] = lastGatewayCheck;
                 // Any exception from this call is caught below, so a failed save only logs and
                 // returns false. It never stops the caller.
-                Jf3F0XKqBYA(query, data);
+                ExecuteSql(query, data);
 
                 return true;
             }

@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long eADvVm7mHf(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "product", id);
+            return UpdateRow(values, "product", id);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long A6MvmL4Zog(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "orders", id);
+            return UpdateRow(values, "orders", id);
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long fgnGPjfgt5(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864739368), id);
+            return UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864739368), id);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long R84vGBbr16(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "cariInsertUpdate", id);
+            return UpdateRow(values, "cariInsertUpdate", id);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long insertCategory(Hashtable values)
         {
-            return uyMF06s7Dev(values, "categories");
+            return InsertRow(values, "categories");
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters["id"] = id;
-                return DukF0k0rj1e("SELECT * FROM magaza_template WHERE id=@id", parameters);
+                return SelectTable("SELECT * FROM magaza_template WHERE id=@id", parameters);
             }
             catch (Exception ex)
             {
@@ -80,7 +80,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable GetTableMaxRow()
         {
-            return DukF0k0rj1e("SELECT TABLE_NAME, COLUMN_NAME FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = DATABASE() AND CONSTRAINT_NAME = 'PRIMARY' ORDER BY TABLE_NAME, ORDINAL_POSITION", new Hashtable());
+            return SelectTable("SELECT TABLE_NAME, COLUMN_NAME FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = DATABASE() AND CONSTRAINT_NAME = 'PRIMARY' ORDER BY TABLE_NAME, ORDINAL_POSITION", new Hashtable());
         }
 
         public static Hashtable sorguhavingbirlestir(Hashtable filters, out string having, out string where)

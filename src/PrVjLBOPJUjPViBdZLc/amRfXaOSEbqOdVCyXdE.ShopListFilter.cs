@@ -229,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                string query = StringTable.y4qEyDjTuTl(150512) + selectList + StringTable.y4qEyDjTuTl(386666) + extraSource + StringTable.y4qEyDjTuTl(92564) + extraClause + StringTable.y4qEyDjTuTl(385624) + filter + StringTable.y4qEyDjTuTl(75916);
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, listParams);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(query, listParams);
             }
             catch (System.Exception ex)
             {

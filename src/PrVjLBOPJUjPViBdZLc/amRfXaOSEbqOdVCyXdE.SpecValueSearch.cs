@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042957599)] = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 JOWSQr1Nw8(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997172254);
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354661033)]    = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 WccSJclGJ8(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251364014);
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766517579)] = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 BD6SzcdNDJ(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51641286);
@@ -74,14 +74,14 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51761490)]  = number;
             }
 
-            if (DukF0k0rj1e(r, parameters).Rows.Count == 0) {
+            if (SelectTable(r, parameters).Rows.Count == 0) {
                 r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214658087);
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530929498)]                = first;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043032229)] = second;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872402436)]   = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 hfdPqMWIYD(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81507719);
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116361085)]          = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 EaSPjnaaNr(string first, string second, string filter, int number, string field) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683010472) + field + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105987100) + field + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625895078);
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927832124)] = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 kgcP8mquif(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236913137);
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282343012)]  = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 B7bPFviWBc(long id, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39579764);
@@ -149,22 +149,22 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467016102)] = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 NqsPExrJTU(string first, string second, string third) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64621873), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64621873), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51794836)]  = first,
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619084685)]   = second,
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600469458)] = third
             });
         }
         public static DataTable                 IjmP2BZOB0(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655515792), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655515792), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236691339)] = id
             });
         }
         public static DataTable                 QElPbp5fLw(string first, string second) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230023690), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230023690), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540822876)] = first,
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645131661)]  = second
             });
@@ -184,15 +184,15 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935038889)]     = number;
             }
 
-            return DukF0k0rj1e(r, parameters);
+            return SelectTable(r, parameters);
         }
         public static DataTable                 sgVPCfsBm3(string value) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625890578), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625890578), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51871190)] = value
             });
         }
         public static DataTable                 NvuPcJ2BnZ(string value) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517777936), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517777936), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44214042)] = value
             });
         }
@@ -200,7 +200,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850454197)] = value
             };
-            var r = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458742689), parameters);
+            var r = SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458742689), parameters);
             var rtudb = new DataTable();
             if (r.Rows.Count > 0) {
                 var lng = new List<long>();
@@ -208,33 +208,33 @@ namespace PrVjLBOPJUjPViBdZLc {
                     lng.Add(ixvivia.genel.longConvert(rt));
                 }
 
-                rtudb = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666116538) + string.Join(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683392246), lng) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799518572), parameters);
+                rtudb = SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666116538) + string.Join(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683392246), lng) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799518572), parameters);
             }
 
             return rtudb;
         }
         public static DataTable                 gPTPK7aOTJ(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141976102), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141976102), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589601199)] = id
             });
         }
         public static DataTable                 bMBPObOWE7(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282211012), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282211012), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060205092)] = id
             });
         }
         public static DataTable                 aPTPlwrRIO(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289768467), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289768467), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302286191)] = id
             });
         }
         public static DataTable                 v14PYxvlgJ(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924286182), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924286182), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206130263)] = id
             });
         }
         public static DataTable                 QIWPs6D2hX(long id) {
-            return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924286408), new Hashtable {
+            return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924286408), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683352878)] = id
             });
         }

@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             List<ComboBoxItemEx> items = new List<ComboBoxItemEx>();
             // Each lookup here passes an empty Hashtable, so the query text alone decides which
             // rows come back.
-            DataTable table = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912107648), new Hashtable()); 
+            DataTable table = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912107648), new Hashtable()); 
             foreach (DataRow row in table.Rows) {
                 // The comparison is an ordinal string match on ToString(), so a DBNull cell
                 // becomes an empty string and never matches a non-empty value.
@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         /// </summary>
         public static List<ComboBoxItemEx> saedulsBNk() {
             List<ComboBoxItemEx> items = new List<ComboBoxItemEx>();
-            DataTable table = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864572688), new Hashtable());
+            DataTable table = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864572688), new Hashtable());
             foreach (DataRow row in table.Rows) {
                 if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155459992)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789382072)) {
                     // All four tests read the same column name only if their decoded keys are
@@ -49,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             List<ComboBoxItemEx> items = new List<ComboBoxItemEx>();
             items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991666772), ""));
             items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871753672), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81458341)));
-            DataTable table = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642379094), new Hashtable());
+            DataTable table = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642379094), new Hashtable());
             // No filter applies here: every returned row becomes an option in query order,
             // duplicates included.
             foreach (DataRow row in table.Rows) {
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         public static List<ComboBoxItemEx> LeMd9ABAZ5() {
             List<ComboBoxItemEx> items = new List<ComboBoxItemEx>();
             items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539250890), ""));
-            DataTable table = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460047067), new Hashtable());
+            DataTable table = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460047067), new Hashtable());
             foreach (DataRow row in table.Rows) {
                 // A row is left out when its key column equals the key stored in df4LW5Tg1c, so
                 // the item being edited cannot be chosen as its own option.

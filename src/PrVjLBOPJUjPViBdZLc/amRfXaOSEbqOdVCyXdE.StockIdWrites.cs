@@ -16,18 +16,18 @@ namespace PrVjLBOPJUjPViBdZLc
             // The same Hashtable is reused for all three calls, so the first statement sees
             // whatever keys it holds then, and the third still carries the keys written for the
             // second.
-            Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105148488), parameters);
+            ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105148488), parameters);
             string result = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215514296);
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80934626)] = firstValue;
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27018062)] = secondValue;
-            Jf3F0XKqBYA(result, parameters);
+            ExecuteSql(result, parameters);
 
             string result2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949152620);
             // The keys here are written again with the same two values. If they differ from the
             // earlier keys, the earlier entries stay in the table and go to this statement too.
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145013608)] = firstValue;
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870995773)] = secondValue;
-            Jf3F0XKqBYA(result2, parameters);
+            ExecuteSql(result2, parameters);
             // Always true. A failing statement surfaces only as an exception from the call, never
             // as false.
             return true;
@@ -52,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The ids are concatenated straight into the query text rather than passed as
                 // parameters, so the query runs with an empty Hashtable. It runs only when at
                 // least one id was given.
-                foreach (DataRow dr_file in DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145740475) + id_listesi + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740344541), new Hashtable()).Rows)
+                foreach (DataRow dr_file in SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145740475) + id_listesi + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740344541), new Hashtable()).Rows)
                 {
                     file_id_list.Add(genel.longConvert(dr_file[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230441132)].ToString()));
                 }
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return uyMF06s7Dev(inputArguments, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996828182));
+                return InsertRow(inputArguments, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996828182));
             }
             catch (Exception ex)
             {
@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return O4VF01MxgaD(inputArguments, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105336233), c_id);
+                return UpdateRow(inputArguments, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105336233), c_id);
             }
             catch (Exception ex)
             {
@@ -153,8 +153,8 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable inputArguments = new Hashtable();
                 inputArguments[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309973352)] = lastId;
-                DataTable remoteLast = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355529979), inputArguments);
-                DataTable localLast = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63927757), inputArguments);
+                DataTable remoteLast = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355529979), inputArguments);
+                DataTable localLast = SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63927757), inputArguments);
                 // A sync is started only when both lookups return a row, the remote id is
                 // positive, and the two ids differ. A missing row or a remote id of 0 skips the
                 // sync, and the method still returns true.
@@ -164,11 +164,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     // matches neither value, nothing runs and the result is still true.
                     if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105506012)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131901))
                     {
-                        DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769189508), inputArguments);
+                        SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769189508), inputArguments);
                     }
                     else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080769957)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003732097))
                     {
-                        DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290395656), inputArguments);
+                        SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290395656), inputArguments);
                     }
                 }
                 return true;

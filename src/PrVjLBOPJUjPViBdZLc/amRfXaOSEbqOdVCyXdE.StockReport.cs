@@ -201,7 +201,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The query text and the parameter table are run together, so each parameter name
                 // set above must match a placeholder in the assembled text.
-                dtUrunStok = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorType, htbRepPar);
+                dtUrunStok = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sorType, htbRepPar);
             }
             catch (Exception ex)
             {

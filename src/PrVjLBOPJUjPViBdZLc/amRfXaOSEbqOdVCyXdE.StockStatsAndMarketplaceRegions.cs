@@ -123,7 +123,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 );
                 tablo[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540971094)] = parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -767818868)].ToString();
                 tablo[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002364430)] = parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566425634)].ToString();
-                return DukF0k0rj1e(value, tablo);
+                return SelectTable(value, tablo);
             }
             catch (Exception)
             {
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 Hashtable parametreler = new Hashtable();
-                return DukF0k0rj1e(" SELECT id,country_name FROM countries " + text, parametreler);
+                return SelectTable(" SELECT id,country_name FROM countries " + text, parametreler);
             }
             catch (Exception)
             {
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 Hashtable parametreler = new Hashtable();
-                return DukF0k0rj1e(" SELECT * FROM v5_marketplaces, (SELECT * FROM accounts WHERE accounts.activ=0 GROUP BY name) a where a.source_id = v5_marketplaces.id " + text, parametreler);
+                return SelectTable(" SELECT * FROM v5_marketplaces, (SELECT * FROM accounts WHERE accounts.activ=0 GROUP BY name) a where a.source_id = v5_marketplaces.id " + text, parametreler);
             }
             catch (Exception)
             {
@@ -180,7 +180,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select * from v5_product_stocks where deleted_by = -1 and mp_id = @mp_id and plist_id  = @plist_id ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["plist_id"] = plist_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -197,7 +197,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -215,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["currency_code"] = currency_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -232,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -250,7 +250,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -266,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parametreler = new Hashtable();
                 string value = " select * from v5_pricelist where deleted_by = -1 and mp_id = @mp_id";
                 parametreler["mp_id"] = mp_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -282,7 +282,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -299,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["currency_code"] = currency_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -315,7 +315,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -332,7 +332,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -349,7 +349,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -365,7 +365,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -381,7 +381,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select pricelist = (Select pl_id from v5_currency where deleted_by = -1 and code = @country_code and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -397,7 +397,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["account_id"] = account_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {
@@ -432,7 +432,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["orj_plist_id"] = orj_plist_id;
-                return DukF0k0rj1e(value, parametreler);
+                return SelectTable(value, parametreler);
             }
             catch (Exception)
             {

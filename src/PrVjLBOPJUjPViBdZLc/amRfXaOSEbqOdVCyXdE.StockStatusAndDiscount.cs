@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 int deger = 1;
                 DataTable dsDetay;
 
-                dsDetay = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214116410), new Hashtable());
+                dsDetay = SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214116410), new Hashtable());
                 Hashtable hsVeri = new Hashtable();
                 foreach (DataRow item in dsDetay.Rows)
                 {
@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     hshDeger[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539146658)] = item[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString();
                     // A row counts as out of stock when the field is null or its converted value
                     // is zero or negative; an empty result throws here and stops the whole pass.
-                    dsEntStbSlt = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767790886), hshDeger);if (dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194705821)] == null || genel.intConvert(dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539939632)].ToString()) <= 0)
+                    dsEntStbSlt = SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767790886), hshDeger);if (dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194705821)] == null || genel.intConvert(dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539939632)].ToString()) <= 0)
                     {
                         deger = 0;
                     }
@@ -41,13 +41,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     // each time and the last row's values are still in it afterwards.
                     hsVeri[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388301395)] = item[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837560)].ToString(); ;
                     hsVeri[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699308706)] = deger;
-                    Jf3F0XKqBYA(spj15EjFfK, hsVeri);
+                    ExecuteSql(spj15EjFfK, hsVeri);
                 }
                 string sp = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113406586) + uciLfr6o0t + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982224112);
                 // The closing call therefore sends the last item's key plus this extra entry, not
                 // a fresh parameter set.
                 hsVeri[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702137240)] = 1;
-                Jf3F0XKqBYA(sp, hsVeri);
+                ExecuteSql(sp, hsVeri);
             }
             catch (Exception exc)
             {
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
 
             Hashtable hsParamN = new Hashtable();hsParamN[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114255120)] = kayitId;DataTable dsIndirim;
-            dsIndirim = DukF0k0rj1e(sp, hsParamN);
+            dsIndirim = SelectTable(sp, hsParamN);
 
             // Reads only the first row; a record with no result throws before anything is written.
             hsParamN[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927727898)] = ixvivia.genel.longConvert(dsIndirim.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355578189)].ToString());
@@ -85,7 +85,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 sp = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221614987);
             }
 
-            Jf3F0XKqBYA(sp, hsParamN);
+            ExecuteSql(sp, hsParamN);
         }
     }
 }

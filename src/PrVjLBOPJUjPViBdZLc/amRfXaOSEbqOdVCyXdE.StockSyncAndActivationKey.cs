@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string sorgu = "";
                 // The lookup query is chosen by a configuration value. If neither value matches,
-                // sorgu stays empty and DukF0k0rj1e is given an empty query.
+                // sorgu stays empty and SelectTable is given an empty query.
                 if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740460579)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727996587)) sorgu = global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800314928);
                 else if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799041716)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702129762)) sorgu = global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969569855);
 
@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 sqlTxt[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 192977761)] = productId;
                 // Each returned row is synced on its own. An empty result does no work and still
                 // returns true.
-                foreach (DataRow item5 in DukF0k0rj1e(sorgu, sqlTxt).Rows)
+                foreach (DataRow item5 in SelectTable(sorgu, sqlTxt).Rows)
                 {
                     long _durum5 = ixvivia.genel.longConvert(item5[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014765341)].ToString());
 
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Hashtable sqlTxt5 = new Hashtable();
                     sqlTxt5[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864162836)] = productId;
 
-                    DataTable dt5 = DukF0k0rj1e(sorgu, sqlTxt5);
+                    DataTable dt5 = SelectTable(sorgu, sqlTxt5);
                     // When no stored row exists, nothing is written or flagged for this channel
                     // row.
                     if (dt5.Rows.Count > 0)
@@ -85,7 +85,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 sqlTxt[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251527158)] = variantNo;
                 sqlTxt[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341290653)] = variantNo;
 
-                foreach (DataRow item in DukF0k0rj1e(sorgu, sqlTxt).Rows)
+                foreach (DataRow item in SelectTable(sorgu, sqlTxt).Rows)
                 {
                     long _productId = ixvivia.genel.longConvert(item[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991543754)].ToString());
                     long _durum = ixvivia.genel.longConvert(item[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106588830)].ToString());
@@ -100,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Hashtable sqlTxt4 = new Hashtable();
                     sqlTxt4[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481593998)] = _productId;
                     sqlTxt4[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105412126)] = variantNo;
-                    DataTable dt = DukF0k0rj1e(sorgu, sqlTxt4);
+                    DataTable dt = SelectTable(sorgu, sqlTxt4);
                     if (dt.Rows.Count > 0)
                     {
                         long _eskiDurum = ixvivia.genel.longConvert(dt.Rows[0][global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354799712)].ToString());
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 Hashtable sqlTxt = new Hashtable();
                 sqlTxt[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949164392)] = key;
-                foreach (DataRow item2 in DukF0k0rj1e(sorgu, sqlTxt).Rows)
+                foreach (DataRow item2 in SelectTable(sorgu, sqlTxt).Rows)
                 {
                     long _durum2 = ixvivia.genel.longConvert(item2[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)].ToString());
                     long InStock = ixvivia.genel.longConvert(item2[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621918384)].ToString());
@@ -153,7 +153,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Hashtable sqlTxtproduct = new Hashtable();
                     sqlTxtproduct[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305822)] = _durum2;
 
-                    DataTable productcrnt = DukF0k0rj1e(sorgu, sqlTxtproduct);
+                    DataTable productcrnt = SelectTable(sorgu, sqlTxtproduct);
                     if (productcrnt.Rows.Count > 0)
                     {
                         long crntInStock = ixvivia.genel.longConvert(productcrnt.Rows[0][global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016728)].ToString());
@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63866365), new Hashtable());
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63866365), new Hashtable());
                 return true;
             }
             catch (Exception)
@@ -199,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50767140), new Hashtable());
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50767140), new Hashtable());
                 return true;
             }
             catch (Exception)
@@ -226,7 +226,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244761196)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715059091)) sorgu = global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101155863);
 
                 Hashtable sqlTxt = new Hashtable();
-                foreach (DataRow item3 in DukF0k0rj1e(sorgu, sqlTxt).Rows)
+                foreach (DataRow item3 in SelectTable(sorgu, sqlTxt).Rows)
                 {
                     long _durum3 = ixvivia.genel.longConvert(item3[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)].ToString());
                     long InStock2 = ixvivia.genel.longConvert(item3[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306332177)].ToString());
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Hashtable sqlTxtproduct = new Hashtable();
                     sqlTxtproduct[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669196294)] = _durum3;
 
-                    DataTable productcrnt = DukF0k0rj1e(sorgu, sqlTxtproduct);
+                    DataTable productcrnt = SelectTable(sorgu, sqlTxtproduct);
                     if (productcrnt.Rows.Count > 0)
                     {
                         long crntInStock = ixvivia.genel.longConvert(productcrnt.Rows[0][global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934942347)].ToString());
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sorgu = global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004346890);
 
                 Hashtable sqlTxt = new Hashtable();
-                diRLHHPtB5 = DukF0k0rj1e(sorgu, sqlTxt);
+                diRLHHPtB5 = SelectTable(sorgu, sqlTxt);
 
                 // The expiry is set only after a successful load. If the query throws, the old
                 // table and expiry stay in place and the next call retries.
@@ -297,7 +297,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 text[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355545113)] = _productId;
                 text[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701308784)] = _vNo;
 
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482443896), text);
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482443896), text);
             }
             catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701309120) + ex.ToString(), 0, null); }
         }
@@ -313,8 +313,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable text = new Hashtable();
                 text[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927912610)] = _barcode;
 
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682292972), text);
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457922599), text);
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682292972), text);
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457922599), text);
             }
             catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381870809) + ex.ToString(), 0, null); }
         }
@@ -330,8 +330,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable text = new Hashtable();
                 text[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51658784)] = _stockCode;
 
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741295099), text);
-                Jf3F0XKqBYA(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795696103), text);
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741295099), text);
+                ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795696103), text);
             }
             catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710159170) + ex.ToString(), 0, null); }
         }

@@ -396,12 +396,12 @@ namespace PrVjLBOPJUjPViBdZLc
 			// These rows come from a query with no parameters. Null characters are stripped from
 			// the name, so a stored value "Shop\0\0" shows and matches as "WooCommerce - Shop". A
 			// null name column reads as an empty string, giving "WooCommerce - ".
-			foreach (DataRow row2 in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("mendabio", new Hashtable()).Rows)
+			foreach (DataRow row2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("mendabio", new Hashtable()).Rows)
 			{
 				items.Add(new ComboBoxItemEx("WooCommerce - " + row2["name"].ToString().Replace("\0", ""), "WooCommerce - " + row2["name"].ToString().Replace("\0", "")));
 			}
 
-			foreach (DataRow row3 in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("qdocommerce", new Hashtable()).Rows)
+			foreach (DataRow row3 in gJCCjtF0SXrbJAaDXSbW.SelectTable("qdocommerce", new Hashtable()).Rows)
 			{
 				items.Add(new ComboBoxItemEx("QDO Commerce - " + row3["name"].ToString().Replace("\0", ""), "QDO Commerce - " + row3["name"].ToString().Replace("\0", "")));
 			}

@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable FyegYKS0sP()
         {
-            return DukF0k0rj1e("SELECT * FROM magaza_template", new Hashtable());
+            return SelectTable("SELECT * FROM magaza_template", new Hashtable());
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     columnPart = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620960364);
                     secondJoinPart = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26134613);
                 }
-                return DukF0k0rj1e(string.Concat(new string[]
+                return SelectTable(string.Concat(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476694648),
                     columnPart,

@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566947242)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613840441)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382508764)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -32,7 +32,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155540232)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699672976)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106561172)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291638222)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25952578)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -68,7 +68,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948037322)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733744292)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643864987)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780837)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539004082)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111770828)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209028070)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481162652)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300796553)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -122,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451027201)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208082206)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379027694)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870407310)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115048552)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289763961)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387236959)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -176,7 +176,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116479733)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207159955)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403322643)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114043250)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346765517)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -212,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991543754)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823444406)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143037976)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002310342)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1215791)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123977254)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -248,7 +248,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106382058)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535107012)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001363518)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -266,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798224845)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621118908)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572368284)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -284,7 +284,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780837)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81523551)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590562035)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -302,7 +302,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928792746)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -320,7 +320,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666097068)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50596288)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003475288)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642667332)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50596288)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579565867)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403442929)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80501317)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -374,7 +374,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = a;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647552789)] = c;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795741325)] = e;
-                Jf3F0XKqBYA(query, parameters);
+                ExecuteSql(query, parameters);
                 return true;
             }
             catch (System.Exception ex)

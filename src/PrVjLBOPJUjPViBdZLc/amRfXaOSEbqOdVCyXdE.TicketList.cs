@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Filter values travel only through htParam as parameters, and only the fixed
                 // column texts are joined into the SQL. Results are always sorted newest first by
                 // TT.ADD_DATE, with the ORDER_BY marker appended after the sort.
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
                     "SELECT  TT.TICKET_ID, " +
                     "        " + dbFillOrderBy + "TICKET_USER_ID, " +
                     "        TICKET_USER_ASSIGNEE_ID, " +

@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The statement is assembled from the server-specific pieces, so one empty piece
                 // only drops its part of the text.
-                return DukF0k0rj1e("" +
+                return SelectTable("" +
 
                 TxnString + " id,ilkodu,adi,aciklama,seffaf" +
                 SortString + "" +

@@ -8,14 +8,14 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     /// <summary>
     /// Each public method copies a fixed set of keys from the caller's table into a new table and
-    /// passes it, with an endpoint name, to iL6F0tF0dqJ. Keys absent from the caller's table are
+    /// passes it, with an endpoint name, to ExecuteInt64. Keys absent from the caller's table are
     /// copied as null, because Hashtable's indexer returns null for a missing key rather than
     /// throwing.
     /// </summary>
     partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
-        /// Returns true once iL6F0tF0dqJ returns without throwing; any exception, including one
+        /// Returns true once ExecuteInt64 returns without throwing; any exception, including one
         /// from a null parameters table, is logged and turned into false, so callers never see the
         /// exception itself.
         /// </summary>
@@ -35,8 +35,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
                 // The true below only means this call did not throw; nothing returned by
-                // iL6F0tF0dqJ is inspected or handed back to the caller.
-                iL6F0tF0dqJ(function, data);
+                // ExecuteInt64 is inspected or handed back to the caller.
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["process_name"] = parameters["process_name"];
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["level_no"] = parameters["level_no"];
                 data["consignee_id"] = parameters["consignee_id"];
                 data["user_id"] = parameters["user_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -114,7 +114,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
 
                 return true;
             }
@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["storer_id"] = parameters["storer_id"];
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -181,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
 
                 return true;
             }
@@ -202,7 +202,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["storer_id"] = parameters["storer_id"];
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["storer_id"] = parameters["storer_id"];
                 data["facilty_id"] = parameters["facilty_id"];
                 data["wave_no"] = parameters["wave_no"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -249,7 +249,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["terminal_id"] = parameters["terminal_id"];
                 data["wave_no"] = parameters["wave_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
                 return true;
             }
             catch (Exception ex)
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 data["wave_no"] = parameters["wave_no"];
                 data["level_no"] = parameters["level_no"];
                 data["consignee_id"] = parameters["consignee_id"];
-                iL6F0tF0dqJ(function, data);
+                ExecuteInt64(function, data);
 
                 return true;
             }

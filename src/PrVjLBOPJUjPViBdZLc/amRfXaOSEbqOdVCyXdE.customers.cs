@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				conditions += " AND category_id IN (" + names + ")";
 			}
-			return DukF0k0rj1e("SELECT * FROM customers WHERE 1=1" + conditions + " ORDER BY id DESC", parameters);
+			return SelectTable("SELECT * FROM customers WHERE 1=1" + conditions + " ORDER BY id DESC", parameters);
 		}
 	}
 }

@@ -44,8 +44,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pMasterUrlAdi"] = htParams["pMasterUrlAdi"];
                 pm["pRunningUrl"] = htParams["pRunningUrl"];
                 pm["pUserNames"] = htParams["pUserNames"];
-                // The long returned by iL6F0tF0dqJ is passed straight back to the caller.
-                return (iL6F0tF0dqJ(strSQL, pm));
+                // The long returned by ExecuteInt64 is passed straight back to the caller.
+                return (ExecuteInt64(strSQL, pm));
             }
             catch (Exception getEr) 
             { 
@@ -74,14 +74,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pAppPath"] = htParams["pAppPath"];
                 pm["pAppTheme"] = htParams["pAppTheme"];
                 pm["pRootUrl"] = htParams["pRootUrl"];
-                // Jf3F0XKqBYA returns nothing; true means only that no exception was thrown.
-                Jf3F0XKqBYA(strSQL, pm);
+                // ExecuteSql returns nothing; true means only that no exception was thrown.
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530672144) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
-        /// Takes the same eight parameters as the update method but returns the result of iL6F0tF0dqJ
+        /// Takes the same eight parameters as the update method but returns the result of ExecuteInt64
         /// rather than true.
         /// </summary>
         public static long oD1BDZpf40(Hashtable htParams)
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pAppPath"] = htParams["pAppPath"];
                 pm["pAppTheme"] = htParams["pAppTheme"];
                 pm["pRootUrl"] = htParams["pRootUrl"];
-                return (iL6F0tF0dqJ(strSQL, pm));
+                return (ExecuteInt64(strSQL, pm));
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715395609) + getEr.Message.ToString(), 0); throw getEr; }
         }
@@ -116,7 +116,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pSilsoUrlId"] = htParams["pSilsoUrlId"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) 
@@ -141,7 +141,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pTopMenuEnabled"] = htParams["pTopMenuEnabled"];
                 pm["pLayPath"] = htParams["pLayPath"];
                 pm["pAppPath"] = htParams["pAppPath"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) 
@@ -159,7 +159,7 @@ namespace PrVjLBOPJUjPViBdZLc
             Hashtable htParams = new Hashtable();
             string strSQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255532);
             htParams["pUrlId"] = pUrlId;
-            return DukF0k0rj1e(strSQL, htParams);
+            return SelectTable(strSQL, htParams);
         }
         /// <summary>
         /// Deletes by id with its own fixed statement. An error is logged and turned into
@@ -171,7 +171,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable htParams = new Hashtable();
                 htParams["pUrlId"] = pUrlId;
-                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871217065), htParams);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871217065), htParams);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479484462) + getEr.Message.ToString(), 0); return false; }
@@ -190,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pColumnView"] = htParams["pColumnView"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847961281) + getEr.Message.ToString(), 0); throw getEr; }
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pUserNames"] = htParams["pUserNames"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944585094) + getEr.Message.ToString(), 0); throw getEr; }
@@ -228,7 +228,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pFrameState"] = htParams["pFrameState"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864405628) + getEr.Message.ToString(), 0); throw getEr; }
@@ -247,7 +247,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pWrntFileName"] = htParams["pWrntFileName"];
-                Jf3F0XKqBYA(strSQL, pm);
+                ExecuteSql(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110295502) + getEr.Message.ToString(), 0); throw getEr; }

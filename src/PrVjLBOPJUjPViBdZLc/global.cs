@@ -21,7 +21,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 hsh["@idUser"] = idUser;
                 hsh["@idCompany"] = idCompany;
                 hsh["@id"] = id;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)
@@ -39,7 +39,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 hsh["@idUser"] = idUser;
                 hsh["@idCompany"] = idCompany;
                 hsh["@id"] = id;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)
@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sbQuery = "DELETE FROM `orders_match_list` WHERE idUser=@idUser AND idCompany=@idCompany";
                 hsh["@idUser"] = idUser;
                 hsh["@idCompany"] = idCompany;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 hsh["@idUser"] = idUser;
                 hsh["@idCompany"] = idCompany;
                 hsh["@id"] = id;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sbQuery = "UPDATE `user_commition_setting` SET `isDel`=1,`stts`=0 WHERE `userName`= @userName AND `manName`= @manName";
                 hsh["@userName"] = userName;
                 hsh["@manName"] = manName;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)
@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string sbQuery = "UPDATE `user_commition_setting` SET `stts`=0 WHERE `userName`= @userName AND `manName`= @manName";
                 hsh["@userName"] = userName;
                 hsh["@manName"] = manName;
-                Jf3F0XKqBYA(sbQuery, hsh);
+                ExecuteSql(sbQuery, hsh);
                 return true;
             }
             catch (Exception E)

@@ -23,11 +23,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 // is reversed; with cascade, each child is reversed one by one instead.
                 if (cascade == false)
                 {
-                    Jf3F0XKqBYA(y4qEyDjTuTl(588564), parameters);
+                    ExecuteSql(y4qEyDjTuTl(588564), parameters);
                 }
                 else if (cascade == true)
                 {
-                    foreach (DataRow rw in DukF0k0rj1e(y4qEyDjTuTl(588658), parameters).Rows)
+                    foreach (DataRow rw in SelectTable(y4qEyDjTuTl(588658), parameters).Rows)
                     {
                         // Each child row is removed through the movement routine with syncProducts
                         // set to true, so every child's stock is reversed and reported before the
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // This delete runs in both branches, so the record itself is always removed once
                 // the linked rows are dealt with.
-                Jf3F0XKqBYA(y4qEyDjTuTl(588786), parameters);
+                ExecuteSql(y4qEyDjTuTl(588786), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(588900), parameters);
+                ExecuteSql(y4qEyDjTuTl(588900), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(589026), parameters);
+                ExecuteSql(y4qEyDjTuTl(589026), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -87,7 +87,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(589192), parameters);
+                ExecuteSql(y4qEyDjTuTl(589192), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(589340), parameters);
+                ExecuteSql(y4qEyDjTuTl(589340), parameters);
                 return true; ;
             }
             catch (Exception ex)
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 hstbl[y4qEyDjTuTl(518000)] = id;
                 // When no movement row matches the id, nothing is reversed or reported, but the
                 // row delete below still runs and the method still returns true.
-                DataTable dttm = DukF0k0rj1e(y4qEyDjTuTl(589488), hstbl);
+                DataTable dttm = SelectTable(y4qEyDjTuTl(589488), hstbl);
                 Hashtable b3;
                 if (dttm.Rows.Count > 0)
                 {
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 b3[y4qEyDjTuTl(518000)] = id;
                 // The movement's own row is deleted last, after the reversal has been computed
                 // from its stored amount; deleting it first would leave nothing to read.
-                Jf3F0XKqBYA(y4qEyDjTuTl(590018), b3);
+                ExecuteSql(y4qEyDjTuTl(590018), b3);
 
                 return true;
             }
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             Hashtable hstbl = new Hashtable();
             hstbl[y4qEyDjTuTl(48468)] = id;
-            DataTable dttmstokkarti = DukF0k0rj1e(query, hstbl);
+            DataTable dttmstokkarti = SelectTable(query, hstbl);
             if (dttmstokkarti.Rows.Count > 0)
             {
                 Hashtable degerler = new Hashtable();
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(590732), parameters);
+                ExecuteSql(y4qEyDjTuTl(590732), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable parameters = new Hashtable();
                 parameters[y4qEyDjTuTl(48468)] = id;
-                Jf3F0XKqBYA(y4qEyDjTuTl(590876), parameters);
+                ExecuteSql(y4qEyDjTuTl(590876), parameters);
                 return true;
             }
             catch (Exception ex)
@@ -228,7 +228,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string queryy = y4qEyDjTuTl(590976);
                 parameters[y4qEyDjTuTl(48468)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // This one also binds under its own key name, so any change to the query must keep
                 // that name.
                 parameters[y4qEyDjTuTl(591226)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -262,7 +262,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string queryy = y4qEyDjTuTl(591340);
                 parameters[y4qEyDjTuTl(48468)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // This statement binds its value under a different key from the sibling methods,
                 // so the key must match the query this method uses.
                 parameters[y4qEyDjTuTl(93600)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -296,7 +296,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string queryy = y4qEyDjTuTl(591612);
                 parameters[y4qEyDjTuTl(48468)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -312,7 +312,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string queryy = y4qEyDjTuTl(591752);
                 parameters[y4qEyDjTuTl(48468)] = value;
-                Jf3F0XKqBYA(queryy, parameters);
+                ExecuteSql(queryy, parameters);
                 return true;
             }
             catch (Exception ex)
@@ -323,11 +323,11 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static long Kaa1TP3RRj(Hashtable degerler, long itemID)
         {
-            return O4VF01MxgaD(degerler, y4qEyDjTuTl(486110), itemID);
+            return UpdateRow(degerler, y4qEyDjTuTl(486110), itemID);
         }
         public static long J9V1QU8PMh(Hashtable degerler, long itemID)
         {
-            return O4VF01MxgaD(degerler, y4qEyDjTuTl(1356), itemID);
+            return UpdateRow(degerler, y4qEyDjTuTl(1356), itemID);
         }
         public static void AYI1JSGhxW()
         {
@@ -336,7 +336,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 int siparisKontrol = 1;
                 string query = y4qEyDjTuTl(591900);
                 List<string> list = new List<string>();
-                DataTable dttmstokkarti = DukF0k0rj1e(query, new Hashtable());
+                DataTable dttmstokkarti = SelectTable(query, new Hashtable());
                 Hashtable hstbl = new Hashtable();
                 foreach (DataRow dtrw in dttmstokkarti.Rows)
                 {
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     siparisKontrol = 1;
                     Hashtable hstbl2 = new Hashtable();
                     hstbl2[y4qEyDjTuTl(428560)] = item3;
-                    DataTable dttmstokkarti2 = DukF0k0rj1e(y4qEyDjTuTl(591952), hstbl2);
+                    DataTable dttmstokkarti2 = SelectTable(y4qEyDjTuTl(591952), hstbl2);
                     // An item is orderable only when the looked-up value is present and above
                     // zero; a null or non-positive value sets the flag to 0.
                     if (dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)] == null || ixvivia.genel.intConvert(dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)].ToString()) <= 0)
@@ -369,13 +369,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     // overwritten on each pass.
                     hstbl[y4qEyDjTuTl(48468)] = item3;
                     hstbl[y4qEyDjTuTl(49516)] = siparisKontrol;
-                    Jf3F0XKqBYA(querySp3, hstbl);
+                    ExecuteSql(querySp3, hstbl);
                 }
                 string querySp4 = y4qEyDjTuTl(592450) + J7FLVcLiOT + y4qEyDjTuTl(408558);
                 // After the per-item pass, one final statement built around J7FLVcLiOT sets the
                 // flag to 1. It reuses the table, so the id key still holds the last item.
                 hstbl[y4qEyDjTuTl(49516)] = 1;
-                Jf3F0XKqBYA(querySp4, hstbl);
+                ExecuteSql(querySp4, hstbl);
             }
             catch (Exception ex)
             {

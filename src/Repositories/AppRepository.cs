@@ -142,14 +142,14 @@ namespace Repositories
                        // Only rows with sent = 2 and pac_id up to this id are affected, and only
                        // if they match at least one supplied field. They are set back to sent = 0
                        // and take the new values.
-                       Jf3F0XKqBYA("UPDATE cron_tw_send_orders SET sent = 0" + twSet + " WHERE (" + twc + ") and pac_id <= :product_id AND sent = 2", twParams);
+                       ExecuteSql("UPDATE cron_tw_send_orders SET sent = 0" + twSet + " WHERE (" + twc + ") and pac_id <= :product_id AND sent = 2", twParams);
                     }
 
 
                 }
 
                 // Only the keys not removed above reach this update.
-                return O4VF01MxgaD(data, "op_plugin_app_commerce_pac", id);
+                return UpdateRow(data, "op_plugin_app_commerce_pac", id);
             }
             catch (Exception e)
             {
@@ -198,7 +198,7 @@ namespace Repositories
                         inventoryParams["base_cost"] = Math.Round(priceValue, 4);
                         inventoryParams["product_id"] = product_id;
                         inventoryParams["product_option_value_id"] = product_option_value_id;
-                        Jf3F0XKqBYA("UPDATE tw_inventory SET sent = 0, sent_update = 0 WHERE sku = :product_id", inventoryParams);
+                        ExecuteSql("UPDATE tw_inventory SET sent = 0, sent_update = 0 WHERE sku = :product_id", inventoryParams);
                     }
 
                     Hashtable priceParams = new Hashtable();
@@ -214,7 +214,7 @@ namespace Repositories
                         Logging.LogHelper.writeLog(0, "", "updateProductPricesByProductIdPovIdStoreId: Invalid price name", "For product id", 1);
                         return;
                     }
-                    Jf3F0XKqBYA("UPDATE op_product_price_array SET " + column + "= :priceValue WHERE product_id = :product_id and product_option_value_id = :product_option_value_id and store_id = :store_id", priceParams);
+                    ExecuteSql("UPDATE op_product_price_array SET " + column + "= :priceValue WHERE product_id = :product_id and product_option_value_id = :product_option_value_id and store_id = :store_id", priceParams);
                     // In the logged query, the value appears under the price name rather than
                     // under the priceValue parameter name.
                     priceParams.Remove("priceValue");
@@ -267,7 +267,7 @@ namespace Repositories
                 quantityParams["product_id"] = product_id;
                 quantityParams["product_option_value_id"] = product_option_value_id;
                 quantityParams["store_id"] = store_id;
-                if (DukF0k0rj1e("SELECT * FROM op_product_to_store WHERE product_id = :product_id AND store_id = :store_id AND product_option_value_id = :product_option_value_id", quantityParams).Rows.Count == 0 && product_option_value_id > 0)
+                if (SelectTable("SELECT * FROM op_product_to_store WHERE product_id = :product_id AND store_id = :store_id AND product_option_value_id = :product_option_value_id", quantityParams).Rows.Count == 0 && product_option_value_id > 0)
                 {
                     Logging.LogHelper.writeLog(0, "", "Store dosen't not exist ", "For product_id", 1);
                 }

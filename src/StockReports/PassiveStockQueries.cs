@@ -197,7 +197,7 @@ namespace StockReports
                             ";
                 // The appended text holds the WHERE, ORDER BY and LIMIT clauses and must come
                 // after the joins.
-                return DukF0k0rj1e(sql + wheresql + " ", prms1);
+                return SelectTable(sql + wheresql + " ", prms1);
             }
             catch (Exception ex)
             {

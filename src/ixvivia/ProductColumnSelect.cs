@@ -21,7 +21,7 @@ namespace ixvivia
             List<ComboBoxItemEx> li = new List<ComboBoxItemEx>();
             Hashtable parametre = new Hashtable();
             parametre["table"] = "Products";
-            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
                 "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @table ORDER BY ORDINAL_POSITION", parametre).Rows)
             {
                 string column = dr["COLUMN_NAME"].ToString();
@@ -34,19 +34,19 @@ namespace ixvivia
 
         public static long CreateTable(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, table);
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.InsertRow(values, table);
         }
 
         public static long UpdateTable(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(values, "ID", id, table);
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.UpdateRowsByKey(values, "ID", id, table);
         }
 
         public static void deleteTable(long id)
         {
             Hashtable parametre = new Hashtable();
             parametre["ID"] = id;
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM " + table + " WHERE ID = @ID", parametre);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql("DELETE FROM " + table + " WHERE ID = @ID", parametre);
         }
     }
 }

@@ -256,7 +256,7 @@ namespace ixvivia
                 // The parts are concatenated in a fixed order: columns, the day column, the table
                 // and optional hint, then the WHERE/ORDER/OFFSET text. All user-supplied values in
                 // that text go through parametreler.
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
             }
             catch (Exception hata)
             {
@@ -272,7 +272,7 @@ namespace ixvivia
         /// </summary>
         static DataTable siparis_zamanlariGetir()
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"select distinct isnull(convert(varchar(10), siparis_tra.siparis_tarihi, 120), '') siparis_tarihi, isnull(convert(varchar(10), siparis_tra.siparis_zamani, 120), '') siparis_zamani from siparis_tra", new Hashtable());
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(@"select distinct isnull(convert(varchar(10), siparis_tra.siparis_tarihi, 120), '') siparis_tarihi, isnull(convert(varchar(10), siparis_tra.siparis_zamani, 120), '') siparis_zamani from siparis_tra", new Hashtable());
         }
     }
 }

@@ -43,7 +43,7 @@ namespace ixvivia
             // in order.
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql,parameters);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sql,parameters);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

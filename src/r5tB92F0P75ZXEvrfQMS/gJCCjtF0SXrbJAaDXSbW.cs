@@ -17,12 +17,12 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// The kind of database the server runs. Derived classes compare it with a name to pick
         /// one of two variants of a query; empty until something sets it.
         /// </summary>
-        public static string ivfF0REuIho = "";
+        public static string DatabaseKind = "";
 
         /// <summary>
         /// Runs a query and returns its rows.
         /// </summary>
-        public static DataTable DukF0k0rj1e(string sql, Hashtable parameters)
+        public static DataTable SelectTable(string sql, Hashtable parameters)
         {
             return RemoteService.ServiceClient.ExecSql(sql, parameters);
         }
@@ -30,7 +30,7 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// <summary>
         /// Runs a statement or stored procedure. The server's answer is not passed on.
         /// </summary>
-        public static void Jf3F0XKqBYA(string sql, Hashtable parameters)
+        public static void ExecuteSql(string sql, Hashtable parameters)
         {
             RemoteService.ServiceClient.ExecInt64(sql, parameters);
         }
@@ -38,7 +38,7 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// <summary>
         /// Runs a statement or stored procedure and returns the number the server answers with.
         /// </summary>
-        public static long iL6F0tF0dqJ(string sql, Hashtable parameters)
+        public static long ExecuteInt64(string sql, Hashtable parameters)
         {
             return RemoteService.ServiceClient.ExecInt64(sql, parameters);
         }
@@ -47,7 +47,7 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// Inserts one row into table. Every key of values is a column, sent as the parameter
         /// @key. Returns what the server answers for the insert, the new row's id.
         /// </summary>
-        public static long uyMF06s7Dev(Hashtable values, string table)
+        public static long InsertRow(Hashtable values, string table)
         {
             Hashtable parameters = new Hashtable();
             string columns = "";
@@ -71,7 +71,7 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// <summary>
         /// Updates the row of table whose id column equals id. Every key of values but id is set.
         /// </summary>
-        public static long O4VF01MxgaD(Hashtable values, string table, long id)
+        public static long UpdateRow(Hashtable values, string table, long id)
         {
             return UpdateByKey(values, table, "id", id);
         }
@@ -80,15 +80,15 @@ namespace r5tB92F0P75ZXEvrfQMS
         /// Updates the rows of table whose key column equals id. Every key of values but key is
         /// set.
         /// </summary>
-        public static long ycIF0iZTEVX(Hashtable values, string key, long id, string table)
+        public static long UpdateRowsByKey(Hashtable values, string key, long id, string table)
         {
             return UpdateByKey(values, table, key, id);
         }
 
         /// <summary>
-        /// Same as ycIF0iZTEVX for a key whose value is text. Returns nothing.
+        /// Same as UpdateRowsByKey for a key whose value is text. Returns nothing.
         /// </summary>
-        public static void H5AF0ZVyCTx(Hashtable values, string key, string value, string table)
+        public static void UpdateRowsByTextKey(Hashtable values, string key, string value, string table)
         {
             UpdateByKey(values, table, key, value);
         }

@@ -157,7 +157,7 @@ namespace report_service
                     qrystr = " where " + qrystr;
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from " + Constant.DBTable_Enroll + qrystr, plist);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable("select * from " + Constant.DBTable_Enroll + qrystr, plist);
 
             }
             catch (Exception ex)

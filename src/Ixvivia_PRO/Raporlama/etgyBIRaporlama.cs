@@ -19,97 +19,97 @@ namespace Ixvivia_PRO.Raporlama
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitSubeP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitSubeP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitFirmaP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitFirmaP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitFirmaP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitPerakendeP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitPerakendeP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitPerakendeP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitPlasiyerP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitPlasiyerP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitPlasiyerP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitPosP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitPosP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitPosP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitUserP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitUserP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitUserP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static int GetLimitProFirmaP()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return int.Parse(DukF0k0rj1e("Select numara1 from Limitler where tanimi='limitProFirmaP'", sql_parameters).Rows[0]["numara1"].ToString());
+            return int.Parse(SelectTable("Select numara1 from Limitler where tanimi='limitProFirmaP'", sql_parameters).Rows[0]["numara1"].ToString());
         }
 
         public static DataTable GetSubeSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_subeSayilari", sql_parameters);
+            return SelectTable("Select * from view_subeSayilari", sql_parameters);
         }
         public static DataTable GetFirmaSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_firmaSayilari", sql_parameters);
+            return SelectTable("Select * from view_firmaSayilari", sql_parameters);
         }
 
         public static DataTable GetPerNumaraSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_perNumaraSayilari", sql_parameters);
+            return SelectTable("Select * from view_perNumaraSayilari", sql_parameters);
         }
 
         public static DataTable GetSmsSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_smsSayilari", sql_parameters);
+            return SelectTable("Select * from view_smsSayilari", sql_parameters);
         }
 
         public static DataTable GetPlasiyerSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_plasiyerSayilari", sql_parameters);
+            return SelectTable("Select * from view_plasiyerSayilari", sql_parameters);
         }
 
         public static DataTable GetServiceSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_serviceSayilari", sql_parameters);
+            return SelectTable("Select * from view_serviceSayilari", sql_parameters);
         }
 
         public static DataTable GetPerSayilari()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_perSayilari", sql_parameters);
+            return SelectTable("Select * from view_perSayilari", sql_parameters);
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@userId", _id);
 
-                return DukF0k0rj1e(sql, sql_parameters);
+                return SelectTable(sql, sql_parameters);
             }
             catch (Exception ex)
             {
@@ -148,7 +148,7 @@ namespace Ixvivia_PRO.Raporlama
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_subeLimitBilgi", sql_parameters);
+            return SelectTable("Select * from view_subeLimitBilgi", sql_parameters);
         }
 
         public static DataTable GetFirmaLimitBilgi(int _id)
@@ -159,7 +159,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@userId", _id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetPerLimitBilgi(int _id)
@@ -170,7 +170,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@userId", _id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetPlasiyerLimitBilgi(int _id)
@@ -181,14 +181,14 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@userId", _id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetServiceLimitBilgi()
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            return DukF0k0rj1e("Select * from view_serviceLimitBilgi", sql_parameters);
+            return SelectTable("Select * from view_serviceLimitBilgi", sql_parameters);
         }
 
         public static bool UpdateFirmaAdi(string firmaAdi, int _id)
@@ -201,7 +201,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            DukF0k0rj1e(sql, sql_parameters);
+            SelectTable(sql, sql_parameters);
 
             return true;
         }
@@ -216,7 +216,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            DukF0k0rj1e(sql, sql_parameters);
+            SelectTable(sql, sql_parameters);
 
             return true;
         }
@@ -231,7 +231,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            DukF0k0rj1e(sql, sql_parameters);
+            SelectTable(sql, sql_parameters);
 
             return true;
         }
@@ -246,7 +246,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            DukF0k0rj1e(sql, sql_parameters);
+            SelectTable(sql, sql_parameters);
 
             return true;
         }
@@ -259,7 +259,7 @@ namespace Ixvivia_PRO.Raporlama
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            DukF0k0rj1e("Update Limitler set dataNumara=(Select COUNT(etgyFirmalar.id) From etgyFirmalar)", sql_parameters);
+            SelectTable("Update Limitler set dataNumara=(Select COUNT(etgyFirmalar.id) From etgyFirmalar)", sql_parameters);
 
             return true;
         }
@@ -278,7 +278,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -298,7 +298,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -317,7 +317,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -341,7 +341,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -355,7 +355,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -377,7 +377,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@durumu", durumu);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -394,7 +394,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            Jf3F0XKqBYA(sql, sql_parameters);
+            ExecuteSql(sql, sql_parameters);
 
             return true;
         }
@@ -411,7 +411,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@_time", _time);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@firmaAdi", firmaAdi);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return DukF0k0rj1e(sql, sql_parameters);
+                return SelectTable(sql, sql_parameters);
             });
         }
 
@@ -455,7 +455,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -471,7 +471,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return DukF0k0rj1e(sql, sql_parameters);
+                return SelectTable(sql, sql_parameters);
             });
         }
 
@@ -483,7 +483,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -499,7 +499,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return DukF0k0rj1e(sql, sql_parameters);
+                return SelectTable(sql, sql_parameters);
             });
         }
 
@@ -511,7 +511,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
 
@@ -523,7 +523,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@firmaAdi", numara);
 
-                return DukF0k0rj1e(sql, sql_parameters);
+                return SelectTable(sql, sql_parameters);
             });
         }
 
@@ -581,7 +581,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@firmaAdi", firmaAdi);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         /// <summary>
@@ -596,7 +596,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@firmaAdi", aranan);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetFirmaByFirmaAdi(long firmaAdi)
@@ -607,7 +607,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@firmaAdi", firmaAdi);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetTurboUserLimit(long _id)
@@ -618,7 +618,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", _id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetPosKullaniciKaydi(long id)
@@ -629,7 +629,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetDeviceRegister(long id)
@@ -640,7 +640,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
 
         public static DataTable GetFileRegister(long id)
@@ -651,7 +651,7 @@ namespace Ixvivia_PRO.Raporlama
 
             sql_parameters.Add("@id", id);
 
-            return DukF0k0rj1e(sql, sql_parameters);
+            return SelectTable(sql, sql_parameters);
         }
     }
 }

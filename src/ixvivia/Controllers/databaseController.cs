@@ -18,7 +18,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124831388);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022332364)] = a;
-            DataTable result = DukF0k0rj1e(sql, parameters);
+            DataTable result = SelectTable(sql, parameters);
             if (result.Rows.Count > 0)
             {
                 rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)].ToString();
@@ -49,7 +49,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619183531);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970628099)] = a;
-            DataTable result = DukF0k0rj1e(sql, parameters);
+            DataTable result = SelectTable(sql, parameters);
             if (result.Rows.Count > 0)
             {
                 rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709102276)].ToString();
@@ -65,7 +65,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568854942);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336798)] = a;
-            DataTable result = DukF0k0rj1e(sql, parameters);
+            DataTable result = SelectTable(sql, parameters);
             if (result.Rows.Count > 0)
             {
                 rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString();
@@ -81,7 +81,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619183193);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438906)] = a;
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
         /// <summary>
         /// Builds one item per row in query order; an empty result gives an empty list, not null.
@@ -91,7 +91,7 @@ namespace ixvivia.Controllers
             List<ixvivia.ComboBoxItemEx> result = new List<ixvivia.ComboBoxItemEx>();
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566757878);
             Hashtable parameters = new Hashtable();
-            DataTable data = DukF0k0rj1e(sql, parameters);
+            DataTable data = SelectTable(sql, parameters);
             foreach (DataRow dr in data.Rows)
             {
                 result.Add(new ixvivia.ComboBoxItemEx(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428)].ToString(), dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146634613)].ToString()));
@@ -102,7 +102,7 @@ namespace ixvivia.Controllers
         {
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702348040);
             Hashtable parameters = new Hashtable();
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
         /// <summary>
         /// A fixed list that is rebuilt on every call. It does not read the database, so changes to
@@ -129,14 +129,14 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823140168);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458966423)] = a;
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
         /// <summary>
         /// Runs without parameters and returns every row the query selects.
         /// </summary>
         public static DataTable getAllRows()
         {
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799213258), new Hashtable());
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799213258), new Hashtable());
         }
         /// <summary>
         /// Returns the raw table for the key; it may be empty, and errors are not caught.
@@ -146,7 +146,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155696400);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864201388)] = a;
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
         /// <summary>
         /// Returns the first matching row's value, or an empty string when nothing matches or the
@@ -161,7 +161,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1205911489);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589545031)] = kod;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437703)].ToString();
@@ -191,7 +191,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96737565);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146683341)] = AccountNo;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997465074)].ToString();
@@ -219,7 +219,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982151008);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)] = id;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214573276)].ToString();
@@ -246,7 +246,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517541838);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119052)] = productId;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26193427)].ToString();
@@ -264,7 +264,7 @@ namespace ixvivia.Controllers
         }
         public static DataTable getAllRows2()
         {
-            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347621955), new Hashtable());
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347621955), new Hashtable());
         }
         /// <summary>
         /// Returns the raw table for KodYolcu; it may be empty, and errors are not caught.
@@ -274,7 +274,7 @@ namespace ixvivia.Controllers
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116272823);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699817290)] = KodYolcu;
-            return DukF0k0rj1e(sql, parameters);
+            return SelectTable(sql, parameters);
         }
         /// <summary>
         /// Same contract as getValueByCode, with its own query and column.
@@ -287,7 +287,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789165420);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847786085)] = kod;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033)].ToString();
@@ -314,7 +314,7 @@ namespace ixvivia.Controllers
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609949666);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669228734)] = stokKodu;
-                data = DukF0k0rj1e(sql, parameters);
+                data = SelectTable(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
                     return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620846378)].ToString();
@@ -343,12 +343,12 @@ namespace ixvivia.Controllers
                 // A start entry and an end entry are written through the error log. The end entry
                 // appears only when the whole loop finishes.
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530955314), 0, null);
-                foreach (DataRow dr in DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177266812), new Hashtable()).Rows)
+                foreach (DataRow dr in SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177266812), new Hashtable()).Rows)
                 {
                     string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997470096);
                     Hashtable parameters = new Hashtable();
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758394)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105935683)].ToString();
-                    DataTable data = DukF0k0rj1e(sql, parameters);
+                    DataTable data = SelectTable(sql, parameters);
                     // Staging rows with no matching product are skipped without any log entry.
                     if (data.Rows.Count > 0)
                     {
@@ -388,7 +388,7 @@ namespace ixvivia.Controllers
         /// </summary>
         static long updateProduct(Hashtable values, long id)
         {
-            return O4VF01MxgaD(values, "products", id);
+            return UpdateRow(values, "products", id);
         }
     }
 }

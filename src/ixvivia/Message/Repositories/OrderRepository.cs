@@ -30,7 +30,7 @@ namespace ixvivia.Message.Repositories
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864273656)] = firm_period_id;
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354847074)] = firm_id;
 				// History is logged only after this statement succeeds; a failing update skips it.
-				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996378733), hashtable);
+				ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996378733), hashtable);
 				// When a history table is given, the caller's table is filled, logged and the
 				// method returns, so the host-user record below is never built.
 				if (history != null)
@@ -65,7 +65,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934475945), chal_id);
+				return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934475945), chal_id);
 			}
 			catch (Exception ex)
 			{
@@ -78,7 +78,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996493433), chal_id);
+				return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996493433), chal_id);
 			}
 			catch (Exception ex)
 			{
@@ -117,9 +117,9 @@ namespace ixvivia.Message.Repositories
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98687846)] = ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702137036)].ToString();
 					// This statement runs before Update, and it is not undone if Update then
 					// fails. Values go in as parameters, not into the concatenated text.
-					Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52143460) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214102063), hashtable);
+					ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52143460) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214102063), hashtable);
 				}
-				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110235980), chal_id);
+				return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110235980), chal_id);
 			}
 			catch (Exception ex)
 			{
@@ -132,7 +132,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return ycIF0iZTEVX(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799590268), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39684656));
+				return UpdateRowsByKey(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799590268), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39684656));
 			}
 			catch (Exception ex)
 			{
@@ -145,7 +145,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540136161), chal_id);
+				return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540136161), chal_id);
 			}
 			catch (Exception ex)
 			{
@@ -160,7 +160,7 @@ namespace ixvivia.Message.Repositories
 			{
 				// Update's result is discarded and chal_id is returned unchanged, as in SaveEntry
 				// and SaveDetail.
-				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934473501), chal_id);
+				UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934473501), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
@@ -174,7 +174,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848414607), chal_id);
+				UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848414607), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
@@ -194,7 +194,7 @@ namespace ixvivia.Message.Repositories
 				Hashtable hashtable = new Hashtable();
 				string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146513499);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870995773)] = branch_id;
-				Jf3F0XKqBYA(commandText, hashtable);
+				ExecuteSql(commandText, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -208,7 +208,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382166426), chal_id);
+				UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382166426), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
@@ -222,7 +222,7 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530112));
+				return InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530112));
 			}
 			catch (Exception ex)
 			{
@@ -233,49 +233,49 @@ namespace ixvivia.Message.Repositories
 
 		public static long UpdateMapping(Hashtable ht, long chal_id)
 		{
-			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481089048), chal_id);
+			return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481089048), chal_id);
 		}
 
 		public static long UpdateLink(Hashtable ht, long chal_id)
 		{
-			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540130360), chal_id);
+			return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540130360), chal_id);
 		}
 
 		public static long UpdateOption(Hashtable ht, long chal_id)
 		{
-			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1789451), chal_id);
+			return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1789451), chal_id);
 		}
 
 		public static long UpdateStatus(Hashtable ht, long chal_id)
 		{
-			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105354314), chal_id);
+			return UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105354314), chal_id);
 		}
 
 		public static long InsertMapping(Hashtable ht)
 		{
-			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381765526));
+			return InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381765526));
 		}
 
 		public static long InsertLink(Hashtable ht)
 		{
-			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491920715));
+			return InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491920715));
 		}
 
 		public static long InsertOption(Hashtable ht)
 		{
-			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25682403));
+			return InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25682403));
 		}
 
 		public static long InsertStatus(Hashtable ht)
 		{
-			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583621176));
+			return InsertRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583621176));
 		}
 
 		public static long UpdateOrder(Hashtable ht, long chal_id)
 		{
 			// The timestamp is written into the caller's table, so ht changes for the caller too.
 			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 824035874)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367530231));
-			long result = O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645797537), chal_id);
+			long result = UpdateRow(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645797537), chal_id);
 			// Queued only when ERP sync is enabled and both field checks pass. Queuing happens
 			// after Update returns, so if Update throws, nothing is queued.
 			if ((ixvivia.ErpSettings.enable && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571800706)] != null)) && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953261236)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934941997)))
@@ -287,7 +287,7 @@ namespace ixvivia.Message.Repositories
 
 		public static long UpdateOrderLine(Hashtable ht, long chal_id)
 		{
-			return ycIF0iZTEVX(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700359400), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339949353));
+			return UpdateRowsByKey(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700359400), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339949353));
 		}
 
 		public static bool RecalculateOrder(long branch_id)
@@ -313,7 +313,7 @@ namespace ixvivia.Message.Repositories
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51565868)] = branch_id;
 				// With no rows the loop is skipped, and the order is still written with zero
 				// totals and a line count of zero.
-				foreach (DataRow dataRow in DukF0k0rj1e(commandText, hashtable).Rows)
+				foreach (DataRow dataRow in SelectTable(commandText, hashtable).Rows)
 				{
 					// Quantity and the rate are rounded to four places before use.
 					quantity = global::System.Math.Round(ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
