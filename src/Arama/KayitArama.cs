@@ -12,7 +12,7 @@ namespace Arama
             {
                 string kosul = "";
                 string veyaKosul = "";
-                Hashtable parametre = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filtre, out kosul, out veyaKosul);
+                Hashtable parametre = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(filtre, out kosul, out veyaKosul);
                 if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105681828)] != null)
                 {
                     if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125227798)].ToString() ==

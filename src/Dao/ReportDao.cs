@@ -22,7 +22,7 @@ namespace Dao
                 // FiltreHazirla fills _where and _order and returns the parameter collection that
                 // every later step adds to. The SQL text and this collection must stay in step, so
                 // every @name written below needs a matching p entry.
-                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(kriterler, out _where, out _order);
 
 
                 // A non-empty YurticiFatura adds the barcode to the ordering. Its value is bound
@@ -280,7 +280,7 @@ namespace Dao
 
                 // Same contract as in FaturaUrunRaporu: the returned collection holds the
                 // parameters for every @name the SQL text uses.
-                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(kriterler, out _where, out _order);
 
 
                 // Barcode ordering, with the value bound as a %...% pattern.

@@ -6,7 +6,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
-		/// Holds the shared options read by the checks below. It must be assigned before F4LdNXUGqm
+		/// Holds the shared options read by the checks below. It must be assigned before GetEnabledChannelNames
 		/// runs, because the method indexes it directly and never tests it for null.
 		/// </summary>
 
@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// depend on position rely on this order. When nothing is enabled, the result is an empty
 		/// list, never null.
 		/// </summary>
-		public static List<string> F4LdNXUGqm()
+		public static List<string> GetEnabledChannelNames()
 		{
 			// A new list is built on every call, so callers may change it without affecting later
 			// results.

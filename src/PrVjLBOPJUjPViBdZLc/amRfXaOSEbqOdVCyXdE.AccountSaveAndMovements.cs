@@ -443,7 +443,7 @@ namespace PrVjLBOPJUjPViBdZLc
             logBilgi["islemTipi"] = "cariHareketMikroFaturaID";
 
             // Hashtable.Clone is shallow; the removals affect only the copy, so the large lists
-            // and images are left out of the log but still passed to eADvVm7mHf.
+            // and images are left out of the log but still passed to UpdateProductRow.
             System.Collections.Hashtable kopya = (System.Collections.Hashtable)parametreler.Clone();
 
             kopya.Remove("isemriNumarasi");
@@ -458,10 +458,10 @@ namespace PrVjLBOPJUjPViBdZLc
             logBilgi["jsonString"] = Newtonsoft.Json.JsonConvert.SerializeObject(kopya, Newtonsoft.Json.Formatting.None);
 
 
-            // Logging runs before the record call, so an entry exists even if eADvVm7mHf throws.
+            // Logging runs before the record call, so an entry exists even if UpdateProductRow throws.
             Logging.LogHelper.logIdExists(hareketId, logBilgi);
 
-            return eADvVm7mHf(parametreler, hareketId);
+            return UpdateProductRow(parametreler, hareketId);
 
         }
     }

@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The helper returns the value table and may already seed filter and extraFilter
                 // through its out parameters. Every later block appends to what it produced, so
                 // the conditions built here come after the helper's own.
-                Hashtable fields = DLJO4HmFpu(form, out filter, out extraFilter);
+                Hashtable fields = BuildFilterWhere(form, out filter, out extraFilter);
 
 
                 // The end value is looked at only when a start value is present. A value of "0" in

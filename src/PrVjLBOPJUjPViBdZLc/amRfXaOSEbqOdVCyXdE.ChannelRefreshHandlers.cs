@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                DataRow row = YeBglB0haU(1L).Rows[0];
+                DataRow row = GetStoreTemplate(1L).Rows[0];
                 Hashtable ht = new Hashtable();
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479002986), 15);
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26431416), ixvivia.genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39015982)].ToString()));

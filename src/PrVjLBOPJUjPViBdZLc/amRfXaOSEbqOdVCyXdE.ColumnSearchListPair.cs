@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string text = string.Empty;
 				string text2 = string.Empty;
-				Hashtable hashtable = DLJO4HmFpu(criteria, out text2, out text);
+				Hashtable hashtable = BuildFilterWhere(criteria, out text2, out text);
 				if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116257847)] != null)
 				{
 					if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766692865)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516796176))
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string text = string.Empty;
 				string text2 = string.Empty;
-				Hashtable hashtable = DLJO4HmFpu(criteria, out text2, out text);
+				Hashtable hashtable = BuildFilterWhere(criteria, out text2, out text);
 				if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530964550)] != null)
 				{
 					if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155706850)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872338772))

@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string conditions = System.String.Empty ,
                 filter = System.String.Empty;
 
-                System.Collections.Hashtable parameters = DLJO4HmFpu(criteria, out filter, out conditions);
+                System.Collections.Hashtable parameters = BuildFilterWhere(criteria, out filter, out conditions);
 
                 if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646361236)] != null && criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105734716)].ToString() != "")
                 {

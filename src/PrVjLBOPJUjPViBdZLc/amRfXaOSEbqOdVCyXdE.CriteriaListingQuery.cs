@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string conditions = "";
                 string searchConditions = "";
 
-                Hashtable parameters = DLJO4HmFpu(criteria, out conditions, out searchConditions);
+                Hashtable parameters = BuildFilterWhere(criteria, out conditions, out searchConditions);
 
                 // The status flag is checked only for null, so any non-null value selects one of
                 // the two conditions: one value picks the first, everything else the second.

@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string subFilter = string.Empty;
 				string filter = string.Empty;
-				Hashtable parameters = DLJO4HmFpu(criteria, out filter, out subFilter);
+				Hashtable parameters = BuildFilterWhere(criteria, out filter, out subFilter);
 				if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080718103)] != null)
 				{
 					if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459477841)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379081176))

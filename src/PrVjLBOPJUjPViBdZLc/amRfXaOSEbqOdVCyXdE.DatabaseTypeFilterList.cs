@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				new DataTable();
 				string conditions = "";
 				string extraConditions = "";
-				Hashtable queryParameters = DLJO4HmFpu(filters, out conditions, out extraConditions);
+				Hashtable queryParameters = BuildFilterWhere(filters, out conditions, out extraConditions);
 				if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236795137)] != null)
 				{
 					if (conditions != "")

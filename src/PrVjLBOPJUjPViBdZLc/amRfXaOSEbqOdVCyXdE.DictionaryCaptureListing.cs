@@ -22,10 +22,10 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string searchCondition = string.Empty;
                 string condition = string.Empty;
-                // DLJO4HmFpu seeds both the exact-match condition and the free-text
+                // BuildFilterWhere seeds both the exact-match condition and the free-text
                 // searchCondition along with the parameter table, so every clause added below has
                 // to extend these values instead of replacing them.
-                Hashtable htparams = DLJO4HmFpu(rfq, out condition, out searchCondition);
+                Hashtable htparams = BuildFilterWhere(rfq, out condition, out searchCondition);
 
                 // Without an "appmode" entry no capture-type filter is added and both dictionary
                 // and non-dictionary rows are listed. Any value other than "dictionary" excludes
@@ -215,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string searchCondition = string.Empty;
                 string condition = string.Empty;
-                Hashtable htparams = DLJO4HmFpu(rfq, out condition, out searchCondition);
+                Hashtable htparams = BuildFilterWhere(rfq, out condition, out searchCondition);
 
                 if (rfq["appmode"] != null)
                 {

@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string text = string.Empty;
                 string text2 = string.Empty;
-                Hashtable hashtable = DLJO4HmFpu(a, out text2, out text);
+                Hashtable hashtable = BuildFilterWhere(a, out text2, out text);
                 if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)] != null && a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)].ToString() != "")
                 {
                     if (text2 != "")

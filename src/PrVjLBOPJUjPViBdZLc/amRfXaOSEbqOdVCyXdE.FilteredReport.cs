@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 string p14 = System.String.Empty;
 
-                System.Collections.Hashtable p1 = DLJO4HmFpu(p, out p14, out p10);
+                System.Collections.Hashtable p1 = BuildFilterWhere(p, out p14, out p10);
 
                 if (p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042872981)] != null)
                 {

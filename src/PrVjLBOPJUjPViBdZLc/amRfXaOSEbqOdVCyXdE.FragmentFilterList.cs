@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
         DataTable dataTable = new DataTable();
         string str1 = string.Empty;
         string str2 = string.Empty;
-        Hashtable hashtable = amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filters, out str1, out str2);
+        Hashtable hashtable = amRfXaOSEbqOdVCyXdE.BuildFilterWhere(filters, out str1, out str2);
         if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25886851)] != null && filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935200031)].ToString() != "")
         {
           if (str2 != "")

@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 try
                 {
-                    DataRow dr = YeBglB0haU(1L).Rows[0];
+                    DataRow dr = GetStoreTemplate(1L).Rows[0];
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267644)] = id;
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996675126)] = 15;
@@ -150,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 try
                 {
-                    DataRow dr = YeBglB0haU(1L).Rows[0];
+                    DataRow dr = GetStoreTemplate(1L).Rows[0];
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1103046137)] = value;
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924838248)] = 15;

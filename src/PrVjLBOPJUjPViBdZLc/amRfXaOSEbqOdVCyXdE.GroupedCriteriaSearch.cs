@@ -22,9 +22,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 string searchConditions = string.Empty;
                 string conditions = string.Empty;
 
-                // DLJO4HmFpu may already have filled both condition strings, so every later append
+                // BuildFilterWhere may already have filled both condition strings, so every later append
                 // checks for existing text before adding a separator.
-                Hashtable parameters = DLJO4HmFpu(criteria, out conditions, out searchConditions);
+                Hashtable parameters = BuildFilterWhere(criteria, out conditions, out searchConditions);
 
                 // Each criterion is skipped when its key is absent or maps to null. Because the
                 // null check comes first, ToString below is never called on a missing entry.

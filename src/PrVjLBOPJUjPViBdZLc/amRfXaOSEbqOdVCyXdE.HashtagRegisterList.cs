@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The two out strings start the clause lists. text2 gets the filters applied
                 // directly, and text gets the search and tag clauses that are added at the end.
                 // The returned table holds the values for every ? placeholder.
-                Hashtable hashtable = DLJO4HmFpu(filter, out text2, out text);
+                Hashtable hashtable = BuildFilterWhere(filter, out text2, out text);
                 if (filter["search"] != null && filter["search"].ToString() != "")
                 {
                     if (text != "")

@@ -75,7 +75,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 env["Miktar"] = count; env["KullanilanMiktar"] = usedAmount;
                 // Cost, optional standard cost, count and used amount go out together in one
                 // hashtable for this inventoryId.
-                A6MvmL4Zog(env, inventoryId);
+                UpdateOrderRow(env, inventoryId);
                 return true;
             }
             catch (Exception exception)
@@ -117,7 +117,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The same Ayar1 rule applies as in the order-based method: MaliyetStn changes
                 // only when the setting is "1".
                 if (df4LW5Tg1c["Ayar1"].ToString() == "1") { env["MaliyetStn"] = standardCost; }
-                A6MvmL4Zog(env, inventoryId);
+                UpdateOrderRow(env, inventoryId);
                 return true;
             }
             catch (Exception exception)

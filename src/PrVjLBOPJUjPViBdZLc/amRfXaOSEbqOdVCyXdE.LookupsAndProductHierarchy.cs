@@ -127,9 +127,9 @@ namespace PrVjLBOPJUjPViBdZLc{
         }
 
         public static Task<System.Data.DataTable> GetProductAsync(long productId){
-            amRfXaOSEbqOdVCyXdE.EbL6qCEKSTw48YeZ8K2r state = new amRfXaOSEbqOdVCyXdE.EbL6qCEKSTw48YeZ8K2r();
+            amRfXaOSEbqOdVCyXdE.GetDetailsByIdState state = new amRfXaOSEbqOdVCyXdE.GetDetailsByIdState();
             state.product_id = productId;
-            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.iKDEKPDA6KS));
+            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.CallGetDetailsById));
         }
 
         public static System.Data.DataTable GetProductData(long productId){
@@ -140,9 +140,9 @@ namespace PrVjLBOPJUjPViBdZLc{
         }
 
         public static Task<System.Data.DataTable> GetProductDataAsync(long productId){
-            amRfXaOSEbqOdVCyXdE.SyIhrNEKBKKgpp0wXbjy state = new amRfXaOSEbqOdVCyXdE.SyIhrNEKBKKgpp0wXbjy();
+            amRfXaOSEbqOdVCyXdE.GetProductDataState state = new amRfXaOSEbqOdVCyXdE.GetProductDataState();
             state.product_id = productId;
-            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.SnFEKkndGLv));
+            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.CallGetProductData));
         }
 
         public static System.Data.DataTable GetProductHierarchy(long productId){
@@ -195,9 +195,9 @@ namespace PrVjLBOPJUjPViBdZLc{
         }
 
         public static Task<System.Data.DataTable> GetProductHierarchyAsync(long productId){
-            amRfXaOSEbqOdVCyXdE.pwYtp3EK3TADQ2PhcKFQ state = new amRfXaOSEbqOdVCyXdE.pwYtp3EK3TADQ2PhcKFQ();
+            amRfXaOSEbqOdVCyXdE.GetProductHierarchyState state = new amRfXaOSEbqOdVCyXdE.GetProductHierarchyState();
             state.product_id = productId;
-            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.H4iEKXpb8er));
+            return System.Threading.Tasks.Task.Run<System.Data.DataTable>(new System.Func<System.Data.DataTable>(state.CallGetProductHierarchy));
         }
     }
 }

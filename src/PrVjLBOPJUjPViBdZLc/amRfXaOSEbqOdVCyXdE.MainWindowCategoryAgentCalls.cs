@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Writes values to the needion listing row of this product (needionMain sets stok_adet to 0
-        /// beside eADvVm7mHf on the product row). Its slot (a-l) lies in the run a5…a1 that stands
+        /// beside UpdateProductRow on the product row). Its slot (a-l) lies in the run a5…a1 that stands
         /// in no part of this class (the channel-table writers of .133 start at a-Z): asked of the
         /// agent under its own name.
         /// </summary>

@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string paramName = string.Empty;
 				string filter = string.Empty;
-				Hashtable parameters = amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filters, out filter, out paramName);
+				Hashtable parameters = amRfXaOSEbqOdVCyXdE.BuildFilterWhere(filters, out filter, out paramName);
 				filter = filter.Trim();
 				// When the helper returns only the parameter part, it becomes the whole filter;
 				// otherwise the next check joins it after the filter, so it is added only once.
@@ -138,7 +138,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string paramName = string.Empty;
 				string filter = string.Empty;
-				Hashtable parameters = amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filters, out filter, out paramName);
+				Hashtable parameters = amRfXaOSEbqOdVCyXdE.BuildFilterWhere(filters, out filter, out paramName);
 				filter = filter.Trim();
 				if (filter == "" && paramName != "")
 				{

@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string whereClause = string.Empty;
                 // The helper seeds the parameter table and both clause strings; every later step
                 // appends to them, so its output must come first.
-                Hashtable parameters = DLJO4HmFpu(filters, out whereClause, out searchClause);
+                Hashtable parameters = BuildFilterWhere(filters, out whereClause, out searchClause);
                 // Each filter is applied only when its key is present; a missing key leaves the
                 // query unrestricted on that field.
                 if (filters[y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251621642)] != null)

@@ -288,7 +288,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517881732))
                 {
-                    // Calls eADvVm7mHf once for each id, with a fresh three-key table that resets
+                    // Calls UpdateProductRow once for each id, with a fresh three-key table that resets
                     // two numbers to 0 and one text field to empty.
                     foreach (long item in c)
                     {
@@ -299,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Turns the id into a string and back with longConvert before passing it
                         // on. How that helper treats the text decides the id that is actually
                         // used.
-                        eADvVm7mHf(values, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(values, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682295416))
@@ -309,18 +309,18 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         Hashtable values = new Hashtable();
                         values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645065951)] = 0;
-                        eADvVm7mHf(values, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(values, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701306586))
                 {
-                    // Sets one field to 1 and another to 0 for each id, in one eADvVm7mHf call.
+                    // Sets one field to 1 and another to 0 for each id, in one UpdateProductRow call.
                     foreach (long item in c)
                     {
                         Hashtable values = new Hashtable();
                         values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655769074)] = 1;
                         values[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -354623977)] = 0;
-                        eADvVm7mHf(values, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(values, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531996460))
@@ -506,18 +506,18 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     foreach (long item in c)
                     {
-                        // Sets the key to 0 in the shared table before each eADvVm7mHf call.
+                        // Sets the key to 0 in the shared table before each UpdateProductRow call.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021774714)] = 0;
-                        eADvVm7mHf(h, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(h, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111587142))
                 {
                     foreach (long item in c)
                     {
-                        // Sets the key to 1 in the shared table before each eADvVm7mHf call.
+                        // Sets the key to 1 in the shared table before each UpdateProductRow call.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871749164)] = 1;
-                        eADvVm7mHf(h, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(h, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540309008))
@@ -732,7 +732,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             // The stored text is a fixed prefix, the value, a fixed separator,
                             // then the df4LW5Tg1c setting. A missing setting key throws.
                             opt[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714047863)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100441500) + value + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382709614) + df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105208442)].ToString();
-                            eADvVm7mHf(opt, item);
+                            UpdateProductRow(opt, item);
                         }
                     }
                 }
@@ -740,18 +740,18 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     foreach (long item in c)
                     {
-                        // Sets the key to 0 for each id through eADvVm7mHf.
+                        // Sets the key to 0 for each id through UpdateProductRow.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499722163)] = 0;
-                        eADvVm7mHf(h, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(h, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795696831))
                 {
                     foreach (long item in c)
                     {
-                        // Sets the key to 1 for each id through eADvVm7mHf.
+                        // Sets the key to 1 for each id through UpdateProductRow.
                         h[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610436794)] = 1;
-                        eADvVm7mHf(h, ixvivia.genel.longConvert(item.ToString()));
+                        UpdateProductRow(h, ixvivia.genel.longConvert(item.ToString()));
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590352601))

@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string extraWhere = string.Empty;
                 string where = string.Empty;
-                Hashtable parameters = DLJO4HmFpu(search, out where, out extraWhere);
+                Hashtable parameters = BuildFilterWhere(search, out where, out extraWhere);
                 if (search[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(128636)] != null && search[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(128636)].ToString() != "")
                 {
                     if (extraWhere != "")

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string condition = string.Empty;
                 string extraCondition = string.Empty;
-                global::System.Collections.Hashtable hashtable = DLJO4HmFpu(filter, out condition, out extraCondition);
+                global::System.Collections.Hashtable hashtable = BuildFilterWhere(filter, out condition, out extraCondition);
                 bool flag = condition == "" && extraCondition != "";
                 if (flag)
                 {

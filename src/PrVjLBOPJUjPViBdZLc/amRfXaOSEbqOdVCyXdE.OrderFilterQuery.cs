@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The helper fills the parameter table and returns the start of both the main
                 // filter text and the grouped text filter through the out values. The rest of this
                 // method only appends to those three.
-                Hashtable parameters = DLJO4HmFpu(hashtable, out where, out tableNameCV);
+                Hashtable parameters = BuildFilterWhere(hashtable, out where, out tableNameCV);
 
                 // This key is checked for null and for an empty value, so an empty value adds no
                 // condition.

@@ -39,7 +39,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 carParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B47D8)] = System.Guid.NewGuid().ToString();
             }
-            A6MvmL4Zog(carParams, orderId);
+            UpdateOrderRow(carParams, orderId);
         }
 
 
@@ -65,7 +65,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 carParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000A62A4)] = "";
                 carParams[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4800)] = "";
             }
-            A6MvmL4Zog(carParams, orderId);
+            UpdateOrderRow(carParams, orderId);
         }
 
         public static System.Data.DataTable GetOrderDetail(long orderId)

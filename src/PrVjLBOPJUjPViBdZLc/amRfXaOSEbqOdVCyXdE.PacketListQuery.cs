@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string whereCase = string.Empty;
                 string orCase = string.Empty;
-                System.Collections.Hashtable parameters = DLJO4HmFpu(filters, out whereCase, out orCase);
+                System.Collections.Hashtable parameters = BuildFilterWhere(filters, out whereCase, out orCase);
                 // When only the OR part exists, it becomes the whole condition, and the next check
                 // is skipped, so the OR part is not added a second time.
                 if (whereCase == "" && orCase != "") { whereCase += orCase; }
@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     whereCase += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003461396);
 
                     // The limit and skip values go in as bound parameters next to those returned
-                    // by DLJO4HmFpu, rather than being spliced into the SQL text.
+                    // by BuildFilterWhere, rather than being spliced into the SQL text.
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155521390/*"limit"*/)] = cc;
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926266553/*"skip"*/)] = dd;
                 }

@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string extraCondition = string.Empty;
                 string whereClause = string.Empty;
-                Hashtable parameters = DLJO4HmFpu(filters, out whereClause, out extraCondition);
+                Hashtable parameters = BuildFilterWhere(filters, out whereClause, out extraCondition);
                 if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383676192)].ToString() != "")
                 {
                     if (whereClause != "")

@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string extraWhere = string.Empty;
                 string where = string.Empty;
-                Hashtable queryParameters = DLJO4HmFpu(parameters, out where, out extraWhere);
+                Hashtable queryParameters = BuildFilterWhere(parameters, out where, out extraWhere);
 
                 if (parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624890)] != null && parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021)].ToString() != "")
                 {

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 string extra = string.Empty;
                 string condition = string.Empty;
-                Hashtable queryParameters = DLJO4HmFpu(criteria, out condition, out extra);
+                Hashtable queryParameters = BuildFilterWhere(criteria, out condition, out extra);
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450903619)] != (object) null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269754542)].ToString() != "") {
                     criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982202010)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81552781) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309925008)]?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44166340);
                     if (condition != "") {

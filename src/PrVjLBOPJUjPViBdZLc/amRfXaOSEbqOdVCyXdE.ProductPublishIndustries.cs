@@ -23,12 +23,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 var g = "";
 
                 Hashtable h = new Hashtable();
-                // DLJO4HmFpu returns the parameter table and fills the starting product filter
+                // BuildFilterWhere returns the parameter table and fills the starting product filter
                 // text in e and the detail filter text in d; the steps below only add to them.
-                h = DLJO4HmFpu(a, out e, out d);
+                h = BuildFilterWhere(a, out e, out d);
 
                 // Any Source_Type other than "Product" filters on hpr.Source_ID, and both branches
-                // expect @id to be set by DLJO4HmFpu.
+                // expect @id to be set by BuildFilterWhere.
                 if (a["Source_Type"] != null)
                 {
                     if (a["Source_Type"].ToString() == "Product")

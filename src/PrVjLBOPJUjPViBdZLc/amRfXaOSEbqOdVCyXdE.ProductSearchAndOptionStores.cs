@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string whereClause = string.Empty;
 				string extraClause = string.Empty;
-				Hashtable hashtable = DLJO4HmFpu(hstPrm_Parametreler, out whereClause, out extraClause);
+				Hashtable hashtable = BuildFilterWhere(hstPrm_Parametreler, out whereClause, out extraClause);
 				if (whereClause == "" && extraClause != "")
 				{
 					whereClause += extraClause;
@@ -65,7 +65,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string whereClause = string.Empty;
 				string extraClause = string.Empty;
-				Hashtable hashtable = DLJO4HmFpu(hstPrm_Parametreler, out whereClause, out extraClause);
+				Hashtable hashtable = BuildFilterWhere(hstPrm_Parametreler, out whereClause, out extraClause);
 				if (whereClause == "" && extraClause != "")
 				{
 					whereClause += extraClause;

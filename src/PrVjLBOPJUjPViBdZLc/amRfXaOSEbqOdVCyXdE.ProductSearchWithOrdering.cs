@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string auxiliar = string.Empty;
                 string condicao = string.Empty;
 
-                Hashtable validaWhere = DLJO4HmFpu(a, out condicao, out auxiliar);
+                Hashtable validaWhere = BuildFilterWhere(a, out condicao, out auxiliar);
                 if (a["para_busca"] != null && a["para_busca"].ToString() != "")
                 {
                     a["para_busca"] = "%" + a["para_busca"]?.ToString() + "%";

@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string whereClause = string.Empty;
 				// The helper fills the two clauses and returns the parameter table that the steps
 				// below add to, so its bound names must not clash with the ones set here.
-				Hashtable parameters = DLJO4HmFpu(criteria, out whereClause, out searchClause);
+				Hashtable parameters = BuildFilterWhere(criteria, out whereClause, out searchClause);
 
 				// The status flag only picks between two fixed conditions; a missing flag adds
 				// neither, so both states are then listed.

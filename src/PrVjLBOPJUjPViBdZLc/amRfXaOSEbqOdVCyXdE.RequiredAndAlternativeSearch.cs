@@ -18,10 +18,10 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string c = string.Empty;
                 string v = string.Empty;
-                // DLJO4HmFpu seeds the two condition lists and the parameter table; c holds
+                // BuildFilterWhere seeds the two condition lists and the parameter table; c holds
                 // conditions that must all hold, v holds alternatives that are later grouped
                 // together.
-                Hashtable po = DLJO4HmFpu(ht, out c, out v);
+                Hashtable po = BuildFilterWhere(ht, out c, out v);
                 // For this criterion only null is checked, so an empty string still adds a
                 // condition; the two branches append different condition text depending on the
                 // value.

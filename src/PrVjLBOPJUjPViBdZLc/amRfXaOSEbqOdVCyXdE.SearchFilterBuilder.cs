@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
 
-        public static Hashtable DLJO4HmFpu(Hashtable hs, out string where, out string innerWhere)
+        public static Hashtable BuildFilterWhere(Hashtable hs, out string where, out string innerWhere)
         {
 
             string searchWhere = "";

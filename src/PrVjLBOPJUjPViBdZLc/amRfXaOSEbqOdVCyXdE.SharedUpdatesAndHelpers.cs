@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// Writes values to the product row with this id and returns what the base update returns.
         /// </summary>
-        public static long eADvVm7mHf(Hashtable values, long id)
+        public static long UpdateProductRow(Hashtable values, long id)
         {
             return UpdateRow(values, "product", id);
         }
@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// Writes values to the order row with this id and returns what the base update returns.
         /// </summary>
-        public static long A6MvmL4Zog(Hashtable values, long id)
+        public static long UpdateOrderRow(Hashtable values, long id)
         {
             return UpdateRow(values, "orders", id);
         }
@@ -60,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// The store template with this id.
         /// </summary>
-        public static DataTable YeBglB0haU(long id)
+        public static DataTable GetStoreTemplate(long id)
         {
             try
             {
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                Logging.LogHelper.writeLog(0, "", "", "YeBglB0haU " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "GetStoreTemplate " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -161,31 +161,31 @@ namespace PrVjLBOPJUjPViBdZLc
 
         // State of the Task.Run calls in GetProductAsync, GetProductDataAsync,
         // GetProductHierarchyAsync and VZvG6kRXU8: each runs the query beside it for one product.
-        private sealed class EbL6qCEKSTw48YeZ8K2r
+        private sealed class GetDetailsByIdState
         {
             public long product_id;
 
-            internal DataTable iKDEKPDA6KS()
+            internal DataTable CallGetDetailsById()
             {
                 return GetDetailsById(product_id);
             }
         }
 
-        private sealed class SyIhrNEKBKKgpp0wXbjy
+        private sealed class GetProductDataState
         {
             public long product_id;
 
-            internal DataTable SnFEKkndGLv()
+            internal DataTable CallGetProductData()
             {
                 return GetProductData(product_id);
             }
         }
 
-        private sealed class pwYtp3EK3TADQ2PhcKFQ
+        private sealed class GetProductHierarchyState
         {
             public long product_id;
 
-            internal DataTable H4iEKXpb8er()
+            internal DataTable CallGetProductHierarchy()
             {
                 return GetProductHierarchy(product_id);
             }

@@ -13,7 +13,7 @@ internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJA
             string whereClause = string.Empty;
             string filterClause = string.Empty;
 
-            Hashtable parameters = DLJO4HmFpu(criteria, out whereClause, out filterClause);
+            Hashtable parameters = BuildFilterWhere(criteria, out whereClause, out filterClause);
 
             if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642821592)] != null)
             {

@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The helper returns the parameter table and seeds two separate condition buckets.
                 // Conditions added to sql and to sqlVal are joined differently further down, so a
                 // new filter must go into the bucket that matches how it should combine.
-                Hashtable param = DLJO4HmFpu(filter, out sql, out sqlVal);
+                Hashtable param = BuildFilterWhere(filter, out sql, out sqlVal);
 
                 // Only a missing key is skipped here. Any value other than the one compared below,
                 // including an empty string, takes the else branch and still adds a condition.

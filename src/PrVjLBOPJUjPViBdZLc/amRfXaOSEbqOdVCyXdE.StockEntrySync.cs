@@ -33,7 +33,7 @@ namespace PrVjLBOPJUjPViBdZLc
 						string query2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080731529);
 						Hashtable hashtable2 = new Hashtable();
 						// The same table serves first as the lookup parameters and then as the
-						// update values. The lookup key stays in it and goes on to eADvVm7mHf.
+						// update values. The lookup key stays in it and goes on to UpdateProductRow.
 						hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105913)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042943861)].ToString();
 						DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(query2, hashtable2);
 						// This value is added after the lookup has run, so it does not narrow the
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
 								// stored value.
 								hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609956968)] = 1;
 							}
-							eADvVm7mHf(hashtable2, existingId);
+							UpdateProductRow(hashtable2, existingId);
 						}
 					}
 				}
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
 							{
 								hashtable4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013771663)] = 1;
 							}
-							eADvVm7mHf(hashtable4, existingId2);
+							UpdateProductRow(hashtable4, existingId2);
 							// The quantity is reset only for rows that matched an entry, and only
 							// after that entry has been updated. The two zero ids are passed as
 							// fixed values for every row.

@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Builds the base parameter table and the two filter fragments from the report
                 // options. sorWhereText collects conditions joined by AND, and sorText collects a
                 // separate group joined at line 96.
-                Hashtable htbRepPar = DLJO4HmFpu(domainConfig, out sorWhereText, out sorText);
+                Hashtable htbRepPar = BuildFilterWhere(domainConfig, out sorWhereText, out sorText);
 
 
 

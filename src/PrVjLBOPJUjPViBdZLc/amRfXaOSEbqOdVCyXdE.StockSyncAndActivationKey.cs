@@ -52,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                         // Each of the two write paths is gated by its own configuration switch.
                         // Both, one or neither may run for the same row.
-                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699299550)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013956869)) eADvVm7mHf(guncelleText5, productId);
+                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699299550)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013956869)) UpdateProductRow(guncelleText5, productId);
                         if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155505592)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997008463)) Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, _durum5, "", null);
 
                         // The row is flagged for re-sending only when the stored figure actually
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         Hashtable guncelleText = new Hashtable();
                         guncelleText[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340029105)] = _durum;
 
-                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541051926)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854156)) eADvVm7mHf(guncelleText, _productId);
+                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541051926)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854156)) UpdateProductRow(guncelleText, _productId);
                         if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569075148)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347863823)) Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(_productId, 0, variantNo, _durum, "", null);
 
                         // The change flag uses _productId from the result row, not the method
@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                         Hashtable guncelleText = new Hashtable();
                         guncelleText[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620915986)] = InStock;
-                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99595794)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854156)) eADvVm7mHf(guncelleText, _durum2);
+                        if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99595794)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854156)) UpdateProductRow(guncelleText, _durum2);
                         if (df4LW5Tg1c[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870370272)].ToString() == global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51694082)) Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(_durum2, 0, 0, InStock, "", null);
 
                         // Here the first column of each result row (_durum2) is the product id. It

@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string extraCondition = string.Empty;
                 string condition = string.Empty;
-                System.Collections.Hashtable queryParameters = DLJO4HmFpu(criteria, out condition, out extraCondition);
+                System.Collections.Hashtable queryParameters = BuildFilterWhere(criteria, out condition, out extraCondition);
                 if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789219764)] != null && criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647834561)].ToString() != "")
                 {
                     if (extraCondition != "")
@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string extraCondition = string.Empty;
 				string condition = string.Empty;
-				System.Collections.Hashtable queryParameters = DLJO4HmFpu(criteria, out condition, out extraCondition);
+				System.Collections.Hashtable queryParameters = BuildFilterWhere(criteria, out condition, out extraCondition);
 				if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)] != null && criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)].ToString() != "")
 				{
 					if (condition != "")

@@ -7,9 +7,9 @@ namespace PrVjLBOPJUjPViBdZLc
     {
         /// <summary>
         /// Every store template (the marketplace main windows' template list: id, name, header and
-        /// footer columns); YeBglB0haU reads one of them by id.
+        /// footer columns); GetStoreTemplate reads one of them by id.
         /// </summary>
-        public static DataTable FyegYKS0sP()
+        public static DataTable GetStoreTemplates()
         {
             return SelectTable("SELECT * FROM magaza_template", new Hashtable());
         }

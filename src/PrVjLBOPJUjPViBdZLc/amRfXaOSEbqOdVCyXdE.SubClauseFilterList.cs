@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 string whereClause = string.Empty;
                 string subClause = string.Empty;
-                Hashtable parameters = DLJO4HmFpu(criteria, out whereClause, out subClause);
+                Hashtable parameters = BuildFilterWhere(criteria, out whereClause, out subClause);
                 if (criteria[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236781713)] != null)
                 {
                     if (whereClause != "")

@@ -14,9 +14,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 string where = string.Empty;
                 string joinWhere = string.Empty;
 
-                // DLJO4HmFpu returns the parameter table and the starting where and joinWhere
+                // BuildFilterWhere returns the parameter table and the starting where and joinWhere
                 // texts. Every later step only appends to these, so its conditions come first.
-                System.Collections.Hashtable filterNew = DLJO4HmFpu(filter, out where, out joinWhere);
+                System.Collections.Hashtable filterNew = BuildFilterWhere(filter, out where, out joinWhere);
                 // This check needs only the key to be present, not non-empty. The value then picks
                 // one of two fixed conditions.
                 if (filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380607503)] != null)

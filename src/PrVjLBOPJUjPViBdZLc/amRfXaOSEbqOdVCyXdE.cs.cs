@@ -21,7 +21,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string whereClause = string.Empty;
                 // The helper returns the parameter table and fills both clause strings. Every
                 // later step only appends to these, so anything it sets stays in the query.
-                Hashtable parameters = DLJO4HmFpu(filters, out whereClause, out innerFilter);
+                Hashtable parameters = BuildFilterWhere(filters, out whereClause, out innerFilter);
                 // The key must be present, not merely non-empty, for this filter to apply. Any
                 // value other than the one compared below takes the wider else branch.
                 if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1343430727 - 595825545) ^ -1938984024)] != null)

@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string otherClause = string.Empty;
                 string whereClause = string.Empty;
                 string orClause = "";
-                Hashtable parameters = DLJO4HmFpu(a, out whereClause, out otherClause);
+                Hashtable parameters = BuildFilterWhere(a, out whereClause, out otherClause);
                 if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625737666)] != null) {
                     if (whereClause != "") {
                         whereClause += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1383419);

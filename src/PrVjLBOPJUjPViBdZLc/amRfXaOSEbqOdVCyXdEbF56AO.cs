@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The helper returns the base parameter table and hands back the filter and search
                 // fragments it already built. Every block below only appends to these two strings,
                 // so a separator is added only when the string it extends is not empty.
-                Hashtable queryParameters = DLJO4HmFpu(criteria, out whereClause, out searchClause);
+                Hashtable queryParameters = BuildFilterWhere(criteria, out whereClause, out searchClause);
                 // This flag is only tested for presence and compared with one value: any other
                 // non-null value takes the else branch, so an unexpected value still adds a filter
                 // instead of being ignored.

@@ -114,7 +114,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -621,7 +621,7 @@ namespace ixvivia
             {
                 ht["status"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CYu78xXSOH(ht, genel.longConvert(emp["option_product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(emp["url_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(emp["url_id"].ToString()));
             }
             MessageBox.Show("Seçilenler Gönderildi");
         }
@@ -634,7 +634,7 @@ namespace ixvivia
             {
                 ht["status"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CYu78xXSOH(ht, genel.longConvert(emp["option_product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(emp["url_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(emp["url_id"].ToString()));
             }
 
             MessageBox.Show("İptal Edilenler Gönderildi");
@@ -700,7 +700,7 @@ namespace ixvivia
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(ht3);
                         }
                     }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "status", 0 } }, genel.longConvert(emp["url_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "status", 0 } }, genel.longConvert(emp["url_id"].ToString()));
                 }
                 MessageBox.Show("Tüm Seçili Ürünler Kayıta Alındı");
             }
@@ -1267,7 +1267,7 @@ namespace ixvivia
                 }
                 // Row 0 of the template result is used, so a missing template id throws and is
                 // reported by the catch below.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable ht = new Hashtable();
                 ht["magaza_id"] = template["id"];
                 ht["magaza_adi"] = template["name"];

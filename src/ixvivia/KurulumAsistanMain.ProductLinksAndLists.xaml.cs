@@ -162,7 +162,7 @@ namespace ixvivia
                         Int64 ad = genel.longConvert(drv["id"].ToString());
                         hash["id"] = kdv;
                         hash["type"] = "product";
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hash, ad);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hash, ad);
                     }
                 }
                 asistanKurulumProCheck();

@@ -835,7 +835,7 @@ namespace ixvivia
 						hashtable.Remove("kategori");
 						hashtable.Remove("resimurl");
 						hashtable.Remove("categoryname");
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable, productId);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable, productId);
 						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 						{
 							if (websitePrice != 0m || websiteDiscountPrice != 0m)

@@ -18,7 +18,7 @@ namespace ixvivia
 		{
 			// A null table throws a NullReferenceException on DefaultView. An empty table leaves
 			// the template box with no entries and no selection.
-			DataTable dataTable = amRfXaOSEbqOdVCyXdE.FyegYKS0sP();
+			DataTable dataTable = amRfXaOSEbqOdVCyXdE.GetStoreTemplates();
 			xml_magaza_template.ItemsSource = dataTable.DefaultView;
 			// The box shows rows of the DataView. The value 1 selects a row only if one row's
 			// SelectedValuePath value equals 1. If none does, the box stays unselected.

@@ -161,7 +161,7 @@ namespace ixvivia
 
         private void oldmagazaTemplateGridFill()
         {
-            magazaTemplateGrid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magazaTemplateGrid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void IxviviaSettingsForm_Loaded(object sender, RoutedEventArgs e)

@@ -23,7 +23,7 @@ namespace ixvivia
             {
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etsy_product_materials", etsy_product_materials.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "etsy_product_materials", etsy_product_materials.Text } }, id);
                 }
                 catch (Exception)
                 {

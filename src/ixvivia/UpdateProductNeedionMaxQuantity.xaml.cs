@@ -43,7 +43,7 @@ namespace ixvivia
 
                     // A product whose update throws is counted as failed, and the loop goes
                     // on with the rest.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "NeedionMaxSaleQuantity", newQuantity } }, q);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "NeedionMaxSaleQuantity", newQuantity } }, q);
                 }
                 catch (Exception ae)
                 {

@@ -90,7 +90,7 @@ namespace ixvivia
                     {
                         // The same Hashtable is reused for every product, with only this key set.
                         brand["vodafonemall_brand"] = vodafonemallBrand;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, ids);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, ids);
                     }
                 }
                 // Closes even when no product ids were passed.

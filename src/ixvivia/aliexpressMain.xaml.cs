@@ -571,7 +571,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
 
         }
         private void update_product_CheckBox_Checked(object sender, RoutedEventArgs e)
@@ -1058,7 +1058,7 @@ namespace ixvivia
 
                 // Takes the first row of the template; an unknown id throws, and the catch shows
                 // the error.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable h = new Hashtable();
 
                 h["product_listing_header"] = template["product_listing_header"];

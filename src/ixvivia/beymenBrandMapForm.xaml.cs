@@ -82,7 +82,7 @@ namespace ixvivia
                         // The same Hashtable is reused; its "id" key is overwritten each pass, so
                         // every product gets the same brand.
                         brand["id"] = new_id;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, y);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, y);
                     }
                 }
                 // The window closes even when the id list is empty.

@@ -99,7 +99,7 @@ namespace ixvivia
                         // The same hashtable is reused for every product, so each update gets only
                         // the "brand" field.
                         brand["brand"] = brand_string;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, the_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, the_id);
                     }
                 }
                 // The dialog closes after any confirmed pick, even when no product ids were passed

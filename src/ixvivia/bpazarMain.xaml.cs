@@ -83,7 +83,7 @@ namespace ixvivia
             // with longConvert.
             magaza_template.SelectedValuePath = "c3108010338";
             magaza_template.DisplayMemberPath = "c3108052199";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void MetroDataGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -457,7 +457,7 @@ namespace ixvivia
                 }
                 // The template lookup must return a row; Rows[0] throws on no match, and the catch
                 // below reports it.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable values = new Hashtable();
                 values["@template_name"] = template["c3108052199"];
                 values["@template_header"] = template["template_header"];

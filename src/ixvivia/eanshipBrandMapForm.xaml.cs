@@ -83,7 +83,7 @@ namespace ixvivia
                     {
                         // One update per product; the id is written as text, not the parsed
                         // number.
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "brand_id", row["id"].ToString() } }, barcode);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "brand_id", row["id"].ToString() } }, barcode);
                     }
                 }
                 this.Close();

@@ -504,7 +504,7 @@ namespace ixvivia
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0  }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")  }, { "product_eptt_id", item["product_eptt_id"].ToString()  }, { "change_comment", "not_available" }, { "quantity_change", genel.quantityChange(item["eptt_product_id"].ToString()) } });
                         Hashtable ht = new Hashtable() { { "ACTIVE_SEND", 0 } };
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(item["product_id"].ToString()));
                     }
                 }
             }
@@ -561,7 +561,7 @@ namespace ixvivia
                 // ACTIVE_SEND.
                 ht["ACTIVE_SEND"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(item["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -577,7 +577,7 @@ namespace ixvivia
             {
                 ht["ACTIVE_SEND"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(item["product_id"].ToString()));
             }
         }
 
@@ -600,7 +600,7 @@ namespace ixvivia
                     }
                     Hashtable ht = new Hashtable();
                     ht["ACTIVE_SEND"] = 0;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(item["product_id"].ToString()));
                     // Unlike the other bulk actions, the second update is keyed by store_id, not
                     // by product_eptt_id.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_store_update(ht, genel.longConvert(item["store_id"].ToString()));

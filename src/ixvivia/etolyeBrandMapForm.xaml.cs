@@ -98,7 +98,7 @@ namespace ixvivia
                     // The same Hashtable is reused for every product, each time with the same
                     // brand value.
                     brand["eptt_brand"] = selectedBrand;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, i);
 
                     }
                 }

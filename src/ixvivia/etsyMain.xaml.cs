@@ -372,7 +372,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "control";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
         #endregion
         #region dt_product_etsy
@@ -473,7 +473,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable parameters = new Hashtable();
                 parameters["who_made"] = template["who_made"];

@@ -47,7 +47,7 @@ namespace ixvivia
             {
                 if (type == 0)
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { 
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { 
                 {"etsy_express_id",etsy_express_id_table.Text} },
                         productID);
                     ali_urun_ozellik_guncelle(productID);                

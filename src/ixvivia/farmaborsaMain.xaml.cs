@@ -446,7 +446,7 @@ namespace ixvivia
             refresh();
             this.magaza_template.SelectedValuePath = "id";
             this.magaza_template.DisplayMemberPath = "title";
-            this.magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            this.magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
         private void CategoryShow_Click(object a, System.Windows.RoutedEventArgs c)
         {
@@ -526,7 +526,7 @@ namespace ixvivia
             {
                 hashtable["send_farmaborsa"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuZauRAFOv(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
             }
         }
         private void EnableSending_Click(object a, System.Windows.RoutedEventArgs c)
@@ -536,7 +536,7 @@ namespace ixvivia
             {
                 hashtable["send_farmaborsa"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuZauRAFOv(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
             }
         }
         private void ProductGrid_RowEditEnding(object a, System.Windows.Controls.DataGridRowEditEndingEventArgs c)

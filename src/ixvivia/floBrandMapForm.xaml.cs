@@ -99,7 +99,7 @@ namespace ixvivia
                         // One hashtable is reused for all products, since the same brand value
                         // goes to each.
                         brand["cat"] = brandId;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, dt); 
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, dt); 
                     }
                     
                 }

@@ -20,7 +20,7 @@ namespace ixvivia
             {
                 // Rows[0] throws when the lookup returns no rows. That throw goes to the catch
                 // below, so the method returns false before anything is written.
-                DataRow DRSistem = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(1).Rows[0];
+                DataRow DRSistem = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(1).Rows[0];
 
                 // This table is passed as-is to the first write. Its keys match the row's column
                 // names, so renaming a column means changing both sides of the pair.

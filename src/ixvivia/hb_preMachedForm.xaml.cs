@@ -430,7 +430,7 @@ namespace ixvivia
         {
             // Only the row named 'default' with store type 'hb' is used. Price column names are
             // taken from item_13 and item_14, but only when item_3 and item_4 are not empty.
-            var w = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().Select("name='default' and store_type='hb'");
+            var w = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().Select("name='default' and store_type='hb'");
 
             if (w.Count() > 0)
             {
@@ -487,7 +487,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "magaza_id";
             magaza_template.DisplayMemberPath = "magaza_name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void shipment_template_load()
@@ -544,7 +544,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow mgss = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow mgss = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable mg = new Hashtable();
                 mg["magaza_url"] = mgss["magaza_url"];

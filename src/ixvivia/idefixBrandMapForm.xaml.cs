@@ -84,7 +84,7 @@ namespace ixvivia
                         // The same table is reused for every product with only this key set, so
                         // each call gets just the brand id.
                         brand["idefix_brand_id"] = selected_top_category_id;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, id_);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, id_);
                     }
                 }
 

@@ -93,7 +93,7 @@ namespace ixvivia
                     foreach (var item in id)
                     {
                         brand["brand_id"] = brand_id;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, item);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, item);
                     }
                 }
                 this.Close();

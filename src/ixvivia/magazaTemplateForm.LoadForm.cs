@@ -426,7 +426,7 @@ namespace ixvivia
 
                 // Every saved value is applied only when the store has a row. Without one, the
                 // defaults set above remain.
-                DataTable dtists = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(id);
+                DataTable dtists = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(id);
                 if (dtists.Rows.Count > 0)
                 {
                     name.Text = dtists.Rows[0]["name"].ToString();

@@ -89,7 +89,7 @@ namespace ixvivia {
             magaza_template.DisplayMemberPath = "name";
             // The template combo box is filled after the first load. m_pazarama_send_Click needs a
             // selection here before it sends anything.
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         void detail_btn_Click(object sender, MouseButtonEventArgs e)
@@ -563,7 +563,7 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 0;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(updateParameters, genel.longConvert(drv["product_id"].ToString()));
                 mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
@@ -576,7 +576,7 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 1;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(updateParameters, genel.longConvert(drv["product_id"].ToString()));
                 mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
@@ -1239,7 +1239,7 @@ namespace ixvivia {
             }
             // Assumes the selected template id returns at least one row. Its sort settings go in
             // the request parameters.
-            DataRow drTemplate = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+            DataRow drTemplate = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
             Hashtable WebServisParameters = new Hashtable();
             WebServisParameters["product_sort"] = drTemplate["product_sort"];

@@ -106,7 +106,7 @@ namespace ixvivia
                         // call each.
                         brand["marka"] = lastSelectedBrand;
 
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, val);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, val);
                     }
                 }
                 this.Close();

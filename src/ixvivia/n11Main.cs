@@ -515,7 +515,7 @@ namespace ixvivia
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
 
-            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP();
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates();
             magaza_template.ItemsSource = dt.DefaultView;
 
 
@@ -785,7 +785,7 @@ namespace ixvivia
 
                 // Assumes the template ID returns at least one row. Rows[0] throws otherwise and
                 // the catch below reports it.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable ht = new Hashtable();
                 ht["n11_shipmenttemplate"] = template["n11_shipmenttemplate"];
@@ -1184,7 +1184,7 @@ namespace ixvivia
                     n11Table["url"] = dataRowView["url"].ToString();
                     n11Table["price"] = dataRowView["price"].ToString();
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(productTable, p_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(productTable, p_id);
 
                     n11.UpdateN11Product(n11Table, id);
 

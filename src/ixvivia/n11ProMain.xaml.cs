@@ -425,7 +425,7 @@ namespace ixvivia
             this.refresh();
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void dt_product_n11pro_MouseDoubleClick(object a, MouseButtonEventArgs c)
@@ -646,7 +646,7 @@ namespace ixvivia
                 }
 
                 // Rows[0] is taken, so the template lookup must return at least one row.
-                template_row = amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                template_row = amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable ht_data = new Hashtable();
                 ht_data["template"] = template_row["template"];
                 ht_data["settings"] = template_row["settings"];

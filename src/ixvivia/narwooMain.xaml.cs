@@ -418,7 +418,7 @@ namespace ixvivia
             refresh();
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void viewDetail(object sender, MouseButtonEventArgs e)
@@ -520,7 +520,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable hashtable = new Hashtable();
                 hashtable["narwoo_cargo_company"] = template["cargo_company"];
                 hashtable["narwoo_cargo_time"] = template["cargo_time"];

@@ -75,7 +75,7 @@ namespace ixvivia
                         // The same table with the same value is reused for every product, and only
                         // the product id passed beside it changes.
                         brand["product_id"] = brand_id;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, _product_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, _product_id);
                     }
                 }
                 Close();

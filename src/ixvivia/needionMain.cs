@@ -352,7 +352,7 @@ namespace ixvivia
 			refresh();
 			magaza_template.SelectedValuePath = "id";
 			magaza_template.DisplayMemberPath = "name";
-			magaza_template.ItemsSource = amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+			magaza_template.ItemsSource = amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
 		}
 
 		/// <summary>
@@ -600,7 +600,7 @@ namespace ixvivia
 					MessageBox.Show(Resource.product_selected_warning);
 					return;
 				}
-				System.Data.DataTable dataTable = amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString()));
+				System.Data.DataTable dataTable = amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString()));
 				// Rows[0] assumes the chosen template id still exists. An empty result throws and
 				// is reported by the catch.
 				DataRow dataRow = dataTable.Rows[0];
@@ -871,7 +871,7 @@ namespace ixvivia
 					}
 					Hashtable hashtable3 = new Hashtable();
 					hashtable3["stok_adet"] = 0;
-					amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable3, md5_Id);
+					amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable3, md5_Id);
 					amRfXaOSEbqOdVCyXdE.KBqalTgoRo(hashtable3, md5_Id);
 				}
 			}

@@ -41,7 +41,7 @@ this.type = type;
 private void inputCategory(object sender, RoutedEventArgs e) {
 foreach (long item in set_products) {
 if (type == 0) {
-PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() {
+PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() {
 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(((((((((-1154920202 - (-1199037278)) ^ 45974452))))))))] = omnitron_attribute_set.Text
 }, item);
 saveSpec(item);

@@ -144,7 +144,7 @@ namespace ixvivia
             {
                 // The update sends the same key set as the form builds, minus the insert-only
                 // defaults, so those stored values stay as they were.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(param, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(param, this.id);
             }
 
             // The label shows the local time of the last successful write in this window.

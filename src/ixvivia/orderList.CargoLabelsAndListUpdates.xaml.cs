@@ -88,7 +88,7 @@ namespace ixvivia
                         {
                             RawPrinterHelper.SendStringToPrinter(printDialog1.PrinterSettings.PrinterName, dtNew.Rows[0]["options"].ToString());
 
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable()
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable()
                             {
                                 { "output", 1 },
                                 { "outputDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }
@@ -137,7 +137,7 @@ namespace ixvivia
                                         // logged.
                                         RawPrinterHelper.SendStringToPrinter(printDialog1.PrinterSettings.PrinterName, printStr);
 
-                                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable()
+                                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable()
                                         {
                                             { "output", 1 },
                                             { "outputDate", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }

@@ -56,7 +56,7 @@ namespace ixvivia
                             // separator, not a literal slash. The stored text therefore follows
                             // the machine's regional settings.
                             subeler["yazdir_tarih"] = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(subeler, genel.longConvert(dr["siparis_no"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(subeler, genel.longConvert(dr["siparis_no"].ToString()));
                         }
                         else
                         {
@@ -124,7 +124,7 @@ namespace ixvivia
                                 // Orders are marked printed while the loop collects data, before
                                 // the single send below. If that send throws, orders already
                                 // marked stay marked.
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(subeler, genel.longConvert(dr["siparis_no"].ToString()));
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(subeler, genel.longConvert(dr["siparis_no"].ToString()));
                             }
                             else
                             {
@@ -238,7 +238,7 @@ namespace ixvivia
                             var subeler = new Hashtable();
                             subeler["yazdir"] = 1;
                             subeler["yazdir_tarih"] = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(subeler, genel.longConvert(dr["siparis_no"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(subeler, genel.longConvert(dr["siparis_no"].ToString()));
                         }
                         else
                         {
@@ -274,7 +274,7 @@ namespace ixvivia
                                 var subeler = new Hashtable();
                                 subeler["yazdir"] = 1;
                                 subeler["yazdir_tarih"] = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(subeler, genel.longConvert(dr["siparis_no"].ToString()));
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(subeler, genel.longConvert(dr["siparis_no"].ToString()));
                             }
                         }
                         else

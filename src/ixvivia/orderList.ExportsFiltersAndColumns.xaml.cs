@@ -64,7 +64,7 @@ namespace ixvivia
                     if (row["general_export_status"].ToString() == "0")
                     {
                         var ocOrderId = genel.longConvert(row["order_id"].ToString());
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
                     }
                 }
                 // The background export job is queued before the file dialog opens, so it is
@@ -107,7 +107,7 @@ namespace ixvivia
                     if (row["general_export_status"].ToString() == "0")
                     {
                         var ocOrderId = genel.longConvert(row["order_id"].ToString());
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
                     }
                 }
                 genericUserSideService(orderIds, "exports@mail.example");
@@ -146,7 +146,7 @@ namespace ixvivia
                     if (row["general_export_status"].ToString() == "0")
                     {
                         var ocOrderId = genel.longConvert(row["order_id"].ToString());
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable() { { "general_export_status", "1" } }, ocOrderId);
                     }
                 }
                 genericUserSideService(orderIds, "exports@mail.example");

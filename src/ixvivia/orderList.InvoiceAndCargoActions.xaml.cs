@@ -34,7 +34,7 @@ namespace ixvivia
                             // A "Birley" order outside the marketplace tables gets flags 0 and an
                             // empty invoice message. sendAsToldy sets flags 10 for the same kind
                             // of row.
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable { ["flags"] = 0, ["fatura_mesaj"] = "" }, genel.longConvert(item["id"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable { ["flags"] = 0, ["fatura_mesaj"] = "" }, genel.longConvert(item["id"].ToString()));
                         }
                         else
                         {
@@ -132,7 +132,7 @@ namespace ixvivia
                         }
                         else if (item["durum"].ToString() == "Birley")
                         {
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable { ["flags"] = 10 }, genel.longConvert(item["id"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable { ["flags"] = 10 }, genel.longConvert(item["id"].ToString()));
                         }
                         else
                         {

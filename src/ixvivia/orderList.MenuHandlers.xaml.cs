@@ -570,7 +570,7 @@ namespace ixvivia
                                 Hashtable hashtable = new Hashtable();
                                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(476329256 ^ 1055291143)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1459073118 ^ 2053360207 ^ -1398465619);
                                 Hashtable update = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update, num);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update, num);
                             }
                         }
                         else if (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151605368 ^ 151573592) == str || L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1938927955 ^ 1938918189) == str || L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(999655407 - 371129505) ^ 629341215) == str)
@@ -582,7 +582,7 @@ namespace ixvivia
                                 Hashtable hashtable = new Hashtable();
                                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1535959701 ^ 169696469 ^ -962648238)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1023687614 - -170713970) ^ 1548849950);
                                 Hashtable update2 = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update2, num2);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update2, num2);
                             }
                         }
                         else if (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(678350460 ^ 678344229) == str)
@@ -594,7 +594,7 @@ namespace ixvivia
                                 Hashtable hashtable = new Hashtable();
                                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1653467837 ^ 1331737917 ^ -1668581730)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(665229556 ^ 406513990 ^ -1412335209);
                                 Hashtable update3 = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update3, num3);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update3, num3);
                             }
                         }
                         else if (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1553592502 ^ -2039142557) == str)
@@ -606,7 +606,7 @@ namespace ixvivia
                                 Hashtable hashtable = new Hashtable();
                                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(174399831 ^ 174402835)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-1764540870 ^ -1759974127);
                                 Hashtable update4 = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update4, num4);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update4, num4);
                             }
                         }
                         else if (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1663183196 ^ 1245951416 ^ -1641833829) == str)
@@ -618,7 +618,7 @@ namespace ixvivia
                                 Hashtable hashtable = new Hashtable();
                                 hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1545524396 - 916463340) ^ 1653243355)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(769576204 ^ 642896996 ^ -182796841);
                                 Hashtable update5 = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update5, num5);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update5, num5);
                             }
                         }
                         else if (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1660262018 >> 4) ^ 41675577) == str)
@@ -633,7 +633,7 @@ namespace ixvivia
                                     hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1320151647 + 1095989486) ^ 761448298)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-464339060 + 899291743) ^ 272694985);
                                 }
                                 Hashtable update6 = hashtable;
-                                amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(update6, num6);
+                                amRfXaOSEbqOdVCyXdE.UpdateOrderRow(update6, num6);
                             }
                         }
                     }
@@ -783,7 +783,7 @@ namespace ixvivia
                         hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568412068)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382284066);
                         // The update is sent per row, right away, one call for each matching
                         // order.
-                        amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable, num);
+                        amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable, num);
                     }
                     // The structure is the same as the block above, but for the cancel/return
                     // filter. It fires when that filter is the only one of the first three ticked,
@@ -793,7 +793,7 @@ namespace ixvivia
                         long num2 = genel.longConvert(dataRow[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614195503)].ToString());
                         Hashtable hashtable = new Hashtable();
                         hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765784787)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864);
-                        amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable, num2);
+                        amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable, num2);
                     }
                     // The structure is the same as the first block, but for the missing-payment
                     // filter. It fires when that filter is the only one of the first three ticked,
@@ -806,7 +806,7 @@ namespace ixvivia
                         {
                             hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1499597065)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620949348);
                         }
-                        amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable, num3);
+                        amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable, num3);
                     }
                     // This condition is the reverse of the three above. It fires when none of the
                     // first three filters is ticked, or when the service filter is ticked. For
@@ -816,7 +816,7 @@ namespace ixvivia
                         long num4 = genel.longConvert(dataRow[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934942007)].ToString());
                         Hashtable hashtable = new Hashtable();
                         hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823746016)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479034522);
-                        amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable, num4);
+                        amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable, num4);
                     }
                 }
             }

@@ -100,7 +100,7 @@ namespace ixvivia
 								// The update targets the id from the queried row, not from the
 								// grid row, so each stored row is marked on its own.
 								long id = genel.longConvert(Row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString());
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable1, id);
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable1, id);
 							}
 						}
 					}
@@ -272,7 +272,7 @@ namespace ixvivia
 							// A cancelled dialog sends nothing and leaves the order unmarked.
 							if (printDialog.ShowDialog() != true) continue;
 							RawPrinterHelper.SendStringToPrinter(printDialog.PrintQueue.Name, barkod);
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable
 							{
 								[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944388088)] = 1,
 								[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1714602699)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700378206))
@@ -309,7 +309,7 @@ namespace ixvivia
 									}
 									prn.PrintPage -= new PrintPageEventHandler(barcodePrinter.PrintBarcode);
 								}
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable
 								{
 									[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283069592)] = 1,
 									[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492293911)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741764787))
@@ -420,7 +420,7 @@ namespace ixvivia
 						long id = genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947926590)].ToString());
 						// The order is marked as printed before anything is sent to the printer.
 						// If sending fails at the end, the orders stay marked anyway.
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable1, id);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(hashtable1, id);
 					}
 					else
 					{

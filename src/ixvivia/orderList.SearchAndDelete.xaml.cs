@@ -193,7 +193,7 @@ namespace ixvivia
                             else if (searchOrderInDB(orderID) == 1)
                                 notFoundIds.Add(orderID);
                             else
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable { { "aktarilan_siparis", 0 } }, orderID);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable { { "aktarilan_siparis", 0 } }, orderID);
                         }
                         else
                         {

@@ -548,7 +548,7 @@ namespace ixvivia
                     if (row["paketleme_durum_id"].ToString()== "9100")
                     {
                         long cid = genel.longConvert(row["siparis_id"].ToString());
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable() {{ genel.paketleme_durum_id, "9400" } }, cid);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderRow(new Hashtable() {{ genel.paketleme_durum_id, "9400" } }, cid);
                     }
                 }
                 add_order_history(siparis_idleri, "FINANCIAL_PRINTED");

@@ -427,7 +427,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "sablonId";
             magaza_template.DisplayMemberPath = "sablonAdi";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void button_detail_excel_Click(object a, RoutedEventArgs c)
@@ -666,7 +666,7 @@ namespace ixvivia
                 }
                 // Rows[0] throws when the template id no longer exists. The catch below reports
                 // it.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable templateParams = new Hashtable();
                 templateParams["sablonId"] = template["sablonId"];
                 templateParams["sablonAdi"] = template["sablonAdi"];

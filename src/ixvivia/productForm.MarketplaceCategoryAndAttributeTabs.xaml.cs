@@ -377,7 +377,7 @@ namespace ixvivia
                         {
                             this.n11Closed = true;
                             MessageBox.Show("Post Successfull");
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                             {
                                 {
                                     "n_product",
@@ -462,7 +462,7 @@ namespace ixvivia
                         {
                             this.ggClosed = true;
                             MessageBox.Show("Post Successfull");
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                             {
                                 {
                                     "todo_product",
@@ -494,7 +494,7 @@ namespace ixvivia
             {
                 this.trendyolClosed = true;
                 MessageBox.Show("Post Successfull");
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                 {
                     {
                         "trendyol_product",
@@ -518,7 +518,7 @@ namespace ixvivia
             {
                 this.trendyolgoClosed = true;
                 MessageBox.Show("Post Successfull");
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                 {
                     {
                         "todo_product",
@@ -544,7 +544,7 @@ namespace ixvivia
                 this.hepsiburadaClosed = true;
                 this.hepsiburadaListingClosed = true;
                 MessageBox.Show("Post Successfull");
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                 {
                     {
                         "todo_product",
@@ -570,7 +570,7 @@ namespace ixvivia
             {
                 this.ciceksepetiClosed = true;
                 MessageBox.Show("Post Successfull");
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable
                 {
                     {
                         "todo_product",

@@ -372,7 +372,7 @@ namespace ixvivia
                             // is set to 2, then the form reloads so its fields show those values.
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setVirtualProduct(id); // this product set_virtual
 
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["stock_control"] = 2 }, id);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["stock_control"] = 2 }, id);
                             //this product update stock_control 
                             load_form();
 
@@ -425,7 +425,7 @@ namespace ixvivia
                         Hashtable dt = new Hashtable();
                         dt["stock_control"] = 2;
                         product_type.SelectedValue = "Normal";
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(dt, id);
                     }
                     else
                     {
@@ -433,7 +433,7 @@ namespace ixvivia
                         Hashtable dt = new Hashtable();
                         dt["stock_control"] = 0;
                         product_type.SelectedValue = "Sanal";
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(dt, id);
                     }
                 }
 

@@ -74,7 +74,7 @@ namespace ixvivia
           PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gLlvi4LfJe(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString()));
           // The inline table repeats the same kinds of values as the defaults (0, 2, 0) plus an
           // empty string, because a new Hashtable starts with none of the shared keys.
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(934979683 ^ 933996551)] = 0,
               [y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572368284)] = 2,
@@ -88,7 +88,7 @@ namespace ixvivia
           // Same two-step pattern as the previous channel: prepare with the shared table, then
           // update with an independent inline table.
           PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gLlvi4LfJe(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1037470286 << 2 ^ -145058708)].ToString()));
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(-1702120700 ^ -1701137896)] = 0,
               [y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 336949)] = 2,
@@ -165,7 +165,7 @@ namespace ixvivia
         {
           // Only three keys are sent here; unlike the neighbouring inline tables there is no entry
           // with value 2.
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647133564)] = 0,
               [y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517397024)] = 0,
@@ -183,7 +183,7 @@ namespace ixvivia
           // UpdateProduct runs only when id is positive; for id of 0 or less the row is still
           // prepared and the view still refreshed, but no update is sent.
           if (id > 0L)
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(fields, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(fields, id);
           productBinding();
         }
         else if (channel == y4qEyDjTuTl(151164171 ^ -383833739 ^ -534891446))
@@ -194,7 +194,7 @@ namespace ixvivia
           fields[y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114043250)] = 0;
           fields[y4qEyDjTuTl(-1458930905 ^ -1457879937)] = 2;
           if (id > 0L)
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(fields, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(fields, id);
           productBinding();
         }
         else if (channel == y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733422414))
@@ -213,7 +213,7 @@ namespace ixvivia
         }
         else if (channel == y4qEyDjTuTl(728032741 ^ 725697221))
         {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625914724)] = 0,
               [y4qEyDjTuTl(-1222200801 ^ -1224534739)] = 0,
@@ -223,7 +223,7 @@ namespace ixvivia
         }
         else if (channel == y4qEyDjTuTl(~-589544876 ^ 589550465))
         {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(-459328755 ^ -460450453)] = 0,
               [y4qEyDjTuTl(-383541636 ^ -383669552)] = 0,
@@ -257,7 +257,7 @@ namespace ixvivia
         }
         else if (channel == y4qEyDjTuTl(798137453 ^ 798160525))
         {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(194244701 ^ 193100447)] = 0,
               [y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39764892)] = 0,
@@ -290,7 +290,7 @@ namespace ixvivia
         }
         else if (channel == y4qEyDjTuTl(-1481632218 ^ -1481071018))
         {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(934979683 ^ 935198241)] = 0,
               [y4qEyDjTuTl(1646283853 << 1 ^ -1001363518)] = 2,
@@ -434,7 +434,7 @@ namespace ixvivia
         }
         else if (channel == y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39090606))
         {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
           {
               [y4qEyDjTuTl(1291551628 ^ 1290406462)] = 0,
               [y4qEyDjTuTl(1891673640 >> 3 ^ 238924647)] = 2,

@@ -100,7 +100,7 @@ namespace ixvivia {
                                         // Variant_ProductId, so it must come after the insert.
                                         long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                         amRfXaOSEbqOdVCyXdE.SyncProductStock(t);
-                                        amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765122047)] = 2 }, t);
+                                        amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765122047)] = 2 }, t);
                                         Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207847413), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997221053), 0, null);
                                     }
                             } else {
@@ -108,7 +108,7 @@ namespace ixvivia {
                                 // the pair, followed by the same two updates and log entry.
                                 long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                 amRfXaOSEbqOdVCyXdE.SyncProductStock(t);
-                                amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665740066)] = 2 }, t);
+                                amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665740066)] = 2 }, t);
                                 Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933745245), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603896220), 0, null);
                             }
                         }

@@ -391,7 +391,7 @@ namespace ixvivia
                         // every product gets its own sync call.
                         Int64 valueIDALL = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(hash);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductModified(oI);
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "VlahUR0T6Sllxobx0lRf", 2 } }, oI);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "VlahUR0T6Sllxobx0lRf", 2 } }, oI);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(0, "0", valueIDALL.ToString(), "2", 0, null);
                     }
                 }

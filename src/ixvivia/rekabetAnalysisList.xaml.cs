@@ -626,7 +626,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                                                       { { "rekabet_autoprice_enable", "1" } }
                                                         ,
                                 genel.longConvert(rowview["product_result_id"].ToString())
@@ -638,7 +638,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                                                       { { "rekabet_autoprice_enable", "2" } }
                                                         ,
                                 genel.longConvert(rowview["product_result_id"].ToString())

@@ -92,7 +92,7 @@ namespace ixvivia
           foreach (long num2 in this.id)
           {
             this.brand["sumka_brand"] = (object) this.brand_text;
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(this.brand, num2);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(this.brand, num2);
           }
         }
         // The window closes after saving, including when the id list is empty and nothing was

@@ -100,7 +100,7 @@ namespace ixvivia
 						// One Hashtable is reused for every product, so each call receives the
 						// same telvarel_brand value.
 						this.brand["telvarel_brand"] = this.lastBrand;
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(this.brand, i);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(this.brand, i);
 					}
 				}
 				base.Close();

@@ -584,7 +584,7 @@ namespace ixvivia
             {
                 data["telvarel_send"] = 1;
                 telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void send_admin_product_Click(object sender, RoutedEventArgs e)
@@ -662,7 +662,7 @@ namespace ixvivia
                     // stock record and the main product.
                     Hashtable sendData = new Hashtable() { { "telvarel_send", 0 } };
                     telvarel.stock_product_webApi_update(sendData, genel.longConvert(row["id"].ToString()));
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(sendData, genel.longConvert(row["product_main_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(sendData, genel.longConvert(row["product_main_id"].ToString()));
                 }
             }
             catch (Exception ex)
@@ -681,7 +681,7 @@ namespace ixvivia
             {
                 data["telvarel_send"] = 0;
                 telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void selected_telvarel_send_true_Click(object sender, RoutedEventArgs e)
@@ -693,7 +693,7 @@ namespace ixvivia
                 // changes.
                 data["telvarel_send"] = 1;
                 telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, genel.longConvert(row["product_main_id"].ToString()));
             }
             MessageBox.Show("Seçilen ürünler gönderime alındı.");
         }

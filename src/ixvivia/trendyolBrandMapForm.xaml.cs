@@ -112,7 +112,7 @@ namespace ixvivia
                         // The same table is reused for every product, carrying only BRANDID, so
                         // each listed product gets the same brand.
                         brand["BRANDID"] = selectedBrandId;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, l);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, l);
                     }
                 }
                 // The window closes after mapping even when the product list is empty.

@@ -781,7 +781,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         /// <summary>
@@ -922,7 +922,7 @@ namespace ixvivia
                     }
 
                     Hashtable ht_o = new Hashtable() { { "trendyol_status", 0 } };
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht_o, genel.longConvert(dr["product_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht_o, genel.longConvert(dr["product_id"].ToString()));
                 }
             }
             catch (Exception ex)
@@ -958,7 +958,7 @@ namespace ixvivia
             {
                 filter2["status"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U4nazB1MWK(filter2, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(filter2, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(filter2, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
             }
             System.Windows.MessageBox.Show("İşlem tamamlandı.");
         }
@@ -977,7 +977,7 @@ namespace ixvivia
             {
                 filter["status"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U4nazB1MWK(filter, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(filter, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(filter, genel.longConvert(row_dt_product_trendyol["product_id"].ToString()));
             }
         }
 
@@ -1858,7 +1858,7 @@ namespace ixvivia
 
                 // Rows[0] throws if the template id no longer exists; the catch below shows that
                 // error.
-                DataRow store = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow store = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable store_params = new Hashtable();
                 store_params["@cargo_company_id"] = store["cargo_company_id"];

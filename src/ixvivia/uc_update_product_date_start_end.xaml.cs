@@ -61,7 +61,7 @@ namespace ixvivia
                     upd_product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142071840)] = genel.jNKJ6QUJk0(date_start.ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99915944));
                     // Only the start-date field is sent, so other product fields are left as they
                     // were.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(upd_product, product_id);
                 }
                 catch (Exception) { failed = true; }
             }
@@ -87,7 +87,7 @@ namespace ixvivia
                 {
                     Hashtable upd_product = new Hashtable();
                     upd_product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291467492)] = genel.jNKJ6QUJk0(date_end.ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378413800));
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(upd_product, product_id);
                 }
                 catch (Exception) { failed = true; }
             }

@@ -87,7 +87,7 @@ namespace ixvivia
                     // If every box is empty and no packet type is chosen, the update call is
                     // skipped entirely for each product.
                     if (upd_product.Count > 0)
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(upd_product, product_id);
                 }
                 catch (Exception ex) { errors.Add(product_id + ": " + ex.Message); }
             }

@@ -53,7 +53,7 @@ namespace ixvivia
                         this_function.updateCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
                     }else if(status == 1)
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
                     }
                    
                 }catch(Exception gt)

@@ -38,7 +38,7 @@ namespace ixvivia
                 {
                     // A failed update for one product is recorded, so the rest still run and the
                     // failed ids are reported instead of the completion message.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                 {
                     { "post_date",post_date.Text}
                 },product_id);

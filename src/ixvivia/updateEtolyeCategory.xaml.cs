@@ -53,7 +53,7 @@ namespace ixvivia
                         return;
                     if (status == 0)
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
                     }
                     else if (status == 1)
                     {

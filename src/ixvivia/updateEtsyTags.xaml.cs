@@ -41,7 +41,7 @@ namespace ixvivia
                     {
                         if (cat_id == 0)
                             return;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
                     }
                 }
                 catch (Exception)

@@ -31,7 +31,7 @@ namespace ixvivia
             {
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["farmazon_expiration"] = genel.jNKJ6QUJk0(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["farmazon_expiration"] = genel.jNKJ6QUJk0(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
                 }
                 catch (Exception)
                 {

@@ -86,7 +86,7 @@ namespace ixvivia
                     // Only this key goes into the table, so the update leaves colour and size as
                     // they are.
                     ht["beymen_gender_id"] = beymen_gender_id.SelectedValue;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, id);
                 }
                 catch (Exception ex)
                 {
@@ -109,7 +109,7 @@ namespace ixvivia
 
                     Hashtable ht = new Hashtable();
                     ht["beymen_color_id"] = beymen_color_id.SelectedValue;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, id);
                 }
                 catch (Exception ex)
                 {
@@ -132,7 +132,7 @@ namespace ixvivia
 
                     Hashtable ht = new Hashtable();
                     ht["beymen_size_id"] = beymen_size_id.SelectedValue;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, id);
                 }
                 catch (Exception ex)
                 {

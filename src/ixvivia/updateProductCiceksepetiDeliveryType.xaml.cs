@@ -58,7 +58,7 @@ namespace ixvivia
                     }
                     // SelectedValue is null when nothing has been chosen in a box; that null is
                     // passed on as it is.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                     {
                         { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeVR5cGU="), ciceksepeti_deliveryType.SelectedValue },
                         { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeU1lc3NhZ2VUeXBl"), ciceksepeti_deliveryMessageType.SelectedValue }

@@ -37,7 +37,7 @@ namespace ixvivia
                     
                     // Every product gets the same text box value; a failed update is swallowed and
                     // the loop moves on.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                     {
                         { "ciceksepeti_media_link", this.ciceksepeti_media_link.Text }
                     }, product_id);

@@ -161,7 +161,7 @@ namespace ixvivia
                         return;
                     }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
                     var i = 0;
                     Hashtable hashtable = new Hashtable();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(item.ToString());

@@ -57,7 +57,7 @@ namespace ixvivia
                         return;
                     }
                     // Only the eticaret_category column is sent. It is keyed by this product's id.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "eticaret_category", eticaret_category.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "eticaret_category", eticaret_category.Text } }, id);
                 }
                 catch (Exception ex)
                 {

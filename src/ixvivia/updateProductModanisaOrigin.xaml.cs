@@ -54,7 +54,7 @@ namespace ixvivia
                     // the message nor Close runs.
                     if (item == 0) { return; }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_origin_id"] = modanisa_origin_id.SelectedValue }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["modanisa_origin_id"] = modanisa_origin_id.SelectedValue }, item);
                 }
                 catch (Exception ex)
                 {

@@ -56,7 +56,7 @@ namespace ixvivia
                     if (item == 0) { return; }
 
                     // A season is checked before the loop, so no null season id is written.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_season_id"] = modanisa_season_id.SelectedValue }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["modanisa_season_id"] = modanisa_season_id.SelectedValue }, item);
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +82,7 @@ namespace ixvivia
 
                     // All five measurement fields are written as typed, with no validation, and
                     // empty boxes overwrite existing values with empty strings.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_size"] = modanisa_size.Text, ["modanisa_waist"] = modanisa_waist.Text, ["modanisa_length"] = modanisa_length.Text, ["modanisa_hip"] = modanisa_hip.Text, ["modanisa_chest"] = modanisa_chest.Text }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["modanisa_size"] = modanisa_size.Text, ["modanisa_waist"] = modanisa_waist.Text, ["modanisa_length"] = modanisa_length.Text, ["modanisa_hip"] = modanisa_hip.Text, ["modanisa_chest"] = modanisa_chest.Text }, item);
                 }
                 catch (Exception ex)
                 {

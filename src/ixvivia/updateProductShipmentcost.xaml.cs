@@ -26,7 +26,7 @@ namespace ixvivia
             {
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "shipment_cost", this.shipment_cost.Text } }, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "shipment_cost", this.shipment_cost.Text } }, i);
                 }
                 catch (Exception)
                 {

@@ -170,7 +170,7 @@ namespace ixvivia
                 {
                     if (a == 0) return ;
 
-                    if (status == 0) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "aliniyor_category_ids", aliniyor_category.Text } }, a);
+                    if (status == 0) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "aliniyor_category_ids", aliniyor_category.Text } }, a);
                     else if (status == 1)update_category(new Hashtable() { { "chosen_category_id", aliniyor_category.Text } }, a);
                     int i = 0;
                    

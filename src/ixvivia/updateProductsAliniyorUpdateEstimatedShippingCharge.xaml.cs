@@ -39,7 +39,7 @@ namespace ixvivia
                     
                         // The text goes through genel.intConvert before it is saved as
                         // estimated_kargo_day. Each product is written and logged in its own call.
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "estimated_kargo_day", genel.intConvert(aliniyor_EstimatedShippingCharge.Text) } }, a);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "estimated_kargo_day", genel.intConvert(aliniyor_EstimatedShippingCharge.Text) } }, a);
 
                 }
                 catch (Exception)

@@ -39,7 +39,7 @@ namespace ixvivia
                     
                         // The text goes through genel.intConvert before it is saved as
                         // warranty_months. Each product is written and logged in its own call.
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "warranty_months", genel.intConvert(aliniyor_GuaranteeTime.Text) } }, a);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "warranty_months", genel.intConvert(aliniyor_GuaranteeTime.Text) } }, a);
 
                 }
                 catch (Exception)

@@ -176,7 +176,7 @@ namespace ixvivia
                     if (item == 0) continue;
                     // The stored category id joins both selected values with an underscore, for
                     // example category "12" and subcategory "7" are saved as "12_7".
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
                                              { "categoryNodeId", amazon_node_id_pop.Text } }, item);
                     doAmazonProductSPEC(item);
                 }

@@ -39,7 +39,7 @@ namespace ixvivia
                     values["amazon_discount_start"] = genel.toDbDateText(dt_amazon_discountStartDate.Text);
                     values["amazon_discount_end"] = genel.toDbDateText(dt_amazon_discountEndDate.Text);
                     values["amazon_discount_enabled"] = amazon_discountDateEnable.IsChecked == true ? 1 : 0;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(values, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(values, id);
                 }
             }
             MessageBox.Show("Saved.");

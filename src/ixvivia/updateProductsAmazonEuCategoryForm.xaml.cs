@@ -15,7 +15,7 @@ namespace ixvivia
         /// </summary>
         List<long> ids;
         /// <summary>
-        /// 0 saves through the product update (eADvVm7mHf), 1 through Class1.marketPlacePlus; any other value
+        /// 0 saves through the product update (UpdateProductRow), 1 through Class1.marketPlacePlus; any other value
         /// saves nothing but still reports success.
         /// </summary>
         long type = -1;
@@ -93,7 +93,7 @@ namespace ixvivia
                     // "8484753", e.g. "A" and "B" become "A8484753B"; anything reading it back
                     // must split on the same text.
                     if (id != 0)
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
                 }
             }
 

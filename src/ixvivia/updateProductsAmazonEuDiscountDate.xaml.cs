@@ -49,7 +49,7 @@ namespace ixvivia
             {
                 // Both dates go through genel.toDbDateText before being stored.
                 if (id != 0)
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { 
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { 
                     { "amazon_discountStartDate", genel.toDbDateText(dt_amazon_discountStartDate.Text) },
                     { "amazon_discountEndDate", genel.toDbDateText(dt_amazon_discountEndDate.Text) },
                     { "amazon_discountDateEnable", amazon_discountDateEnable.IsChecked == true?1:0 } }, id);

@@ -197,7 +197,7 @@ namespace ixvivia
                     }
                     if(status==0)
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
 
                     }
                     else if (status == 1)

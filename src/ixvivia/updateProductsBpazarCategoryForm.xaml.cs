@@ -11,7 +11,7 @@ namespace ixvivia
         List<long> product_ids;
         Hashtable category = new Hashtable();
         /// <summary>
-        /// Same flow as the category dialog, but each id is saved through the product update (eADvVm7mHf) as a
+        /// Same flow as the category dialog, but each id is saved through the product update (UpdateProductRow) as a
         /// product.
         /// </summary>
         public updateProductsBpazarCategoryForm(List<long> product_ids)
@@ -39,7 +39,7 @@ namespace ixvivia
                     }
                     Hashtable data = new Hashtable();
                     data["bpazar_category"] = this.bpazar_category.Text;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, productId);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, productId);
                 }
                 catch (Exception)
                 {

@@ -37,7 +37,7 @@ namespace ixvivia
                     // With nothing selected, SelectedValue is null and ToString throws; that lands
                     // in the catch and is logged once per product.
                     data["bpazar_shipping_company_id"] = genel.intConvert(bpazar_shipping_company_id.SelectedValue.ToString());
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, productId);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, productId);
                 }
                 catch (Exception exc)
                 {

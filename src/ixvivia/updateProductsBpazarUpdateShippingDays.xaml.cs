@@ -40,7 +40,7 @@ namespace ixvivia
                     // The raw text goes through genel.intConvert, with no empty check before
                     // saving.
                     data["bpazar_shipping_days"] = genel.intConvert(bpazar_shipping_days.Text);
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, productId);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, productId);
                 }
                 catch (Exception)
                 {

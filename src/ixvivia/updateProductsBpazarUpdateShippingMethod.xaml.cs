@@ -37,7 +37,7 @@ namespace ixvivia
                     // Stored as the Value string, not parsed to an int like the shipping company
                     // id.
                     data["bpazar_shipping_method"] = bpazar_shipping_method.SelectedValue.ToString();
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, productId);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, productId);
                 }
                 catch (Exception exc)
                 {

@@ -64,7 +64,7 @@ namespace ixvivia
                 {
                     if (!ekkategori)
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["category"] = category_id }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["category"] = category_id }, id);
                     }
                     else
                     {

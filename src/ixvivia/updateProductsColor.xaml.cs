@@ -56,7 +56,7 @@ namespace ixvivia
                 }
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["color"] = color }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["color"] = color }, id);
                 }
                 catch (Exception ex)
                 {

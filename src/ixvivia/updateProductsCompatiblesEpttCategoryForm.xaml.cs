@@ -55,7 +55,7 @@ namespace ixvivia
                 {
                     if(item == 0)
                         return;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["eptt_category"] = eptt_category.Text }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["eptt_category"] = eptt_category.Text }, item);
 
                 }
                 catch(Exception)

@@ -173,7 +173,7 @@ namespace ixvivia
                 }
                 foreach (Int64 item in product_ids)
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "flo_category_id", flo_category.Text } }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "flo_category_id", flo_category.Text } }, item);
 
                     // Existing flo_params rows for the product are deleted first, so every
                     // attribute is rewritten rather than added to the previous set.

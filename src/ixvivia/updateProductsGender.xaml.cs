@@ -49,7 +49,7 @@ namespace ixvivia
                 }
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["gender"] = value }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["gender"] = value }, id);
                 }
                 catch (Exception ex)
                 {

@@ -380,7 +380,7 @@ namespace ixvivia
                     }
                     /*  Kategori, alt kategori vs gerekli bilgiler kaydediliyor */
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new System.Collections.Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new System.Collections.Hashtable()
                     {
                         {"category_name",gg_category.Text },
                         {"store_category_id",gg_store_category.Text },

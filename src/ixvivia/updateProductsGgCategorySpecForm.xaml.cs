@@ -301,7 +301,7 @@ namespace ixvivia
                     // A zero id ends the whole save at that point, so later products are not
                     // written and no confirmation is shown.
                     if (product_id == 0) { return; }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "gg_category", gg_category.Text }, { "gg_storeCategory", gg_store_category.Text }, { "gg_catalog", gg_newCatalogId.Text } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "gg_category", gg_category.Text }, { "gg_storeCategory", gg_store_category.Text }, { "gg_catalog", gg_newCatalogId.Text } }, product_id);
 
                     int i = 0;
                     Hashtable hs = new Hashtable();
@@ -499,7 +499,7 @@ namespace ixvivia
             {
                 if (product_id == 0) { return; }
                 DataTable dt_translate = getGgCategorySpecs(gg_category_id);
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "gg_category", gg_category_id.ToString() }, { "gg_catalog", gg_catalog_id.ToString() } }, product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "gg_category", gg_category_id.ToString() }, { "gg_catalog", gg_catalog_id.ToString() } }, product_id);
                 Hashtable hs = new Hashtable();
                 // Clears the product's existing specs before writing the matched ones.
                 removeProductSpec(product_id);

@@ -21,7 +21,7 @@ public partial class updateProductsGordumaldimCategoryForm : System.Windows.Wind
           return;
         }
         // An exception for one id is swallowed and the loop moves to the next id.
-        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new System.Collections.Hashtable(){[(object)"gordumaldim_category"] = (object)gordumaldim_category.Text}, f);
+        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new System.Collections.Hashtable(){[(object)"gordumaldim_category"] = (object)gordumaldim_category.Text}, f);
       } catch (System.Exception) {
       }
     }

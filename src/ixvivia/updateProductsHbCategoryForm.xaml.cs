@@ -206,7 +206,7 @@ namespace ixvivia
                         return;
                     }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "hb_category", hb_category.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "hb_category", hb_category.Text } }, id);
                     int i = 0;
                     // Runs before the attribute rows are inserted for this product.
                     setProductHBAt(id.ToString());

@@ -63,7 +63,7 @@ namespace ixvivia
                     // silently and the loop moves on.
                     if (status == 0)
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["yifiyat_category"] = iyifiyat_category.Text }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["yifiyat_category"] = iyifiyat_category.Text }, id);
                     }
                     else if (status == 1)
                     {

@@ -42,7 +42,7 @@ namespace ixvivia
                     data["iyifiyat_discountEndDate"] = genel.jNKJ6QUJk0(dt_iyifiyat_discountEndDate.Text);
                     // The flag and both dates go in one settings update per product; a failure is
                     // logged and the loop continues.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(data, id);
                 }
                 catch (Exception ee)
                 {

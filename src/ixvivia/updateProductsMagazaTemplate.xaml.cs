@@ -35,7 +35,7 @@ namespace ixvivia
             // long to load the template row.
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
 
             // Each status value must be present in the settings table (df4LW5Tg1c). A missing key makes ToString fail
             // on null and the window fails to open.
@@ -160,7 +160,7 @@ namespace ixvivia
             {
                 // Rows[0] assumes the selected id still returns a row. A template deleted since
                 // the list was loaded raises an exception here, before anything is sent.
-                DataRow dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 // Every listed key must exist as a column in the template row. A missing column
                 // throws before any request is made.

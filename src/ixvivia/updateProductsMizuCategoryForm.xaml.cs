@@ -90,7 +90,7 @@ namespace ixvivia
                     // category_id unchanged.
                     if (this.mizu_category.Text != "")
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                         {
                             ["category_id"] = this.mizu_category.Text
                         }, product_id);

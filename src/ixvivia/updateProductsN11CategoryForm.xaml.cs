@@ -165,7 +165,7 @@ namespace ixvivia
                     // An id of 0 ends the whole save, skipping all later products as well as the
                     // closing message.
                     if (pid == 0) { return; }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["n11_category_tree"] = n11_category.Text }, pid);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { ["n11_category_tree"] = n11_category.Text }, pid);
                     int ix = 0;
                     Hashtable tb = new Hashtable();
                     // Existing attribute rows for the product are deleted before inserting, so a

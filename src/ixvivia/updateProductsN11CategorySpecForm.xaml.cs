@@ -164,7 +164,7 @@ namespace ixvivia
                     // skipped and the completion message is not shown.
                     if (pId == 0) return;
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new System.Collections.Hashtable() { { "n11_category_id", n11_category.Text } }, pId);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new System.Collections.Hashtable() { { "n11_category_id", n11_category.Text } }, pId);
                         int j = 0;
                         // One Hashtable is reused for all rows, and every key is set again on each
                         // pass.
@@ -207,7 +207,7 @@ namespace ixvivia
                     // Loads the category's spec list again here, replacing the field that
                     // button1_Click reads.
                     dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(n11_category_id);
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "n11_category_id", n11_category_id.ToString() } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "n11_category_id", n11_category_id.ToString() } }, product_id);
                     Hashtable hs = new Hashtable();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(product_id.ToString());
                     foreach (System.Data.DataRow row in dtn11CategorySpec.Rows)

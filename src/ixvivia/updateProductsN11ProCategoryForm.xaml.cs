@@ -120,7 +120,7 @@ namespace ixvivia
                         return;
                     }
                     long product_id = item;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "n11pro_category", n11pro_category.Text } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "n11pro_category", n11pro_category.Text } }, product_id);
                     try
                     {
                         // If attributes were never loaded, only the category is saved and the

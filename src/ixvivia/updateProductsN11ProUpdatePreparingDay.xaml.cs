@@ -36,7 +36,7 @@ namespace ixvivia
                     if (item == 0) { return; }
                     long product_id = item;
                     // The text box value goes through genel.intConvert before it is saved.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "n11pro_preparingday", genel.intConvert(n11pro_preparingday.Text) } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "n11pro_preparingday", genel.intConvert(n11pro_preparingday.Text) } }, product_id);
                 }
                 catch (Exception err) {
                     // Failures are logged and the loop goes on to the next product.

@@ -56,7 +56,7 @@ namespace ixvivia
 
                     // SelectedValue is null when a combo has no selection, and the price is stored
                     // as raw text. The quantity goes through genel.intConvert.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "narwoo_cargo_option", narwoo_cargo_option_combo.SelectedValue }, { "narwoo_cargo_company_name", narwoo_cargo_company_name_combo.SelectedValue }, { "narwoo_cargo_price", narwoo_cargo_price.Text }, { "narwoo_max_product_quantity_for_cargo_price", genel.intConvert(narwoo_max_product_quantity_for_cargo_price.Text) } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "narwoo_cargo_option", narwoo_cargo_option_combo.SelectedValue }, { "narwoo_cargo_company_name", narwoo_cargo_company_name_combo.SelectedValue }, { "narwoo_cargo_price", narwoo_cargo_price.Text }, { "narwoo_max_product_quantity_for_cargo_price", genel.intConvert(narwoo_max_product_quantity_for_cargo_price.Text) } }, product_id);
                 }
                 catch (Exception ex)
                 {

@@ -43,7 +43,7 @@ namespace ixvivia
                     if (product_id == 0) return;
                     // The same quantity text goes to every product, and one failed product is
                     // logged without stopping the others.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable(){
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable(){
                         {"narwoo_min_sale_quantity", genel.intConvert(narwoo_min_sale_quantity.Text)},
                     }, product_id);
                 }catch(Exception hata){ Logging.LogHelper.writeLog(0, "", "", this.Name + ": content error", 0, null); }

@@ -43,7 +43,7 @@ namespace ixvivia
                     if (product_id == 0) return;
                     // Each product is sent separately, and a failure is logged and the loop goes
                     // on with the next id.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable(){
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable(){
                         {"narwoo_max_cargo_time", genel.intConvert(narwoo_max_cargo_time.Text)},
                     }, product_id);
                 }catch(Exception hata){ Logging.LogHelper.writeLog(0, "", "", this.Name + ": content error", 0, null); }

@@ -75,7 +75,7 @@ namespace ixvivia
 
                     // Both codes go in a single update per product, so a product gets both values
                     // from the same call.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(
                         new Hashtable
                         {
                             {"sp_sanalpazar_category_code", sp_sanalpazar_category_code.Text},

@@ -59,7 +59,7 @@ namespace ixvivia
 
                     if (this.status == 0)//update status
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                         {
                             { "telvarel_category", telvarel_category.Text }
                         }, id);

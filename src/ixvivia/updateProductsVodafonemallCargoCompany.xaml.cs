@@ -62,7 +62,7 @@ namespace ixvivia
                     }
                     // Both values are written on every save; while the alternative fields are
                     // hidden, the second one holds whatever CargoCompanyChange set it to.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "vodafonemall_cargoCompany", vodafonemall_cargoCompany.SelectedValue }, { "vodafonemall_alternativeCargoCompany", vodafonemall_alternativeCargoCompany.SelectedValue } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { { "vodafonemall_cargoCompany", vodafonemall_cargoCompany.SelectedValue }, { "vodafonemall_alternativeCargoCompany", vodafonemall_alternativeCargoCompany.SelectedValue } }, id);
                 }
                 catch (Exception exx)
                 {

@@ -252,7 +252,7 @@ namespace ixvivia
                             }
                             if (this.status == 0)
                             {
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
                                 ClearProductSpecs(id.ToString());
                             }
                             else if (this.status == 1)

@@ -74,7 +74,7 @@ namespace ixvivia
                     {
                         // Each update is done on its own. If one call throws, the products before
                         // it stay updated and no message is shown.
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                             {
                                 {"zoodmall_category", zoodmall_category.SelectedValue.ToString()},
                             }, id);

@@ -95,7 +95,7 @@ namespace ixvivia
                     else if (status == 2)
                     {
                         dt["product_tag"] = wish_tags.Text;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, category_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(dt, category_id);
                     }
                 }
                 catch (Exception exc)

@@ -150,7 +150,7 @@ namespace ixvivia
             // update as the other fields.
             q["hepsiburada_price_barem"] = genel.floatConvert(hb_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(q, id);
 
             // Per the result label, this value is the latest purchase cost. Zero or less means no
             // cost is known, and no sale price is written.
@@ -324,7 +324,7 @@ namespace ixvivia
 
             q["trendyol_price_barem"] = genel.floatConvert(trendyol_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(q, id);
 
             float alis_price_trendyol = trendyol.calculate_auto_price(id);
 

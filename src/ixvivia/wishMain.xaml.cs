@@ -446,7 +446,7 @@ namespace ixvivia
                 // the user had picked.
                 magaza_template.SelectedValuePath = "value";
                 magaza_template.DisplayMemberPath = "text";
-                magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+                magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
             }
             catch (Exception sss)
             {
@@ -945,7 +945,7 @@ namespace ixvivia
                 }
                 // Rows[0] throws if the template no longer exists; the catch below shows that
                 // error.
-                DataRow sablon = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow sablon = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable dicdc = new Hashtable();
                 dicdc["magaza_sablon_id"] = sablon["sablon_id"];
                 dicdc["kargo_ucreti"] = sablon["kargo_ucreti"];

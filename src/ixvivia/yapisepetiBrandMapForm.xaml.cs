@@ -123,7 +123,7 @@ namespace ixvivia
                         // One shared Hashtable is reused, so every product in the list receives
                         // the same value.
                         this.brand["brand"] = this.selectedId;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(this.brand, item);//Markayı güncelle
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(this.brand, item);//Markayı güncelle
                     }
                 }
                 this.Close();

@@ -336,7 +336,7 @@ namespace ixvivia
             magaza_template.DisplayMemberPath = "title";
             // The template list is loaded after refresh(), so a refresh failure is reported first
             // and the template list is filled afterward.
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
@@ -517,7 +517,7 @@ namespace ixvivia
                 }
                 // Rows[0] assumes the chosen template id exists; an empty result throws and is
                 // reported by the catch below.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable param = new Hashtable();
                 param["template"] = template["template"];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql("products/setYapisepetiTemplate/" + ids, param);

@@ -115,7 +115,7 @@ namespace ixvivia
                         // The same table is reused with only the "brand" key, so each update
                         // carries just that field.
                         brand["brand"] = brandName;
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, row_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(brand, row_id);
                     }
                 }
 

@@ -66,7 +66,7 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "", ["mirakl_settings"] = "[]" };
                 string key = H.y4qEyDjTuTl(-1702120700 ^ -1702145206);
                 string where, inner;
-                Hashtable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = "5,7" }, out where, out inner);
+                Hashtable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [key] = "5,7" }, out where, out inner);
 
                 string name = H.y4qEyDjTuTl(673162933 << 4 ^ -2114286836);
                 string mark = H.y4qEyDjTuTl(~-589544876 ^ 589520339);
@@ -74,7 +74,7 @@ namespace ixvivia.Tests
                 Assert.Equal("7", values[name + 2]);
                 Assert.Equal(H.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499999801) + mark + 1 + H.y4qEyDjTuTl(709329892 ^ 709321586) + mark + 2 + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991966), where);
 
-                values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
+                values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
                 Assert.Empty(values);
                 Assert.Equal(H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991956), where);
             }

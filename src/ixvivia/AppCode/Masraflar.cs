@@ -12,10 +12,10 @@ namespace Ixvivia.AppCode
             {
                 string text2 = string.Empty;
                 string text = string.Empty;
-                // DLJO4HmFpu seeds both condition strings and the parameter table. Later
+                // BuildFilterWhere seeds both condition strings and the parameter table. Later
                 // filters add to the first or second group and store their values in the same
                 // table.
-                Hashtable parameters = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(ht, out text, out text2);
+                Hashtable parameters = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(ht, out text, out text2);
                 if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451207827)] != null)
                 {
                     if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467340224)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301829451))

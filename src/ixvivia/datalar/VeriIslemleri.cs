@@ -13,7 +13,7 @@ namespace ixvivia.datalar
             {
                 string genelSart = string.Empty;
                 string sartlar = string.Empty;
-                Hashtable ht = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(parametreListe, out sartlar, out genelSart);
+                Hashtable ht = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(parametreListe, out sartlar, out genelSart);
 
                 if (parametreListe[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236667215)] != null && parametreListe[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307395789)].ToString() != "")
                 {

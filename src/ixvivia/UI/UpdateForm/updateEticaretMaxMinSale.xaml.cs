@@ -26,7 +26,7 @@ namespace ixvivia.UI.UpdateForm
             {
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "eticaret_max_purchase_quantity", genel.intConvert(max_purchase_quantity.Text).ToString() }, { "eticaret_min_purchase_quantity", genel.intConvert(min_purchase_quantity.Text).ToString() } }, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "eticaret_max_purchase_quantity", genel.intConvert(max_purchase_quantity.Text).ToString() }, { "eticaret_min_purchase_quantity", genel.intConvert(min_purchase_quantity.Text).ToString() } }, i);
                 }
                 catch (Exception)
                 {

@@ -31,7 +31,7 @@ namespace ixvivia.UI.Pazaryerleri.amazon
                     h["amazon_bulletpoint_three"] = this.amazon_bulletpoint_three.Text;
                     h["amazon_bulletpoint_four"] = this.amazon_bulletpoint_four.Text;
                     h["amazon_bulletpoint_five"] = this.amazon_bulletpoint_five.Text;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(h, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(h, i);
                 }
                 catch (Exception)
                 {

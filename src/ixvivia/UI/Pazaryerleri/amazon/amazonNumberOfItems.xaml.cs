@@ -27,7 +27,7 @@ namespace ixvivia.UI.Pazaryerleri.amazon
                 {
                     Hashtable h = new Hashtable();
                     h["amazon_number_of_items"] = this.amazon_number_of_items.Text;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(h, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(h, i);
                 }
                 catch (Exception)
                 {
