@@ -4,7 +4,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class ComboItemList : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal class ComboItemList : r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
         /// <summary>
         /// Builds a new list on every call, so a caller can add, remove or reorder items without

@@ -6,7 +6,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class IppIxvivia : gJCCjtF0SXrbJAaDXSbW
+    partial class IppIxvivia : DatabaseBase
     {
         /// <summary>
         /// Copies a fixed set of entries from the caller's table into a new table, so only the

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// Supplies the entries for a sales-channel selector; each entry pairs a display text with a
 	/// value.
 	/// </summary>
-	internal class MarketplaceListProvider : gJCCjtF0SXrbJAaDXSbW
+	internal class MarketplaceListProvider : DatabaseBase
 	{
 		/// <summary>
 		/// Builds a fresh list on every call, so toggling a marketplace's enable flag takes effect

@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// ExecuteSql. A null result always means the call threw. Callers cannot tell that apart from
     /// a procedure that ran, so they must check for null before reading rows.
     /// </summary>
-    class SmallUnitData : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    class SmallUnitData : r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@csvPath"] = csvPath;
                 
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@filepath"] = filePath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -125,7 +125,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@csvPath"] = csvPath;
                 
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_tea_default_get]";
                 parameters["@tea_result_id"] = teaResultId;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -181,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_upload]";
                 parameters["@business_code_id"] = businessCodeId;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@OrgId"] = orgId;
 
-               DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+               DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -241,7 +241,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_org_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@OrgId"] = orgId;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -284,7 +284,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -302,7 +302,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_get]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -324,7 +324,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_sm_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@employee_division_id"] = employeeDivisionId;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -343,7 +343,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
 
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
 
                 return dt;
             }
@@ -361,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_insert]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -379,7 +379,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_update_temp]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@new_image_path"] = newImagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -397,7 +397,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_corp_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@picture_path"] = picturePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_update_path]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -437,7 +437,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_eventhistoryreplace]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@col_reg_id"] = colRegId;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -455,7 +455,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_eventhistoryreplace_byseq]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@InformationHistorySeq"] = informationHistorySeq;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception ex)
@@ -475,7 +475,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The parameter key is sent exactly as written. Changing its spelling would stop
                 // the procedure from binding the value.
                 parameters["@kYrfw9XR"] = value;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -495,7 +495,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_key_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -512,7 +512,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_get_temp]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_path"] = imagePath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -529,7 +529,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_image_insert_info]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@image_info"] = imageInfo;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -546,7 +546,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_generate_csv_signdiv]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@csvPath"] = csvPath;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -563,7 +563,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_forgot_key_find]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@forgot_pass"] = forgotPass;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -584,7 +584,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string query = "[dbo].[esi_sp_bc_smallunit_forgot_key_update]";
                 parameters["@business_code_id"] = businessCodeId;
                 parameters["@forgot_pass"] = forgotPass;
-                DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                DataTable dt = DatabaseBase.SelectTable(query, parameters);
                 return dt;
             }
             catch (Exception)
@@ -607,7 +607,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Runs through ExecuteSql rather than SelectTable. No result table is read back
                 // here.
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("[dbo].[esi_sp_cache_clear]", parameters);
+                DatabaseBase.ExecuteSql("[dbo].[esi_sp_cache_clear]", parameters);
             }
             catch (Exception e)
             {

@@ -4,11 +4,11 @@ using System.Data;
 using r5tB92F0P75ZXEvrfQMS;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
 	{
 		/// <summary>
 		/// Builds the parameter set for the update query from name and values, and returns the
-		/// result of gJCCjtF0SXrbJAaDXSbW.ExecuteInt64, or 0 on any error.
+		/// result of DatabaseBase.ExecuteInt64, or 0 on any error.
 		/// </summary>
 		public static long epi3OWX9r7(string name, Hashtable values)
 		{
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105831946)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043119383)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609600720)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567107958)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403473755)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355860253)];
-				result = gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(dbUpdateQuery, hashtable);
+				result = DatabaseBase.ExecuteInt64(dbUpdateQuery, hashtable);
 			}
 			catch (Exception ex)
 			{
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		/// <summary>
-		/// This method and the five that follow pass values to gJCCjtF0SXrbJAaDXSbW.InsertRow
+		/// This method and the five that follow pass values to DatabaseBase.InsertRow
 		/// with a fixed second argument, which differs per method. Each logs the failure and
 		/// returns 0 on any exception, so 0 cannot be told apart from a legitimate zero result.
 		/// </summary>
@@ -49,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864373104));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864373104));
 			}
 			catch (Exception ex)
 			{
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236975173));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236975173));
 			}
 			catch (Exception ex)
 			{
@@ -79,7 +79,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81479117));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81479117));
 			}
 			catch (Exception ex)
 			{
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579728829));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579728829));
 			}
 			catch (Exception ex)
 			{
@@ -109,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666097778));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666097778));
 			}
 			catch (Exception ex)
 			{
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			long result;
 			try
 			{
-				result = gJCCjtF0SXrbJAaDXSbW.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110293032));
+				result = DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110293032));
 			}
 			catch (Exception ex)
 			{
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450991521)] = id;
 				// The result is true only when the query returns more than one row; a single
 				// matching row gives false.
-				if (gJCCjtF0SXrbJAaDXSbW.SelectTable(sQLCommand, hashtable).Rows.Count > 1)
+				if (DatabaseBase.SelectTable(sQLCommand, hashtable).Rows.Count > 1)
 				{
 					result = true;
 				}
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					string sQLCommand = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926121967);
 					Hashtable hashtable = new Hashtable();
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347874679)] = id;
-					DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(sQLCommand, hashtable);
+					DataTable dataTable = DatabaseBase.SelectTable(sQLCommand, hashtable);
 					// A record with no lines returns false even though the setting allowed the
 					// repost, so callers cannot tell an empty record from a blocked one.
 					if (dataTable.Rows.Count > 0)
@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
 							string sQLCommand2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996867093);
 							Hashtable hashtable2 = new Hashtable();
 							hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579729001)] = id;
-							foreach (DataRow dataRow2 in gJCCjtF0SXrbJAaDXSbW.SelectTable(sQLCommand2, hashtable2).Rows)
+							foreach (DataRow dataRow2 in DatabaseBase.SelectTable(sQLCommand2, hashtable2).Rows)
 							{
 								// Integer division truncates, so 100 split over 3 gives 33 per row
 								// and the remainder is not posted. A zero divisor throws
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					string sQLCommand = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715364721);
 					Hashtable hashtable = new Hashtable();
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355846021)] = id;
-					DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(sQLCommand, hashtable);
+					DataTable dataTable = DatabaseBase.SelectTable(sQLCommand, hashtable);
 					if (dataTable.Rows.Count > 0)
 					{
 						foreach (DataRow dataRow in dataTable.Rows)
@@ -279,7 +279,7 @@ namespace PrVjLBOPJUjPViBdZLc
 							string sQLCommand2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666068090);
 							Hashtable hashtable2 = new Hashtable();
 							hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569141164)] = id;
-							foreach (DataRow dataRow2 in gJCCjtF0SXrbJAaDXSbW.SelectTable(sQLCommand2, hashtable2).Rows)
+							foreach (DataRow dataRow2 in DatabaseBase.SelectTable(sQLCommand2, hashtable2).Rows)
 							{
 								// Same truncating split as in qA53kmctMG: 100 over 3 gives 33, and
 								// a zero divisor ends the call with false after earlier rows were

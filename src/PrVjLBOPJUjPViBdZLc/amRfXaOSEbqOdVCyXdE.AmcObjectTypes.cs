@@ -9,7 +9,7 @@ using r5tB92F0P75ZXEvrfQMS;
 namespace PrVjLBOPJUjPViBdZLc
 { 
     #region "AMC Object" 
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         #region "GENERIC RUN"
         public static DataTable mvgYHeQVPa(Hashtable htParams)
@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     sql = " WHERE " + sql;
                 }
-                return gJCCjtF0SXrbJAaDXSbW.SelectTable("select * from geo_city public" + sql + order + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
+                return DatabaseBase.SelectTable("select * from geo_city public" + sql + order + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
             }
             catch (Exception ex)
             {

@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
   /// SelectTable. Queries take their values only through that table; search text is never spliced
   /// into the query.
   /// </summary>
-  internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+  internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
   {
     /// <summary>
     /// Search helper with three query choices. Search text given: the search query, whatever
@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799271418)] = (object) firstValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301832097)] = (object) secondValue;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002986624);
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (435541215 - 1935582084) ^ -1500228351)] = (object) firstValue;
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125149186)] = (object) secondValue;
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796398169);
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (18243579 + -620372975) ^ -601925546)] = (object) value;
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -93,7 +93,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282325202)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1820822062 - -1781179038) ^ -39698502)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (176118743 - -647248413) ^ 823488862);
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568910978)] = (object) firstValue;
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114330594)] = (object) secondValue;
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991666984)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354826622)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -154,7 +154,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997295254)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282327590);
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382722450)] = (object) firstValue;
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96565589)] = (object) secondValue;
-      gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
       // TrimEnd removes every trailing comma, not just one. An empty values table leaves
       // assignments empty, and the statement is still sent.
       assignments = assignments.TrimEnd(',');
-      gJCCjtF0SXrbJAaDXSbW.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088423610) + assignments + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-766576257)) ^ 767027741) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625973646), data);
+      DatabaseBase.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088423610) + assignments + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-766576257)) ^ 767027741) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625973646), data);
     }
 
     /// <summary>
@@ -215,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355001850)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64761935)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -237,7 +237,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799213294)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796906527)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -258,7 +258,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924046156)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142106246)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -279,7 +279,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290068341)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002324144)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-664338357 - -2032355268) ^ 1367982913)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002324144)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -323,7 +323,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222297263)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96907997)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ namespace PrVjLBOPJUjPViBdZLc
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-2040790654 + 426633219) ^ -1613818031);
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354973422)] = (object) firstValue;
       data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214952057)] = (object) secondValue;
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
 
     /// <summary>
@@ -357,7 +357,7 @@ namespace PrVjLBOPJUjPViBdZLc
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347622619)] = (object) secondValue;
         data[(object) L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459402041)] = (object) syncState;
       }
-      return gJCCjtF0SXrbJAaDXSbW.SelectTable(query, data);
+      return DatabaseBase.SelectTable(query, data);
     }
   }
 }

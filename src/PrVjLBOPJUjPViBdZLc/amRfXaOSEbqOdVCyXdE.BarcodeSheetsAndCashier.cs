@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
         #region Barcode with AlphaNumeric
 

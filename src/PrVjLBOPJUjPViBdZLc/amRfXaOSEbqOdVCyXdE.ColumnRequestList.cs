@@ -9,7 +9,7 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable Ad9dXTB2tH(List<string> a, Newtonsoft.Json.Linq.JArray c, Newtonsoft.Json.Linq.JObject e)
         {

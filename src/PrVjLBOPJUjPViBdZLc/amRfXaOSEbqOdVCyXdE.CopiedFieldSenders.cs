@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// chosen entries into a new table and hand it to ExecuteInt64. Readers return a long from
     /// InsertRow.
     /// </summary>
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Copies six entries from input into a new table under the key names the callee expects,
@@ -36,7 +36,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Send only after all fields are copied. Anything thrown here lands in the catch
                 // below and becomes a false result.
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -58,7 +58,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The callee receives the caller's own Hashtable object, so the caller should not
                 // change it while this call runs.
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926148891), input);
+                DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926148891), input);
                 return true;
             }
             catch (Exception e)
@@ -84,7 +84,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25751937)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459772045)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476810970)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818765851)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391572)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291552862)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080737007)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953527980)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214646601)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51620582)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043086963)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387802017)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459327265)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789393648)];
                 unchecked { f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209156636)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1761621506 + -1082395835 ^ 1450760473)]; }
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -176,13 +176,13 @@ namespace PrVjLBOPJUjPViBdZLc
         /// logged.
         /// </summary>
         public static long MBZkKjYKuj(System.Collections.Hashtable input)
-            => gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516615718));
+            => DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516615718));
 
         /// <summary>
         /// Also has no try/catch. Failures propagate to the caller, unlike in iWckloIc4M below.
         /// </summary>
         public static long ONvkOgflT7(System.Collections.Hashtable input)
-            => gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788906746));
+            => DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788906746));
 
         /// <summary>
         /// Wraps the same read in a handler. On failure it logs and returns 0, which callers cannot
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742656585));
+                return DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742656585));
             }
             catch (Exception e)
             {
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 unchecked { f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926138599)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(768738189 - -1415449823 ^ -2110305262)]; }
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382619934)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727955779)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -250,7 +250,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114135052)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935073991)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589619577)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850434175)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -278,7 +278,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467390154)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060207234)];
                 unchecked { f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953186902)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938817900)]; }
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -305,7 +305,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481160064)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324656594)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589630735)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765002135)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927720280)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003429053)];
                 f[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481202046)] = input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088445000)];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(callback, f);
+                DatabaseBase.ExecuteInt64(callback, f);
                 return true;
             }
             catch (Exception e)

@@ -9,7 +9,7 @@ using r5tB92F0P75ZXEvrfQMS;
 #pragma warning disable
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Builds the listing query from the criteria table and returns the result of running it

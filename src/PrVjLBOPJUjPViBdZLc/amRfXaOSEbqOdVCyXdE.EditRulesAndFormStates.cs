@@ -21,7 +21,7 @@ using System.Windows.Threading;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Returns false when the record may not be edited and true otherwise. A null row, an empty

@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			Hashtable parameters = new Hashtable();
 			parameters["id"] = id;
-			return gJCCjtF0SXrbJAaDXSbW.SelectTable("SELECT * FROM " + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110293032) + " WHERE id = @id", parameters);
+			return DatabaseBase.SelectTable("SELECT * FROM " + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110293032) + " WHERE id = @id", parameters);
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters["f" + n] = entry.Value.ToString();
 				n++;
 			}
-			return gJCCjtF0SXrbJAaDXSbW.SelectTable("SELECT * FROM product_results WHERE 1 = 1" + where + " ORDER BY product_result_id DESC", parameters);
+			return DatabaseBase.SelectTable("SELECT * FROM product_results WHERE 1 = 1" + where + " ORDER BY product_result_id DESC", parameters);
 		}
 	}
 }

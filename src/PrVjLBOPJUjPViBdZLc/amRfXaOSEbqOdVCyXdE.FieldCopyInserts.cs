@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// fresh parameter table under its own names, and runs one stored statement through the
 	/// inherited helpers. The return value is the helper's numeric result.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		public static long XVE3rK8mZ1(Hashtable values)
 		{

@@ -5,7 +5,7 @@ namespace PrVjLBOPJUjPViBdZLc
     using System.Collections;
     using System.Data;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable awSd6K0Awc(Hashtable His)
         {

@@ -7,7 +7,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-  internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+  internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
   {
     public static DataTable NYkY3dfCcC(Hashtable filters)
     {

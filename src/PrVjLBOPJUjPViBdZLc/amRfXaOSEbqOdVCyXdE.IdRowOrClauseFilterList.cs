@@ -12,7 +12,7 @@ using System.Web;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable irwYwgMkon(Hashtable criteria)
         {

@@ -4,7 +4,7 @@ using System.Data;
 using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     { 
           /// <summary>
           /// Runs one stored command with a single integer record id bound as its only parameter,
@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // Int32, not an Int64.
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209431556)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 // True means only that the call below returned without throwing. It says nothing
                 // about how many rows the command touched, so an id that matches no record still
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034505917);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742666761)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243764770);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50688842)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -92,7 +92,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516371266);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100588208)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -111,7 +111,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355910842);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990487212)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925185779);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983353856)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323955646);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382559754)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115256242);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517748906)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682427144);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99091776)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -206,7 +206,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925185827);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609644526)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -225,7 +225,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998028485);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768463396)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -244,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97925493);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553799867)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473324513);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708892070)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281328980);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194291231)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -304,7 +304,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014944007);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613840441)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -323,7 +323,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643943263);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766922947)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -342,7 +342,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990478726);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970867391)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -361,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590484377);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619401151)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -382,7 +382,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145655979);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727954343)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -401,7 +401,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933955255);            
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790299825)] = a ;
                                                     
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, ht);
+                DatabaseBase.ExecuteSql(query, ht);
   
                 return true;                
             }
@@ -421,7 +421,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                   public static DataTable U5uwUqgtOr() {
             Hashtable ht = new Hashtable();
   
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97925641), ht);
+            return DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97925641), ht);
         }
           /// <summary>
           /// Same pattern as U5uwUqgtOr, but with a different command. Exceptions are not caught
@@ -430,7 +430,7 @@ namespace PrVjLBOPJUjPViBdZLc {
           public static DataTable FrLwTDcL2N() {
             Hashtable ht = new Hashtable();
   
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795827357), ht);
+            return DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795827357), ht);
         }
           /// <summary>
           /// Fetches a table filtered by a 64-bit id. The value is stored boxed as a long, not
@@ -444,7 +444,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             string httpBody = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609023700);
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)] = a ;
    
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(httpBody, ht);
+            return DatabaseBase.SelectTable(httpBody, ht);
         }
           /// <summary>
           /// Fetches a table filtered by a text value. The string is stored as given, so a null is
@@ -456,7 +456,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             string httpBody = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105349366);
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222199185)] = a ;
    
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(httpBody, ht);
+            return DatabaseBase.SelectTable(httpBody, ht);
         }
           /// <summary>
           /// Same pattern as VwswJvUYbo, but with its own command and parameter key.
@@ -467,7 +467,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             string httpBody = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044042461);
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947945754)] = a ;
    
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(httpBody, ht);
+            return DatabaseBase.SelectTable(httpBody, ht);
         }
           /// <summary>
           /// Same pattern as VwswJvUYbo, but with its own command and parameter key.
@@ -478,7 +478,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             string httpBody = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308810216);
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354588303)] = a ;
    
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(httpBody, ht);
+            return DatabaseBase.SelectTable(httpBody, ht);
         }
           /// <summary>
           /// Fetches a table filtered by both a 64-bit id and a text value. Each one goes under its
@@ -493,7 +493,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927846994)] = a ;
             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646182618)] = c ;
                    
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(httpBody, ht);
+            return DatabaseBase.SelectTable(httpBody, ht);
         }
         /// <summary>
         /// Reads one numeric field from a row hashtable, handing defaultValue to the reader so it
@@ -503,7 +503,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         {
             try
             {
-            return gJCCjtF0SXrbJAaDXSbW.UpdateRow(hashtable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125504894), defaultValue);
+            return DatabaseBase.UpdateRow(hashtable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125504894), defaultValue);
             }
             catch (Exception e)
             {
@@ -523,7 +523,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         {
             try
             {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709873636));
+            return DatabaseBase.InsertRow(value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709873636));
             }
             catch (Exception e)
             {
@@ -540,7 +540,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         {
             try
             {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568576486));
+            return DatabaseBase.InsertRow(value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568576486));
             }
             catch (Exception e)
             {

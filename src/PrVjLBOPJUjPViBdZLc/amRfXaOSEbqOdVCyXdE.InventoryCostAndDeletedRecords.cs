@@ -8,7 +8,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         #region fonksiyonlar
         //profoma ve sipariş env. optimize
@@ -25,7 +25,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // 0 and are left out.
                 String query = "Select * From cssas4_SiparisDetay Where SiparisEnvanterId=@eid And CAST(isnull(dbo.fGetEnvIsskArttirim(esemeId,FaturaNo,0,ID),0) AS INT)>0";
                 parameters["@eid"] = inventoryId;
-                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters).Rows)
+                foreach (DataRow row in DatabaseBase.SelectTable(query, parameters).Rows)
                 {
                     // count goes up by one per row, whatever its quantity. usedAmount adds each
                     // quantity rounded to 4 decimals. For example, rows of 1.23456 and 2 give
@@ -35,7 +35,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         Hashtable pr = new Hashtable(); String e2 = ("Select * From cssas4_Esemeler Where ID=@eid");
                         pr["@eid"] = row["EsemeId"].ToString();
-                        DataTable esemeTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(e2, pr);
+                        DataTable esemeTable = DatabaseBase.SelectTable(e2, pr);
                         if (esemeTable.Rows.Count > 0)
                         {
                             // The weight for this row is YuzdeFark times the rounded quantity, for
@@ -52,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // and usedAmount.
                 String ea = "Select (Select S2.EnvanterId FROM cssas4_Siparisler AS S2 WHERE S2.ID=S.SiparisId) As EnvanterId, * From cssas4_SiparisDetay AS S Where S.SiparisEnvanterId=@eid";
                 inventoryParameters["@eid"] = inventoryId;
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable(ea, inventoryParameters).Rows)
+                foreach (DataRow dr2 in DatabaseBase.SelectTable(ea, inventoryParameters).Rows)
                 {
                     // Order rows contribute MaliyetDoz, while invoice rows below contribute
                     // Maliyet. Both add to the same cost total.
@@ -61,7 +61,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // This reuses inventoryParameters, so @eid here is the same inventoryId, matched
                 // against the invoice detail EnvanterId.
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", inventoryParameters).Rows)
+                foreach (DataRow dr2 in DatabaseBase.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", inventoryParameters).Rows)
                 {
                     cost = cost + genel.doubleConvert(dr2["Maliyet"].ToString()); standardCost = standardCost + genel.doubleConvert(dr2["MaliyetStn"].ToString());
                 }
@@ -101,14 +101,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable orderParameters = new Hashtable();
                 String query = "Select * From cssas4_SiparisDetay Where EnvanterID=@eid";
                 orderParameters["@eid"] = inventoryId;
-                foreach (DataRow row in gJCCjtF0SXrbJAaDXSbW.SelectTable(query, orderParameters).Rows)
+                foreach (DataRow row in DatabaseBase.SelectTable(query, orderParameters).Rows)
                 {
                     cost = cost + genel.doubleConvert(row["MaliyetDoz"].ToString());
                     standardCost = standardCost + genel.doubleConvert(row["MaliyetStn"].ToString());
                 }
                 Hashtable pr = new Hashtable();
                 pr["@eid"] = inventoryId;
-                foreach (DataRow dr2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", pr).Rows)
+                foreach (DataRow dr2 in DatabaseBase.SelectTable("Select * From cssas4_FaturaDetay Where EnvanterId=@eid", pr).Rows)
                 {
                     cost = cost + genel.doubleConvert(dr2["Maliyet"].ToString()); standardCost = standardCost + genel.doubleConvert(dr2["MaliyetStn"].ToString());
                 }

@@ -7,7 +7,7 @@ using System.Collections;
 using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW {
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase {
         public static DataTable rhyHUGvHOi(string value) {
             Hashtable parameters = new Hashtable();
             string clause = "";

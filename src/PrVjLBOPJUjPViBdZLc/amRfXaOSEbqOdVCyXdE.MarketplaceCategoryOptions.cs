@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : global::r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : global::r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
         public static DataTable fB7S8FNEhF(long id)
         {

@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// it through the inherited SelectTable.
 	/// </summary>
 	internal partial class amRfXaOSEbqOdVCyXdE :
-		gJCCjtF0SXrbJAaDXSbW
+		DatabaseBase
 	{
 		/// <summary>
 		/// Builds an optional multi-filter search. Every user value goes into a parameter table

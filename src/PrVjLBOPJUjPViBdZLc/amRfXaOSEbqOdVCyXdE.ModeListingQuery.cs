@@ -8,7 +8,7 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Builds the listing query from the filter table and runs it with the bound parameter
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // The pieces are concatenated in a fixed order, so each one must keep the spacing
                 // and keywords it brings to sit between its neighbours.
-                return gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]{ y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39769894), extraColumns, y4qEyDjTuTl(-1100103795 << 2 ^ -105709824), modeJoin, y4qEyDjTuTl(669228370 ^ 669185222), modeFilter, y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613895117), modeSource, y4qEyDjTuTl(1035527797 ^ 1035708699), modeGroup, y4qEyDjTuTl(-771588689 << 4 ^ 539268510), whereClause, y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872399174) }), parameters);
+                return DatabaseBase.SelectTable(string.Concat(new string[]{ y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39769894), extraColumns, y4qEyDjTuTl(-1100103795 << 2 ^ -105709824), modeJoin, y4qEyDjTuTl(669228370 ^ 669185222), modeFilter, y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613895117), modeSource, y4qEyDjTuTl(1035527797 ^ 1035708699), modeGroup, y4qEyDjTuTl(-771588689 << 4 ^ 539268510), whereClause, y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872399174) }), parameters);
             }
             catch (Exception ex)
             {

@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc
     using r5tB92F0P75ZXEvrfQMS;
     using e5maRXEyYc1fIZdgEjFZ;
 
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ using e5maRXEyYc1fIZdgEjFZ;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable JF5YtaF8au(List<string> fields, JArray items, JObject filter)
         {

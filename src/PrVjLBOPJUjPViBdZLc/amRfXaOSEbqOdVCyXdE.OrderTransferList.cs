@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 using static ixvivia.genel;
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
         /// <summary>
         /// Sipariş aktarım listele

@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// convention for such members; the batch print's order and line rows are read through the
     /// readers that stand (order, GetOrderItems).
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         private static JObject orders2Call(string name, params object[] args)
         {

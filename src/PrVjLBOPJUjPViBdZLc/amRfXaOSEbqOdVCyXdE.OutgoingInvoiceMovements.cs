@@ -7,7 +7,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		/// <summary>
 		/// Builds a SELECT over fatura_bilgisi_giden_hareketleri aliased fbgh from the filter keys
@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// Removes the trailing comma left by the last selected column. If no column
 				// matched, the select list is empty.
 				sql = sql.Trim(new char[] { ',' });
-				return gJCCjtF0SXrbJAaDXSbW.SelectTable(string.Concat(new string[]
+				return DatabaseBase.SelectTable(string.Concat(new string[]
 				{
 					"SELECT ",
 					sql,

@@ -11,7 +11,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		public static DataTable ya9lCCQHc0(Hashtable criteria)
 		{
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214631674)] = pageSize;
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113923856)] = offset;
 				}
-				return gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768136674) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970472561), hashtable);
+				return DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768136674) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970472561), hashtable);
 			}
 			catch (Exception ex)
 			{

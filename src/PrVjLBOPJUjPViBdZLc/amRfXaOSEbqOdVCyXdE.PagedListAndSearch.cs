@@ -7,7 +7,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable GetPagedRecords(Hashtable filters)
         {

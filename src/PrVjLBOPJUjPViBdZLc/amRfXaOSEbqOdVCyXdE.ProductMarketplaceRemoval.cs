@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	using System.Data;
 	using System.Linq;
 
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		/// <summary>
 		/// Removes the given products from every connected marketplace and then from the local

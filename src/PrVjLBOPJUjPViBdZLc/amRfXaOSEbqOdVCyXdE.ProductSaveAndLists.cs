@@ -28,7 +28,7 @@ using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
 
         public static int LUHtRvo4yL()

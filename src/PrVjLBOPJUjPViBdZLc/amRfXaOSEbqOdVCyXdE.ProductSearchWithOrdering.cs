@@ -8,7 +8,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static DataTable CC9l5VOMQ6(Hashtable a)
         {
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The SQL is built by joining the fixed fragments and the ordering strings in this
                 // order, with the filters and limit last; validaWhere holds the values for the
                 // placeholders.
-                tabela = gJCCjtF0SXrbJAaDXSbW.SelectTable("SELECT" + OrdenacaoDirecaoPersonalida + PRODUTO + Ordenacao + 
+                tabela = DatabaseBase.SelectTable("SELECT" + OrdenacaoDirecaoPersonalida + PRODUTO + Ordenacao + 
                     PRODUTO_F_IDHASH + OrdenacaoTipo +
                     PRODUTO_IMAGENS_ic + OrdenacaoPersonalida + PRODUTO_F_FILTROS + condicao, validaWhere);
             }

@@ -7,7 +7,7 @@ using e5maRXEyYc1fIZdgEjFZ;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static bool Vkl9OLKpgv(string queryPart, long firstValue, long secondValue)
         {

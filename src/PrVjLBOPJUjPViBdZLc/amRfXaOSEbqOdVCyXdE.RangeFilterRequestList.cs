@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
     {
         /// <summary>
         /// Builds the filter condition, paging and column list from the request, then runs the
@@ -239,7 +239,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // The column list and the condition are joined into one statement around fixed text
             // and run together with the collected parameters. The resulting table is returned
             // directly.
-            return gJCCjtF0SXrbJAaDXSbW.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604753) + columns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569188418) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282343714), parameters);
+            return DatabaseBase.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604753) + columns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569188418) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282343714), parameters);
         }
     }
 }

@@ -1,7 +1,7 @@
 #nullable disable
 namespace PrVjLBOPJUjPViBdZLc
 {
-    using gJCCjtF0SXrbJAaDXSbW = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW;
+    using DatabaseBase = r5tB92F0P75ZXEvrfQMS.DatabaseBase;
 
     using System;
     using System.Collections;
@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// call returns without throwing. On any exception it logs the message and returns false, so
     /// callers must check the result rather than catch.
     /// </summary>
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Builds four parameters from the incoming record. A key absent from values is read back

@@ -4,7 +4,7 @@ using System;
 using System.Collections;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		/// <summary>
 		/// This passes the caller's table through unchanged, with an empty string as the second
@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// </summary>
 		public static long p856lZMKoj(Hashtable a)
 		{
-			return gJCCjtF0SXrbJAaDXSbW.InsertRow(a, "");
+			return DatabaseBase.InsertRow(a, "");
 		}
 
 		/// <summary>
@@ -29,10 +29,10 @@ namespace PrVjLBOPJUjPViBdZLc
 				string ip = (a ?? "").Replace("'", "''");
 				// Both statements get the same empty parameter table. The value is spliced into
 				// the SQL text, so nothing in the table is bound.
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql("delete from sendip where ip='" + ip + "'", value);
+				DatabaseBase.ExecuteSql("delete from sendip where ip='" + ip + "'", value);
 				// This runs only after the delete above succeeds. If the delete throws, this
 				// update is skipped.
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541634) + ip + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541730), value);
+				DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541634) + ip + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541730), value);
 				return true;
 			}
 			catch (Exception ex)
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				amRfXaOSEbqOdVCyXdE.wTd6YmqHqQ("delete from settings where op!='DB_VERSION'");
 				// The operator row is written straight through the base class call and not through
 				// the helper above. It is stored with aktif set to 1.
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql("insert into operator(ozelalanadi,ozelalanno,aktif) values('SERVER1','1',1)", new Hashtable());
+				DatabaseBase.ExecuteSql("insert into operator(ozelalanadi,ozelalanno,aktif) values('SERVER1','1',1)", new Hashtable());
 				// One table serves both category writes. Every key except op and konu is shared by
 				// the two records.
 				Hashtable value = new Hashtable

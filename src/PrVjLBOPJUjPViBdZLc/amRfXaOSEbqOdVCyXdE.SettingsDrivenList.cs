@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		public static DataTable NxQlN1QFdg()
 		{
@@ -66,7 +66,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// Runs only after both option pairs are resolved, so each fragment is either a
 				// chosen literal or an empty string. The hashtable stays empty, so no named
 				// parameters are bound.
-				result = gJCCjtF0SXrbJAaDXSbW.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142210036) + text4 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625616546) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467125884) + text2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146721717) + text3 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600826918), hashtable);
+				result = DatabaseBase.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142210036) + text4 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625616546) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467125884) + text2 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146721717) + text3 + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600826918), hashtable);
 			}
 			catch (Exception ex)
 			{

@@ -4,7 +4,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Stores one string under a fixed key and hands it to the shared base routine with a fixed
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325053652)] = value;
                 // This is the only call with outside effects. Success is declared only after it
                 // returns, so an exception from it means nothing is reported as done.
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 // True means only that no exception was raised. It does not confirm anything
                 // returned by the base routine, because its result is not read.
                 return true;
@@ -56,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540498340);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155669246)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -79,7 +79,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25681019);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665838516)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516280152);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790049449)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -125,7 +125,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367489211);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088786106)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214061216);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997096591)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -171,7 +171,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245256976);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26003877)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566490474);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927846994)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -217,7 +217,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380351375);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789303938)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1944701);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944990062)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739964633);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002310342)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -289,7 +289,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // object. Zero and negative numbers pass through unchanged, because this method
                 // does no range check.
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230428760)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -312,7 +312,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307843293);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733356870)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -335,7 +335,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912271956);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -365,7 +365,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The long is boxed when stored in the Hashtable, so the base routine gets an
                 // object of type Int64, not a string. Anything reading it back must cast to long.
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -388,7 +388,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042489079);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645071513)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235956673);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96792909)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -434,7 +434,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013383597);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290014305)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -457,7 +457,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034983611);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80805660)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -479,7 +479,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531516596);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378894616)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -501,7 +501,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290791595);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124790056)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -523,7 +523,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110222064);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609894902)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -552,7 +552,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The long is boxed into the table, as in the other long helpers. Code reading
                 // this entry must unbox it as Int64.
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022280898)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -575,7 +575,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621433040);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948170544)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -598,7 +598,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99079954);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355550383)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -620,7 +620,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869870130);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251520388)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -642,7 +642,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944574234);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035698735)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)
@@ -665,7 +665,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable table = new Hashtable();
                 string target = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013447185);
                 table[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997276412)] = value;
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(target, table);
+                DatabaseBase.ExecuteSql(target, table);
                 return true;
             }
             catch (Exception ex)

@@ -5,7 +5,7 @@ using ixvivia;
 using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW {
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase {
         /// <summary>
         /// Each row whose status column equals one fixed value becomes an option; every other row
         /// is skipped. An empty table gives an empty list.

@@ -7,7 +7,7 @@ using System.Collections.Concurrent;
 using System.Data;
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Refreshes the in-stock flag for every row the first query returns, then runs one closing

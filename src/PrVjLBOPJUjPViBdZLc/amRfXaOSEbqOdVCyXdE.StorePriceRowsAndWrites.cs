@@ -5,7 +5,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Reads rows for a pair of ids. The query text depends on whether secondId is positive.
@@ -39,7 +39,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 }
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                result = DatabaseBase.SelectTable(query, parameters);
 
                 return result;
             }
@@ -67,7 +67,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236550501)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571421564)] = secondId;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341164483), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341164483), parameters);
 
                 return result;
             }
@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798157973)] = value;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769365716), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769365716), parameters);
 
                 return result;
             }
@@ -114,7 +114,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51665514)] = id;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800168398), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800168398), parameters);
 
                 return result;
             }
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766538071)] = number;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572439548), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572439548), parameters);
 
                 return result;
             }
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // the closing part. Keep this order, because condition is either empty or must sit
                 // between the two parts. All four parameters are bound even when the condition is
                 // empty.
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670206110) + condition +
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670206110) + condition +
 
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797149593), parameters);
 
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022349408)] = value;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63701179), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63701179), parameters);
 
                 return result;
             }
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = firstId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540951742)] = secondId;
 
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114976258), parameters);
+                result = DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114976258), parameters);
 
                 return result;
             }
@@ -260,7 +260,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long K3gWgSaqko(Hashtable input)
         {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472489311));
+            return DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472489311));
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long hXSWSmxrRD(Hashtable input)
         {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602640204));
+            return DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602640204));
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long DUfWP3INmg(Hashtable input)
         {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912342636));
+            return DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912342636));
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long AycWBeaI2W(Hashtable input)
         {
-            return gJCCjtF0SXrbJAaDXSbW.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848409915));
+            return DatabaseBase.InsertRow(input, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848409915));
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926141147)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291294051)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 // True means only that no exception was thrown. The number of affected rows is not
                 // checked, so a command that matches nothing still returns true.
@@ -331,7 +331,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354796321)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822307500)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -357,7 +357,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379168528)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 654592182)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -383,7 +383,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539004082)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948991026)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -410,7 +410,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088535714)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910665592)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -436,7 +436,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938941326)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -354607021)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -463,7 +463,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724623066)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473368595)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -491,7 +491,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683042338)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178131030)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -517,7 +517,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870407310)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323911212)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -543,7 +543,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213056340)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700354710)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -569,7 +569,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764896113)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145570169)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }
@@ -595,7 +595,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969421467)] = secondId;
                 input[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382551810)] = thirdId;
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, input);
+                DatabaseBase.ExecuteSql(query, input);
 
                 return true;
             }

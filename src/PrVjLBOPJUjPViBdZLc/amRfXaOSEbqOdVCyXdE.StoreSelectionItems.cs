@@ -7,7 +7,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
 	{
 		/// <summary>
 		/// Builds the selection-box entries in a fixed order: a blank entry, three marketplaces
@@ -396,12 +396,12 @@ namespace PrVjLBOPJUjPViBdZLc
 			// These rows come from a query with no parameters. Null characters are stripped from
 			// the name, so a stored value "Shop\0\0" shows and matches as "WooCommerce - Shop". A
 			// null name column reads as an empty string, giving "WooCommerce - ".
-			foreach (DataRow row2 in gJCCjtF0SXrbJAaDXSbW.SelectTable("mendabio", new Hashtable()).Rows)
+			foreach (DataRow row2 in DatabaseBase.SelectTable("mendabio", new Hashtable()).Rows)
 			{
 				items.Add(new ComboBoxItemEx("WooCommerce - " + row2["name"].ToString().Replace("\0", ""), "WooCommerce - " + row2["name"].ToString().Replace("\0", "")));
 			}
 
-			foreach (DataRow row3 in gJCCjtF0SXrbJAaDXSbW.SelectTable("qdocommerce", new Hashtable()).Rows)
+			foreach (DataRow row3 in DatabaseBase.SelectTable("qdocommerce", new Hashtable()).Rows)
 			{
 				items.Add(new ComboBoxItemEx("QDO Commerce - " + row3["name"].ToString().Replace("\0", ""), "QDO Commerce - " + row3["name"].ToString().Replace("\0", "")));
 			}

@@ -10,7 +10,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         public static void yEYOTLy396(string a)
         {
@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string SelectQueryString = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355700911) + ixvivia.genel.longConvert(a.ToString()).ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44041432);
                 Hashtable qp = new Hashtable();
                 qp[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872383594)] = (object)a;
-                DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(SelectQueryString, qp);
+                DataTable dataTable = DatabaseBase.SelectTable(SelectQueryString, qp);
                 if (dataTable.Rows.Count > 0)
                 {
                     UpdateRecord(hashtable, ixvivia.genel.longConvert(a.ToString()));
@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290198683) + value2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669185222) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947994182) + value4 + value3 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236495665) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26117491);
                 }
-                result = gJCCjtF0SXrbJAaDXSbW.SelectTable(text2, qp);
+                result = DatabaseBase.SelectTable(text2, qp);
             }
             catch (Exception ex)
             {

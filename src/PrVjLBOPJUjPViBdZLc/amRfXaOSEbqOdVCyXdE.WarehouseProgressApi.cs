@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// copied as null, because Hashtable's indexer returns null for a missing key rather than
     /// throwing.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Returns true once ExecuteInt64 returns without throwing; any exception, including one

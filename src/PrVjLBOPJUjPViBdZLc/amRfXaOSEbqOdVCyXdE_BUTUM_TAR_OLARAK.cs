@@ -11,7 +11,7 @@ using System.Xml.Serialization;
 
 namespace PrVjLBOPJUjPViBdZLc  //ANA MODÜLLER
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseBase
     {
         /// <summary>
         /// Builds the marketplace drop-down for the seller: one ComboBoxItemEx per switched-on

@@ -21,7 +21,7 @@ namespace ixvivia
             List<ComboBoxItemEx> li = new List<ComboBoxItemEx>();
             Hashtable parametre = new Hashtable();
             parametre["table"] = "Products";
-            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(
+            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
                 "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @table ORDER BY ORDINAL_POSITION", parametre).Rows)
             {
                 string column = dr["COLUMN_NAME"].ToString();
@@ -34,19 +34,19 @@ namespace ixvivia
 
         public static long CreateTable(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.InsertRow(values, table);
+            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, table);
         }
 
         public static long UpdateTable(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.UpdateRowsByKey(values, "ID", id, table);
+            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "ID", id, table);
         }
 
         public static void deleteTable(long id)
         {
             Hashtable parametre = new Hashtable();
             parametre["ID"] = id;
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteSql("DELETE FROM " + table + " WHERE ID = @ID", parametre);
+            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM " + table + " WHERE ID = @ID", parametre);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace ixvivia
                 {
                     Hashtable h1 = new Hashtable();
                     h1["str"] = row["StokKodu"].ToString();
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(@"
+                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"
                   select
 pp.id
 from products as pp

@@ -874,7 +874,7 @@ namespace ixvivia
                 // query run with an empty parameter set, and its values show as they come back.
                 noVariant = new DataTable();
                 string sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25370702);
-                noVariant = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sql, new Hashtable());
+                noVariant = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
                 datagrid_store_prices.ItemsSource = noVariant.DefaultView;
                 datagrid_store_prices.Columns.Clear();
                 DataGridTextColumn dataGridTextColumn3 = new DataGridTextColumn();

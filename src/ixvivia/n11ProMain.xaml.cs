@@ -457,7 +457,7 @@ namespace ixvivia
 
                 // With nothing selected this never runs, because of the SelectedIndex check above.
                 ss = ss.TrimEnd(',');
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync" + "/" + ss + "/n11pro", ht_data);
+                DatabaseBase.ExecuteSql("api/n11pro/sync" + "/" + ss + "/n11pro", ht_data);
             }
         }
 
@@ -651,7 +651,7 @@ namespace ixvivia
                 ht_data["template"] = template_row["template"];
                 ht_data["settings"] = template_row["settings"];
 
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/excel" + "/" + ss + "/n11pro", ht_data);
+                DatabaseBase.ExecuteSql("api/n11pro/excel" + "/" + ss + "/n11pro", ht_data);
                 MessageBox.Show("Excel Gönderildi");
             }
             catch (Exception ex)
@@ -709,7 +709,7 @@ namespace ixvivia
 
                 ss = ss.TrimEnd(',');
                 Hashtable ht = new Hashtable();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/create/" + ss + "/n11pro", ht);
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/create/" + ss + "/n11pro", ht);
                 MessageBox.Show("Ürünler gönderildi");
             }
             catch (Exception ex)
@@ -735,10 +735,10 @@ namespace ixvivia
 
                 ss = ss.TrimEnd(',');
                 Hashtable ht = new Hashtable();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/create/" + ss + "/n11pro", ht);
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/create/" + ss + "/n11pro", ht);
                 // Create is posted first and then update, for the same id list. This runs on
                 // listing ids, while other menu actions send product_id.
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/update/" + ss + "/n11pro", new Hashtable());
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/update/" + ss + "/n11pro", new Hashtable());
                 MessageBox.Show("Yapıldı. Tekrar aynı ürün için Onay süreci başlatmayın.");
             }
             catch (Exception ex)
@@ -817,7 +817,7 @@ namespace ixvivia
                     }
 
                     string barem_list_string = string.Join(",", barem_list);
-                    gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/barem/0/" + barem_list_string + "/n11pro", new Hashtable());
+                    DatabaseBase.ExecuteSql("api/n11pro/barem/0/" + barem_list_string + "/n11pro", new Hashtable());
                     amRfXaOSEbqOdVCyXdE.DwqVbiopge();
                 }
             }
@@ -883,7 +883,7 @@ namespace ixvivia
 
                 ss = ss.TrimEnd(',');
                 Hashtable ht_data = new Hashtable();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/delete/" + ss + "/n11pro", ht_data);
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/delete/" + ss + "/n11pro", ht_data);
                 MessageBox.Show("Ürünler n11 Pro Barkodu Etkin Olarak Gönderildi");
             }
             catch (Exception ex)
@@ -906,7 +906,7 @@ namespace ixvivia
 
                 ss = ss.TrimEnd(',');
                 var ht = new Hashtable();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/disable/" + ss + "/n11pro", ht);
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/disable/" + ss + "/n11pro", ht);
                 MessageBox.Show("Gönderildi");
             }
             catch (Exception ex)
@@ -929,7 +929,7 @@ namespace ixvivia
 
                 ss = ss.TrimEnd(',');
                 Hashtable ht_data = new Hashtable();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/sync/state/active/" + ss + "/n11pro", ht_data);
+                DatabaseBase.ExecuteSql("api/n11pro/sync/state/active/" + ss + "/n11pro", ht_data);
                 MessageBox.Show("Ürünler n11 Pro Barkodu Etkin Olarak Gönderildi");
             }
             catch (Exception ex)
@@ -977,7 +977,7 @@ namespace ixvivia
                 ht["product_id"] = genel.longConvert(dr["product_id"].ToString());
                 // When the platform lookup returns more than one row, removal runs only if the
                 // user agreed to it. With one row or none, the removal post always follows.
-                if (gJCCjtF0SXrbJAaDXSbW.SelectTable("api/n11pro/platform/product", ht).Rows.Count > 1)
+                if (DatabaseBase.SelectTable("api/n11pro/platform/product", ht).Rows.Count > 1)
                 {
                     // ht_data is reused across rows. Only the onsale key is ever set on it.
                     ht_data["onsale"] = 0;
@@ -986,7 +986,7 @@ namespace ixvivia
                     {
                         Hashtable ht2_d = new Hashtable();
                         ht2_d["product_id"] = dr["product_id"].ToString();
-                        gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/platform/product", ht2_d);
+                        DatabaseBase.ExecuteSql("api/n11pro/platform/product", ht2_d);
                     }
                 }
                 else
@@ -995,7 +995,7 @@ namespace ixvivia
                     amRfXaOSEbqOdVCyXdE.E26vzM99Hj(ht_data, genel.longConvert(dr["id"].ToString()));
                     Hashtable ht2_d = new Hashtable();
                     ht2_d["product_id"] = dr["product_id"].ToString();
-                    gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/platform/product", ht2_d);
+                    DatabaseBase.ExecuteSql("api/n11pro/platform/product", ht2_d);
                 }
             }
 
@@ -1011,7 +1011,7 @@ namespace ixvivia
                 amRfXaOSEbqOdVCyXdE.E26vzM99Hj(ht_data, genel.longConvert(dr["id"].ToString()));
                 var ht_data2 = new Hashtable();
                 ht_data2["product_id"] = dr["product_id"].ToString();
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql("api/n11pro/platform/product", ht_data2);
+                DatabaseBase.ExecuteSql("api/n11pro/platform/product", ht_data2);
             }
 
             MessageBox.Show("Gönderildi");
@@ -1325,7 +1325,7 @@ namespace ixvivia
                         var p = new Hashtable();
                         p["id"] = dr["product_id"].ToString();
                         p["Status"] = parm;
-                        gJCCjtF0SXrbJAaDXSbW.ExecuteSql(url, p);
+                        DatabaseBase.ExecuteSql(url, p);
                     }
                     catch (Exception)
                     {

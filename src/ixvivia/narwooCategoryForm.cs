@@ -43,7 +43,7 @@ namespace ixvivia
 			string requestUri = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -122715828);
 			Hashtable hashtable = new Hashtable();
 			hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935287669)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870377056) + search_text.Text.Replace(' ', '%') + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116452391);
-			DataTable dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(requestUri, hashtable);
+			DataTable dt = DatabaseBase.SelectTable(requestUri, hashtable);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 

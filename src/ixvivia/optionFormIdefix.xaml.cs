@@ -72,7 +72,7 @@ namespace ixvivia
                 parameters[y4qEyDjTuTl(553977593 ^ 553876693)] = optionId;
                 parameters[y4qEyDjTuTl(-850904237 ^ -851443337)] = idefix_categorys.SelectedValue.ToString();
                 string query = y4qEyDjTuTl(1291551628 ^ 1290252386);
-                savedOption = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, parameters);
+                savedOption = DatabaseBase.SelectTable(query, parameters);
                 // With no saved row the combo keeps no selection and the grid values are not
                 // reloaded from here.
                 if (savedOption.Rows.Count > 0)
@@ -127,8 +127,8 @@ namespace ixvivia
             hashtable[y4qEyDjTuTl(553977593 ^ 553876693)] = optionId;
             hashtable[y4qEyDjTuTl(1212846870 ^ 1212328242)] = idefix_categorys.SelectedValue.ToString();
             // Both statements share one parameter table and run before any value rows are written.
-            gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 383072406), hashtable);
-            gJCCjtF0SXrbJAaDXSbW.ExecuteSql(y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952827020), hashtable);
+            DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 383072406), hashtable);
+            DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952827020), hashtable);
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
                 DataRowView row = (DataRowView)dtg_option_value.Items[i];
@@ -149,7 +149,7 @@ namespace ixvivia
                     hashtable2[y4qEyDjTuTl(1043030741 ^ 1043815375)] = row[y4qEyDjTuTl(-472381259 ^ -473681489)].ToString();
                     hashtable2[y4qEyDjTuTl(226356521 ^ 224515175)] = "";
                 }
-                gJCCjtF0SXrbJAaDXSbW.ExecuteSql(query, hashtable2);
+                DatabaseBase.ExecuteSql(query, hashtable2);
             }
         }
 
@@ -160,7 +160,7 @@ namespace ixvivia
             string query = y4qEyDjTuTl(-1991632490 ^ -1990844184);
             idefix_categorys.DisplayMemberPath = y4qEyDjTuTl(-238965190 << 3 ^ -1911469342);
             idefix_categorys.SelectedValuePath = y4qEyDjTuTl(715866891 ^ 715356463);
-            idefix_categorys.ItemsSource = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, hashtable).DefaultView;
+            idefix_categorys.ItemsSource = DatabaseBase.SelectTable(query, hashtable).DefaultView;
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace ixvivia
                         string query = y4qEyDjTuTl(1043030741 ^ 1043814795);
                         Hashtable hashtable = new Hashtable();
                         hashtable[y4qEyDjTuTl(340054105 ^ 340220695)] = option[y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647758361)].ToString();
-                        DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(query, hashtable);
+                        DataTable dataTable = DatabaseBase.SelectTable(query, hashtable);
                         // An empty result keeps the previous optionValues, so the dropdown can
                         // still show values of an earlier option.
                         if (dataTable.Rows.Count > 0)
@@ -198,7 +198,7 @@ namespace ixvivia
                 {
                     hashtable2[y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646694542)] = idefix_categorys.SelectedValue.ToString();
                     string query2 = y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37805184);
-                    dtg_option_value.ItemsSource = gJCCjtF0SXrbJAaDXSbW.SelectTable(query2, hashtable2).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseBase.SelectTable(query2, hashtable2).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -232,9 +232,9 @@ namespace ixvivia
             parameters[y4qEyDjTuTl(934979683 ^ 934449735)] = idefix_category.Text;
             parameters[y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378817000)] = idefix_option.SelectedValue;
             parameters[y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381121723)] = idefix_option.Text;
-            if (gJCCjtF0SXrbJAaDXSbW.SelectTable(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870505000), parameters).Rows.Count == 0)
+            if (DatabaseBase.SelectTable(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870505000), parameters).Rows.Count == 0)
             {
-                gJCCjtF0SXrbJAaDXSbW.SelectTable(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449624515), parameters);
+                DatabaseBase.SelectTable(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449624515), parameters);
             }
             // Rebinding the category list clears its current selection.
             refresh();

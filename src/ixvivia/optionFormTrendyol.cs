@@ -57,7 +57,7 @@ namespace ixvivia
 				hashtable["@category_id"] = option_id;
 				hashtable["@category_name"] = trendyol_categorys.SelectedValue.ToString();
 				string cmd_qry = "SELECT * FROM trendyol_category_values WHERE category_id=@category_id AND category_name=@category_name";
-				option_values_ = gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry, hashtable);
+				option_values_ = DatabaseBase.SelectTable(cmd_qry, hashtable);
 				if (option_values_.Rows.Count > 0)
 				{
 					// Preselects the attribute from the first saved row for this category. With no
@@ -104,9 +104,9 @@ namespace ixvivia
 			hashtable["@category_id"] = option_id;
 			hashtable["@category_name"] = trendyol_categorys.SelectedValue.ToString();
 			string cmd_qry = "UPDATE trendyol_category_options SET option_id=@option_id,option_name=@option_name WHERE category_name=@category_name AND category_id=@category_id";
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(cmd_qry, hashtable);
+			DatabaseBase.ExecuteSql(cmd_qry, hashtable);
 			string cmd_qry2 = "UPDATE trendyol_category_values SET option_id=@option_id,option_name=@option_name WHERE category_name=@category_name AND category_id=@category_id";
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(cmd_qry2, hashtable);
+			DatabaseBase.ExecuteSql(cmd_qry2, hashtable);
 			// Saves one UPDATE per grid row, keyed by value_id, after the attribute-level updates
 			// above.
 			for (int i = 0; i < dtg_option_value.Items.Count; i++)
@@ -128,7 +128,7 @@ namespace ixvivia
 					hashtable2["@option_id"] = dataRowView["value_name"].ToString();
 					hashtable2["@option_id_"] = "";
 				}
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql(cmd_qry3, hashtable2);
+				DatabaseBase.ExecuteSql(cmd_qry3, hashtable2);
 			}
 		}
 		private void refresh()
@@ -138,7 +138,7 @@ namespace ixvivia
 			string cmd_qry = "SELECT category_name,id FROM trendyol_category_options WHERE category_id=@id";
 			trendyol_categorys.DisplayMemberPath = "category_name";
 			trendyol_categorys.SelectedValuePath = "id";
-			trendyol_categorys.ItemsSource = gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry, hashtable).DefaultView;
+			trendyol_categorys.ItemsSource = DatabaseBase.SelectTable(cmd_qry, hashtable).DefaultView;
 		}
 		private void load_option_values()
 		{
@@ -155,7 +155,7 @@ namespace ixvivia
 					string cmd_qry = "SELECT option_name,option_id FROM trendyol_options WHERE category_id=@option_id";
 					Hashtable hashtable = new Hashtable();
 					hashtable["@option_id"] = row["option_id"].ToString();
-					DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry, hashtable);
+					DataTable dataTable = DatabaseBase.SelectTable(cmd_qry, hashtable);
 					// An empty lookup skips the refill, so values keeps the list from the previous
 					// attribute.
 					if (dataTable.Rows.Count <= 0)
@@ -175,7 +175,7 @@ namespace ixvivia
 				if (trendyol_categorys.SelectedValue != null)
 				{
 					hashtable2["@category_name"] = trendyol_categorys.SelectedValue.ToString();
-					dtg_option_value.ItemsSource = gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry2, hashtable2).DefaultView;
+					dtg_option_value.ItemsSource = DatabaseBase.SelectTable(cmd_qry2, hashtable2).DefaultView;
 				}
 			}
 			catch (Exception ex)
@@ -202,10 +202,10 @@ namespace ixvivia
 				string cmd_qry = "SELECT * FROM trendyol_category_options WHERE category_id=@category_id AND option_id=@option_id";
 				// Inserts only when this category/option pair is not stored yet. The list is
 				// refreshed either way.
-				if (gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry, hashtable).Rows.Count == 0)
+				if (DatabaseBase.SelectTable(cmd_qry, hashtable).Rows.Count == 0)
 				{
 					string cmd_qry2 = "INSERT INTO trendyol_category_options(category_id,option_id,option_name,category_name) VALUES(@category_id,@option_id,@option_name,@category_name)";
-					gJCCjtF0SXrbJAaDXSbW.SelectTable(cmd_qry2, hashtable);
+					DatabaseBase.SelectTable(cmd_qry2, hashtable);
 				}
 				refresh();
 			}

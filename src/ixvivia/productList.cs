@@ -65,11 +65,11 @@ namespace ixvivia {
                     string vbsonrakidtxt = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215438708);
                     Hashtable vbsonrakidvalue = new Hashtable();
                     vbsonrakidvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354844440)] = pro_id;
-                    System.Data.DataTable dtvbsonraki = gJCCjtF0SXrbJAaDXSbW.SelectTable(vbsonrakidtxt, vbsonrakidvalue);
+                    System.Data.DataTable dtvbsonraki = DatabaseBase.SelectTable(vbsonrakidtxt, vbsonrakidvalue);
                     string guncelsutunduzen = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80667462) + valuestr + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034264133);
                     Hashtable guncelsutunduzenvalue = new Hashtable();
                     guncelsutunduzenvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349312)] = pro_id;
-                    System.Data.DataTable guncelsutunduzendt = gJCCjtF0SXrbJAaDXSbW.SelectTable(guncelsutunduzen, guncelsutunduzenvalue);
+                    System.Data.DataTable guncelsutunduzendt = DatabaseBase.SelectTable(guncelsutunduzen, guncelsutunduzenvalue);
                     Hashtable valuePro = new Hashtable();
                     // If the price query returns no rows, nothing is written for that id.
                     if (guncelsutunduzendt.Rows.Count > 0) {

@@ -39,7 +39,7 @@ public class productOptionValueStoreQuantityForm : Window, IComponentConnector
 			{
 				hashtable["product_option_quantity2"] = genel.intConvert(row["quantity2"].ToString());
 			}
-			gJCCjtF0SXrbJAaDXSbW.UpdateRow(hashtable, "product_store", productStoreId);
+			DatabaseBase.UpdateRow(hashtable, "product_store", productStoreId);
 			bool quantityChanged = genel.intConvert(row["quantity"].ToString()) != genel.intConvert(storedRow["quantity"].ToString());
 			if (quantityChanged)
 			{

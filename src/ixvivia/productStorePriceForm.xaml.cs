@@ -120,7 +120,7 @@ namespace ixvivia
                 _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50921524);
             }
 
-            _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+            _dt = DatabaseBase.SelectTable(_sql, _ht);
 
             // The operation choice matters only when a record already exists.
             if (_dt.Rows.Count > 0)
@@ -131,7 +131,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106749363);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983598060));
                 }
@@ -139,7 +139,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928073560);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224400637));
                 }
@@ -147,7 +147,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060902964);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584876222));
                 }

@@ -103,7 +103,7 @@ namespace ixvivia
                 _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282360846), this.product_id);
                 _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340114913), this.product_option_value_id);
 
-                gJCCjtF0SXrbJAaDXSbW.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356477771), _ht);
+                DatabaseBase.SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356477771), _ht);
                 getData();
             };
 
@@ -140,7 +140,7 @@ namespace ixvivia
                 _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666462864);
             }
 
-            _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+            _dt = DatabaseBase.SelectTable(_sql, _ht);
 
             // The operation choice matters only when a record already exists.
             if (_dt.Rows.Count > 0)
@@ -151,7 +151,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356716704);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082151913));
                 }
@@ -159,7 +159,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207880773);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000433586));
                 }
@@ -167,7 +167,7 @@ namespace ixvivia
                 {
                     _sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161430105);
 
-                    _dt = gJCCjtF0SXrbJAaDXSbW.SelectTable(_sql, _ht);
+                    _dt = DatabaseBase.SelectTable(_sql, _ht);
 
                     MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532164940));
                 }

@@ -53,12 +53,12 @@ namespace ixvivia
 				return;
 			}
 			string text = string.Join(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602088294), productIds);
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1483527644) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710617224) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236505901), new Hashtable());
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713588549) + deger.Text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082862339) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267557122), new Hashtable());
+			DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1483527644) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710617224) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236505901), new Hashtable());
+			DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713588549) + deger.Text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082862339) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267557122), new Hashtable());
 			if (n11_discountValue.SelectedValue.ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062039))
 			{
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 28086781) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 618497) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116449119), new Hashtable());
-				gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116463038) + deger.Text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 342355237) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 950253510), new Hashtable());
+				DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 28086781) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 618497) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116449119), new Hashtable());
+				DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116463038) + deger.Text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 342355237) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 950253510), new Hashtable());
 			}
 			amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
 			amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
@@ -68,8 +68,8 @@ namespace ixvivia
 		private void button1_Click(object sender, RoutedEventArgs e)
 		{
 			string text = string.Join(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768238840), productIds);
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456912677) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022323568), new Hashtable());
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -143059106) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456912501), new Hashtable());
+			DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456912677) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022323568), new Hashtable());
+			DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -143059106) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456912501), new Hashtable());
 			amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
 			amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
 			MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003829008));
@@ -83,7 +83,7 @@ namespace ixvivia
 				return;
 			}
 			string text = string.Join(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715891613), productIds);
-			gJCCjtF0SXrbJAaDXSbW.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224373011) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235192233) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206119459), new Hashtable());
+			DatabaseBase.ExecuteSql(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224373011) + n11_discountValue.SelectedValue?.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235192233) + text + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206119459), new Hashtable());
 			amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
 			amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
 			MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51346784));

@@ -11,7 +11,7 @@ namespace r5tB92F0P75ZXEvrfQMS
     /// RemoteService.ServiceClient, results as a table through ExecSql, everything else through
     /// ExecInt64.
     /// </summary>
-    public abstract class gJCCjtF0SXrbJAaDXSbW
+    public abstract class DatabaseBase
     {
         /// <summary>
         /// The kind of database the server runs. Derived classes compare it with a name to pick

@@ -60,7 +60,7 @@ namespace ixvivia.Database
             DataTable result = new DataTable();
             try
             {
-                result = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sql, param);
+                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
                 return result;
             }
             catch (Exception ex)
@@ -81,7 +81,7 @@ namespace ixvivia.Database
             DataTable result = new DataTable();
             try
             {
-                result = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sql, param);
+                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
                 return result;
             }
             catch (Exception ex)
@@ -104,7 +104,7 @@ namespace ixvivia.Database
 
             try
             {
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.SelectTable(sql, param);
+                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
                 return true;
 
             }
@@ -263,7 +263,7 @@ namespace ixvivia.Database
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ExecuteInt64(contentType, param);
+                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(contentType, param);
             }
             catch (Exception ex)
             {
