@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace Acme
 {
-internal class ProcedureCalls : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+internal class ProcedureCalls : DatabaseCore.DatabaseBase
 {
 public static long ExecuteMappedProcedure1(Hashtable h1)
 {
@@ -21,7 +21,7 @@ h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1609985964 ^ 160998345
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(806147682 + -265137500) ^ 540597948)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-799051172 ^ -799504922)];
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-492603605 ^ -492533331)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1043030741 ^ 1043110995)];
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(procName,h2);
+return DatabaseCore.DatabaseBase.ExecuteInt64(procName,h2);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(600654248 + -275693620) ^ 324631306)+e.Message.ToString(),0,null);
 throw e;
@@ -45,7 +45,7 @@ h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1003404536 ^ -1003402
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-(-644900547)) ^ 645370233)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1301834705 ^ 1302305899)];
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (340054105 ^ 340057087)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1789391138 ^ 1789393540)];
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(p,h2);
+return DatabaseCore.DatabaseBase.ExecuteInt64(p,h2);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-212081972 ^ -36846160 ^ 245245776)+e.Message.ToString(),0,null);
 throw e;
@@ -67,7 +67,7 @@ h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (340054105 ^ 340056617)
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -81500806)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-492603605 ^ -492079377)];
 unchecked {h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1376112659 + 1490112323 ^ 113475308)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-(-647989591) ^ 647465099)];}
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(p,h2);
+return DatabaseCore.DatabaseBase.ExecuteInt64(p,h2);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1890571309 ^ 1129397733 ^ -871819316)+e.Message.ToString(),0,null);
 throw e;
@@ -80,7 +80,7 @@ public static long ExecuteProcedure1(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-(-1209081926)) ^ 1209606776),h1);
+return DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-(-1209081926)) ^ 1209606776),h1);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(190177790 + -90607356) ^ 99045586)+e.Message.ToString(),0,null);
 throw e;
@@ -93,7 +93,7 @@ public static long ExecuteProcedure2(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 97489179),h1);
+return DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 97489179),h1);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (970527997 ^ 970004269)+e.Message.ToString(),0,null);
 throw e;
@@ -106,7 +106,7 @@ public static long ExecuteProcedure3(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1269718958 ^ -1269193560),h1);
+return DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1269718958 ^ -1269193560),h1);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1254557433 - -300956679) ^ -954126110)+e.Message.ToString(),0,null);
 throw e;
@@ -119,7 +119,7 @@ public static long ExecuteProcedure4(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1619374047 + 1367943099) ^ -250908180),h1);
+return DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1619374047 + 1367943099) ^ -250908180),h1);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1458930905 ^ -1459454261)+e.Message.ToString(),0,null);
 throw e;
@@ -142,7 +142,7 @@ h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 9696
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1907575283 >> 2 ^ 476784070)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1037470286 << 2 ^ -144843134)];
 h2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1102173331 ^ 1102176053)] = h1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1037470286 << 2 ^ -145087842)];
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(p,h2);
+return DatabaseCore.DatabaseBase.ExecuteInt64(p,h2);
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-2060130344 ^ -2059604234)+e.Message.ToString(),0,null);
 throw e;
@@ -155,7 +155,7 @@ public static long RunQuery1(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -81498666));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -81498666));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-664338357 - -2032355268) ^ 1367490947)+e.Message.ToString(),0,null);
 return 0;
@@ -168,7 +168,7 @@ public static long RunQuery2(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992159144));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992159144));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1035527797 ^ 1035005835)+e.Message.ToString(),0,null);
 return 0;
@@ -181,7 +181,7 @@ public static long RunQuery3(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1146682401 ^ 1146156653));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1146682401 ^ 1146156653));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1388278023 ^ -1387756401)+e.Message.ToString(),0,null);
 return 0;
@@ -194,7 +194,7 @@ public static long RunQuery4(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (105393670 ^ 104867002));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (105393670 ^ 104867002));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (~-2080826038 ^ 2081351751)+e.Message.ToString(),0,null);
 return 0;
@@ -207,7 +207,7 @@ public static long RunQuery5(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 97492565));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 97492565));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (151164171 ^ -383833739 ^ -535447788)+e.Message.ToString(),0,null);
 return 0;
@@ -220,7 +220,7 @@ public static long RunQuery6(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1870016855 ^ -1868819004 ^ 1953987));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1870016855 ^ -1868819004 ^ 1953987));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (282399150 ^ 282925692)+e.Message.ToString(),0,null);
 return 0;
@@ -233,7 +233,7 @@ public static long RunQuery7(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-998565951 ^ 1022863683 ^ -125521264));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-998565951 ^ 1022863683 ^ -125521264));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-664338357 - -2032355268) ^ 1367491641)+e.Message.ToString(),0,null);
 return 0;
@@ -246,7 +246,7 @@ public static long RunQuery8(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1146682401 ^ 1146155095));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1146682401 ^ 1146155095));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(190177790 + -90607356) ^ 99049372)+e.Message.ToString(),0,null);
 return 0;
@@ -259,7 +259,7 @@ public static long RunQuery9(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (709329892 ^ 709857030));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (709329892 ^ 709857030));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1003404536 ^ -1002877434)+e.Message.ToString(),0,null);
 return 0;
@@ -272,7 +272,7 @@ public static long RunQuery10(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1003404536 ^ -1002877346));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1003404536 ^ -1002877346));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1043030741 ^ 1042509741)+e.Message.ToString(),0,null);
 return 0;
@@ -285,7 +285,7 @@ public static long RunFilteredQuery1(Hashtable h1,String pattern)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(18243579 + -620372975) ^ -602374856) + pattern + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992158176));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(18243579 + -620372975) ^ -602374856) + pattern + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992158176));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(768738189 - -1415449823) ^ -2110251614)+e.Message.ToString(),0,null);
 return 0;}
@@ -296,7 +296,7 @@ public static long RunQuery11(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992157288));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992157288));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (566984714 ^ 566464056)+e.Message.ToString(),0,null);
 return 0;
@@ -309,7 +309,7 @@ public static long RunQuery12(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1765112627 ^ -1765635393));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1765112627 ^ -1765635393));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(2112665467 + -322576008) ^ 1790613077)+e.Message.ToString(),0,null);
 return 0;
@@ -322,7 +322,7 @@ public static long RunFilteredQuery2(Hashtable h1,String pattern)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1847785865 ^ -1848031421) + pattern +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1655916105 - -116289532) ^ -1540151481));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1847785865 ^ -1848031421) + pattern +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1655916105 - -116289532) ^ -1540151481));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (~-600617197 ^ 600096756)+e.Message.ToString(),0,null);
 return 0;
@@ -335,7 +335,7 @@ public static long RunQuery13(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -81499172));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -81499172));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665255036)+e.Message.ToString(),0,null);
 return 0;
@@ -348,7 +348,7 @@ public static long RunQuery14(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1177036046 ^ 1176513234));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1177036046 ^ 1176513234));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-2060130344 ^ -2059601964)+e.Message.ToString(),0,null);
 return 0;
@@ -361,7 +361,7 @@ public static long RunQuery15(Hashtable h1)
 
 try{
 
-return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1676378108 >> 6 ^ 25673129));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1676378108 >> 6 ^ 25673129));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1566613992 << 6 ^ 1478519434)+e.Message.ToString(),0,null);
 return 0;}
@@ -373,7 +373,7 @@ public static void RunCommand(String value)
 
 try{
 
-r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1089403452) + value +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665720674),new Hashtable());
+DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1089403452) + value +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665720674),new Hashtable());
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (827287946 >> 4 ^ 52225834)+e.Message.ToString(),0,null);
 throw e;}

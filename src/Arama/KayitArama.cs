@@ -4,7 +4,7 @@ using System.Data;
 
 namespace Arama
 {
-    partial class KayitArama : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class KayitArama : DatabaseCore.DatabaseBase
     {
         public static DataTable Ara(Hashtable filtre)
         {
@@ -241,7 +241,7 @@ namespace Arama
                     ekSecim = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970513775);
                     ekBaglanti = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500097295);
                 }
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539395515) + ekSecim + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539395515) + ekSecim + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                   -574849183 - 193397699 ^ -768605718) + ekAlanlar + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                   1102173331 ^ 1102335997) + ekTablo + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481539662) + ekBaglanti + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                   1177036046 ^ 1177111706) + kosul + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926266389),

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace CS_XAMPP_PR4
 {
-    internal class NotifikasiController : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class NotifikasiController : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds a WHERE clause from up to three optional filters, each skipped when its key is

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace Dao
 {
-    class ReportDao : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class ReportDao : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds the invoice line report: starts from the shared filter output, adds ordering,
@@ -247,7 +247,7 @@ namespace Dao
 
                 // The outer SELECT adds a constant SecimSira of 0 in front of every row. This lets
                 // the caller keep a selection order column without touching the inner query.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
+                return DatabaseCore.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
             }
             catch (Exception ex)
             {
@@ -491,7 +491,7 @@ namespace Dao
                             WHERE 0=0 " + _where;
 
                 // Wraps the query so every row starts with a SecimSira of 0.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
+                return DatabaseCore.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
             }
             catch (Exception ex)
             {

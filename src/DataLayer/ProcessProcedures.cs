@@ -8,7 +8,7 @@ namespace DataLayer
     /// stored procedure through DbBase.ExecuteProcedure. A failure is logged and returns false
     /// instead of throwing, so callers must check the result.
     /// </summary>
-    class ProcessProcedures : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class ProcessProcedures : DatabaseCore.DatabaseBase
     {
         #region AcProcessInsert
         //AcProcessInsert

@@ -15,7 +15,7 @@ namespace DataProcedures
     /// method follows the same pattern: it collects its identifiers in a Hashtable, runs the query,
     /// and turns any exception into a logged message and a false return.
     /// </summary>
-    class AkteStoredProcedures : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class AkteStoredProcedures : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Returns true whenever ExecuteSql finishes without throwing. True says nothing about how

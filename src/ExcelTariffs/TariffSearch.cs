@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace ExcelTariffs
 {
-	class TariffSearch : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	class TariffSearch : DatabaseCore.DatabaseBase
 	{
 		public static System.Data.DataTable Search(System.Collections.Hashtable filters)
 		{
@@ -107,7 +107,7 @@ namespace ExcelTariffs
 				}
 				
 				string sql = (((e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 2079107) + sql_where) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194614681)));
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hashtable);
+				return DatabaseCore.DatabaseBase.SelectTable(sql, hashtable);
 			}
 			catch (Exception ex)
 			{

@@ -11,7 +11,7 @@ namespace Marketplace
     /// Builds one combined lookup across the marketplaces switched on in Settings, so the columns
     /// and rows returned depend on configuration as well as on the product.
     /// </summary>
-    class ProductMarketplaceCodes : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class ProductMarketplaceCodes : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// The product id is the only input. It is bound as a parameter value under many names,
@@ -291,7 +291,7 @@ namespace Marketplace
                 if (query != "") { query = query.Remove(0, 6); }
                 // Runs the query with the parameter table. Entries the query text does not use are
                 // still present in ht.
-                DataTable dtMarketPlace = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable dtMarketPlace = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 // Adds a status column after the query runs, so it is not part of the database
                 // result.
                 DataColumn dc = new DataColumn(); dc.ColumnName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739713713);

@@ -3,30 +3,30 @@ using System.Collections;
 
 namespace Orders
 {
-    class OrderStore : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class OrderStore : DatabaseCore.DatabaseBase
     {
         public static Hashtable Settings;
 
         public static long InsertRecord1(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1012995097));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1012995097));
         }
 
         public static long InsertRecord2(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614315249));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614315249));
         }
 
         public static long InsertRecord3(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702503476));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702503476));
         }
 
         public static long InsertRecord4(Hashtable a)
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035374233));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035374233));
             }
             catch (Exception)
             {
@@ -37,85 +37,85 @@ namespace Orders
         public static void ExecuteForKey1(string a)
         {
             Hashtable data = new Hashtable();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 599972292) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212983544), data);
+            DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 599972292) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212983544), data);
         }
 
         public static void ExecuteForKey2(string a)
         {
             Hashtable data = new Hashtable();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590206013) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567131108), data);
+            DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590206013) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567131108), data);
         }
 
         public static long InsertRecord5(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356150077));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356150077));
         }
 
         public static long InsertRecord6(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81514698));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81514698));
         }
 
         public static long InsertRecord7(Hashtable a)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459833451));
+            return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459833451));
         }
 
         public static long UpdateRecord1(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554519921), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554519921), c);
         }
 
         public static long UpdateRecord2(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002833423), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002833423), c);
         }
 
         public static long UpdateRecord3(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035373649), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035373649), c);
         }
 
         public static long UpdateRecord4(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789500270), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789500270), c);
         }
 
         public static long UpdateRecord5(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81654044), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81654044), c);
         }
 
         public static long UpdateRecord6(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105476255), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105476255), c);
         }
 
         public static long UpdateRecord7(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225674619), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225674619), c);
         }
 
         public static long UpdateRecord8(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1103084671), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1103084671), c);
         }
 
         public static long UpdateRecord9(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146524843), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146524843), c);
         }
 
         public static long UpdateRecord10(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944524550), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944524550), c);
         }
 
         public static long InsertRecord8(Hashtable a)
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356149279));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356149279));
             }
             catch (Exception e)
             {
@@ -128,7 +128,7 @@ namespace Orders
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379626882));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379626882));
             }
             catch (Exception e)
             {
@@ -138,7 +138,7 @@ namespace Orders
         }
         public static long UpdateRecord11(Hashtable a, long c)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059620588), c);
+            return DatabaseCore.DatabaseBase.UpdateRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059620588), c);
         }
 
         public static long insertOrderY(Hashtable data)
@@ -176,7 +176,7 @@ namespace Orders
                         data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531120968)] = marketplaceId;
                     }
                 }
-                long orderId = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(data, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001461512));
+                long orderId = DatabaseCore.DatabaseBase.InsertRow(data, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001461512));
                 if (marketplaceId != "" && marketplaceId != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1210011510) && data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927780618)] != null)
                 {
                     ixvivia.cargo.UpdateCargoStatus(orderId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871009783), data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212867566)].ToString(), "");
@@ -231,7 +231,7 @@ namespace Orders
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948894592));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948894592));
             }
             catch (Exception e)
             {
@@ -244,7 +244,7 @@ namespace Orders
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382865618));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382865618));
             }
             catch (Exception e)
             {
@@ -257,7 +257,7 @@ namespace Orders
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540136463));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540136463));
             }
             catch (Exception e)
             {
@@ -270,7 +270,7 @@ namespace Orders
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25683607));
+                return DatabaseCore.DatabaseBase.InsertRow(a, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25683607));
             }
             catch (Exception e)
             {

@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class BotSettingsService : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class BotSettingsService : DatabaseCore.DatabaseBase
     {
         public static DataTable GetSettings(string id)
         {

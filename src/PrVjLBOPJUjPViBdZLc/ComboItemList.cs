@@ -4,7 +4,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class ComboItemList : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class ComboItemList : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds a new list on every call, so a caller can add, remove or reorder items without

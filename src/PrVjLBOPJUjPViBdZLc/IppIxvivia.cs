@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Threading.Tasks;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

@@ -1,6 +1,6 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using ixvivia;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Collections.Generic;
 
 namespace PrVjLBOPJUjPViBdZLc

@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// SelectTable. Every public method logs its start and end, catches every exception, logs it
     /// and returns false instead of throwing, so callers must check the result.
     /// </summary>
-    internal class MiraklDataCleaner : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class MiraklDataCleaner : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Removes everything tied to one key: a fixed list of statements, one statement per
@@ -179,7 +179,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
               // An id with no rows gives empty lists, so no files are deleted, but both
               // MediaDelete calls and the update still run.
-              DataTable Dr =  r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlselect, keyValues);
+              DataTable Dr =  DatabaseCore.DatabaseBase.SelectTable(sqlselect, keyValues);
 
 
 
@@ -244,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // and media store entries have been handled.
                 string update = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466080612);
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(update, keyValues);
+                DatabaseCore.DatabaseBase.ExecuteSql(update, keyValues);
 
 
 

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class OrderListQuery : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class OrderListQuery : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds and runs one SELECT over ORDERS from the filter keys present; an empty string

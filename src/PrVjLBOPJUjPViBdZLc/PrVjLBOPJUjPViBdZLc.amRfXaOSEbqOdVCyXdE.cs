@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Holds the shared options read by the checks below. It must be assigned before GetEnabledChannelNames

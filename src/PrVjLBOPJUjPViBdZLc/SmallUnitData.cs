@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Windows;
 using System.Windows.Controls;
 using System.Media;
@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// ExecuteSql. A null result always means the call threw. Callers cannot tell that apart from
     /// a procedure that ran, so they must check for null before reading rows.
     /// </summary>
-    class SmallUnitData : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class SmallUnitData : DatabaseCore.DatabaseBase
     {
 
         /// <summary>

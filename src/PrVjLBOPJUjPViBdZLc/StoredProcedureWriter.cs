@@ -21,7 +21,7 @@ using System.Management;
 
 
 
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 using System.Runtime.Serialization.Json;
 
@@ -49,7 +49,7 @@ using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class StoredProcedureWriter : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class StoredProcedureWriter : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Copies nine fields from values into a fresh parameter table and runs one stored
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Only objectHT reaches the procedure; any other entries in values are ignored. If
                 // a looked-up field is absent, the Hashtable indexer gives null for it rather than
                 // throwing.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -123,7 +123,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(18243579 + -620372975 ^ -602185558)] = values[Strings.y4qEyDjTuTl(1683383904 ^ 1683045062)];
                 objectHT[Strings.y4qEyDjTuTl(2074276026 >> 5 ^ 64726817)] = values[Strings.y4qEyDjTuTl(1102173331 ^ 1102537783)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -157,7 +157,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535109416)] = values[Strings.y4qEyDjTuTl(-1222200801 ^ -1222512967)];
                 objectHT[Strings.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871913838)] = values[Strings.y4qEyDjTuTl(-1100103795 << 2 ^ -105886064)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -189,7 +189,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871216847)] = values[Strings.y4qEyDjTuTl(1683595271 << 1 ^ -927720280)];
                 objectHT[Strings.y4qEyDjTuTl(673162933 << 4 ^ -2114135052)] = values[Strings.y4qEyDjTuTl(-51722186 ^ -51611502)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
                 return true;
@@ -227,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
                 return true;
@@ -258,7 +258,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(-77732692 << 1 ^ -155412994)] = values[Strings.y4qEyDjTuTl(-1700983967 >> 4 ^ -106001392)];
                 objectHT[Strings.y4qEyDjTuTl(530985728 ^ 530989010)] = values[Strings.y4qEyDjTuTl(-1991632490 ^ -1991633596)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -298,7 +298,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 objectHT[Strings.y4qEyDjTuTl(516789130 ^ 516557386)] = values[Strings.y4qEyDjTuTl(-2003745307 ^ -2003379163)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(798137453 ^ 798300045)] = values[Strings.y4qEyDjTuTl(1020136101 << 6 ^ 864363168)];
                 objectHT[Strings.y4qEyDjTuTl(827287946 >> 4 ^ 51707198)] = values[Strings.y4qEyDjTuTl(1209081926 ^ 1209084896)];
                 objectHT[Strings.y4qEyDjTuTl(-1699325390 ^ -1699625998)] = values[Strings.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44479892)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
 
@@ -376,7 +376,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 objectHT[Strings.y4qEyDjTuTl(214573872 ^ 214794134)] = values[Strings.y4qEyDjTuTl(403397299 ^ 403441173)];
                 objectHT[Strings.y4qEyDjTuTl(-926194841 ^ -926191691)] = values[Strings.y4qEyDjTuTl(1301834705 ^ 1301833475)];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
+                DatabaseCore.DatabaseBase.ExecuteInt64(storedprocname, objectHT);
 
 
                 return true;

@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Builds the parameter set for the update query from name and values, and returns the

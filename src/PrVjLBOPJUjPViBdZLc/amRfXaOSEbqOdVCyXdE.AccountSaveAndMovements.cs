@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Looks up the account by the "cariKodu" query through InsertRow and returns the long it

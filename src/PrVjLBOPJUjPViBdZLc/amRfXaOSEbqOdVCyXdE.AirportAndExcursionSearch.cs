@@ -6,7 +6,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /*Get Airport*/
         public static DataTable ihSt8Bq8JA()
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable HashPara = new Hashtable();
                 // The whole call is one string: the procedure name and four quoted parameters,
                 // with "#10" added after the closing quote.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
+                return DatabaseCore.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
                                              "'" + sCllsType + "','" + sFromCode + "','" + sTocode + "','" + sCllsCond + "'#10" //PARAMETERS LIST
                                             , HashPara);
 
@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The position of each value in this list sets which procedure parameter it fills,
                 // so the count and order of the sCode copies must not change.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
+                return DatabaseCore.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
                                              "'" + sCllsType
                                             + "','" + sCode
                                             + "','" + sFromCode
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 Hashtable HashPara = new Hashtable();
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
+                return DatabaseCore.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
                                              "'" + sCllsType
                                             + "','" + sCode
                                             + "','" + sFromCode
@@ -295,7 +295,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Here the two trailing parameters are sent as empty strings, giving six
                 // parameters in all.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
+                return DatabaseCore.DatabaseBase.SelectTable("ixviviaMulti.ws_airportSR_function " + //PROCEDURE NAME
                                              "'" + sCllsType + "'"
                                             + ",'" + sFromCode + "' "
                                             + ",'" + sTocode + "' "
@@ -376,7 +376,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable HashPara = new Hashtable();
 
                 // The same four values as the airport list are sent to the excursion procedure.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ixviviaMulti.ws_ihg_excursionSR_function " + //PROCEDURE NAME
+                return DatabaseCore.DatabaseBase.SelectTable("ixviviaMulti.ws_ihg_excursionSR_function " + //PROCEDURE NAME
                                              "'" + sCllsType + "'"
                                             + ",'" + sFromCode + "'"
                                             + ",'" + sTocode + "'"
@@ -442,7 +442,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The line item id is passed in the parameter table, not in the request string.
                 HashPara["p_line_item_id"] = iLineItemId;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sProcedure, HashPara);
+                return DatabaseCore.DatabaseBase.SelectTable(sProcedure, HashPara);
 
 
             }

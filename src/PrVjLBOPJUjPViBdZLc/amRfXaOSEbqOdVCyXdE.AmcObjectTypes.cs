@@ -4,7 +4,7 @@ using System.Collections;
 using System.Data;
 using System.Web;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 { 

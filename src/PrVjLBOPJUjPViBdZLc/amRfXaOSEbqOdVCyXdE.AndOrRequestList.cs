@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static DataTable t9cYSgUIfK(List<string> fields, JArray items, JObject filter)
         {
@@ -272,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 parameters.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212828902), filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768126482)]);
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (Exception ex)
             {

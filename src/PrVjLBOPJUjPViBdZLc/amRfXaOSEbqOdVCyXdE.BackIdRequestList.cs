@@ -10,7 +10,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable asUYkV1qsE(List<string> tables, JArray BackId, JObject filters)
 		{

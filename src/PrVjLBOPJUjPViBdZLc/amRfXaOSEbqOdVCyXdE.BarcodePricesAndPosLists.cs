@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
     
         /// <summary>
@@ -35,7 +35,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     pSPName = "SP_GET_PASIF_BARKOD_LIST";
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(pSPName, ht);
+                return DatabaseCore.DatabaseBase.SelectTable(pSPName, ht);
 
             }
             catch (Exception ex)
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable pResult = new DataTable();
                 Hashtable htBarkod = new Hashtable();
                 htBarkod["@BARKOD"] = pBarkod;
-                DataTable dtBarkod = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_BARKOD_KODU", htBarkod);
+                DataTable dtBarkod = DatabaseCore.DatabaseBase.SelectTable("SP_GET_BARKOD_KODU", htBarkod);
                 if (dtBarkod.Rows.Count > 0)
                 {
                     // The VAT-inclusive price is used if the invoice type is 1, the configured
@@ -131,7 +131,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     htBarkod["@STOK_REV_RATE"] = dtBarkod.Rows[0]["STOK_REV_RATE"].ToString();
                     if (!pKdvDahil)
                     {
-                        pResult = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_SALES_PRICE", htBarkod);
+                        pResult = DatabaseCore.DatabaseBase.SelectTable("SP_GET_SALES_PRICE", htBarkod);
                         if (pResult.Rows.Count > 0)
                         {
                             pFiyat = ixvivia.genel.doubleConvert(pResult.Rows[0]["FIYAT"].ToString());
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                     else if (pKdvDahil)
                     {
-                        pResult = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_SALES_PRICE_WITH_VAT", htBarkod);
+                        pResult = DatabaseCore.DatabaseBase.SelectTable("SP_GET_SALES_PRICE_WITH_VAT", htBarkod);
                         if (pResult.Rows.Count > 0)
                         {
                             pFiyat = ixvivia.genel.doubleConvert(pResult.Rows[0]["FIYATKDVLI"].ToString());
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtStok = new DataTable();
                 Hashtable ht = new Hashtable();
                 ht["@BARKOD"] = pBarkod;
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_BARKOD_KODU", ht);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SP_GET_BARKOD_KODU", ht);
                 if (dt.Rows.Count > 0)
                 {
                     // The VAT-inclusive column FIYATKDVLI is read when the invoice type is 1 or
@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // The stock code from the barcode lookup replaces the barcode as the key;
                     // @BARKOD stays in the table and is sent too.
                     ht["@STOK_KODU"] = dt.Rows[0]["STOK_KODU"].ToString();
-                    dtStok = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_PURCHASE_PRICE", ht);
+                    dtStok = DatabaseCore.DatabaseBase.SelectTable("SP_GET_PURCHASE_PRICE", ht);
                     if (dtStok.Rows.Count > 0)
                     {
                         if(!pKdvDahil)
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtStok = new DataTable();
                 Hashtable ht = new Hashtable();
                 ht["@STOK_KODU"] = pStokKodu;
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_STOK_KODU", ht);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SP_GET_STOK_KODU", ht);
                 if (dt.Rows.Count > 0)
                 {
                     if (pFaturaTipi == 1 || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SP_GET_PURCHASE_PRICE"].ToString() == "SP_GET_PURCHASE_PRICE_NOT_WITHVAT")
@@ -291,7 +291,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     ht["@CARI_KODU"] = pCariKodu;
                     // Overwrites the caller's stock code with the value the lookup returned.
                     ht["@STOK_KODU"] = dt.Rows[0]["STOK_KODU"].ToString();
-                    dtStok = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_PURCHASE_PRICE", ht);
+                    dtStok = DatabaseCore.DatabaseBase.SelectTable("SP_GET_PURCHASE_PRICE", ht);
                     if (dtStok.Rows.Count > 0)
                     {
                         if (!pKdvDahil)
@@ -361,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 ht["@STOK_KODU"] = pStokKodu;
                 ht["@DONEM"] = pDonem;
                 ht["@FIRMAID"] = pFirmaId;
-                pResult = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_SALES_PRICE_STOK_KODU", ht);
+                pResult = DatabaseCore.DatabaseBase.SelectTable("SP_GET_SALES_PRICE_STOK_KODU", ht);
                 if (pResult.Rows.Count > 0)
                 {
                     if (!pKdvDahil)
@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable pResult = new DataTable();
                 Hashtable ht = new Hashtable();
                 ht["@DONEM"] = pDonem;
-                foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_FIRM_CODE", ht).Rows)
+                foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable("SP_GET_FIRM_CODE", ht).Rows)
                 {
                     // Each row overwrites the previous value, so with several rows only the last
                     // one counts.
@@ -436,7 +436,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 DataTable pResult = new DataTable();
                 Hashtable ht = new Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_POS_LIST", ht);
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_POS_LIST", ht);
 
             }
             catch (Exception ex)
@@ -454,7 +454,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 DataTable pResult = new DataTable();
                 Hashtable ht = new Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_BANKA_LIST", ht);
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_BANKA_LIST", ht);
 
             }
             catch (Exception ex)
@@ -470,14 +470,14 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long FhIse2f9am(System.Collections.Hashtable pHt)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(pHt, "SP_INSERT_DT_SM_SV_S");
+            return DatabaseCore.DatabaseBase.InsertRow(pHt, "SP_INSERT_DT_SM_SV_S");
         }
         /// <summary>
         /// Saves the record held in pHt using a different insert procedure.
         /// </summary>
         public static long JKAsvPuesl(System.Collections.Hashtable pHt)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(pHt, "SP_INSERT_DT_LL_S");
+            return DatabaseCore.DatabaseBase.InsertRow(pHt, "SP_INSERT_DT_LL_S");
         }
 
         public static DataTable VhlsaVl5LX()
@@ -489,7 +489,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     pFirma = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SP_GET_FIRM_STATUS"].ToString() + " @FIRMAID";
                 }
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_STOK_EXCEL_STATUS" + pFirma + "SP_SIRALA", new System.Collections.Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_STOK_EXCEL_STATUS" + pFirma + "SP_SIRALA", new System.Collections.Hashtable());
 
             }
             catch (Exception ex)
@@ -507,7 +507,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_BANK_ACCOUNT" + pDonem?.Replace("'", "''") + "SP_SIRALA", new System.Collections.Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_BANK_ACCOUNT" + pDonem?.Replace("'", "''") + "SP_SIRALA", new System.Collections.Hashtable());
 
             }
             catch (Exception ex)
@@ -530,7 +530,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     pFirma = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SP_GET_FIRM_STATUS"].ToString() + " @FIRMAID";
                 }
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_CARI_STATUS" + pFirma + "SP_SIRALA", ht);
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_CARI_STATUS" + pFirma + "SP_SIRALA", ht);
 
             }
             catch (Exception ex)
@@ -548,7 +548,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 DataTable pResult = new DataTable();
                 Hashtable ht = new Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SP_GET_KASA", ht);
+                return DatabaseCore.DatabaseBase.SelectTable("SP_GET_KASA", ht);
 
             }
             catch (Exception ex)

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         #region Barcode with AlphaNumeric
 

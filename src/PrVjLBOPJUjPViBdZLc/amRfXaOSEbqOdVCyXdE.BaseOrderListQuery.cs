@@ -10,7 +10,7 @@ using System.IO.Ports;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The pieces are concatenated in a fixed order: column list, range, prefix, join,
                 // filter with sort. Each piece must stay in its slot for the SQL to be valid. The
                 // fields table supplies the values for the {name} placeholders.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733574066),
                     extraColumns,

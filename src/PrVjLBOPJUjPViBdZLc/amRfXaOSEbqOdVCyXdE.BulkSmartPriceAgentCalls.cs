@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Data-layer members the bulk-update windows call whose bodies and SQL are lost. Each runs on
     /// the account's agent under its own name, as the project's other remote members do.
     /// </summary>
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// updateProductsN11CategorySpecForm.n11_spec: the brand value stored for a product's

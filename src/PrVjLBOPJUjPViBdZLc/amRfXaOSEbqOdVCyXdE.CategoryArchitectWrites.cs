@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static bool iFSBMYKetS(Hashtable values)
 		{
@@ -26,7 +26,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				// The parameter set is built fresh on each call, so the caller's set is never
 				// handed to the shared routine and is not modified by it here.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				// True is returned only when ExecuteInt64 completes without throwing; this method
 				// never returns false, because every failure is rethrown after logging.
 				return true;
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// </summary>
 		public static long iqYB4VdwAM(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927718450), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927718450), value);
 		}
 
 		public static void l3bBnn1PTp(Hashtable values, string value)
@@ -60,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// This passes the caller's set and value on with two fixed names and returns
 				// nothing, so any failure inside UpdateRowsByTextKey reaches the caller without being
 				// logged here.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByTextKey(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823518698), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -51532836));
+				DatabaseCore.DatabaseBase.UpdateRowsByTextKey(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823518698), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -51532836));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113997120)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492602021)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699819384)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022367562)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290232221)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646182672)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -100,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155466968)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209084470)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022367562)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102176065)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244722906)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602130518)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450948403)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383544308)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355609383)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206073369)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401288)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035529683)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 324963026)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1939257450)];
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// Unlike the other write methods, the caller's set is handed over as it is,
 				// without building a new parameter set, so every entry the caller put in it
 				// reaches InsertRow.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571813476));
+				DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571813476));
 				return true;
 			}
 			catch (Exception ex)
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655670686)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609983452)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022367562)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80973972)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26191449)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236461923)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -208,7 +208,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307643251);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948429228)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553806911)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44451466)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035963563)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -220,27 +220,27 @@ namespace PrVjLBOPJUjPViBdZLc
 
 		public static long RMnBrIrLkw(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382625432), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382625432), value);
 		}
 
 		public static long NeVBmQ5sxx(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022539730), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022539730), value);
 		}
 
 		public static long X72BU2btNZ(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013454651), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013454651), value);
 		}
 
 		public static long d2RBTePO5o(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764888751), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764888751), value);
 		}
 
 		public static long IbYBQtkvB8(Hashtable values, long value)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733749586), value);
+			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733749586), value);
 		}
 
 		/// <summary>
@@ -251,7 +251,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540558038));
+				return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540558038));
 			}
 			catch (Exception ex)
 			{
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155464684));
+				return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155464684));
 			}
 			catch (Exception ex)
 			{
@@ -277,7 +277,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379158984));
+				return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379158984));
 			}
 			catch (Exception ex)
 			{
@@ -290,7 +290,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571814430));
+				return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571814430));
 			}
 			catch (Exception ex)
 			{
@@ -320,7 +320,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871216663)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911935570)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222512967)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926138431)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -345,7 +345,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911935570)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539002510)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035975379)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539541739)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99366744)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080737007)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -366,7 +366,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850468771)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740336189)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105869944)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380538307)];
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088534086)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600566858)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteInt64(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)

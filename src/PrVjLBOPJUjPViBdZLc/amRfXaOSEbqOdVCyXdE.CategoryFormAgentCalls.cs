@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// AppData). Their SQL is lost, so each goes to the account's agent under its own name, as the project's other
 	/// remote members do. Readers return the agent's rows as a DataTable; writers send the values and return nothing.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable AttributeValueGetir(string subCategoryProperty)
 		{

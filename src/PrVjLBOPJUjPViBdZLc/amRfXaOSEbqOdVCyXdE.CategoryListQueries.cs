@@ -7,7 +7,7 @@ using System.Web;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static DataTable L06YLi0LiJ(System.Collections.Generic.List<string> columns, JArray jA, JObject jO)
         {
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     limit += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124875262);
                 }
                 limit = limit.Trim(new char[] { ',' });
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583938064) + limit + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003522821) + WHERE + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459400319), ht);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583938064) + limit + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003522821) + WHERE + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459400319), ht);
             }
             catch (Exception ex)
             {
@@ -176,7 +176,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970777789), new Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970777789), new Hashtable());
               
             }
             catch (Exception ex)
@@ -189,7 +189,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64546597), new Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64546597), new Hashtable());
             }
             catch (Exception ex)
             {
@@ -201,7 +201,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459619781), new Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459619781), new Hashtable());
             }
             catch (Exception ex)
             {
@@ -216,7 +216,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 String SQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733587302);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710)] = groupcodeID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL, ht);
+                return DatabaseCore.DatabaseBase.SelectTable(SQL, ht);
               
             }
             catch (Exception ex)
@@ -234,7 +234,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 String SQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39392696);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821058)] = presultID;
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL, ht);
+                dt = DatabaseCore.DatabaseBase.SelectTable(SQL, ht);
                 if (dt.Rows.Count > 0)
                 {
                     return dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500038357)].ToString();
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 String SQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912044568);
                 ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911698300)] = wid;
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL, ht);
+                dt = DatabaseCore.DatabaseBase.SelectTable(SQL, ht);
                 if (dt.Rows.Count > 0)
                 {
                     return dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798036669)].ToString();
@@ -297,7 +297,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 String SQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939030088) + WHERE + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105449098);
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL, ht);
+                return DatabaseCore.DatabaseBase.SelectTable(SQL, ht);
             }
             catch (Exception ex)
             {

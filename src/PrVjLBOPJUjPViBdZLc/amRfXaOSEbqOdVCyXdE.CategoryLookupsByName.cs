@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// SelectTable. The integer expressions are constant keys and must be kept exactly as written;
 	/// changing one resolves a different name.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// The long value is boxed into the Hashtable as Int64. The long-taking lookups keep 64-bit

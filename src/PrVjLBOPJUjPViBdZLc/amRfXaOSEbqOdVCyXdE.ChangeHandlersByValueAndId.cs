@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static void ExecuteWithValue1(string value)
 		{
@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1014964809), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471977125));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382230552)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626595248), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666183680));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -62,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 872057273), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699716644));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -95,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194158077)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -110,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869289438), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715453671));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798224845)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933937913), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382678614));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872383594)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -176,7 +176,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 646965059), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790223133));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646091018)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string str = string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739441673), value, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003337717));
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(str, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(str, hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			try
 			{
 				System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540518492), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540518492), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -249,8 +249,8 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1105935683)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864912404) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023398912), hashtable);
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081019517) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111805288), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864912404) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023398912), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081019517) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111805288), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -276,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1939332720)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478968430) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404432023), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478968430) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404432023), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -297,7 +297,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51665514)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001383792), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001383792), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -318,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740429971)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1713964163), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1713964163), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -345,7 +345,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789303938)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540045300) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1713964575), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540045300) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1713964575), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -371,7 +371,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996963701)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798882509) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1713963045)), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798882509) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1713963045)), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -398,7 +398,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213863162) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848799663), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213863162) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848799663), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -425,7 +425,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619919689) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700343300), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619919689) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700343300), hashtable);
 			}
 			catch (System.Exception exception)
 			{
@@ -452,7 +452,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)] = id
 				};
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472425025) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1820321333), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472425025) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1820321333), hashtable);
 			}
 			catch (System.Exception exception)
 			{

@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc {
     using System.Runtime.Serialization.Json;
     using System.Security.Cryptography.X509Certificates;
     using System.Net.Security;
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         /// <summary>
         /// Every write helper in this class follows one contract: it never throws. A failure is
         /// logged with the exception message and turns into a false return, so callers must check

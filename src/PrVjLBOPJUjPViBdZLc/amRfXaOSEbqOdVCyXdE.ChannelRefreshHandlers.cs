@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static void BY7fALt8gE()
         {

@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable JpXOU5hO7a(System.Collections.Hashtable filters)
         {
@@ -336,7 +336,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     extraJoin =
                         e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102098745);
                 }
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                return DatabaseCore.DatabaseBase.SelectTable(
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403371045)
                     + selectModifier
                     + extraColumns

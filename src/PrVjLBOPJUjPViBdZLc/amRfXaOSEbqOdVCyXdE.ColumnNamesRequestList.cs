@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable SsVYOy8qKa(List<string> columnNames, JArray items, JObject filter)
 		{
@@ -269,7 +269,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					extra = Strings.y4qEyDjTuTl(~-589544876 ^ 589486081);
 				}
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Strings.y4qEyDjTuTl(-1100103795 << 2 ^ -105597500) + columns + Strings.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569316866) + joins + Strings.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740431015) + extra + Strings.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500210231) + whereClause + Strings.y4qEyDjTuTl(1566613992 << 6 ^ 1479103116), parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(Strings.y4qEyDjTuTl(-1100103795 << 2 ^ -105597500) + columns + Strings.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569316866) + joins + Strings.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740431015) + extra + Strings.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500210231) + whereClause + Strings.y4qEyDjTuTl(1566613992 << 6 ^ 1479103116), parameters);
 			}
 			catch (Exception ex)
 			{

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using Newtonsoft.Json;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using ixvivia;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 

@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable PJIYaOJsWY(System.Collections.Hashtable criteria)
         {
@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     tailPart = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388188845);
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                return DatabaseCore.DatabaseBase.SelectTable(
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948296102) + headPart +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459642955) + joinPart +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088667620) + fromPart +

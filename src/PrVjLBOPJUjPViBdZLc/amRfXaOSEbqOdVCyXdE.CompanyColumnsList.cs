@@ -6,10 +6,10 @@ using System.Collections;
 using Newtonsoft.Json.Linq;
 
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc {
-  internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+  internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
 
 
     public static DataTable JZcY1PSNM9(List<String> visibleColumns, //Hangi kolonlar gosterilecek.
@@ -277,7 +277,7 @@ namespace PrVjLBOPJUjPViBdZLc {
           companyClause = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155538190);
         }
 
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+        return DatabaseCore.DatabaseBase.SelectTable(
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948093082) + selectColumns +
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080629609) + joinClause +
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290142639) + companyClause +

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// the product list filtered by keyword, status, dates, desi/price/stock ranges, brand, category and the
 	/// return/deposit keys. Its SQL is lost, so it goes to the account's agent under its own name.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable products_load(Hashtable filter)
 		{

@@ -2,7 +2,7 @@ using System;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    using r5tB92F0P75ZXEvrfQMS;
+    using DatabaseCore;
 
     /// <summary>
     /// Every public method here is static and takes a Hashtable from the caller. Senders copy

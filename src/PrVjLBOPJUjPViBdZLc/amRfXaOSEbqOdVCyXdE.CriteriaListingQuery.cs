@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 #pragma warning disable
 namespace PrVjLBOPJUjPViBdZLc

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// The GG value stored for one attribute (by name) of the record with this id; no row when

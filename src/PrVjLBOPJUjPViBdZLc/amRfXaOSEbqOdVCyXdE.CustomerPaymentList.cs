@@ -14,7 +14,7 @@ using System.Windows.Threading;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable lwMlQFDIq5(Hashtable criteria, List<string> columnList)
 		{

@@ -1,7 +1,7 @@
 namespace PrVjLBOPJUjPViBdZLc {
     
     
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
 
         public static global::System.Data.DataTable ClOYowx3qf(global::System.Collections.Hashtable filters) {
             try {
@@ -28,7 +28,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81625815)] = limit;
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699744902)] = offset;
                 }
-                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222424925) + columnSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647596793) + filterSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003800727), parameters);
+                result = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222424925) + columnSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647596793) + filterSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003800727), parameters);
                 return result;
             }
             catch (global::System.Exception ex) {
@@ -49,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540937932)] = limit;
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683443264)] = offset;
                 }
-                return (long)r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380454311) + filterSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566929542), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477028878)];
+                return (long)DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380454311) + filterSql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566929542), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477028878)];
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080433859) + ex.ToString(), 0, null);
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926057995);
                 }
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105907296)] = id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467477828) + ex.ToString(), 0, null);
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155327434);
                 }
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51661772)] = id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214583323) + ex.ToString(), 0, null);
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733801808), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733801808), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991499362) + ex.ToString(), 0, null);
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571319950)] = segment_name;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106012379), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106012379), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110379932) + ex.ToString(), 0, null);
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39509788), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39509788), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230081850) + ex.ToString(), 0, null);
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727899407), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727899407), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467481462) + ex.ToString(), 0, null);
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997383728)] = integration_code;
-                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788987496), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106282738)].ToString());
+                return ixvivia.genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788987496), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106282738)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579611953) + ex.ToString(), 0, null);
@@ -186,7 +186,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864325820), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116268303)].ToString());
+                return ixvivia.genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864325820), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116268303)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715453803) + ex.ToString(), 0, null);
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997231094), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059962784)].ToString());
+                return ixvivia.genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997231094), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059962784)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567130902) + ex.ToString(), 0, null);
@@ -215,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     shopIds = shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467033386) + shop.id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214654944);
                 }
                 shopIds = shopIds.TrimEnd(new char[] { ',' });
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177427552) + shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002997530), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177427552) + shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002997530), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708950034) + ex.ToString(), 0, null);
@@ -232,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     shopIds = shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125018684) + shop.id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459386915);
                 }
                 shopIds = shopIds.TrimEnd(new char[] { ',' });
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105579) + shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212983544), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935105579) + shopIds + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212983544), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324582838) + ex.ToString(), 0, null);
@@ -245,7 +245,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530990072)] = status_shop_id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458813399), parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458813399), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682987682) + ex.ToString(), 0, null);

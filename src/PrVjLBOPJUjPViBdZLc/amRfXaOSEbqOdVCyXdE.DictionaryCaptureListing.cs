@@ -7,7 +7,7 @@ using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Returns the listing for the criteria in rfq; cc may be null, and only its
@@ -182,7 +182,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The pieces are concatenated strictly in this order, and each empty part drops
                 // out without leaving a gap. The fixed separators between parts must keep the SQL
                 // valid when any optional part is empty.
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                dt = DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     Strings.y4qEyDjTuTl(143530), countColumns,
                     Strings.y4qEyDjTuTl(271526), modePart,
@@ -352,7 +352,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     modeExtraPart = Strings.y4qEyDjTuTl(91562);
                 }
 
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                dt = DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     Strings.y4qEyDjTuTl(274716), modePart,
                     Strings.y4qEyDjTuTl(92564), settingsPart,

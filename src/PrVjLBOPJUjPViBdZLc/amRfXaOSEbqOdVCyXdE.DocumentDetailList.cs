@@ -13,7 +13,7 @@ using Zen.Barcode;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         public static DataTable Ymwlcbp3xa(List<string> pSecilenDetaylar, JArray pDetaylar, JObject pAnaVeri)

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Controls;
 using System.Collections;
 using System.Linq;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;

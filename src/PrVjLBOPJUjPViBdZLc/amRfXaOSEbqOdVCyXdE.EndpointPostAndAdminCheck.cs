@@ -42,7 +42,7 @@ using NPOI.HSSF.Record;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds the endpoint from action and category, then posts ht to it. An empty category

@@ -4,7 +4,7 @@ namespace PrVjLBOPJUjPViBdZLc
     using System.Collections;
     using System.Data;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static DataTable V9Vs5YhrIr(string kind, long ErpAccountsID, long AccountID, double amount)
         {
@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309973352)] = kind;
                 string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911865462);
-                DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, prepareData);
+                DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(commandText, prepareData);
                 if (dataTable2.Rows.Count > 0)
                 {
                     string str2 = "";
@@ -62,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301961595) + text5 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355758187) + str2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289828995);
                         }
                     }
-                    dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, prepareData);
+                    dataTable = DatabaseCore.DatabaseBase.SelectTable(commandText, prepareData);
                 }
                 return dataTable;
             }
@@ -81,7 +81,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)] = AccountID;
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911808920)] = ErpAccountsID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539474189), prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539474189), prepareData);
             }
             catch (Exception exception)
             {
@@ -99,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222167289)] = code;
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)] = firstID;
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269772822)] = secondID;
-                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382688052), prepareData).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459496779)].ToString());
+                return ixvivia.genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382688052), prepareData).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459496779)].ToString());
             }
             catch (Exception exception)
             {
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dataTable = new DataTable();
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105915319)] = cariID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141883652), prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141883652), prepareData);
             }
             catch (Exception exception)
             {
@@ -131,7 +131,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dataTable = new DataTable();
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222320305)] = code;
-                DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459707877), prepareData);
+                DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459707877), prepareData);
                 if (dataTable2.Rows.Count > 0)
                 {
                     prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209028070)] = ErpAccountsID;
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         str2 = dataTable2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388239511)].ToString();
                     }
                     string commandText = str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492488673) + str2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105860768) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476749296) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553863527) + str2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516676614) + str2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850498695);
-                    dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209209068) + commandText + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609577898), prepareData);
+                    dataTable = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209209068) + commandText + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609577898), prepareData);
                 }
                 return dataTable;
             }
@@ -167,7 +167,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 new DataTable();
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102145991)] = NobetID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602249332), prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602249332), prepareData);
             }
             catch (Exception exception)
             {
@@ -184,7 +184,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569046798)] = code;
                 string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226210049);
-                DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, prepareData);
+                DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(commandText, prepareData);
                 if (dataTable2.Rows.Count > 0)
                 {
                     prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625481954)] = ErpAccountsID;
@@ -244,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         });
                         commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823240030) + str5 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347970275);
                     }
-                    dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, prepareData);
+                    dataTable = DatabaseCore.DatabaseBase.SelectTable(commandText, prepareData);
                 }
                 return dataTable;
             }
@@ -262,7 +262,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 new DataTable();
                 Hashtable prepareData = new Hashtable();
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706)] = NobetID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99159538), prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99159538), prepareData);
             }
             catch (Exception exception)
             {
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = NobetID;
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715008223)] = AccountID;
                 prepareData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970488133)] = AccountCompanyID;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471967995), prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471967995), prepareData);
             }
             catch (Exception exception)
             {
@@ -296,7 +296,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 new DataTable();
                 Hashtable prepareData = new Hashtable();
                 string procName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870467524) + txt + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819252171);
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(procName, prepareData);
+                return DatabaseCore.DatabaseBase.SelectTable(procName, prepareData);
             }
             catch (Exception exception)
             {

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Data;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

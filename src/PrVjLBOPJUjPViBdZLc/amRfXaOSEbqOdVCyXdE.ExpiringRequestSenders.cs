@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
   /// to ExecuteSql together with a method name, and turns any exception into an error-log entry
   /// and a false result. Callers get a bool, never an exception.
   /// </summary>
-  partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+  partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
   {
     /// <summary>
     /// Sends firstValue, secondValue and thirdValue with an expiry time minutesToAdd minutes from

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

@@ -5,7 +5,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// helper catches any exception, logs it and returns a fallback value, so callers must check
     /// the result instead of relying on an exception.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Copies five chosen entries from the caller's table into a fresh parameter set, so only
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579684597)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380538307)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715923373)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609642762)];
                 // The result of this call is ignored. Success means only that nothing threw.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938843842)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796403931)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355249866)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500484315)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213058992)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818765851)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -74,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25714811), values);
+                DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25714811), values);
                 return true;
             }
             catch (System.Exception ex)
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81488537), values);
+                DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81488537), values);
                 return true;
             }
             catch (System.Exception ex)
@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339872599)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476711282)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291640818)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347905003)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733745728)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790297173)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105905606), values);
+                DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105905606), values);
                 return true;
             }
             catch (System.Exception ex)
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81053672)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991424720)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584052826)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776374)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022464060)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788952966)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647550449)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363498)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355609427)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790191703)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206223727)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -210,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790309305));
+                DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790309305));
                 return true;
             }
             catch (System.Exception ex)
@@ -226,7 +226,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944618360), values);
+                DatabaseCore.DatabaseBase.ExecuteInt64(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944618360), values);
                 return true;
             }
             catch (System.Exception ex)
@@ -250,7 +250,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119052)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226624)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230486570)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391520)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579477293)];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
                 return true;
             }
             catch (System.Exception ex)
@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The statement text is the second argument here, while the query-first method
                 // takes it as the first argument. The argument order differs between the two
                 // base-class methods.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289795121));
+                return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289795121));
             }
             catch (System.Exception ex)
             {
@@ -289,7 +289,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302312923), id);
+                return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302312923), id);
             }
             catch (System.Exception ex)
             {
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625912270));
+                return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625912270));
             }
             catch (System.Exception ex)
             {
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609675552));
+                return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609675552));
             }
             catch (System.Exception ex)
             {
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997190608));
+                return DatabaseCore.DatabaseBase.InsertRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997190608));
             }
             catch (System.Exception ex)
             {
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105831752), id);
+                return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105831752), id);
             }
             catch (System.Exception ex)
             {
@@ -374,7 +374,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471870407), id);
+                return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471870407), id);
             }
             catch (System.Exception ex)
             {
@@ -391,7 +391,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206185799), id);
+                return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206185799), id);
             }
             catch (System.Exception ex)
             {
@@ -417,7 +417,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141978474)] = secondValue;
                 // Unlike the boolean helpers, this one returns the query call's own result,
                 // widened to long. A thrown exception gives 0 after logging.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, parameters);
+                return DatabaseCore.DatabaseBase.ExecuteInt64(query, parameters);
             }
             catch (System.Exception ex)
             {

@@ -4,52 +4,52 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static long HpX7OFZTND(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568661268), id);
+			return DatabaseCore.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568661268), id);
 		}
 		public static long gJZ7lEFtmg(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214069036), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712));
+			return DatabaseCore.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214069036), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712));
 		}
 		public static long jRE7YswQtQ(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403045247), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99499682));
+			return DatabaseCore.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403045247), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99499682));
 		}
 		public static long sRL7sBynI7(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105298894), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290143643));
+			return DatabaseCore.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105298894), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290143643));
 		}
 		public static long a517geySbv(Hashtable fields, long id)
 		{
 			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851024763)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1939245), id);
+			return DatabaseCore.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1939245), id);
 		}
 		public static long zKP7SCQJru(Hashtable fields, long id)
 		{
 			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2109845574)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042491709), id);
+			return DatabaseCore.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042491709), id);
 		}
 		public static long x3I7PTV3J3(Hashtable fields, long id)
 		{
 			fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926597967)] = DateTime.Now.ToString(ixvivia.genel.dbDateTimeFormat);
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250751446), id);
+			return DatabaseCore.DatabaseBase.UpdateRow(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250751446), id);
 		}
 		public static long iQW7Bh7V6U(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924776948), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450889443));
+			return DatabaseCore.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924776948), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450889443));
 		}
 		public static long nqh7kB6BIG(Hashtable fields, long id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725166446), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81533001));
+			return DatabaseCore.DatabaseBase.UpdateRowsByKey(fields, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725166446), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81533001));
 		}
 		public static void T4U73de5mg()
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870598771), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870598771), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478941872);
 				}
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926282041)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848398561) + group + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982340884);
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765529141), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765529141), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116063117);
 				}
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534891392)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480679264), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480679264), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516106424);
 				}
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382230552)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -184,7 +184,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739814707) + group + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212427272);
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -195,7 +195,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927104700), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927104700), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290382761);
 				}
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534891392)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			try
 			{
 				Hashtable parameters = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767544427), parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767544427), parameters);
 			}
 			catch (Exception e)
 			{
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			try
 			{
 				Hashtable parameters = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38939714), parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38939714), parameters);
 			}
 			catch (Exception e)
 			{
@@ -251,14 +251,14 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 		public static void Toq7743aH9()
 		{
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001499616), new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001499616), new Hashtable());
 		}
 		public static void VKY7flcg1K(long id)
 		{
 			string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105494187);
 			Hashtable parameters = new Hashtable();
 			parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798224845)] = id;
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+			DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 		}
 		public static void z467VQmJSB()
 		{
@@ -270,8 +270,8 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160427871), new Hashtable());
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155902204), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160427871), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155902204), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -284,8 +284,8 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308277557), new Hashtable());
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948850898), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308277557), new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948850898), new Hashtable());
 			}
 			catch (Exception e)
 			{
@@ -301,8 +301,8 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642108142);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790178643)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324035354), parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324035354), parameters);
 			}
 			catch (Exception e)
 			{
@@ -316,8 +316,8 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105375080) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744);
 				Hashtable parameters = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013029739) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379212452), parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013029739) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379212452), parameters);
 			}
 			catch (Exception e)
 			{
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81621638);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002310342)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -347,7 +347,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81621002) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655526912);
 				Hashtable parameters = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -363,7 +363,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52157212);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236550501)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -378,7 +378,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996406921);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -393,7 +393,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602747894) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476768658);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80893047)] = value;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{
@@ -409,7 +409,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97084615);
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531062432)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 			}
 			catch (Exception e)
 			{

@@ -2,7 +2,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     using System.Collections;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static long o06ldiM86D(Hashtable criteria)
         {
@@ -232,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     where = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49560) + where;
                 }
 
-                return (long)r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                return (long)DatabaseCore.DatabaseBase.SelectTable(
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(217326) + where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), filters).Rows
                     [0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)];
             }

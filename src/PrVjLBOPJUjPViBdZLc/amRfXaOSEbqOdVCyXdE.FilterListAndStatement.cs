@@ -7,7 +7,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable A6EdZ6fVCS(System.Collections.Hashtable filters)
 		{
@@ -95,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					whereClause = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926039549) + whereClause;
 				}
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610384360) + extraClause + whereClause, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610384360) + extraClause + whereClause, parameters);
 			}
 			catch (Exception ex)
 			{
@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			try
 			{
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367385241), values);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367385241), values);
 			}
 			catch (Exception ex)
 			{

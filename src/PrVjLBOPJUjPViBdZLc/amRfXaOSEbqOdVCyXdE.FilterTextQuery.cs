@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-    using r5tB92F0P75ZXEvrfQMS;
+    using DatabaseCore;
     using System;
     using System.Collections;
     using System.Data;

@@ -6,7 +6,7 @@ using System.Data.SQLite;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
       
             public static void c4gVSiOHt5(long id)
@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 try
                 {
                     Hashtable s = new Hashtable();
-                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428978)] = id; r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767908578), s);
+                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428978)] = id; DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767908578), s);
                 }
                 catch (Exception ex)
                 {
@@ -27,7 +27,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 try
                 {
                     Hashtable s = new Hashtable();
-                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114676166)] = value; r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1268891520), s);
+                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114676166)] = value; DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1268891520), s);
                 }
                 catch (Exception ex)
                 {
@@ -40,9 +40,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 try
                 {
                     Hashtable s = new Hashtable();
-                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305822)] = id; r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002532682), s);
+                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305822)] = id; DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002532682), s);
                     s = new Hashtable();
-                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582273)] = id; r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021998376), s);
+                    s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582273)] = id; DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021998376), s);
                 }
                 catch (Exception ex)
                 {
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645891517);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368073647)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621623000) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733802760);
                     Hashtable s = new Hashtable();
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -85,8 +85,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 try
                 {
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146559173), new Hashtable());
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728436013), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146559173), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728436013), new Hashtable());
                 }
                 catch (Exception ex)
                 {
@@ -101,8 +101,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204110)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568617880), s);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290307445), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568617880), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290307445), s);
                 }
                 catch (Exception ex)
                 {
@@ -116,8 +116,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080904159)] = value;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402961779) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355161434), s);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105373626) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022494582), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402961779) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355161434), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105373626) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022494582), s);
                 }
                 catch (Exception ex)
                 {
@@ -135,10 +135,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996675126)] = 15;
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539519826)] = ixvivia.genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539519826)].ToString());
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927141438)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715453127)].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308207043), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308207043), s);
                     s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911698300)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250838922), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250838922), s);
                 }
                 catch (Exception ex)
                 {
@@ -156,10 +156,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924838248)] = 15;
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44998134)] = ixvivia.genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479003042)].ToString());
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714828485)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291072064)].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850935481) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790223133), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850935481) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790223133), s);
                     s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478921066)] = value;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725120416) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155323722), s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725120416) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155323722), s);
                 }
                 catch (Exception ex)
                 {
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795937837);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944990062)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1946115820) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733802760);
                     Hashtable s = new Hashtable();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938208670);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970566057)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869313788) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847902823);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176949860)] = value;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -232,19 +232,19 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589484043)] = id;
-                    var t = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106440234), s);
+                    var t = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106440234), s);
                     string r = "";
                     if (t.Rows.Count == 0)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789038659), s);
+                        DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789038659), s);
                         r = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160510511);
                     }
                     else
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50674364), s);
+                        DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50674364), s);
                         r = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221149649);
                     }
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(r, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(r, s);
                 }
                 catch (Exception ex)
                 {
@@ -257,19 +257,19 @@ namespace PrVjLBOPJUjPViBdZLc
                 try
                 {
                     Hashtable s = new Hashtable();
-                    var t = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001354556) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99594356), s);
+                    var t = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001354556) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99594356), s);
                     string r = "";
                     if (t.Rows.Count == 0)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193192591) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983293094), s);
+                        DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193192591) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983293094), s);
                         r = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300789337) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346804651);
                     }
                     else
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620139311) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626614978), s);
+                        DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620139311) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626614978), s);
                         r = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741274497) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160506119);
                     }
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(r, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(r, s);
                 }
                 catch (Exception ex)
                 {
@@ -284,7 +284,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608938410);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789348982)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -299,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532033246) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619489811);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790732697)] = value;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -314,7 +314,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682340114);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428978)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -329,7 +329,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004445118) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708950026);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98673256)] = value;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {
@@ -344,7 +344,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117476239);
                     Hashtable s = new Hashtable();
                     s[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699289242)] = id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(avmSQLFunction, s);
+                    DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);
                 }
                 catch (Exception ex)
                 {

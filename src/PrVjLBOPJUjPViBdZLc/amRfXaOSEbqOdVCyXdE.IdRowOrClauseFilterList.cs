@@ -6,7 +6,7 @@ using System.Net.NetworkInformation;
 using System.Data;
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Windows;
 using System.Web;
 

@@ -6,7 +6,7 @@ using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static DataTable Wh4ls9lTVc(Hashtable a)
         {
@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Strings.y4qEyDjTuTl(172102) + chrWhere +
                     Strings.y4qEyDjTuTl(75916);
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable1);
+                return DatabaseCore.DatabaseBase.SelectTable(query, hashtable1);
             }
             catch (Exception ex)
             {

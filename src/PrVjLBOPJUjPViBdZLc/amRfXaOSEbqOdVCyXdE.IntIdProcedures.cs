@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE: r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE: DatabaseCore.DatabaseBase
 	{
 		public static bool QEuwC9kBHD(int id)
 		{
@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034516603);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926141147)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -32,7 +32,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480189020);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144867462)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)806147682) + -265137500 ^ 539932584);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1379084110) ^ -1379168528)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1567835220) + 1353113885 ^ -215875017);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847963595)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797115169);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1388278023) ^ -1387800389)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101024011);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-459328755) ^ -459774641)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -127,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1700983967) >> 4 ^ -105361584);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1154920202) - -1199037278 ^ 44464662)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -146,7 +146,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)565020837) ^ 1175469974 ^ 1739331343);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1820822062) - -1781179038 ^ -39563726)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404421159);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1699325390) ^ -1699672976)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -184,7 +184,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~unchecked((int)-347850646) ^ 346711923);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823444406)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491596257);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700164328)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404421435);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589622249)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -241,7 +241,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1343430727) - 595825545 ^ -1938231830);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-574849183) - 193397699 ^ -768463396)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -258,7 +258,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244412734)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355678027), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355678027), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924257856)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1379084110) ^ -1377994234), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1379084110) ^ -1377994234), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306219527);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)721684471) ^ 183469869 ^ -569169562)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -313,7 +313,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-(-766576257)) ^ 765502749);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)-644900547) ^ 645345409)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -332,7 +332,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250424274);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387800389)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -351,7 +351,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823976042) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1343430727) - 595825545 ^ -1938233330));
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -370,7 +370,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)18243579) + -620372975 ^ -603088786);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924257856)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -410,7 +410,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text2, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text2, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -427,7 +427,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -471900425)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1376112659) + 1490112323 ^ 115005986), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)1376112659) + 1490112323 ^ 115005986), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -444,7 +444,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796501399)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457791359), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457791359), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -461,7 +461,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727) - 595825545 ^ -1938941326)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990475820), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990475820), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -478,7 +478,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1215791)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346710359), hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346710359), hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -497,7 +497,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739329653);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)190177790) + -90607356 ^ 100553574)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -516,7 +516,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117442333);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790373950)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)
@@ -535,7 +535,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text;
 				text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1700983967) >> 4 ^ -105351012);
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102480081)] = id;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;
 			}
 			catch (Exception ex)

@@ -1,4 +1,4 @@
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using Microsoft.Win32;
 using System;
 using System.Collections;

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds one saved line per invoice row of invoiceId and returns the running amount and
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static Int64 l2Xv59MQjR(Hashtable values, Int64 id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "rid", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "rid", id);
         }
     }
 }

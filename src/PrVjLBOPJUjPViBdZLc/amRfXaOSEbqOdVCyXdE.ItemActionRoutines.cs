@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// exception log it and return false. Keep that shape when adding a helper, so that failures
     /// stay logged and callers keep getting a bool rather than an exception.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Records an action against the item with this string identifier. It returns false and
@@ -30,7 +30,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The identifier is stored as given. A null string is kept as a null value,
                 // because Hashtable accepts null values, and it is handed on unchanged.
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923874722)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 // True means only that the data routine returned without an exception. Nothing
                 // here checks whether any row was affected, so an unknown identifier still reports
                 // success.
@@ -58,7 +58,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554536703);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665705038)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81466274);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368073647)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669717736);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309906480)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944573530);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347923853)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -138,7 +138,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081319301);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911808912)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870474143);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996963701)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578984187);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51876546)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true; 
             }
             catch (Exception e)
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733889046);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944860820)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176545394);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566481758)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -238,7 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002844738);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388301395)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -261,7 +261,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The value stored under this key is a boxed long, not text as in the string
                 // helpers.
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105915319)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -281,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206631535);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614715359);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204110)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -330,7 +330,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245282654);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51661772)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -350,7 +350,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string procedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64325427);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403)] = id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)
@@ -375,7 +375,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // same table, so the two keys must differ or the second write would overwrite the
                 // first.
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102556863)] = apiData;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(procedureName, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(procedureName, parameters);
                 return true;
             }
             catch (Exception e)

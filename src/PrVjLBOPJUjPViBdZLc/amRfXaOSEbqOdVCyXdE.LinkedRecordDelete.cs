@@ -8,12 +8,12 @@ using PrVjLBOPJUjPViBdZLc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
-using static r5tB92F0P75ZXEvrfQMS.DatabaseBase;
+using static DatabaseCore.DatabaseBase;
 using static ixvivia.genel;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    partial class amRfXaOSEbqOdVCyXdE:r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    partial class amRfXaOSEbqOdVCyXdE:DatabaseCore.DatabaseBase {
         /// <summary>
         /// Deletes every record whose id is in tbls, together with its linked rows, after logging a
         /// follow-up entry for each linked row that still holds a positive value. Returns true only

@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using System;
 
 namespace PrVjLBOPJUjPViBdZLc{
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable GetByIdAndText(long id, string text){
             try
@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796428793)] = (object)id;
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851229231)] = (object)text;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460042847), (System.Collections.Hashtable)parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460042847), (System.Collections.Hashtable)parameters);
             }
             catch (System.Exception)
             {
@@ -27,7 +27,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307405241)] = (object)firstId;
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81452849)] = (object)secondId;
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476556542)] = (object)text;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static System.Data.DataTable GetByTexts(string first, string second){
@@ -36,7 +36,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156218894);
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935052739)] = (object)first;
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698833956)] = (object)second;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static System.Data.DataTable FindByIdsAndText(long firstId, long secondId, string text){
@@ -46,7 +46,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042868779)] = (object)firstId;
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155339916)] = (object)secondId;
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379443876)] = (object)text;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static System.Data.DataTable FindByIdAndText(long id, string text){
@@ -55,7 +55,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269310850)] = (object)id;
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535412848)] = (object)text;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725356478), (System.Collections.Hashtable)parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725356478), (System.Collections.Hashtable)parameters);
             }
             catch (System.Exception)
             {
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc{
         }
 
         public static System.Data.DataTable GetAll(){
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702873902), new System.Collections.Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702873902), new System.Collections.Hashtable());
         }
 
         public static System.Data.DataTable GetDefaultList()
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155417636) + filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388206475), (System.Collections.Hashtable)parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155417636) + filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388206475), (System.Collections.Hashtable)parameters);
             }
             catch
             {
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765732991);
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740360991)] = (object)id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (System.Exception)
             {
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383393256);
                 parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340220071)] = (object)text;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (System.Exception)
             {
@@ -116,14 +116,14 @@ namespace PrVjLBOPJUjPViBdZLc{
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460015311);
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)] = (object)number;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static System.Data.DataTable GetDetailsById(long id){
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927413602);
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)] = (object)id;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static Task<System.Data.DataTable> GetProductAsync(long productId){
@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991469342);
             parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823326804)] = (object)productId;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static Task<System.Data.DataTable> GetProductDataAsync(long productId){
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                         secondPart = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621000276);
                     }
                 }
-                System.Data.DataTable mainRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367458595) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568331114) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283017654), (System.Collections.Hashtable)parameters);
+                System.Data.DataTable mainRows = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367458595) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568331114) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283017654), (System.Collections.Hashtable)parameters);
                 if (mainRows.Rows.Count > 0)
                 {
                     result.Merge(mainRows);
@@ -173,14 +173,14 @@ namespace PrVjLBOPJUjPViBdZLc{
                     {
                         System.Collections.Hashtable rowParameters = new System.Collections.Hashtable();
                         rowParameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589)] = (object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)].ToString();
-                        System.Data.DataTable childRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230776178) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81212435) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767627660), (System.Collections.Hashtable)rowParameters);
+                        System.Data.DataTable childRows = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230776178) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81212435) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767627660), (System.Collections.Hashtable)rowParameters);
                         if (childRows.Rows.Count > 0)
                         {
                             result.Merge(childRows);
                         }
                     }
                 }
-                System.Data.DataTable extraRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912151718) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194536973) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141671000), (System.Collections.Hashtable)parameters);
+                System.Data.DataTable extraRows = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912151718) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194536973) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141671000), (System.Collections.Hashtable)parameters);
                 if (extraRows.Rows.Count > 0)
                 {
                     result.Merge(extraRows);

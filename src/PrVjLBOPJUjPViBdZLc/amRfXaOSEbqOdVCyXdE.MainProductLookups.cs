@@ -1,6 +1,6 @@
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using ixvivia;
 using System;
 using System.Collections;

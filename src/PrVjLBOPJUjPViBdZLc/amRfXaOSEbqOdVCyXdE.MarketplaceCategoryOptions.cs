@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : global::r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : global::DatabaseCore.DatabaseBase
     {
         public static DataTable fB7S8FNEhF(long id)
         {

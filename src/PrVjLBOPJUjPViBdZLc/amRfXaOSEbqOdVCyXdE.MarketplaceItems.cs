@@ -9,7 +9,7 @@ using System.Windows;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE: r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE: DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds a fresh list on every call from the current flags in df4LW5Tg1c, so switching an

@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Data;
 using System.Data.OleDb;
 using System.Linq;

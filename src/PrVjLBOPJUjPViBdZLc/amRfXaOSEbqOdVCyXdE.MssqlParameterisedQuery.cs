@@ -8,7 +8,7 @@ using Metin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 {
     public static System.Data.DataTable MssqlSorguParametreliSorgula(List<string> alanIsimleri, JArray dizi, JObject objectt)
     {

@@ -3,7 +3,7 @@ using System.Collections;
 using PrVjLBOPJUjPViBdZLc;
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static void RunForId(long id)
         {

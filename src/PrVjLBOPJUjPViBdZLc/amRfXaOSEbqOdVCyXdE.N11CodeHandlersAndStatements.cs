@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Xml.XPath;
 using System.Data;
 using System.Data.SQLite;
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1379084110 ^ -1379096502)] = text;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467389820)] = number;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 + 544261134 ^ 1713992581), parameters);
+				DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 + 544261134 ^ 1713992581), parameters);
 				return true;
 			}
 			catch(Exception ex)
@@ -212,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236479549)] = text;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387799059)] = number;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229406396), parameters);
+				DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229406396), parameters);
 				return true;
 			}catch(Exception ex)
 			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -38539350) + ex.Message.ToString(),0);return false; }
@@ -225,7 +225,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80934650)] = id;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516604062)] = value;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621947870), parameters);
+				DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621947870), parameters);
 				return true;
 			}
 			catch(Exception ex)
@@ -239,7 +239,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1013846515)] = id;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106003550)] = value;
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308893916), parameters);
+				DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308893916), parameters);
 				return true;
 			}
 			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601639620) + ex.Message.ToString(),0);return false; }

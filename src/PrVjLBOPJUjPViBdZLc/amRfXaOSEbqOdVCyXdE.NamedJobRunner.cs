@@ -4,7 +4,7 @@ namespace PrVjLBOPJUjPViBdZLc
     using System.Collections;
     using System.Collections.Generic;
     using System.Data;
-    using r5tB92F0P75ZXEvrfQMS;
+    using DatabaseCore;
     using e5maRXEyYc1fIZdgEjFZ;
 
     partial class amRfXaOSEbqOdVCyXdE : DatabaseBase

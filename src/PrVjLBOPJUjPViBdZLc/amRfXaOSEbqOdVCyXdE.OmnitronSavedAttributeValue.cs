@@ -3,7 +3,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Returns the saved Omnitron attribute value of one record for one attribute, so the

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Static helper that rebuilds the selection-box choice list from scratch on every call, so
     /// callers always get a new list and changes to one result never reach another.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// The returned list always holds at least one entry, the leading blank one. Choices follow

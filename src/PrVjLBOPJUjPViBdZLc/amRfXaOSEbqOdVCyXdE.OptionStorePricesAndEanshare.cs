@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : global::r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : global::DatabaseCore.DatabaseBase
     {
         public static global::System.Data.DataTable GetFilteredRecords(global::System.Collections.Hashtable filter)
         {
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 aaKWE3XLPn();
                 MMkYJ7AtV5();
                 GetCashierStoreDetailId();
-                result = global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51740338) + value + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540976524) + condition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819206589), hashtable);
+                result = global::DatabaseCore.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51740338) + value + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540976524) + condition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819206589), hashtable);
             }
             catch (global::System.Exception ex)
             {
@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 hashtable[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291513388)] = firstId;
                 hashtable[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566947250)] = secondId;
                 hashtable[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699271196)] = count;
-                result = global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864238814) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39678324), hashtable);
+                result = global::DatabaseCore.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864238814) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39678324), hashtable);
             }
             catch (global::System.Exception ex)
             {
@@ -238,7 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     text = global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251466438) + text;
                 }
                 text += global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819208779);
-                result = global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226260509) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26117491), hashtable);
+                result = global::DatabaseCore.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226260509) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26117491), hashtable);
             }
             catch (global::System.Exception ex)
             {
@@ -252,7 +252,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571359908));
+                return global::DatabaseCore.DatabaseBase.InsertRow(values, global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571359908));
             }
             catch (global::System.Exception ex)
             {
@@ -277,7 +277,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     ','
                 });
                 hashtable[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)] = id;
-                global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 113959476) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355712427), hashtable);
+                global::DatabaseCore.DatabaseBase.ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 113959476) + text + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355712427), hashtable);
                 return id;
             }
             catch (global::System.Exception ex)
@@ -302,7 +302,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     ','
                 });
-                global::r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997337688) + text, hashtable);
+                global::DatabaseCore.DatabaseBase.ExecuteSql(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997337688) + text, hashtable);
                 return true;
             }
             catch (global::System.Exception ex)

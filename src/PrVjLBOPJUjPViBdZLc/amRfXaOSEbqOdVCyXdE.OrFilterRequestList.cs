@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using Newtonsoft.Json.Linq;
 using e5maRXEyYc1fIZdgEjFZ;
 

@@ -41,7 +41,7 @@ using MessageBox = System.Windows.Forms.MessageBox;
 using System.Windows.Forms;
 using NPOI.SS.Formula.UDF;
 
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using ResourceText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using ixvivia;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

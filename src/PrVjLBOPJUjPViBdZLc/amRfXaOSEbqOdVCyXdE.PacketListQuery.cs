@@ -5,7 +5,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 
     {
         public static System.Data.DataTable nlXlqw6wFq(System.Collections.Hashtable filters)
@@ -118,7 +118,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
 
-                dr = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                dr = DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44091116),
                     isIptalPaket,

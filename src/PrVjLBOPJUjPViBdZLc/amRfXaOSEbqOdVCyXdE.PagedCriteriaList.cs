@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using System.Web.Security;
 using System.Security.Cryptography;
 using System.Management;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc

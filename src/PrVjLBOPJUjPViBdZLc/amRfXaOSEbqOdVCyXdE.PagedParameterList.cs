@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
 		public static DataTable pn0d14kUwn(Hashtable hashParameters) {
 			try {
 				Hashtable h = new Hashtable();
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 					}
 				}
 
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110064498) + ekBaglanti + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700515654) + opValueConct + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683411348) + nesne + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481596462) + sonEk, h);
+				return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110064498) + ekBaglanti + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700515654) + opValueConct + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683411348) + nesne + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481596462) + sonEk, h);
 			} catch (System.Exception hata) {
 				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472787797) + hata.ToString(), 0, null);
 				throw (hata);

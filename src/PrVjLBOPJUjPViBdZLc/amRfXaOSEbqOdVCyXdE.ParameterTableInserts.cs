@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-  partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+  partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
   {
     public static long IUlX5tmL5u(System.Collections.Hashtable parameters)
     {
@@ -14,7 +14,7 @@ namespace PrVjLBOPJUjPViBdZLc
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698791566)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492088725)];
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554509213)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934448391)];
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347333353)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64303865)];
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, ht);
+        return DatabaseCore.DatabaseBase.ExecuteInt64(query, ht);
       }
       catch (System.Exception ex)
       {
@@ -34,7 +34,7 @@ namespace PrVjLBOPJUjPViBdZLc
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566470276)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245236210)];
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481101136)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114826810)];
         ht[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789341394)] = parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715889915)];
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(query, ht);
+        return DatabaseCore.DatabaseBase.ExecuteInt64(query, ht);
       }
       catch (System.Exception ex)
       {
@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042498561));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042498561));
       }
       catch (System.Exception ex)
       {
@@ -60,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614688607));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614688607));
       }
       catch (System.Exception ex)
       {
@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478516100));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478516100));
       }
       catch (System.Exception ex)
       {
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568567608));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568567608));
       }
       catch (System.Exception ex)
       {
@@ -99,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034997285));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034997285));
       }
       catch (System.Exception ex)
       {
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571515308));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571515308));
       }
       catch (System.Exception ex)
       {
@@ -125,7 +125,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226364643));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226364643));
       }
       catch (System.Exception ex)
       {
@@ -138,7 +138,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51845382));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51845382));
       }
       catch (System.Exception ex)
       {
@@ -151,7 +151,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339793901));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339793901));
       }
       catch (System.Exception ex)
       {
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789125358));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789125358));
       }
       catch (System.Exception ex)
       {
@@ -177,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765626575));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765626575));
       }
       catch (System.Exception ex)
       {
@@ -190,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848300517));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848300517));
       }
       catch (System.Exception ex)
       {
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380600457) + condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114049514));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380600457) + condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114049514));
       }
       catch (System.Exception ex)
       {
@@ -216,7 +216,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176505864));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176505864));
       }
       catch (System.Exception ex)
       {
@@ -229,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619616927));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619616927));
       }
       catch (System.Exception ex)
       {
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535455812));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535455812));
       }
       catch (System.Exception ex)
       {
@@ -255,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683901002));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683901002));
       }
       catch (System.Exception ex)
       {
@@ -268,7 +268,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155982352));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155982352));
       }
       catch (System.Exception ex)
       {
@@ -281,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954709));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954709));
       }
       catch (System.Exception ex)
       {
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81508072));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81508072));
       }
       catch (System.Exception ex)
       {
@@ -307,7 +307,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864716666));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864716666));
       }
       catch (System.Exception ex)
       {
@@ -320,7 +320,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834788));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834788));
       }
       catch (System.Exception ex)
       {
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834372));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834372));
       }
       catch (System.Exception ex)
       {
@@ -346,7 +346,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269199058));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269199058));
       }
       catch (System.Exception ex)
       {
@@ -359,7 +359,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535456890));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535456890));
       }
       catch (System.Exception ex)
       {
@@ -372,7 +372,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478511220));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478511220));
       }
       catch (System.Exception ex)
       {
@@ -385,7 +385,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44637368));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44637368));
       }
       catch (System.Exception ex)
       {
@@ -398,7 +398,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042502579));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042502579));
       }
       catch (System.Exception ex)
       {
@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99050234));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99050234));
       }
       catch (System.Exception ex)
       {
@@ -424,7 +424,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307829709));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307829709));
       }
       catch (System.Exception ex)
       {
@@ -437,7 +437,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645420507));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645420507));
       }
       catch (System.Exception ex)
       {
@@ -450,7 +450,7 @@ namespace PrVjLBOPJUjPViBdZLc
     {
       try
       {
-        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282927650));
+        return DatabaseCore.DatabaseBase.InsertRow(parameters, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282927650));
       }
       catch (System.Exception ex)
       {

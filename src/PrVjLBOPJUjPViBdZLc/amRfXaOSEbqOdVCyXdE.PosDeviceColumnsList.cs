@@ -4,7 +4,7 @@ namespace PrVjLBOPJUjPViBdZLc {
     using System.Data;
     using e5maRXEyYc1fIZdgEjFZ;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         public static System.Data.DataTable I4BlKxBxuM(System.Collections.Hashtable criteria) {
             try {
                 string extra = string.Empty;

@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// Their bodies and SQL stand nowhere, so each goes to the account's agent under its own name, as the project's other
 	/// remote members do.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		// productHelper.calculateProduct (productForm.OptionColumnLayout, the product's "calculate" button)
 		public static void calculateProduct(string product_id, int kind)

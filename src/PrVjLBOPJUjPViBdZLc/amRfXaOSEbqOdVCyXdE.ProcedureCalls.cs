@@ -24,7 +24,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// name, and return true. Any exception is caught, written to the error log and turned into
     /// false, so callers never see an exception from these methods.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using e5maRXEyYc1fIZdgEjFZ;
-using jRIO6Tj2XL262m7hRy3 = r5tB92F0P75ZXEvrfQMS.DatabaseBase;
+using jRIO6Tj2XL262m7hRy3 = DatabaseCore.DatabaseBase;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// other remote members do. Readers return the agent's rows as a DataTable; writers send the values and return nothing
 	/// (or the agent's reply where the caller takes one).
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		// CHECKER.product.delete_marketplace_option (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:100)
 		public static void delete_marketplace_option(long productId)

@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Data-layer members the product list windows call whose bodies and SQL are lost. Each
     /// runs on the account's agent under its own name, as the project's other remote members do.
     /// </summary>
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         static DataTable remoteTable(string method, params object[] args)
         {

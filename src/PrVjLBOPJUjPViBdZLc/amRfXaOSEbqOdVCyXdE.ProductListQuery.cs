@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 { 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds and runs the product list query. Filters come from filtre, the selected columns
@@ -214,7 +214,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The final SQL is built from these parts in a fixed order: the selected columns,
                 // the extra columns, the extra clause, then the conditions with paging. The
                 // parameter table is passed alongside it.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114272364) + secilenler
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114272364) + secilenler
                     + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25909339) + ekAlanlar
                     + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531061396) + ekIfade
                     + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610024504) + kosul

@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// productForm's load reads whose bodies stand nowhere (the product's description row, its related
 	/// products and its buy prices per customer). Their SQL is lost, so each goes to the account's agent under its own name.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable GetProductDescriptions(long product_id)
 		{

@@ -1,7 +1,7 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
 	using e5maRXEyYc1fIZdgEjFZ;
-	using r5tB92F0P75ZXEvrfQMS;
+	using DatabaseCore;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;

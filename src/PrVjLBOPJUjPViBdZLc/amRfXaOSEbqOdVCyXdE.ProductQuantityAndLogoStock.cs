@@ -5,7 +5,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static bool UpdateProductQuantity(Int64 product_id, Int64 quantity, Int64 movement_id, string code, int movement_type)
         {

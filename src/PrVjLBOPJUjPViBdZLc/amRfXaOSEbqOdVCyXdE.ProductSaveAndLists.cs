@@ -20,7 +20,7 @@ using System.Xml;
 using System.Reflection.Emit;
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using e5maRXEyYc1fIZdgEjFZ;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 using System.Data.SqlClient;

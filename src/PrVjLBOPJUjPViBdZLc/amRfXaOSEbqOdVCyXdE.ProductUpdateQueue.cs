@@ -6,7 +6,7 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Queues update records for the given product ids and then runs a fixed series of
@@ -920,7 +920,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             [y4qEyDjTuTl(-2060130344 ^ -2059619188)] = ixvivia.genel.intConvert(vat[y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString())
                         };
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1683595271<<1^-927207200), db);
+                        DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1683595271<<1^-927207200), db);
                     }
                 }
 
@@ -989,7 +989,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                             // This runs once per enabled, named integration, after all of its rows
                             // have been queued.
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125563554) + order.integration_name + y4qEyDjTuTl(-459328755 ^ -459831531) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams);
+                            DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125563554) + order.integration_name + y4qEyDjTuTl(-459328755 ^ -459831531) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams);
 
                         }
 
@@ -1001,90 +1001,90 @@ namespace PrVjLBOPJUjPViBdZLc
                 // From here, a fixed list of statements runs in order over the same idList on
                 // every call. They are not wrapped in their own try, so the first failure stops
                 // the rest and the method returns false.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1891673640>>3^235970691) + idList + y4qEyDjTuTl(unchecked(190177790 + -90607356)^99182828), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1102173331 ^ 1102667811) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355321748) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301339735) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(18243579 + -620372975)^-602633760) + idList + y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39509090), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(530985728 ^ 531531100) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823862076) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996873330) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818738979) + idList + y4qEyDjTuTl(-799051172 ^ -799454798), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64335759) + idList + y4qEyDjTuTl(1683595271<<1^-927630368), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1551454586>>4^97463677) + idList + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642623208), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1789391138 ^ 1789872626) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-459328755 ^ -459830705) + idList + y4qEyDjTuTl(1907575283>>2^476768658), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(600654248 + -275693620)^324417754) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301336565) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1116436151 ^ 1115933735) + idList + y4qEyDjTuTl(669228370 ^ 669722366), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81469688) + idList + y4qEyDjTuTl(1907575283>>2^476342736), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939738396) + idList + y4qEyDjTuTl(1619087357 ^ 1619489811), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44667156) + idList + y4qEyDjTuTl(998317475 - 1644501581    ^-646301512), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-766576257))^767146799) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871782396) + idList + y4qEyDjTuTl(725059736 ^ 724677494), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1676378108>>6^25629551) + idList + y4qEyDjTuTl(unchecked(806147682 + -265137500)^540611304), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381793102) + idList + y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621078552), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355324400) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1367537597) + idList + y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1451067053), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(51722186))^-52295648) + idList + y4qEyDjTuTl(226356521 ^ 226219719), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1037470286<<2^-145561278) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484712) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939763842) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1907575283>>2^476320712) + idList + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44505018), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141460312) + idList + y4qEyDjTuTl(1742318155 ^ 1742705061), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439277) + idList + y4qEyDjTuTl(-1699816614 ^ -1700208460), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1254557433 - -300956679)^-954075180) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1699816614 ^ -1700390810) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621416532) + idList + y4qEyDjTuTl(-1525896592 << 5 ^ -1584171538), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996860746) + idList + y4qEyDjTuTl(673162933 << 4 ^ -2114170690), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1733394662))^1733903518) + idList + y4qEyDjTuTl(516789130 ^ 516663396), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(2112665467 + -322576008)^1790598165) + idList + y4qEyDjTuTl(1290234427 ^ 1289834965), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818735593) + idList + y4qEyDjTuTl(-472381259 ^ -471977125), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(827287946>>4^52179804) + idList + y4qEyDjTuTl(715866891 ^ 716011749), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-19251163 - -1964317865)^1944558322) + idList + y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(1613569974 - -1475325055)^-1206646127) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484872) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141458986) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(403397299 ^ 402890105) + idList + y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1715453671), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64348093) + idList + y4qEyDjTuTl(709329892 ^ 708950026), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(725059736 ^ 725565442) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926700653) + idList + y4qEyDjTuTl(~-2080826038 ^ 2080430427), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934437169) + idList + y4qEyDjTuTl(-1003404536 ^ -1002997530), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(226356521 ^ 225780881) + idList + y4qEyDjTuTl(735049426 << 2 ^ -1355161434), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(~-2080826038 ^ 2081302685) + idList + y4qEyDjTuTl(~-997005526 ^ 996877115), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(715866891 ^ 715360647) + idList + y4qEyDjTuTl(-492603605 ^ -492483387), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-492603605 ^ -492061223) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1700983967>>4^-106882068) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(194244701 ^ 194722797) + idList + y4qEyDjTuTl(282399150 ^ 282274368), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1146682401 ^ 1146107861) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439747) + idList + y4qEyDjTuTl(1239844418>>2^310352510), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1742318155 ^ 1741776513) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934438231) + idList + y4qEyDjTuTl(-2060130344 ^ -2060264394), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(970527997 ^ 970053997) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(553977593 ^ 554552079) + idList + y4qEyDjTuTl(1230485496 ^ 1230081046), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-771588689 << 4 ^ 539956370) + idList + y4qEyDjTuTl(unchecked(-1655916105 - -116289532)^-1539501475), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(516789130 ^ 516250948) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(81569053 ^ 81029681) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621419626) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381803960) + idList + y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1368159201), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(796849109 ^ 796271543) + idList + y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(~-347850646 ^ 347281243) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642502708) + idList + y4qEyDjTuTl(1789391138 ^ 1788988108), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(566984714 ^ 566448554) + idList + y4qEyDjTuTl(1551454586>>4^96579321), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450405697) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1614726171) + idList + y4qEyDjTuTl(555542302 - 1176484632    ^-621078552), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381804294) + idList + y4qEyDjTuTl(-1100103795 << 2 ^ -105855526), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380374685) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926699295) + idList + y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1613770133), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(706973412<<2^-1467553668) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1043030741 ^ 1042527881) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(340054105 ^ 340526311) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1013939275))^1013426529) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1020136101<<6^864713936) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(27065882 ^ 26486810) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1525896592 << 5 ^ -1583507360) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-354588003 ^ -355091361) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-383541636 ^ -383039144) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1891673640>>3^235970691) + idList + y4qEyDjTuTl(unchecked(190177790 + -90607356)^99182828), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1102173331 ^ 1102667811) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355321748) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301339735) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(18243579 + -620372975)^-602633760) + idList + y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39509090), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(530985728 ^ 531531100) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823862076) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996873330) + idList + y4qEyDjTuTl(798137453 ^ 798271363), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818738979) + idList + y4qEyDjTuTl(-799051172 ^ -799454798), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64335759) + idList + y4qEyDjTuTl(1683595271<<1^-927630368), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1551454586>>4^97463677) + idList + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642623208), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1789391138 ^ 1789872626) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-459328755 ^ -459830705) + idList + y4qEyDjTuTl(1907575283>>2^476768658), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(600654248 + -275693620)^324417754) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1301834705 ^ 1301336565) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1116436151 ^ 1115933735) + idList + y4qEyDjTuTl(669228370 ^ 669722366), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81469688) + idList + y4qEyDjTuTl(1907575283>>2^476342736), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939738396) + idList + y4qEyDjTuTl(1619087357 ^ 1619489811), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44667156) + idList + y4qEyDjTuTl(998317475 - 1644501581    ^-646301512), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-766576257))^767146799) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871782396) + idList + y4qEyDjTuTl(725059736 ^ 724677494), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1676378108>>6^25629551) + idList + y4qEyDjTuTl(unchecked(806147682 + -265137500)^540611304), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381793102) + idList + y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621078552), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(735049426 << 2 ^ -1355324400) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1367537597) + idList + y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1451067053), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(51722186))^-52295648) + idList + y4qEyDjTuTl(226356521 ^ 226219719), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1037470286<<2^-145561278) + idList + y4qEyDjTuTl(1212846870 ^ 1212983544), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484712) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939763842) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1907575283>>2^476320712) + idList + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44505018), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141460312) + idList + y4qEyDjTuTl(1742318155 ^ 1742705061), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439277) + idList + y4qEyDjTuTl(-1699816614 ^ -1700208460), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1254557433 - -300956679)^-954075180) + idList + y4qEyDjTuTl(-1388278023 ^ -1387875049), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1699816614 ^ -1700390810) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621416532) + idList + y4qEyDjTuTl(-1525896592 << 5 ^ -1584171538), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1997367644 ^ 1996860746) + idList + y4qEyDjTuTl(673162933 << 4 ^ -2114170690), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1733394662))^1733903518) + idList + y4qEyDjTuTl(516789130 ^ 516663396), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(2112665467 + -322576008)^1790598165) + idList + y4qEyDjTuTl(1290234427 ^ 1289834965), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(1819244221))^-1818735593) + idList + y4qEyDjTuTl(-472381259 ^ -471977125), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(827287946>>4^52179804) + idList + y4qEyDjTuTl(715866891 ^ 716011749), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-19251163 - -1964317865)^1944558322) + idList + y4qEyDjTuTl(151164171 ^ -383833739 ^ -535066736), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(1613569974 - -1475325055)^-1206646127) + idList + y4qEyDjTuTl(553977593 ^ 553860375), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-80976706 ^ -81484872) + idList + y4qEyDjTuTl(unchecked(-(1819244221))^-1818840403), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1208300203 << 4 ^ -2141458986) + idList + y4qEyDjTuTl(1646283853<<1^-1002003596), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(403397299 ^ 402890105) + idList + y4qEyDjTuTl(unchecked(1170784507 - -544261134)^1715453671), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(2074276026>>5^64348093) + idList + y4qEyDjTuTl(709329892 ^ 708950026), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(725059736 ^ 725565442) + idList + y4qEyDjTuTl(1301834705 ^ 1302220863), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926700653) + idList + y4qEyDjTuTl(~-2080826038 ^ 2080430427), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934437169) + idList + y4qEyDjTuTl(-1003404536 ^ -1002997530), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(226356521 ^ 225780881) + idList + y4qEyDjTuTl(735049426 << 2 ^ -1355161434), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(~-2080826038 ^ 2081302685) + idList + y4qEyDjTuTl(~-997005526 ^ 996877115), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(715866891 ^ 715360647) + idList + y4qEyDjTuTl(-492603605 ^ -492483387), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-492603605 ^ -492061223) + idList + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1302659), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1700983967>>4^-106882068) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(194244701 ^ 194722797) + idList + y4qEyDjTuTl(282399150 ^ 282274368), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1146682401 ^ 1146107861) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1458930905 ^ -1459439747) + idList + y4qEyDjTuTl(1239844418>>2^310352510), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1742318155 ^ 1741776513) + idList + y4qEyDjTuTl(796849109 ^ 796444731), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(934979683 ^ 934438231) + idList + y4qEyDjTuTl(-2060130344 ^ -2060264394), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(970527997 ^ 970053997) + idList + y4qEyDjTuTl(unchecked(-(-766576257))^766983535), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(553977593 ^ 554552079) + idList + y4qEyDjTuTl(1230485496 ^ 1230081046), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-771588689 << 4 ^ 539956370) + idList + y4qEyDjTuTl(unchecked(-1655916105 - -116289532)^-1539501475), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(516789130 ^ 516250948) + idList + y4qEyDjTuTl(unchecked(-(-644900547))^645291309), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(81569053 ^ 81029681) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(555542302 - 1176484632)^-621419626) + idList + y4qEyDjTuTl(1891673640>>3^236859179), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381803960) + idList + y4qEyDjTuTl(unchecked(-664338357 - -2032355268)^1368159201), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(796849109 ^ 796271543) + idList + y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(~-347850646 ^ 347281243) + idList + y4qEyDjTuTl(1291551628 ^ 1291696226), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1304508922 + -1347451648)^1642502708) + idList + y4qEyDjTuTl(1789391138 ^ 1788988108), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(566984714 ^ 566448554) + idList + y4qEyDjTuTl(1551454586>>4^96579321), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450405697) + idList + y4qEyDjTuTl(unchecked(-(926194841))^-926066551), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1614726171) + idList + y4qEyDjTuTl(555542302 - 1176484632    ^-621078552), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-2099699273 << 3 ^ 381804294) + idList + y4qEyDjTuTl(-1100103795 << 2 ^ -105855526), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380374685) + idList + y4qEyDjTuTl(unchecked(-(-1209081926))^1209473960), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(926194841))^-926699295) + idList + y4qEyDjTuTl(unchecked(-2040790654 + 426633219)^-1613770133), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(706973412<<2^-1467553668) + idList + y4qEyDjTuTl(1146682401 ^ 1147062223), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1043030741 ^ 1042527881) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(340054105 ^ 340526311) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(unchecked(-(-1013939275))^1013426529) + idList + y4qEyDjTuTl(-1269718958 ^ -1269326916), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(1020136101<<6^864713936) + idList + y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380462675), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(27065882 ^ 26486810) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-1525896592 << 5 ^ -1583507360) + idList + y4qEyDjTuTl(1676378108>>6^25794065), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-354588003 ^ -355091361) + idList + y4qEyDjTuTl(530985728 ^ 530581742), emptyParams);
+                DatabaseCore.DatabaseBase.ExecuteSql(y4qEyDjTuTl(-383541636 ^ -383039144) + idList + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), emptyParams);
                 // true is reached only when every query, every queue call and every statement
                 // above finished without throwing.
                 return true;

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 
 namespace PrVjLBOPJUjPViBdZLc {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
 		public static bool tRSGXjdbUA(Hashtable values) {
 			try {
 				Hashtable parameters = new Hashtable();
@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589678471)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64712105)];
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383773054)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459490317)];
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646665598)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102675271)];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, parameters);
+				DatabaseCore.DatabaseBase.ExecuteSql(query, parameters);
 				return true;
 			} catch (Exception ex) {
 				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105873678) + ex.Message.ToString(), 0, null);
@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378017588)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473313733) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236872851)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341120761);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609017616)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970532967);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102100787)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106555498)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949046548)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97932185) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81128216)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567953066);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789091407)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110771978);
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081891337)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619096423);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850831629)] = firstValue;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269684052)] = secondValue;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106481590)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26032276) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766998231)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795817333);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567953078)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -100,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865300286)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928872832) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944661144)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626570210);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998368736)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125009384);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003818427)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -113,7 +113,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998039225)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457799847)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378017732) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516678620)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306245607);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383585316)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004843639)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1946065584)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969462387) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584185770)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622007642);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146720641)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				Hashtable parameters = new Hashtable();
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106561512);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767120853)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -150,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160496947)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580637429)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382010163) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25812393)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50655594);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740429971)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				Hashtable parameters = new Hashtable();
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143094356);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799137796)] = value;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143097636)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143097650)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213945240) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701985454)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482567546);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996963701)] = id;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572427440)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114997582)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765509647) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600490170)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969462365);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27104186)] = id;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -197,14 +197,14 @@ namespace PrVjLBOPJUjPViBdZLc {
 			Hashtable parameters = new Hashtable();
 			string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460396831);
 			parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043084467)] = value;
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+			return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 		}
 
         public static DataTable C5OGuQO4sU(string value) {
 			Hashtable parameters = new Hashtable();
 			string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 872102261);
 			parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102100787)] = value;
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+			return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 		}
 
         public static DataTable DkgGWEJEQR(long id) {
@@ -212,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				Hashtable parameters = new Hashtable();
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156624714);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291047128)] = id;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }
@@ -225,7 +225,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50671860)] = ixvivia.genel.path;
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100570492)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243786226) + df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001985844)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601716300);
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = id;
-				return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 			} catch (Exception ex) {
                 throw ex;
             }

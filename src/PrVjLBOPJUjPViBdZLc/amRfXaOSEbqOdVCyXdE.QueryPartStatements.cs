@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Timers;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using NPOI.SS.UserModel;
 using e5maRXEyYc1fIZdgEjFZ;
 

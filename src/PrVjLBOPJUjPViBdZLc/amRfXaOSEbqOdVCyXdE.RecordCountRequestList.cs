@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

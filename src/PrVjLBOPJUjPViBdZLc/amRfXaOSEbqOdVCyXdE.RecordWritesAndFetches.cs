@@ -1,7 +1,7 @@
 #nullable disable
 namespace PrVjLBOPJUjPViBdZLc
 {
-    using DatabaseBase = r5tB92F0P75ZXEvrfQMS.DatabaseBase;
+    using DatabaseBase = DatabaseCore.DatabaseBase;
 
     using System;
     using System.Collections;

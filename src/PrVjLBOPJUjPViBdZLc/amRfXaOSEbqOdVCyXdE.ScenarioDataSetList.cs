@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds "select &lt;scenario columns&gt; from v where 1=1 &lt;filters&gt; limit/offset"

@@ -6,7 +6,7 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 namespace PrVjLBOPJUjPViBdZLc
 {
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         public static Hashtable BuildFilterWhere(Hashtable hs, out string where, out string innerWhere)
@@ -234,7 +234,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     string query = y4qEyDjTuTl(-77732692 << 1 ^ -155505142);
                     Hashtable queryParameters = new Hashtable();
                     queryParameters[y4qEyDjTuTl(970527997 ^ 970587687)] = hs[y4qEyDjTuTl(-2060130344 ^ -2060168488)].ToString().Replace(y4qEyDjTuTl(1301834705 ^ 1301850945), "");
-                    DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, queryParameters);
+                    DataTable table = DatabaseCore.DatabaseBase.SelectTable(query, queryParameters);
                     if (table.Rows.Count > 1)
                     {
                         List<long> ids = new List<long>();

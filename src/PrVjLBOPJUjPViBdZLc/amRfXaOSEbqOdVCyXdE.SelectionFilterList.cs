@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     using Metin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         public static DataTable SOglZ0xUWJ(Hashtable filtreleme)
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     ekParca1 = Metin.y4qEyDjTuTl(-1700983967 >> 4 ^ -106384100);
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                return DatabaseCore.DatabaseBase.SelectTable(
                     Metin.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105730323) + alanlar
                     + Metin.y4qEyDjTuTl(1683595271 << 1 ^ -927966338) + ekParca2
                     + Metin.y4qEyDjTuTl(~-600617197 ^ 600812788) + secimKosulu

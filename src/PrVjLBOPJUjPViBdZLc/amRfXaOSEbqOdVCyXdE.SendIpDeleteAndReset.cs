@@ -1,5 +1,5 @@
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 namespace PrVjLBOPJUjPViBdZLc

@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// bodies and SQL stand nowhere: each is a call to the account's agent under its own name (the
     /// convention of gg.cs and entsettings.cs).
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>Was DataAccess.Instance.GetDocTypes.</summary>
         public static List<ComboBoxItemEx> GetDocTypes()

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Returns a label for the settings screen, or an empty string when the condition below
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
             List<ixvivia.ComboBoxItemEx> items = new List<ixvivia.ComboBoxItemEx>();
             items.Add(new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939159542), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638715)));
             // The query takes no parameters, which is why an empty Hashtable is passed.
-            foreach (DataRow dataRow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642401398), new System.Collections.Hashtable()).Rows)
+            foreach (DataRow dataRow in DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642401398), new System.Collections.Hashtable()).Rows)
                 items.Add(new ixvivia.ComboBoxItemEx(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145087672)].ToString(), dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458911629)].ToString()));
             return items;
         }
@@ -172,7 +172,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The id travels in the Hashtable as a parameter and is boxed to object, not
                 // formatted into the command text.
                 pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100698)] = (object)id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, pHashtable);
+                return DatabaseCore.DatabaseBase.SelectTable(commandText, pHashtable);
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The parameter key here differs from the one in order(long) and must match the
                 // name used in this command text.
                 pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)] = (object)id;
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, pHashtable);
+                return DatabaseCore.DatabaseBase.SelectTable(commandText, pHashtable);
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // two fixed pieces of text. An empty list joins to an empty string, so nothing
                 // sits between those pieces, and the database's handling of that decides whether a
                 // table comes back or the catch runs. Duplicate ids are joined exactly as given.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459536853) + string.Join<long>(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579531805), (IEnumerable<long>)ids) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530581742), pHashtable);
+                return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459536853) + string.Join<long>(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579531805), (IEnumerable<long>)ids) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530581742), pHashtable);
             }
             catch (Exception ex)
             {

@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Supplier_updateService_settings, ftpSettings_updateService_settings) whose bodies and SQL
     /// stand nowhere: each is a call to the account's agent under its own name.
     /// </summary>
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>Was DovizEx.bagpropstableExUpdate: updates the linked-attribute row of the attribute.</summary>
         public static void bagpropstableExUpdate(Hashtable values, long ozellikid)

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// The parent product row of a supplier import (name, prices, stock, store and language) with its change-log fields; returns the new product id. The supplier setup assistant's import writes it; its body stands nowhere, so

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     // Members that the other parts of this class call but that stood in none of them. They are
     // written from their callers; where the body and its SQL are lost, the member asks the agent's
     // method of this class and the same name (as dbQueries does).
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         // SQL pieces of the product list query in CC9l5VOMQ6 (.19); their text stands nowhere.
         private static string PRODUTO = "";

@@ -10,7 +10,7 @@ using StringTable = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-  internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+  internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable WUvYGitvX1(List<string> kolonlar,Newtonsoft.Json.Linq.JArray documentRows,Newtonsoft.Json.Linq.JObject postData  )
         {
@@ -229,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                string query = StringTable.y4qEyDjTuTl(150512) + selectList + StringTable.y4qEyDjTuTl(386666) + extraSource + StringTable.y4qEyDjTuTl(92564) + extraClause + StringTable.y4qEyDjTuTl(385624) + filter + StringTable.y4qEyDjTuTl(75916);
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, listParams);
+                return DatabaseCore.DatabaseBase.SelectTable(query, listParams);
             }
             catch (System.Exception ex)
             {

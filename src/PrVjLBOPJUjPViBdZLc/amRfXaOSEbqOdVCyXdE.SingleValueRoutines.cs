@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc {
     /// a logged message and a false result. The methods differ only in the integer arguments given
     /// to y4qEyDjTuTl and in whether the value is a long or a string.
     /// </summary>
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         /// <summary>
         /// Returns true only when no exception escaped the routine call. Whatever ExecuteSql
         /// reports back is never read, so a call that raises no exception is counted as success.
@@ -29,7 +29,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // Both the table and the name go to ExecuteSql. If that call or either
                 // y4qEyDjTuTl lookup throws, control goes straight to the catch block and the true
                 // below is never reached.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // Because the left operand is positive, this right shift brings in zero bits.
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1551454586 >> 4) ^ 97504643) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944860820)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1847785865) ^ (-1848287463)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1819244221) ^ -1819022055)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((827287946 >> 4) ^ 52210892) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-238965190 << 3) ^ (-1911808912))] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-355606773) ^ (-356154311)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665705038)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // expression. With unchecked it wraps modulo 2^32 instead.
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642467578) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226263177)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934474929) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059959422)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -133,7 +133,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115892497) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798095415)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -153,7 +153,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // The text is stored exactly as passed. Nothing here trims it, checks its length
                 // or rejects an empty string.
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765154665)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282939130) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 647818509)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -179,7 +179,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1269718958) ^ (-1269186442)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226396531)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1336616984) ^ (-501556139) ^ 1380346549) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367944277)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -205,7 +205,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1100103795 << 2) ^ (-104947732)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403193577)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -218,7 +218,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1275714290 >> 3) ^ (-159996395)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796759951)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -231,7 +231,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1020136101 << 6) ^ 864733812) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251653242)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -252,7 +252,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790049449)] = a ;
                 // The unchecked wrap applies only to the addition inside it. The XOR is applied to
                 // the already wrapped sum.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021822080), h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021822080), h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -268,7 +268,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944533050), h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944533050), h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -281,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516290124) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733356870)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225807269) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1870016855 ^ (-1868819004)) ^ 1357517)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -310,7 +310,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // 336.
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64319691) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669184242)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -323,7 +323,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1551454586 >> 4) ^ 97516863) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212939958)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -338,7 +338,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // XOR is associative, so these three constants fold to the same value whatever
                 // their grouping.
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ (-579277758) ^ 625481954)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -351,7 +351,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ (-767749554)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516750890)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -364,7 +364,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656203092) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ (-1614248923))] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -377,7 +377,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-354588003) ^ (-355139311)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655743566)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -392,7 +392,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566488150) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((2074276026 >> 5) ^ 64910303)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -405,7 +405,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1991632490) ^ (-1992133472)) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934923321)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -418,7 +418,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 324464500) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1870016855 ^ (-1868819004)) ^ 1490743)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {
@@ -434,7 +434,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683884162) ;
                 h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013846507)] = a ;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(tName, h) ;
+                DatabaseCore.DatabaseBase.ExecuteSql(tName, h) ;
                 return true ;
 			}
 			catch (Exception ex) {

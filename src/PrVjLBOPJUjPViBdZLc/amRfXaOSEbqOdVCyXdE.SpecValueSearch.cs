@@ -6,7 +6,7 @@ using System.Linq;
 namespace PrVjLBOPJUjPViBdZLc {
     using e5maRXEyYc1fIZdgEjFZ;
 
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         public static DataTable                 xd6STpDHJD(string first, string second, string filter, int number) {
             string r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935177317);
             var parameters = new Hashtable {

@@ -6,7 +6,7 @@ using Str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static DataTable XqLYssIjSo(Hashtable filters)
         {
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The fragments are joined in a fixed order of select list, joins, then the where
                 // clause, so the order of this array must match the query layout.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     Str.y4qEyDjTuTl(403397299 ^ 403696399),
                     detailColumns,

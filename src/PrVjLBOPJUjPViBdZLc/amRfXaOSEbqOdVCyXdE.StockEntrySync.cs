@@ -5,7 +5,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Syncs stock entries for the given code according to the mode held in df4LW5Tg1c. Returns
@@ -28,14 +28,14 @@ namespace PrVjLBOPJUjPViBdZLc
 					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620929794)] = code;
 					// Each incoming row is matched on its own. A failure part way through leaves
 					// the rows already written as they are, because there is no transaction here.
-					foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable).Rows)
+					foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable(query, hashtable).Rows)
 					{
 						string query2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080731529);
 						Hashtable hashtable2 = new Hashtable();
 						// The same table serves first as the lookup parameters and then as the
 						// update values. The lookup key stays in it and goes on to UpdateProductRow.
 						hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105913)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042943861)].ToString();
-						DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query2, hashtable2);
+						DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query2, hashtable2);
 						// This value is added after the lookup has run, so it does not narrow the
 						// match. It is taken out again below when a match is found.
 						hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214752735)] = ixvivia.genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539786741)].ToString());
@@ -68,12 +68,12 @@ namespace PrVjLBOPJUjPViBdZLc
 					string query3 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796745807);
 					Hashtable hashtable3 = new Hashtable();
 					hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534918010)] = code;
-					foreach (DataRow dataRow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query3, hashtable3).Rows)
+					foreach (DataRow dataRow in DatabaseCore.DatabaseBase.SelectTable(query3, hashtable3).Rows)
 					{
 						string query4 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25966803);
 						Hashtable hashtable4 = new Hashtable();
 						hashtable4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624890)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790178643)].ToString();
-						DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query4, hashtable4);
+						DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query4, hashtable4);
 						if (dataTable2.Rows.Count > 0)
 						{
 							long existingId2 = ixvivia.genel.longConvert(dataTable2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379027694)].ToString());

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
 
         public static DataTable zrPlmtXeDR(Hashtable domainConfig, List<string> TPchargeTypes)
@@ -201,7 +201,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The query text and the parameter table are run together, so each parameter name
                 // set above must match a placeholder in the assembled text.
-                dtUrunStok = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorType, htbRepPar);
+                dtUrunStok = DatabaseCore.DatabaseBase.SelectTable(sorType, htbRepPar);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,6 @@
 using ixvivia;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

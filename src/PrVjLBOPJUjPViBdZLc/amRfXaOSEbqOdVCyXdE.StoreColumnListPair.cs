@@ -6,7 +6,7 @@ namespace PrVjLBOPJUjPViBdZLc
     using System.Linq;
     using System.Collections.Generic;
     
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static System.Data.DataTable FDNlkYcuq1(System.Collections.Hashtable criteria)
         {

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE:r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE:DatabaseCore.DatabaseBase
     {
         public static DataTable LiHYcLsgbM(System.Collections.Hashtable filter, System.Collections.Generic.List<string> filterColumns)
         {
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The pieces are joined in a fixed order: columns, order table, warehouse tables,
                 // warehouse join, order join, then conditions. Empty pieces drop out. filterNew
                 // carries every parameter the text refers to.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(String.Concat(new string[] { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923953320), tplCol, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 647756543), tplOrderTable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(44117076 ^ 44058048), tplTable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230225702), tplJoin, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1450949955 ^ 1450890455), tplOrderJoin, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102101767), where, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(44117076 ^ 44041432)
+                return DatabaseCore.DatabaseBase.SelectTable(String.Concat(new string[] { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923953320), tplCol, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 647756543), tplOrderTable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(44117076 ^ 44058048), tplTable, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230225702), tplJoin, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1450949955 ^ 1450890455), tplOrderJoin, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102101767), where, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(44117076 ^ 44041432)
                 }), filterNew);
             }
             catch (Exception ex)

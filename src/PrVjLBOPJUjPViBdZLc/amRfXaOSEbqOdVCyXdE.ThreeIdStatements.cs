@@ -3,7 +3,7 @@ using e5maRXEyYc1fIZdgEjFZ;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
     {
         public static bool tXwWav3rEt(long a, long c, long e)
         {

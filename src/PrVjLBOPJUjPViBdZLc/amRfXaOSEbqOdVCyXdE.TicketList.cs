@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
         /// <summary>
         /// Returns the ticket rows that match the filters in a. The keys ITEM_CODE, TICKET_STATUS
@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Filter values travel only through htParam as parameters, and only the fixed
                 // column texts are joined into the SQL. Results are always sorted newest first by
                 // TT.ADD_DATE, with the ORDER_BY marker appended after the sort.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                return DatabaseCore.DatabaseBase.SelectTable(
                     "SELECT  TT.TICKET_ID, " +
                     "        " + dbFillOrderBy + "TICKET_USER_ID, " +
                     "        TICKET_USER_ASSIGNEE_ID, " +

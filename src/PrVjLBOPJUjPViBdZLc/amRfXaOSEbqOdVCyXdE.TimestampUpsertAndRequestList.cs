@@ -1,7 +1,7 @@
 using ixvivia;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// result as it stands, so any rule about insert versus update, failure or the meaning of the
 	/// returned number comes from those base methods and not from this class.
 	/// </summary>
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static long jixaZpTmq3(Hashtable values, long id)
 		{

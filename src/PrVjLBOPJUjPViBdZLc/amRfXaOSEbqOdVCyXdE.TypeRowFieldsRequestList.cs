@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		public static DataTable CvNY9DtSAH(List<string> options, JArray settings, JObject filter)
 		{
@@ -251,7 +251,7 @@ namespace PrVjLBOPJUjPViBdZLc
 					typeFields = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466961406);
 					typeJoin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935054793);
 				}
-				result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(unchecked(new string[]
+				result = DatabaseCore.DatabaseBase.SelectTable(string.Concat(unchecked(new string[]
 				{
 					e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1614030545),
 					optionPart,

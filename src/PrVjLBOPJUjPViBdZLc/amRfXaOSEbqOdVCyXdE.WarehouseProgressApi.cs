@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 using System.Runtime.Serialization.Formatters.Binary;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

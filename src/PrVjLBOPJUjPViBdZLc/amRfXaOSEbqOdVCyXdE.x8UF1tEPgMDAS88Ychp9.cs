@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.DatabaseBase {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         public static DataTable nF0Yijhuw0(Hashtable a) {
             try {
                 string otherClause = string.Empty;
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     fieldList = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450766291);
                     tableJoin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380937239);
                 }
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(unchecked(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(unchecked(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125193454),
                     fieldList,

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class Global : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class Global : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Deletes one row, matched by all three of user, company and row id, so a row belonging to

@@ -7,7 +7,7 @@ using Logging;
 
 namespace Repositories
 {
-    internal partial class AppRepository : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class AppRepository : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Splits the incoming fields by destination. The pac_* fields go to the linked order,

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace Repositories
 {
-	internal partial class RecordRepository : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal partial class RecordRepository : DatabaseCore.DatabaseBase
 	{
 		public static long GetFilteredCount(Hashtable filters)
 		{
@@ -178,7 +178,7 @@ namespace Repositories
 						tailClause = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(714908);
 					}
 				}
-				return ixvivia.genel.longConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(716168) + whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(47092) + modeClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(47092) + tailClause, parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString());
+				return ixvivia.genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(716168) + whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(47092) + modeClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(47092) + tailClause, parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString());
 			}
 			catch (Exception ex)
 			{

@@ -36,7 +36,7 @@ namespace StockReports
     /// Reads idle (passive) stock rows joined with product, warehouse, brand, category and
     /// marketplace line data.
     /// </summary>
-    internal class PassiveStockQueries : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class PassiveStockQueries : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds the filters from whichever keys are present in st, adding one parameter per

@@ -266,7 +266,7 @@ namespace ixvivia
                 string query = "getOzonIxviviaCategory";
                 Hashtable ht = new Hashtable();
                 ht["cat_id"] = cat_id;
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
 
                 // Row 0 must exist. A category with no mapped marketplace category throws here,
                 // and the catch clears the panel.

@@ -396,7 +396,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_categories_specs(long n11_category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_categories_specs", new Hashtable() { ["n11_category_id"] = n11_category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_categories_specs", new Hashtable() { ["n11_category_id"] = n11_category_id });
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_categories_specs_values(long spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_categories_specs_values", new Hashtable() { ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_categories_specs_values", new Hashtable() { ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace ixvivia
         /// </summary>
         static DataTable category_other(long category_id, long spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("category_other", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("category_other", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace ixvivia
         /// </summary>
         static DataTable category_n11_product_variant(long category_id, string spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("category_n11_product_variant", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("category_n11_product_variant", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_category_variant_value(long n11_category_id, string sku, string name)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_category_variant_value", new Hashtable() { ["n11_category_id"] = n11_category_id, ["sku"] = sku, ["name"] = name });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_category_variant_value", new Hashtable() { ["n11_category_id"] = n11_category_id, ["sku"] = sku, ["name"] = name });
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace ixvivia
         /// </summary>
         static void category_n11_variant_delete(string category_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("category_n11_variant_delete", new Hashtable() { ["category_id"] = category_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("category_n11_variant_delete", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace ixvivia
         /// </summary>
         static void category_n11_spec(Hashtable spec)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("category_n11_spec", spec);
+            DatabaseCore.DatabaseBase.ExecuteSql("category_n11_spec", spec);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ixvivia
         /// </summary>
         public static long Update(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "tb_gg_messages", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "tb_gg_messages", id);
         }
 
         /// <summary>

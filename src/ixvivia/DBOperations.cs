@@ -16,7 +16,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable getImportFormsDataTable()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, name, controllerType AS importTypeTag, configJson FROM excel_controller ORDER BY id ASC", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, name, controllerType AS importTypeTag, configJson FROM excel_controller ORDER BY id ASC", new Hashtable());
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable GetExcelDataControllerById(long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM excel_controller WHERE id = @id", new Hashtable() { ["id"] = id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM excel_controller WHERE id = @id", new Hashtable() { ["id"] = id });
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace ixvivia
         /// </summary>
         public static long InsertExcelControllerParam(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "excel_controller");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "excel_controller");
         }
 
         /// <summary>
@@ -40,12 +40,12 @@ namespace ixvivia
         /// </summary>
         public static long UpdateExcelController(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "excel_controller", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "excel_controller", id);
         }
 
         public static void deleteImportForm(long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM excel_controller WHERE id = @id", new Hashtable() { ["id"] = id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM excel_controller WHERE id = @id", new Hashtable() { ["id"] = id });
         }
     }
 }

@@ -657,7 +657,7 @@ namespace ixvivia
                     index++;
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("IdefixProductDetails(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixProductDetails(" + ids + ")", ht);
             }
         }
 
@@ -687,7 +687,7 @@ namespace ixvivia
                     string sql = "SELECT * FROM idefix_product_link WHERE url_id = @url_id";
                     Hashtable ht = new Hashtable();
                     ht["url_id"] = emp["url_id"].ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                     if (dt.Rows.Count > 0)
                     {
                         foreach (DataRow dr in dt.Rows)
@@ -1208,7 +1208,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable ht = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("IdefixOptionToProduct(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixOptionToProduct(" + ids + ")", ht);
                 MessageBox.Show("Seçili seçenekler ürüne dönüştürüldü");
             }
             catch (Exception hata)
@@ -1230,7 +1230,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable ht = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("IdefixOptionToProductDisable(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixOptionToProductDisable(" + ids + ")", ht);
                 MessageBox.Show("Seçili seçeneklerin dönüşümü kapatıldı");
             }
             catch (Exception hata)
@@ -1274,12 +1274,12 @@ namespace ixvivia
                 ht["fiyat_orani"] = template["fiyat_orani"];
                 ht["stok_limit"] = template["stok_limit"];
                 ht["kargo_id"] = template["kargo_id"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("IdefixStoreTemplateApply(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixStoreTemplateApply(" + ids + ")", ht);
                 Hashtable ht2 = new Hashtable();
                 // Sending is optional and covers the same in-stock ids that received the template.
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler İdefixe gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("IdefixProductSend(" + ids + ")", ht2);
+                    DatabaseCore.DatabaseBase.ExecuteSql("IdefixProductSend(" + ids + ")", ht2);
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }

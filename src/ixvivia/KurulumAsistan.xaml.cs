@@ -96,7 +96,7 @@ namespace ixvivia
 
       // The paging clause is added after the WHERE text, so LIMIT/OFFSET always comes last in the
       // statement.
-      table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT kas.IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate kas " + whereClause, parameters);
+      table = DatabaseCore.DatabaseBase.SelectTable("SELECT kas.IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate kas " + whereClause, parameters);
       dataGridTemp.ItemsSource = table.DefaultView;
     }
 
@@ -105,11 +105,11 @@ namespace ixvivia
       // Before any defaults are written, there must be at most one active template and then at
       // most one default template. The active check runs first, so when both rules fail only the
       // active-count message is shown.
-      if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate WHERE IsAktif=true", new Hashtable()).Rows.Count > 1)
+      if (DatabaseCore.DatabaseBase.SelectTable("SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate WHERE IsAktif=true", new Hashtable()).Rows.Count > 1)
       {
         MessageBox.Show("Sadece bir aktif kayıt seçiniz!");
       }
-      else if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate WHERE IsVarsayilan=true", new Hashtable()).Rows.Count > 1)
+      else if (DatabaseCore.DatabaseBase.SelectTable("SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate WHERE IsVarsayilan=true", new Hashtable()).Rows.Count > 1)
       {
         MessageBox.Show("Sadece bir varsayılan kayıt seçiniz!");
       }
@@ -117,7 +117,7 @@ namespace ixvivia
       {
         // Every template row is visited. Rows marked default and rows not marked default take
         // different branches.
-        foreach (DataRow item in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT kt.* FROM IsKurulumAsistanTemplate kt WHERE kt.IsKurulumAsistanTemplateID IN ( SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate )", new Hashtable()).Rows)
+        foreach (DataRow item in DatabaseCore.DatabaseBase.SelectTable("SELECT kt.* FROM IsKurulumAsistanTemplate kt WHERE kt.IsKurulumAsistanTemplateID IN ( SELECT IsKurulumAsistanTemplateID FROM IsKurulumAsistanTemplate )", new Hashtable()).Rows)
         {
           // A boolean column turns into the string "True" through ToString, so this compares
           // against that exact text.
@@ -134,24 +134,24 @@ namespace ixvivia
             // category's reports as they are.
             if (item["CalistirRaporKodu"].ToString() != "" && flag)
             {
-              foreach (DataRow item2 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM Rapor WHERE RaporKodu = :kas.Adi ", hashtable).Rows)
+              foreach (DataRow item2 in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM Rapor WHERE RaporKodu = :kas.Adi ", hashtable).Rows)
               {
                 Hashtable hashtable2 = new Hashtable();
                 hashtable2["RaporID"] = item2["RaporID"].ToString();
                 hashtable2["IsKategoriID"] = item["IsKategoriID"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE Rapor SET IsVarsayilan = :RaporID WHERE IsKategoriID = :IsKategoriID", hashtable2);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE Rapor SET IsVarsayilan = :RaporID WHERE IsKategoriID = :IsKategoriID", hashtable2);
                 flag = false;
               }
             }
 
             if (item["InfografikRaporKodu"].ToString() != "" && flag)
             {
-              foreach (DataRow item3 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM InfografikRapor WHERE InfografikRaporKodu = :kas.Adi ", hashtable).Rows)
+              foreach (DataRow item3 in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM InfografikRapor WHERE InfografikRaporKodu = :kas.Adi ", hashtable).Rows)
               {
                 Hashtable hashtable3 = new Hashtable();
                 hashtable3["InfografikRaporID"] = item3["InfografikRaporID"].ToString();
                 hashtable3["IsKategoriID"] = item["IsKategoriID"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE InfografikRapor SET IsVarsayilan = :InfografikRaporID WHERE IsKategoriID = :IsKategoriID", hashtable3);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE InfografikRapor SET IsVarsayilan = :InfografikRaporID WHERE IsKategoriID = :IsKategoriID", hashtable3);
               }
             }
           }
@@ -160,7 +160,7 @@ namespace ixvivia
             Hashtable hashtable4 = new Hashtable();
             string cmdText = "";
             hashtable4["IsKurulumAsistanTemplateID"] = item["IsKurulumAsistanTemplateID"].ToString();
-            foreach (DataRow item4 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmdText, hashtable4).Rows)
+            foreach (DataRow item4 in DatabaseCore.DatabaseBase.SelectTable(cmdText, hashtable4).Rows)
             {
               Hashtable hashtable5 = new Hashtable();
               hashtable5["IsVarsayilan"] = item4["IsKategoriID"].ToString();
@@ -170,7 +170,7 @@ namespace ixvivia
               bool flag2 = true;
               if (item4["CalistirRaporKodu"].ToString() != "" && flag2)
               {
-                foreach (DataRow item5 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM Rapor WHERE RaporKodu = :kas.Adi ", hashtable5).Rows)
+                foreach (DataRow item5 in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM Rapor WHERE RaporKodu = :kas.Adi ", hashtable5).Rows)
                 {
                   Hashtable hashtable6 = new Hashtable();
                   hashtable6["RaporID"] = item5["RaporID"].ToString();
@@ -179,20 +179,20 @@ namespace ixvivia
                   hashtable6["IsVarsayilan"] = item5["IsVarsayilan"].ToString();
                   hashtable6["IsKategoriID"] = item5["IsKategoriID"].ToString();
                   hashtable6["RaporKodu"] = item5["RaporKodu"].ToString();
-                  r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE Rapor SET IsVarsayilan = :RaporID WHERE IsKategoriID = :IsKategoriID", hashtable6);
+                  DatabaseCore.DatabaseBase.SelectTable("UPDATE Rapor SET IsVarsayilan = :RaporID WHERE IsKategoriID = :IsKategoriID", hashtable6);
                   flag2 = false;
                 }
               }
 
               if (item4["InfografikRaporKodu"].ToString() != "" && flag2)
               {
-                foreach (DataRow item6 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM InfografikRapor WHERE InfografikRaporKodu = :kas.Adi ", hashtable5).Rows)
+                foreach (DataRow item6 in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM InfografikRapor WHERE InfografikRaporKodu = :kas.Adi ", hashtable5).Rows)
                 {
                   Hashtable hashtable7 = new Hashtable();
                   hashtable7["InfografikRaporID"] = item6["InfografikRaporID"].ToString();
                   hashtable7["IsKategoriID"] = item["IsKategoriID"].ToString();
                   hashtable7["IsKurulumAsistanTemplateID"] = item4["IsKurulumAsistanTemplateID"].ToString();
-                  r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE InfografikRapor SET IsVarsayilan = :InfografikRaporID WHERE IsKategoriID = :IsKategoriID", hashtable7);
+                  DatabaseCore.DatabaseBase.SelectTable("UPDATE InfografikRapor SET IsVarsayilan = :InfografikRaporID WHERE IsKategoriID = :IsKategoriID", hashtable7);
                 }
               }
             }
@@ -327,7 +327,7 @@ namespace ixvivia
         hashtable2["page"] = value2;
       }
 
-      DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT kas.IsKurulumAsistanTemplateID, kas.Adi, kas.IsAktif, kas.IsVarsayilan FROM IsKurulumAsistanTemplate kas " + cmdText, hashtable2);
+      DataTable table = DatabaseCore.DatabaseBase.SelectTable("SELECT kas.IsKurulumAsistanTemplateID, kas.Adi, kas.IsAktif, kas.IsVarsayilan FROM IsKurulumAsistanTemplate kas " + cmdText, hashtable2);
       dataGrid1.ItemsSource = table.DefaultView;
     }
   }

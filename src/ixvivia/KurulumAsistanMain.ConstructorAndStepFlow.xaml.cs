@@ -102,7 +102,7 @@ namespace ixvivia
         {
             // The same DataView backs both category pickers, so sorting or filtering it affects
             // both.
-            categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"select * from categories;", new Hashtable());
+            categorys = DatabaseCore.DatabaseBase.SelectTable(@"select * from categories;", new Hashtable());
             L2cjwvj1enB.DisplayMemberPath = "name";
             L2cjwvj1enB.SelectedValuePath = "id";
             L2cjwvj1enB.ItemsSource = categorys.DefaultView;
@@ -414,7 +414,7 @@ namespace ixvivia
 
         private void control_match_newkurulum()
         {
-            DataTable isDefaultTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"select * from fields2 where isDefault is null or isDefault='';", new Hashtable());
+            DataTable isDefaultTable = DatabaseCore.DatabaseBase.SelectTable(@"select * from fields2 where isDefault is null or isDefault='';", new Hashtable());
             // A throwaway ComboBox is used only as an item holder; its Items collection becomes
             // the source combo's ItemsSource. Only the first unmarked field's variable is offered,
             // and the list is empty when none exist.
@@ -435,7 +435,7 @@ namespace ixvivia
         {
             // Lists only newkurulum rows that have no selfcolumn yet, plus the "TANIMSIZ" entry at
             // index 0. Blank column names are skipped.
-            DataTable dataField = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"select * from newkurulum where selfcolumn is null or selfcolumn='';", new Hashtable());
+            DataTable dataField = DatabaseCore.DatabaseBase.SelectTable(@"select * from newkurulum where selfcolumn is null or selfcolumn='';", new Hashtable());
             System.Windows.Controls.ComboBox _items = new System.Windows.Controls.ComboBox();
             _items.Items.Add("TANIMSIZ");
             foreach (DataRow dr in dataField.Rows)

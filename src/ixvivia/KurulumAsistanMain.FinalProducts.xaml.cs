@@ -50,7 +50,7 @@ namespace ixvivia
                                 ht.Add("@urunId", dr[1].ToString());
                                 ht.Add("@mpId", dr[5].ToString());
                                 ht.Add("@kaynakId", dr["kaynak"].ToString());
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                                 // The product is built only when no urunler_ixvivia row has this
                                 // urunId, so running the action twice does not create it twice.
                                 if (dt.Rows.Count == 0)
@@ -59,7 +59,7 @@ namespace ixvivia
                                     Hashtable ht2 = new Hashtable();
                                     ht2.Add("@urunId", dr["urunId"].ToString());
                                     ht2.Add("@kaynakId", dr["kaynak"].ToString());
-                                    DataTable dt2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, ht2);
+                                    DataTable dt2 = DatabaseCore.DatabaseBase.SelectTable(sql2, ht2);
                                     // The rows from urunler_060523 go to the builder together with
                                     // the row's kaynak and the fixed source id "2". If the lookup
                                     // returns no rows, an empty table is passed on.
@@ -140,14 +140,14 @@ namespace ixvivia
                                 string sql = "update [urun] set urunDurum = 3 where urun_id=@id";
                                 Hashtable ht = new Hashtable();
                                 ht.Add("@id", dr["kaynakId"].ToString());
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                                DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                             }
                             if (dr["source_id"].ToString() == "1" && gg.rXfE8ZbJo18(dr["urunId"].ToString(), 0))
                             {
                                 string sql = "update [urunler_050523] set urunDurum = 3 where urunId=@id";
                                 Hashtable ht = new Hashtable();
                                 ht.Add("@id", dr["urunId"].ToString());
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                                DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                             }
                             // An empty kaynakId is checked first, so no remote call is made for a
                             // row that has no marketplace id.
@@ -156,7 +156,7 @@ namespace ixvivia
                                 string sql = "update [urunler_050523] set urunDurum = 3 where urunId=@id";
                                 Hashtable ht = new Hashtable();
                                 ht.Add("@id", dr["urunId"].ToString());
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                                DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                             }
                             //5 trendyol
                             if (dr["source_id"].ToString() == "5")
@@ -167,7 +167,7 @@ namespace ixvivia
                                 string sql = "update [urunler_060523] set urunDurum = 3 where urunId=@id";
                                 Hashtable ht = new Hashtable();
                                 ht.Add("@id", dr["urunId"].ToString());
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                                DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                                 JObject mam = new JObject();
                                 JArray attr = new JArray();
                                 JObject attrs = new JObject();
@@ -258,7 +258,7 @@ namespace ixvivia
                         // Only the source_id column of each image row is kept, and only the first
                         // entry is shown. No image rows means the Image control keeps its current
                         // source.
-                        foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).Rows)
+                        foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable(sql, ht).Rows)
                         {
                             JObject row = new JObject();
                             row["adi"] = dr["source_id"].ToString() ;
@@ -294,14 +294,14 @@ namespace ixvivia
                         // fallback only if that returns no rows.
                         if (checkBox4.IsChecked == true)
                         {
-                            dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable($"select * from aras_siparislerIxvivia where id=@id or urunId=@urunId",ht);
+                            dt = DatabaseCore.DatabaseBase.SelectTable($"select * from aras_siparislerIxvivia where id=@id or urunId=@urunId",ht);
                         }
                         else
                         {
-                            dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from aras_siparisler where id=@id or urunId=@urunId", ht);
+                            dt = DatabaseCore.DatabaseBase.SelectTable("select * from aras_siparisler where id=@id or urunId=@urunId", ht);
                             if (dt.Rows.Count == 0)
                             {
-                                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from ptt_siparisler where id=@id or urunId=@urunId", ht);
+                                dt = DatabaseCore.DatabaseBase.SelectTable("select * from ptt_siparisler where id=@id or urunId=@urunId", ht);
                             }
                         }
                         // On an empty result, ItemsSource is not replaced, so orders from a
@@ -329,12 +329,12 @@ namespace ixvivia
                     if (item["sourceTablo"].ToString() == "aras_siparislerIxvivia")
                     {
                         ht["@id"] = item["id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("update aras_siparislerIxvivia set urunId=null where id=@id", ht);
+                        DatabaseCore.DatabaseBase.SelectTable("update aras_siparislerIxvivia set urunId=null where id=@id", ht);
                     }
                     else
                     {
                         ht["@id"] = item["id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("update aras_siparisler set urunId=null where id=@id", ht);
+                        DatabaseCore.DatabaseBase.SelectTable("update aras_siparisler set urunId=null where id=@id", ht);
                     }
                 }
                 // Reloads the view after the unlink. This only happens when exactly one order was
@@ -383,7 +383,7 @@ namespace ixvivia
                     Hashtable ht = new Hashtable();
                     string sql = "select * from urunler_resim where urunId=@urunId";
                     ht["@urunId"] = dr["urunId"].ToString();
-                    DataTable dtt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                    DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                     if (dtt.Rows.Count > 0)
                     {
                         BitmapImage source = genel.image(dtt.Rows[0]["value"].ToString());

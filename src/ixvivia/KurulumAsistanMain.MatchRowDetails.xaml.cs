@@ -37,7 +37,7 @@ namespace ixvivia
                 // The first query is keyed by one value of the selected row. Its result decides
                 // whether a second, more specific query runs.
                 hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492563263)] = dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81066156)].ToString();
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622612984), hashtable);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622612984), hashtable);
                 string providerName;
                 string quantityName;
                 string priceName;
@@ -88,7 +88,7 @@ namespace ixvivia
                         text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800983532) + quantityName + stockCodeName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193820147);
                     }
 
-                    DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, hashtable2);
+                    DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(text, hashtable2);
 
                     // The speed mode shows the selected product in the fixed k_ panel and binds
                     // results to the speed grid. Otherwise results go to the grid captured from
@@ -333,7 +333,7 @@ namespace ixvivia
                                             // the query text, while the product value goes in
                                             // through the parameter table. Only the name part
                                             // changes the text of the query itself.
-                                            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1378724848) + getprovider + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386348061), hashtable);
+                                            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1378724848) + getprovider + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386348061), hashtable);
                                             oDAjINWJU9Q.ItemsSource = dataTable.DefaultView;
                                         }
                                     }

@@ -49,7 +49,7 @@ namespace ixvivia
 						{
 							text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378706008);
 						}
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, hashtable);
+						DatabaseCore.DatabaseBase.SelectTable(text, hashtable);
 					}
 				}
 			}
@@ -73,7 +73,7 @@ namespace ixvivia
 						{
 							text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000415270);
 						}
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text2, hashtable2);
+						DatabaseCore.DatabaseBase.SelectTable(text2, hashtable2);
 					}
 				}
 			}
@@ -117,7 +117,7 @@ namespace ixvivia
 						{
 							text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609050806);
 						}
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, hashtable);
+						DatabaseCore.DatabaseBase.SelectTable(text, hashtable);
 					}
 					if ((string)this.hesles.Tag == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725060742))
 					{
@@ -135,7 +135,7 @@ namespace ixvivia
 						{
 							text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034330421);
 						}
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text2, hashtable2);
+						DatabaseCore.DatabaseBase.SelectTable(text2, hashtable2);
 					}
 				}
 			}
@@ -330,7 +330,7 @@ namespace ixvivia
                         Hashtable hashtable = new Hashtable();
 						string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622437080);
 						hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500017649)] = dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823326804)].ToString();
-						DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, hashtable);
+						DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(text, hashtable);
 						if (dataTable.Rows.Count > 0)
 						{
 							// Only the first returned row is used for the image.
@@ -373,7 +373,7 @@ namespace ixvivia
                         Hashtable hashtable = new Hashtable();
 						string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613588309);
 						hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)] = dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99499682)].ToString();
-						DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, hashtable);
+						DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(text, hashtable);
 						if (dataTable.Rows.Count > 0)
 						{
 							System.Windows.Media.Imaging.BitmapImage imageSource = genel.image(dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51619218)].ToString());

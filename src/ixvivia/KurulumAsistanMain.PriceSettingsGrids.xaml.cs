@@ -74,7 +74,7 @@ namespace ixvivia
 
                 // Only the first row of the returned table is read. An empty result throws
                 // IndexOutOfRange before anything is sent.
-                DataTable bootConfigData = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101990533), new Hashtable());
+                DataTable bootConfigData = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101990533), new Hashtable());
 
                 reqObj[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -767824706)] = bootConfigData.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44244006)].ToString();
 

@@ -187,7 +187,7 @@ namespace ixvivia
                     Hashtable condhash = new Hashtable();
                     condhash["id"] = drv["id"].ToString();
                     condhash["type"] = genel.floatConvert(combo_temp_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(tbl, condhash);                    
+                    DatabaseCore.DatabaseBase.SelectTable(tbl, condhash);                    
                 }
                 LoadTemplateGrid();
             }

@@ -197,7 +197,7 @@ namespace ixvivia
 						string imageQuery = "SELECT url FROM product_images WHERE product_id=@urun_id";
 						product_search_list["urun_id"] = dr["id"].ToString();
 
-						foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(imageQuery, product_search_list).Rows)
+						foreach (DataRow row in DatabaseCore.DatabaseBase.SelectTable(imageQuery, product_search_list).Rows)
 						{
 							JObject imageItem = new JObject();
 							imageItem["url"] = row["url"].ToString();
@@ -233,7 +233,7 @@ namespace ixvivia
 						string contentQuery = "SELECT * FROM product_content WHERE product_id=@product_id LIMIT 1";
 
 						product_search_list["product_id"] = dr["id"].ToString();
-						DataTable row = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(contentQuery, product_search_list);
+						DataTable row = DatabaseCore.DatabaseBase.SelectTable(contentQuery, product_search_list);
 
 						// Without a content row the editor keeps whatever HTML it already had.
 						if (row.Rows.Count > 0)
@@ -259,7 +259,7 @@ namespace ixvivia
 						Hashtable product_search_list = new Hashtable();
 
 						product_search_list["id"] = dr["id"].ToString();
-						DataTable info = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(categoryQuery, product_search_list);
+						DataTable info = DatabaseCore.DatabaseBase.SelectTable(categoryQuery, product_search_list);
 
 						if (info.Rows.Count > 0)
 							data.ItemsSource = info.DefaultView;
@@ -362,7 +362,7 @@ namespace ixvivia
 				Hashtable product_search_list = new Hashtable();
 
 				string countQuery = "SELECT COUNT(*) FROM products";
-				pIljwFBWQLb = genel.longConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(countQuery, product_search_list).Rows[0][0].ToString());
+				pIljwFBWQLb = genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(countQuery, product_search_list).Rows[0][0].ToString());
 			}
 			statusKaynak.Text = "Kaynak: " + pIljwFBWQLb.ToString() + ", Selected: " + Y5Ajw8Mugof.ToString();
 		}
@@ -373,7 +373,7 @@ namespace ixvivia
 			if (mByjw2XLbs0 == 0)
 			{
 				string sizeQuery = "SELECT CONCAT(db_name, ' = ', COUNT(1)) AS boyut,count(1) as total FROM information_schema.columns WHERE table_schema = database() GROUP BY table_schema,db_name";
-				DataTable inf = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sizeQuery, new Hashtable());
+				DataTable inf = DatabaseCore.DatabaseBase.SelectTable(sizeQuery, new Hashtable());
 
 				long total = 0;
 

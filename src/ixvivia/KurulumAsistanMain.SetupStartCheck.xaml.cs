@@ -23,7 +23,7 @@ namespace ixvivia
         private void XVGjWQopxqM(object a, RoutedEventArgs c)
         {
             // Only whether rows exist matters here; the row contents are not read.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768881900), new Hashtable()).Rows.Count > 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768881900), new Hashtable()).Rows.Count > 0)
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540633938));
                 checkBox4.IsChecked = true;
@@ -33,7 +33,7 @@ namespace ixvivia
             {
                 // A second query is checked only after the user answers Yes, before the password.
                 // When it returns rows, the match tab opens and the password is skipped.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114675156), new Hashtable()).Rows.Count > 0)
+                if (DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114675156), new Hashtable()).Rows.Count > 0)
                 {
                     MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539073952));
                     e_filter.IsChecked = false;
@@ -56,7 +56,7 @@ namespace ixvivia
         private void RRwjWTe8pGq(object a, RoutedEventArgs c)
         {
             // Reads row 0 without a count check, so an empty result throws here.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229527164), new Hashtable()).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983387686)]
+            if (DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229527164), new Hashtable()).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983387686)]
                     .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758368))
             {
                 // Both later tabs unlock together, and only when the column equals the expected

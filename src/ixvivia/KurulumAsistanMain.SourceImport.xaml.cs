@@ -68,7 +68,7 @@ namespace ixvivia
                     {
                         // In "urunlerStoklar" storage mode at least one siteInfo row must exist.
                         // Returning here leaves button1, button2 and both group boxes disabled.
-                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && DatabaseCore.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından n11 siteleri oluşturunuz !");
                             return;
@@ -86,7 +86,7 @@ namespace ixvivia
                     }
                     if (radioButton_trendyol.IsChecked == true)
                     {
-                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && DatabaseCore.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından trendyol siteleri oluşturunuz !");
                             return;
@@ -111,7 +111,7 @@ namespace ixvivia
                     }
                     if (radioButton_gg.IsChecked == true)
                     {
-                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && DatabaseCore.DatabaseBase.SelectTable("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından ggs siteleri oluşturunuz !");
                             return;
@@ -296,7 +296,7 @@ LEFT JOIN urun_ek_bilgi ek_bilgi ON ek_bilgi.urun_key=stoklar.kodKey";
 
             // The query is run through ClassConnection.MsSql. It uses backtick quoting and LIMIT
             // syntax.
-            DataTable kaynak_dataGrid_data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT " + propertyList + @",
+            DataTable kaynak_dataGrid_data = DatabaseCore.DatabaseBase.SelectTable("SELECT " + propertyList + @",
     urun.urun_adi as title,
     urun.kodKey,
     stoklar.row as stoklar_row" + taxOperatorKeyList + @"
@@ -314,7 +314,7 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
         private void button3_Click(object sender, RoutedEventArgs e)
         {
             // Rows[0] assumes program_system holds at least one row.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select isPro from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "1")
+            if (DatabaseCore.DatabaseBase.SelectTable("select isPro from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "1")
             {
                 MessageBox.Show("Lütfen PRO versiyonunu kullanıyor olduğunuzdan emin olunuz !");
                 return;
@@ -332,9 +332,9 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
             }
             // When a source is set, the password matches and isPro is not "0", every row in
             // user_info is deleted.
-            if (radioButton_none.IsChecked == false && kurulum_start_kontrol_password.Password == "KURULUM_SIFRESI_PLACEHOLDER" && r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select isPro,isLoginOrderPage from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "0")
+            if (radioButton_none.IsChecked == false && kurulum_start_kontrol_password.Password == "KURULUM_SIFRESI_PLACEHOLDER" && DatabaseCore.DatabaseBase.SelectTable("select isPro,isLoginOrderPage from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "0")
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from user_info;", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("delete from user_info;", new Hashtable());
             }
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar")
             {
@@ -347,17 +347,17 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
                         // The test-order check looks only at pending custom orders with site_id 0
                         // for the chosen marketplace. When none exist it only warns and still
                         // continues to the info tab.
-                        customDataList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='n11'", new Hashtable());
+                        customDataList = DatabaseCore.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='n11'", new Hashtable());
                         importTitleControl = "n11";
                     }
                     else if (radioButton_trendyol.IsChecked == true)
                     {
-                        customDataList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='trendyol'", new Hashtable());
+                        customDataList = DatabaseCore.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='trendyol'", new Hashtable());
                         importTitleControl = "Trendyol";
                     }
                     else if (radioButton_gg.IsChecked == true)
                     {
-                        customDataList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='ggs'", new Hashtable());
+                        customDataList = DatabaseCore.DatabaseBase.SelectTable("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='ggs'", new Hashtable());
                         importTitleControl = "GittiGidiyor";
                     }
 

@@ -116,7 +116,7 @@ namespace ixvivia
 				// deleted are read. They are ordered by product title, then the main variant
 				// first, then variant stock code. Because of this order, the preview's first
 				// hundred rows are grouped by product.
-				DataTable variants = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select *," + currencyRate + " as hesapkuru," + selectColumns + "(select websitecatalogids from products where id=v.productid) as websitecatalogids,(select trendyolcatalogids from products where id=v.productid) as trendyolcatalogids,(select hepsiburadacatalogids from products where id=v.productid) as hepsiburadacatalogids,(select n11catalogids from products where id=v.productid) as n11catalogids,(select  websitecategory.isaddprice from websitecategory where id=(select websitecatalogids from products where id=v.productid)) as catalogisaddprice,(select isaddmoney from catalograte_trendyol where id=(select trendyolcatalogids from products where id=v.productid)) as trendyolcatalogisadd,(select rate from catalograte_trendyol where ishidden=0 and id=(select trendyolcatalogids from products where id=v.productid)) as trendyolcatalograte," + extraColumns + "(select isaddmoney from catalograte_hepsiburada where id=(select hepsiburadacatalogids from products where id=v.productid)) as hepsiburadacatalogisadd,(select rate from catalograte_hepsiburada where ishidden=0 and id=(select hepsiburadacatalogids from products where id=v.productid)) as hepsiburadacatalograte,(select isaddmoney from catalograte_n11 where id=(select n11catalogids from products where id=v.productid)) as n11catalogisadd,(select rate from catalograte_n11 where ishidden=0 and id=(select n11catalogids from products where id=v.productid)) as n11catalograte,(select kategoribirimfiyati from products where id=v.productid) as kategoribirimfiyati,(select kategoriindirimlifiyat from products where id=v.productid) as kategoriindirimlifiyat,(select kategorialisfiyati from products where id=v.productid) as kategorialisfiyati, (select isaddprice from customercategory where id=v.isaddpricecustomercategoryid) as variantcategoryisaddprice, (select rate from customercategory where id=v.isaddpricecustomercategoryid) as variantcategoryrate, (select ishidden from customercategory where id=v.isaddpricecustomercategoryid) as varyantcategoryishidden, (select isaddprice from customercategory where id=v.istakeawaycustomercategoryid) as varyantcategoryisaddpricetakeaway, (select rate from customercategory where id=v.istakeawaycustomercategoryid) as varyantcategoryratetakeaway,(select pazarcatalogids from products where id=v.productid) as pazarcatalogids from variants as v where productid in (select id from products where storeid=0 and isdeleted=0 and ishidden=0 and isactive=1) order by producttitle,isanavariant desc,variantstockcode asc", new Hashtable());
+				DataTable variants = DatabaseCore.DatabaseBase.SelectTable("select *," + currencyRate + " as hesapkuru," + selectColumns + "(select websitecatalogids from products where id=v.productid) as websitecatalogids,(select trendyolcatalogids from products where id=v.productid) as trendyolcatalogids,(select hepsiburadacatalogids from products where id=v.productid) as hepsiburadacatalogids,(select n11catalogids from products where id=v.productid) as n11catalogids,(select  websitecategory.isaddprice from websitecategory where id=(select websitecatalogids from products where id=v.productid)) as catalogisaddprice,(select isaddmoney from catalograte_trendyol where id=(select trendyolcatalogids from products where id=v.productid)) as trendyolcatalogisadd,(select rate from catalograte_trendyol where ishidden=0 and id=(select trendyolcatalogids from products where id=v.productid)) as trendyolcatalograte," + extraColumns + "(select isaddmoney from catalograte_hepsiburada where id=(select hepsiburadacatalogids from products where id=v.productid)) as hepsiburadacatalogisadd,(select rate from catalograte_hepsiburada where ishidden=0 and id=(select hepsiburadacatalogids from products where id=v.productid)) as hepsiburadacatalograte,(select isaddmoney from catalograte_n11 where id=(select n11catalogids from products where id=v.productid)) as n11catalogisadd,(select rate from catalograte_n11 where ishidden=0 and id=(select n11catalogids from products where id=v.productid)) as n11catalograte,(select kategoribirimfiyati from products where id=v.productid) as kategoribirimfiyati,(select kategoriindirimlifiyat from products where id=v.productid) as kategoriindirimlifiyat,(select kategorialisfiyati from products where id=v.productid) as kategorialisfiyati, (select isaddprice from customercategory where id=v.isaddpricecustomercategoryid) as variantcategoryisaddprice, (select rate from customercategory where id=v.isaddpricecustomercategoryid) as variantcategoryrate, (select ishidden from customercategory where id=v.isaddpricecustomercategoryid) as varyantcategoryishidden, (select isaddprice from customercategory where id=v.istakeawaycustomercategoryid) as varyantcategoryisaddpricetakeaway, (select rate from customercategory where id=v.istakeawaycustomercategoryid) as varyantcategoryratetakeaway,(select pazarcatalogids from products where id=v.productid) as pazarcatalogids from variants as v where productid in (select id from products where storeid=0 and isdeleted=0 and ishidden=0 and isactive=1) order by producttitle,isanavariant desc,variantstockcode asc", new Hashtable());
 				Hashtable hashtable = new Hashtable();
 				// The two fields are shared progress state, presumably read elsewhere. The
 				// progress value is reset to zero on every call before the loop.
@@ -187,7 +187,7 @@ namespace ixvivia
 					storehouseParameters["productid"] = productId;
 					// The storehouse rows are filtered by product id, not variant id. Every
 					// variant of a product therefore gets the same storehouse values.
-					DataTable storehouses = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(storehouseQuery, storehouseParameters);
+					DataTable storehouses = DatabaseCore.DatabaseBase.SelectTable(storehouseQuery, storehouseParameters);
 					if (storehouses.Rows.Count > 0)
 					{
 						// The store ids map as follows: 0 fills mainStorehouse, 2 fills storeInfo
@@ -731,7 +731,7 @@ namespace ixvivia
 							// Rows[0] throws when no category row has that id, which aborts the
 							// run.
 							categoryParameters["id"] = productId;
-							if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(categoryQuery, categoryParameters).Rows[0]["isactive"].ToString() != "Evet")
+							if (DatabaseCore.DatabaseBase.SelectTable(categoryQuery, categoryParameters).Rows[0]["isactive"].ToString() != "Evet")
 							{
 								hashtable["websiteaktif"] = "Hayır";
 							}
@@ -743,7 +743,7 @@ namespace ixvivia
 						{
 							Hashtable deleteParameters = new Hashtable();
 							deleteParameters["productid"] = productId;
-							r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from productimages where productid=@productid", deleteParameters);
+							DatabaseCore.DatabaseBase.ExecuteSql("delete from productimages where productid=@productid", deleteParameters);
 							foreach (JObject image in JArray.Parse(hashtable["resimurl"].ToString()))
 							{
 								Hashtable imageValues = new Hashtable();
@@ -773,7 +773,7 @@ namespace ixvivia
 								// The parent id is carried into the insert parameters, so each
 								// created segment is linked under the one before it.
 								pathParameters["breadcrumbid"] = categoryId;
-								DataTable pathRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(pathQuery, pathParameters);
+								DataTable pathRows = DatabaseCore.DatabaseBase.SelectTable(pathQuery, pathParameters);
 								if (pathRows.Rows.Count > 0)
 								{
 									categoryId = genel.longConvert(pathRows.Rows[0]["ID"].ToString());
@@ -876,13 +876,13 @@ namespace ixvivia
 							Hashtable priceParameters = new Hashtable();
 							string priceQuery = "select * from pricesbypovider where productid=@productid";
 							priceParameters["productid"] = dataRow["defaultid"].ToString();
-							foreach (DataRow priceRow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(priceQuery, priceParameters).Rows)
+							foreach (DataRow priceRow in DatabaseCore.DatabaseBase.SelectTable(priceQuery, priceParameters).Rows)
 							{
 								long providerItemId = genel.longConvert(priceRow["povideritemid"].ToString());
 								Hashtable settingParameters = new Hashtable();
 								settingParameters["userid"] = dataRow["userid"].ToString();
 								settingParameters["id"] = priceRow["povideritemid"].ToString();
-								DataTable providerSettings = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from povidersetting where userid=@userid and id=@id", settingParameters);
+								DataTable providerSettings = DatabaseCore.DatabaseBase.SelectTable("select * from povidersetting where userid=@userid and id=@id", settingParameters);
 								// maxLoss starts at zero, so the recorded loss is never negative.
 								// It is the largest positive gap between the setting's added score
 								// and the stored value.
@@ -974,7 +974,7 @@ namespace ixvivia
 														string imageQuery = "select * from products where id=@inserterid";
 														imageValues["inserterid"] = productId;
 														imageValues["stockcode"] = image["v"].ToString();
-														if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(imageQuery, imageValues).Rows[0]["img"].ToString() == "Evet")
+														if (DatabaseCore.DatabaseBase.SelectTable(imageQuery, imageValues).Rows[0]["img"].ToString() == "Evet")
 														{
 															imageValues["productid"] = productId;
 															imageValues["imagePath"] = image["v"].ToString();
@@ -1058,7 +1058,7 @@ namespace ixvivia
 							string labelQuery = "select * from muhtelif where stockid=@stockid";
 							Hashtable labelParameters = new Hashtable();
 							labelParameters["stockid"] = productId;
-							DataTable labelRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(labelQuery, labelParameters);
+							DataTable labelRows = DatabaseCore.DatabaseBase.SelectTable(labelQuery, labelParameters);
 							Hashtable labelFieldValues = new Hashtable();
 							labelFieldValues["stockId"] = productId;
 							labelFieldValues["customfieldProductID"] = variantId;
@@ -1097,7 +1097,7 @@ namespace ixvivia
 							string goldQuery = "select * from altinmahserit where stockid=@stockid";
 							Hashtable goldParameters = new Hashtable();
 							goldParameters["stockid"] = productId;
-							DataTable goldRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(goldQuery, goldParameters);
+							DataTable goldRows = DatabaseCore.DatabaseBase.SelectTable(goldQuery, goldParameters);
 							Hashtable goldValues = new Hashtable();
 							goldValues["stockId"] = productId;
 							goldValues["customfieldProductID"] = variantId;
@@ -1158,7 +1158,7 @@ namespace ixvivia
 							string showcaseQuery = "select * from subvitrin where stockid=@stockid";
 							Hashtable showcaseParameters = new Hashtable();
 							showcaseParameters["stockid"] = productId;
-							DataTable showcaseRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(showcaseQuery, showcaseParameters);
+							DataTable showcaseRows = DatabaseCore.DatabaseBase.SelectTable(showcaseQuery, showcaseParameters);
 							Hashtable showcaseFieldValues = new Hashtable();
 							showcaseFieldValues["stockId"] = productId;
 							showcaseFieldValues["customfieldProductID"] = variantId;

@@ -48,7 +48,7 @@ namespace ixvivia {
                 joinCondition = "(pp.merchant_key)";
             }
 
-            System.Data.DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"SELECT 
+            System.Data.DataTable table = DatabaseCore.DatabaseBase.SelectTable(@"SELECT 
         (p.price * (SELECT sub_currency_rate FROM currency WHERE sub_currency = 'USD' LIMIT 1)) AS price_usd,
         (p.price * (SELECT sub_currency_rate FROM currency WHERE sub_currency = 'EUR' LIMIT 1)) AS price_eur,
 
@@ -96,7 +96,7 @@ namespace ixvivia {
 
                 System.Collections.Hashtable checkParams = new System.Collections.Hashtable();
                 checkParams["key"] = selectedRow["key"].ToString();
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT _key FROM merchant_urun_arama WHERE product_key = @key LIMIT 1", checkParams).Rows.Count == 0)
+                if (DatabaseCore.DatabaseBase.SelectTable("SELECT _key FROM merchant_urun_arama WHERE product_key = @key LIMIT 1", checkParams).Rows.Count == 0)
                 {
                     System.Data.DataTable resultTable = new System.Data.DataTable();
 
@@ -248,7 +248,7 @@ OR
 )" + nameFilter;
                     }
 
-                    resultTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, queryParams);
+                    resultTable = DatabaseCore.DatabaseBase.SelectTable(query, queryParams);
 
                     resultTable.Columns.Add("val", System.Type.GetType("System.Int32"));
                     resultTable.Columns.Add("Levansteya", System.Type.GetType("System.Int32"));

@@ -55,7 +55,7 @@ namespace ixvivia
 				antettari += "AND (supplier_product_group.name LIKE @serach OR supplier_product_group.barcode LIKE @serach) ";
 				d["serach"] = "%" + tab1_search.Text + "%";
 			}
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product_group.supplier_product_group_id,supplier_product_group.main_category,supplier_product_group.category1,supplier_product_group.category2,supplier_product_group.category3,supplier_product_group.category4,supplier_product_group.barcode,supplier_product_group.name,supplier_product_group.image,supplier_product_group.html_content,supplier_product_group.specifications,supplier_product_group.delivery_time,supplier_product_group.price,supplier_product_group.list_price,'' as option_value_name,supplier_product_group.quantity,supplier_product_group.ixvivia_code,supplier_product_group.product_model,supplier_product_group.brand,supplier_product_group.currency from supplier_product_group LEFT JOIN supplier_product ON (supplier_product_group.supplier_product_group_id=supplier_product.supplier_product_group_id) WHERE supplier_product_group.supplier_id=1 " + tiplistebirimi + " AND supplier_product.supplier_product_group_id IS NULL " + antettari, d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_group.supplier_product_group_id,supplier_product_group.main_category,supplier_product_group.category1,supplier_product_group.category2,supplier_product_group.category3,supplier_product_group.category4,supplier_product_group.barcode,supplier_product_group.name,supplier_product_group.image,supplier_product_group.html_content,supplier_product_group.specifications,supplier_product_group.delivery_time,supplier_product_group.price,supplier_product_group.list_price,'' as option_value_name,supplier_product_group.quantity,supplier_product_group.ixvivia_code,supplier_product_group.product_model,supplier_product_group.brand,supplier_product_group.currency from supplier_product_group LEFT JOIN supplier_product ON (supplier_product_group.supplier_product_group_id=supplier_product.supplier_product_group_id) WHERE supplier_product_group.supplier_id=1 " + tiplistebirimi + " AND supplier_product.supplier_product_group_id IS NULL " + antettari, d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -69,7 +69,7 @@ namespace ixvivia
 				antettari += "AND (products_grp.name LIKE @serach OR products_grp.barcode LIKE @serach) ";
 				d["serach"] = "%" + tab2_search.Text + "%";
 			}
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT products_grp.supplier_product_grup_id,products_grp.main_category,products_grp.category1,products_grp.category2,products_grp.category3,products_grp.category4,products_grp.barcode,products_grp.name,products_grp.image,products_grp.html_content,products_grp.specifications,products_grp.delivery_time,products_grp.price,products_grp.list_price,products_grp.option_value_name,products_grp.quantity,products_grp.ixvivia_code,products_grp.product_model,products_grp.brand,products_grp.currency from products_grp LEFT JOIN products ON (products_grp.supplier_product_grup_id=products.supplier_product_grup_id) WHERE products_grp.supplier_id=1 AND products.supplier_product_grup_id IS NULL AND products_grp.status>0 " + antettari + " ORDER BY products_grp.supplier_product_grup_id ASC", d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT products_grp.supplier_product_grup_id,products_grp.main_category,products_grp.category1,products_grp.category2,products_grp.category3,products_grp.category4,products_grp.barcode,products_grp.name,products_grp.image,products_grp.html_content,products_grp.specifications,products_grp.delivery_time,products_grp.price,products_grp.list_price,products_grp.option_value_name,products_grp.quantity,products_grp.ixvivia_code,products_grp.product_model,products_grp.brand,products_grp.currency from products_grp LEFT JOIN products ON (products_grp.supplier_product_grup_id=products.supplier_product_grup_id) WHERE products_grp.supplier_id=1 AND products.supplier_product_grup_id IS NULL AND products_grp.status>0 " + antettari + " ORDER BY products_grp.supplier_product_grup_id ASC", d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -115,7 +115,7 @@ namespace ixvivia
 			}
 			// parent_count is the number of products sharing the group id, or 0 when there is only
 			// one.
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(" SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code,products.products_id ,products.meta_title,products.meta_description ,products.meta_keywords ,product_status ,products.deleted,products.youTubeVideoCode ,products.country_of_origin ,products.country_of_origin_status ,products.variant_1_name_code ,products.variant_2_name_code ,products.variant_3_name_code,products.status, ISNULL((SELECT COUNT(*) AS toplam FROM products WHERE supplier_product_grup_id = products_grp.supplier_product_grup_id GROUP BY supplier_product_grup_id HAVING COUNT(*) > 1 ),0) AS parent_count FROM products_grp  INNER JOIN products ON (products_grp.supplier_product_grup_id=products.supplier_product_grup_id) WHERE products_grp.supplier_id=1 " + tiplistebirimi + " " + urls + " " + varyants, d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable(" SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code,products.products_id ,products.meta_title,products.meta_description ,products.meta_keywords ,product_status ,products.deleted,products.youTubeVideoCode ,products.country_of_origin ,products.country_of_origin_status ,products.variant_1_name_code ,products.variant_2_name_code ,products.variant_3_name_code,products.status, ISNULL((SELECT COUNT(*) AS toplam FROM products WHERE supplier_product_grup_id = products_grp.supplier_product_grup_id GROUP BY supplier_product_grup_id HAVING COUNT(*) > 1 ),0) AS parent_count FROM products_grp  INNER JOIN products ON (products_grp.supplier_product_grup_id=products.supplier_product_grup_id) WHERE products_grp.supplier_id=1 " + tiplistebirimi + " " + urls + " " + varyants, d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 		void listele_4()
@@ -130,7 +130,7 @@ namespace ixvivia
 				tiplistebirimi += "AND (name LIKE @serach OR barcode LIKE @serach) ";
 				d["serach"] = "%" + tab3_search.Text + "%";
 			}
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM  products_grp WHERE supplier_id=1 AND status=3 " + urls + "  " + tiplistebirimi, d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM  products_grp WHERE supplier_id=1 AND status=3 " + urls + "  " + tiplistebirimi, d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -148,7 +148,7 @@ namespace ixvivia
 			urls = "AND supplier_product.supplier_product_status=2 AND supplier_product.product_id>0";
 			// The WHERE clause names products_grp, but only supplier_product_group and
 			// supplier_product are joined here.
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product.* FROM  supplier_product_group INNER JOIN supplier_product ON (supplier_product_group.supplier_product_group_id=supplier_product.supplier_product_group_id " + urls + ") 	WHERE products_grp.supplier_id=1 AND products_grp.status=1 " + tiplistebirimi + " ORDER BY supplier_product.supplier_product_group_id ASC", d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product.* FROM  supplier_product_group INNER JOIN supplier_product ON (supplier_product_group.supplier_product_group_id=supplier_product.supplier_product_group_id " + urls + ") 	WHERE products_grp.supplier_id=1 AND products_grp.status=1 " + tiplistebirimi + " ORDER BY supplier_product.supplier_product_group_id ASC", d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -164,7 +164,7 @@ namespace ixvivia
 			varyantli = true;
 			string urls = "";
 			urls = "AND products.url_name NOT LIKE '% %'";
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM   products_grp WHERE products_grp.supplier_id=1 AND status=1 " + urls + "  " + tiplistebirimi + " GROUP BY products_grp.supplier_product_grup_id, main_category, category1, category2, category3, category4,barcode, name,image,html_content, specifications, delivery_time,price, list_price, option_value_name, quantity, ixvivia_code, product_model,brand, currency,url_name,stock_code ORDER BY supplier_product_grup_id ASC", d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM   products_grp WHERE products_grp.supplier_id=1 AND status=1 " + urls + "  " + tiplistebirimi + " GROUP BY products_grp.supplier_product_grup_id, main_category, category1, category2, category3, category4,barcode, name,image,html_content, specifications, delivery_time,price, list_price, option_value_name, quantity, ixvivia_code, product_model,brand, currency,url_name,stock_code ORDER BY supplier_product_grup_id ASC", d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -224,7 +224,7 @@ namespace ixvivia
 					d["category_id"] = drv["category_id"].ToString();
 					d["name"] = drv["name"].ToString();
 				}
-				DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sq, d);
+				DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sq, d);
 				details_grp.ItemsSource = dt.DefaultView;
 			}
 		}
@@ -343,7 +343,7 @@ namespace ixvivia
 						// progrp["supplier_product_grup_id"], which that result set does not
 						// contain.
 						b["supplier_product_grup_id"] = dr["supplier_product_group_id"].ToString();
-						DataTable dta = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product_grup_categories_id,supplier_product_grup_id,name FROM supplier_product_grup_categories WHERE supplier_id=1 AND supplier_product_grup_id=@supplier_product_grup_id AND supplier_product_grup_categories_id IN (SELECT supplier_product_grup_categories_id FROM supplier_product_grup_categories WHERE supplier_product_grup_id=@supplier_product_grup_id)", b);
+						DataTable dta = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_grup_categories_id,supplier_product_grup_id,name FROM supplier_product_grup_categories WHERE supplier_id=1 AND supplier_product_grup_id=@supplier_product_grup_id AND supplier_product_grup_categories_id IN (SELECT supplier_product_grup_categories_id FROM supplier_product_grup_categories WHERE supplier_product_grup_id=@supplier_product_grup_id)", b);
 						GetAllProductsImport(dr, dta, true, false, false, true, false, "");
 					}
 					listele_1();
@@ -388,7 +388,7 @@ namespace ixvivia
 							first = false;
 							sqlComman = "SELECT * FROM products_grp WHERE category_status=0 AND supplier_product_grup_id=@supplier_product_grup_id";
 						}
-						DataTable dta = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlComman, d);
+						DataTable dta = DatabaseCore.DatabaseBase.SelectTable(sqlComman, d);
 						GetAllProductsImport(dr, dta, varyantE, paired, first, true, false, "");
 					}
 					listele_varyant();
@@ -442,7 +442,7 @@ namespace ixvivia
 							first = true;
 							sqlComman = "SELECT supplier_product_grup_id,category_id,name FROM products_grp WHERE category_status=0 AND supplier_product_grup_id=@supplier_product_grup_id AND category_id=@category_id";
 						}
-						DataTable dta = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlComman, d);
+						DataTable dta = DatabaseCore.DatabaseBase.SelectTable(sqlComman, d);
 						GetAllProductsImport(dr, dta, varyantE, paired, first, true, false, "");
 					}
 					listele_varyant2();
@@ -494,7 +494,7 @@ namespace ixvivia
 							string qur_ = "UPDATE products_grp SET status=1 WHERE supplier_id=1 AND supplier_product_grup_id=@supplier_product_grup_id";
 							Hashtable dp = new Hashtable();
 							dp["supplier_product_grup_id"] = dr["supplier_product_grup_id"].ToString();
-							r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qur_, dp);
+							DatabaseCore.DatabaseBase.SelectTable(qur_, dp);
 							JObject oBiyaPro = new JObject();
 							JArray oItemBiyaPro = new JArray();
 							JObject o = new JObject();
@@ -526,7 +526,7 @@ namespace ixvivia
 				varyans += "AND (name LIKE @serach OR barcode LIKE @serach) ";
 				d["serach"] = "%" + tab4_search.Text + "%";
 			}
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM products_grp WHERE supplier_id=1 AND status=1 " + varyans, d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code  FROM products_grp WHERE supplier_id=1 AND status=1 " + varyans, d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
@@ -538,7 +538,7 @@ namespace ixvivia
 		{
 			string sql = "SELECT ixvivia_app_service_id FROM ixvivia_app_service WHERE st=1";
 			Hashtable d = new Hashtable();
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, d);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, d);
 			if (dt.Rows.Count > 0 && durum_buton == true)
 			{
 				System.Windows.MessageBox.Show("Kurulum devam ediyor Lütfen Bekleyiniz !");
@@ -564,7 +564,7 @@ namespace ixvivia
 						DataRow dr = view.Row;
 						Hashtable b = new Hashtable();
 						b["supplier_product_grup_id"] = dr["supplier_product_grup_id"].ToString();
-						DataTable dta = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT products_grp.*,supplier_product_grup_categories.supplier_product_grup_categories_id FROM products_grp INNER JOIN supplier_product_grup_categories ON (supplier_product_grup_categories.supplier_product_grup_id=products_grp.supplier_product_grup_id AND supplier_product_grup_categories.supplier_product_grup_id =@supplier_product_grup_id)", b);
+						DataTable dta = DatabaseCore.DatabaseBase.SelectTable("SELECT products_grp.*,supplier_product_grup_categories.supplier_product_grup_categories_id FROM products_grp INNER JOIN supplier_product_grup_categories ON (supplier_product_grup_categories.supplier_product_grup_id=products_grp.supplier_product_grup_id AND supplier_product_grup_categories.supplier_product_grup_id =@supplier_product_grup_id)", b);
 						GetAllProductsImport(dr, dta, true, false, false, true, false, "");
 					}
 					listele_PN();
@@ -662,7 +662,7 @@ namespace ixvivia
 						Hashtable imp = new Hashtable();
 						imp["supplier_product_group_id"] = products_grp_dr["supplier_product_grup_id"].ToString();
 						imp["category_id"] = pairing;
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlImport, imp);
+						DatabaseCore.DatabaseBase.SelectTable(sqlImport, imp);
 					}
 					if (main_product)
 					{
@@ -678,7 +678,7 @@ namespace ixvivia
 						string sqlP = "SELECT products_grp.products_grp_id,products_grp.supplier_id,products_grp.supplier_product_grup_id FROM products_grp WHERE products_grp.supplier_product_grup_id=@supplier_product_grup_id";
 						Hashtable nul = new Hashtable();
 						nul["supplier_product_grup_id"] = progrp["supplier_product_grup_id"].ToString();
-						DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlP, nul);
+						DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sqlP, nul);
 						// This is the first time the group id is seen in products_grp. It uses the
 						// supplier's own code when ixvivia_code is empty, otherwise ixvivia_code.
 						// When rows already exist, the id is built as "<group id>-<existing
@@ -798,7 +798,7 @@ namespace ixvivia
 						// repeated imports share a single record.
 						string sqlwq_pro_category = "SELECT products_quantity_id FROM products_pov WHERE products_pov_combination_id=@products_pov_combination_id";
 						dpImage["products_pov_combination_id"] = products_grp_dr["supplier_product_grup_id"].ToString();
-						DataTable tbplimage = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlwq_pro_category, dpImage);
+						DataTable tbplimage = DatabaseCore.DatabaseBase.SelectTable(sqlwq_pro_category, dpImage);
 						if (tbplimage.Rows.Count > 0)
 						{
 							qua_id = genel.longConvert(tbplimage.Rows[0]["products_quantity_id"].ToString());
@@ -829,7 +829,7 @@ namespace ixvivia
 						// re-importing a product updates its image instead of adding a second one.
 						string sqlwq_pro_category_image = "SELECT prducts_quantity_image_id FROM products_quantity_image WHERE products_quantity_id=@products_quantity_id AND products_id=@products_id AND products_pov_combination_id=@products_pov_combination_id";
 						long iimages_id = 0;
-						DataTable tbplimages = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlwq_pro_category_image, dpImageP);
+						DataTable tbplimages = DatabaseCore.DatabaseBase.SelectTable(sqlwq_pro_category_image, dpImageP);
 						if (tbplimages.Rows.Count == 0)
 						{
 							iimages_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductImage(dpImageP);
@@ -844,7 +844,7 @@ namespace ixvivia
 						string sqlwq1211 = "SELECT specifications_desc_id FROM specifications_desc WHERE products_id=@products_id";
 						Hashtable ee8 = new Hashtable();
 						ee8["products_id"] = urint_id;
-						DataTable ttbei_asset1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlwq1211, ee8);
+						DataTable ttbei_asset1 = DatabaseCore.DatabaseBase.SelectTable(sqlwq1211, ee8);
 						Hashtable data = new Hashtable();
 						data["products_id"] = urint_id;
 						data["prducts_quantity_image_id"] = iimages_id;
@@ -986,7 +986,7 @@ namespace ixvivia
 								Hashtable dCheck = new Hashtable();
 								dCheck["input_name"] = i["name"].ToString();
 								dCheck["category_id"] = taxItemGroup["category_id"].ToString();
-								DataTable ttbeCheck = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlCheck, dCheck);
+								DataTable ttbeCheck = DatabaseCore.DatabaseBase.SelectTable(sqlCheck, dCheck);
 								// An attribute is treated as a variant option when the source
 								// marks it with name_code "1", or when the name is already
 								// registered for this category.
@@ -1000,7 +1000,7 @@ namespace ixvivia
 									dInfo1["input_name"] = i["name"].ToString();
 									dInfo1["input_type"] = "select";
 									long inamcID = 0;
-									DataTable ttbe4t1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlInfo1, dInfo1);
+									DataTable ttbe4t1 = DatabaseCore.DatabaseBase.SelectTable(sqlInfo1, dInfo1);
 									if (ttbe4t1.Rows.Count > 0)
 									{
 										inamcID = genel.longConvert(ttbe4t1.Rows[0]["input_name_values_code_id"].ToString());
@@ -1014,7 +1014,7 @@ namespace ixvivia
 									dInfo2["name_code_id"] = inamcID;
 									dInfo2["name_value"] = i["value"].ToString();
 									dInfo2["language_id"] = "2";
-									DataTable ttbe4t11 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlInfo2, dInfo2);
+									DataTable ttbe4t11 = DatabaseCore.DatabaseBase.SelectTable(sqlInfo2, dInfo2);
 									long inmID = 0;
 									if (ttbe4t11.Rows.Count > 0)
 									{
@@ -1037,7 +1037,7 @@ namespace ixvivia
 									dOption["products_id"] = urint_id;
 									dOption["input_name_values_code_id"] = inamcID;
 									dOption["status"] = "1";
-									DataTable ttbeOption = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlOption, dOption);
+									DataTable ttbeOption = DatabaseCore.DatabaseBase.SelectTable(sqlOption, dOption);
 									if (ttbeOption.Rows.Count == 0)
 									{
 										PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductInputName(dOption);
@@ -1049,7 +1049,7 @@ namespace ixvivia
 									dInfo3["input_name_value_id"] = inmID;
 									dInfo3["products_id"] = urint_id;
 									dInfo3["status"] = "1";
-									if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlInfo3, dInfo3).Rows.Count == 0)
+									if (DatabaseCore.DatabaseBase.SelectTable(sqlInfo3, dInfo3).Rows.Count == 0)
 									{
 										PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addVariantInputValue(dInfo3);
 									}
@@ -1084,7 +1084,7 @@ namespace ixvivia
 							// An option category is added only when the product does not already
 							// have one with the same name, which keeps re-imports from creating
 							// duplicates.
-							if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sunm, opCheck).Rows.Count == 0)
+							if (DatabaseCore.DatabaseBase.SelectTable(sunm, opCheck).Rows.Count == 0)
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductCategory(op2);
 							}

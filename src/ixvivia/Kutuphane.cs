@@ -14,7 +14,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable lamodaCategoryAttributeOption(long sablonID)
         {
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, name, subName, categoryName, categoryID FROM ixvivia_su_lamoda_attribute_option WHERE sablonID = @sablonID", new Hashtable() { ["sablonID"] = sablonID });
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT id, name, subName, categoryName, categoryID FROM ixvivia_su_lamoda_attribute_option WHERE sablonID = @sablonID", new Hashtable() { ["sablonID"] = sablonID });
             if (dt.Columns.Contains("id"))
             {
                 dt.PrimaryKey = new DataColumn[] { dt.Columns["id"] };

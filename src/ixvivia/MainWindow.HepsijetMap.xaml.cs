@@ -35,7 +35,7 @@ namespace ixvivia
             // The optional fragment has to sit between the fixed conditions and GROUP BY, because
             // SQL requires WHERE conditions before GROUP BY. The unsent flag is compared as the
             // string '0', while the cancelled flag is compared as the number 0.
-            DataTable shipments = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM shipments WHERE (kargo_adi = 'Hepsijet') AND kargo_gonderildimi = '0' AND iptal_edildimi=0 " + where + " GROUP BY il", whereConditions);
+            DataTable shipments = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM shipments WHERE (kargo_adi = 'Hepsijet') AND kargo_gonderildimi = '0' AND iptal_edildimi=0 " + where + " GROUP BY il", whereConditions);
 
             // Only provinces that appear in the result are written. A province with no matching
             // rows keeps whatever its label showed before, and an empty result leaves every label

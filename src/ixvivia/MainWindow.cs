@@ -20,7 +20,7 @@ namespace ixvivia
             string sorgu = "SELECT * FROM n11_products where deleted=0";
             Hashtable parameters = new Hashtable();
 
-            n11ScoreTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parameters);
+            n11ScoreTable = DatabaseCore.DatabaseBase.SelectTable(sorgu, parameters);
             // Columns the query already returns are reused rather than added again, since
             // Columns.Add throws on a duplicate name.
             if (!n11ScoreTable.Columns.Contains("ID")) n11ScoreTable.Columns.Add("ID");
@@ -82,7 +82,7 @@ namespace ixvivia
                     Hashtable parameters = new Hashtable();
                     DataTable result = new DataTable();
                     parameters["id"] = row["id"].ToString();
-                    result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parameters);
+                    result = DatabaseCore.DatabaseBase.SelectTable(sorgu, parameters);
                     if (result.Rows.Count > 0)
                     {
                         row["ID"] = result.Rows[0]["ID"];

@@ -227,7 +227,7 @@ namespace ixvivia {
                     string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710723988);
                     System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)] = id;
-                    foreach (System.Data.DataRow scoreRow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters).Rows) {
+                    foreach (System.Data.DataRow scoreRow in DatabaseCore.DatabaseBase.SelectTable(sql, parameters).Rows) {
                         points.Add(new System.Collections.Generic.KeyValuePair<System.DateTime, int>(System.Convert.ToDateTime(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682778700)].ToString()), System.Convert.ToInt32(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156057448)].ToString())));
                     }
                     series.DataContext = points;

@@ -38,7 +38,7 @@ namespace ixvivia
 
                     // One "product_discount" job is queued per product id, with the end date
                     // reformatted as "yyyy-MM-dd HH:mm:ss" from the day.month.year text.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable { { "end_date", genel.jNKJ6QUJk0(end_date.Text).ToString("yyyy-MM-dd HH:mm:ss") }, }, "product_discount", item);
+                    DatabaseCore.DatabaseBase.UpdateRow(new Hashtable { { "end_date", genel.jNKJ6QUJk0(end_date.Text).ToString("yyyy-MM-dd HH:mm:ss") }, }, "product_discount", item);
                 }
                 catch (Exception b)
                 {
@@ -89,7 +89,7 @@ namespace ixvivia
                         continue;
                     // Invariant formatting keeps '.' as the decimal separator, so a Turkish system
                     // culture cannot put a comma into the statement text.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set n11_preference_category_id=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("set n11_preference_category_id=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
 
                 }
                 catch (Exception r)
@@ -111,7 +111,7 @@ namespace ixvivia
                     decimal commission;
                     if (!decimal.TryParse(gg_commission.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out commission))
                         continue;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set gg_commision=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("set gg_commision=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
 
                 }
                 catch (Exception r)
@@ -131,7 +131,7 @@ namespace ixvivia
                     decimal commission;
                     if (!decimal.TryParse(hb_commission.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out commission))
                         continue;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set hbCategoryid=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("set hbCategoryid=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
 
                 }
                 catch (Exception r)
@@ -151,7 +151,7 @@ namespace ixvivia
                     decimal commission;
                     if (!decimal.TryParse(eptt_commission.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out commission))
                         continue;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set pttavmcategoryid=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("set pttavmcategoryid=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
 
                 }
                 catch (Exception r)
@@ -171,7 +171,7 @@ namespace ixvivia
                     decimal commission;
                     if (!decimal.TryParse(trendyol_commission.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out commission))
                         continue;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set trendyol_commission=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("set trendyol_commission=" + commission.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
 
                 }
                 catch (Exception r)
@@ -211,12 +211,12 @@ namespace ixvivia
                     // An unchecked or indeterminate (null) checkbox both give "0". The status is
                     // queued even when the count text does not parse.
                     var status = critical_stock_enable.IsChecked == true ? "1" : "0";
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update mk_products set critical_stock_status=" + status + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update mk_products set critical_stock_status=" + status + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
                     decimal count;
                     // The count is queued only when the text parses as an invariant number.
                     // Otherwise the stored count is left unchanged.
                     if (decimal.TryParse(critical_stock.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out count))
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update mk_products set critical_stock_count=" + count.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("update mk_products set critical_stock_count=" + count.ToString(CultureInfo.InvariantCulture) + " where id=" + product_id.ToString() + "", new System.Collections.Hashtable());
                 }
                 catch (Exception r)
                 {
@@ -233,7 +233,7 @@ namespace ixvivia
             {
                 // Six rows, with ref_id 1 to 6, each carry the same id list. A statement run by
                 // the job receives this list embedded as text.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into job_tasks" +
+                DatabaseCore.DatabaseBase.ExecuteSql("insert into job_tasks" +
          "(" +
          "job_type," +
          "ref_id ," +

@@ -44,16 +44,16 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             ht["@template_name"] = template_name.Text;
             ht["@template_detail"] = template_detail.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
             if (dt.Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into message_template (template_name,template_detail)values(@template_name,@template_detail)", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("insert into message_template (template_name,template_detail)values(@template_name,@template_detail)", ht);
             }
             else
             {
                 long id = genel.longConvert(dt.Rows[0]["id"].ToString());
                 // Only the first match is updated if several rows share the name.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(ht, "message_template", id);
+                DatabaseCore.DatabaseBase.UpdateRow(ht, "message_template", id);
             }
             this.refresh();
 
@@ -76,7 +76,7 @@ namespace ixvivia
                 ht["@template_name"] = '%' + search.Text + '%';
 
             }
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from message_template " + where, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("select * from message_template " + where, ht);
             dataGrid1.ItemsSource = dt.DefaultView;
 
 
@@ -96,7 +96,7 @@ namespace ixvivia
                     string sql = "delete from message_template where id=@id";
                     Hashtable ht = new Hashtable();
                     ht["@id"] = dr["id"].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                 }
             }
             this.refresh();

@@ -88,9 +88,9 @@ namespace ixvivia
         public void table_del()
         {
             Hashtable hashtable = new Hashtable();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM n11_category", hashtable);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM n11_attribute", hashtable);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM n11_attribute_value", hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM n11_category", hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM n11_attribute", hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM n11_attribute_value", hashtable);
         }
 
         public void file_download(string URL, string IndirilecekDizin, string DosyaAdi)

@@ -10,7 +10,7 @@ namespace ixvivia
     /// Every update here logs and returns false when it throws, and returns true otherwise. True
     /// does not mean that any row matched.
     /// </summary>
-    partial class OgrenciKayitGuncelleme : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class OgrenciKayitGuncelleme : DatabaseCore.DatabaseBase
     {
         private static string IdParametreleri(string ids, Hashtable ht)
         {
@@ -43,7 +43,7 @@ namespace ixvivia
                 string strSQL = "update [sinav_talep] set [OnayDurum] =1, [Onaylayanid] = @ogrID, [OnayTarih]=getdate() where id = @sinavTalepId";
                 ht.Add("@sinavTalepId", id);
                 ht.Add("@ogrID", sinavTalepId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -60,7 +60,7 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set [SinavTalepID] =@sinavTalepId, [OgrenciId] = @ogrID where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@ogrID", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -77,7 +77,7 @@ namespace ixvivia
                 string strSQL = "update [odeme_kaydi] set [SinavTalepID] =@sinavTalepId , OgrenciId = @ogrID  where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@ogrID", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -95,7 +95,7 @@ namespace ixvivia
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -114,7 +114,7 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set OgrenciId =@ogrId , OgrenciSurecId = @ogrSurecId  where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -131,7 +131,7 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_degerlendirme_sinavi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace ixvivia
                 string strSQL = "update [sinav_talep] set EpostaOnayDurum = 1, EpostaOnaylayanId = @userId,EpostaOnayTarih=getdate() where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@userId", userId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -167,7 +167,7 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_belge_talep] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -185,7 +185,7 @@ namespace ixvivia
                 // prefixes differ, so Add does not throw on a duplicate key.
                 string strSQL = "update [ogrenci_belge_talep] set OgrenciId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -202,7 +202,7 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_belge_talep] set IpTalepOgrId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -220,7 +220,7 @@ namespace ixvivia
                 // and OgrenciId is left as it was.
                 string strSQL = "update [ogrenci_belge_talep] set IpTalepOgrId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -238,7 +238,7 @@ namespace ixvivia
                 string strSQL = "update [sinav_katilimci_log] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -255,7 +255,7 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -279,7 +279,7 @@ namespace ixvivia
                 // time. For example, at 14:50 with durationMinute 15 it becomes "…15:05". A
                 // negative duration gives an earlier time, and seconds are dropped.
                 ht.Add("@endDate", DateTime.Now.AddMinutes(durationMinute).ToString("dd.MM.yyyy HH:mm"));
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -296,7 +296,7 @@ namespace ixvivia
                 string strSQL = "update [ogr_degerlendirme_sonuc] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -315,7 +315,7 @@ namespace ixvivia
             string sqlStr = "select identifier from repository where id = @id";
             Hashtable ht = new Hashtable();
             ht["@id"] = id;
-            DataTable dt1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr, ht);
+            DataTable dt1 = DatabaseCore.DatabaseBase.SelectTable(sqlStr, ht);
             // Without this early return, the Rows[0] lookups in the loop would throw for an
             // unknown id.
             if (dt1.Rows.Count == 0) return;
@@ -328,7 +328,7 @@ namespace ixvivia
 						where old.identifier=@id";
             Hashtable htArgs = new Hashtable();
             htArgs["@id"] = id;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(str, htArgs);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(str, htArgs);
 
             string dataString = string.Empty;
             foreach (DataRow dr in dt.Rows)
@@ -357,7 +357,7 @@ namespace ixvivia
             string sqlStr = "select identifier from repository where id = @id";
             Hashtable ht = new Hashtable();
             ht["@id"] = id;
-            DataTable dt1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr, ht);
+            DataTable dt1 = DatabaseCore.DatabaseBase.SelectTable(sqlStr, ht);
             if (dt1.Rows.Count == 0) return;
 
             string str = @"select old.identifier, old.key OldKey,new.[key] NewKey from stringmapping old -- Geçmişteki hangi stringi yapıştırmak isterseniz [string] sütunda onu yazıyoruz, bulunda, bulunmasada bu stringi bunluna deiştir
@@ -365,7 +365,7 @@ namespace ixvivia
 						where old.identifier=@id";
             Hashtable htArgs = new Hashtable();
             htArgs["@id"] = id;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(str, htArgs);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(str, htArgs);
 
             string dataString = string.Empty;
             foreach (DataRow dr in dt.Rows)
@@ -389,7 +389,7 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_swayar_gelisim] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -406,7 +406,7 @@ namespace ixvivia
                 string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -424,7 +424,7 @@ namespace ixvivia
                 // updates split theirs.
                 string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
@@ -445,7 +445,7 @@ namespace ixvivia
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(strSQL, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(strSQL, ht);
                 return true;
             }
             catch (Exception ex)

@@ -39,7 +39,7 @@ namespace ixvivia
         /// </summary>
         private static DataTable searchProducts(Hashtable filter)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products WHERE code LIKE @q OR name LIKE @q", new Hashtable { ["q"] = "%" + filter["q"] + "%" });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products WHERE code LIKE @q OR name LIKE @q", new Hashtable { ["q"] = "%" + filter["q"] + "%" });
         }
 
         private void productChoose(object s, MouseButtonEventArgs e)
@@ -64,7 +64,7 @@ namespace ixvivia
 
             // Both branches close the window; the caller reads id and the variant fields
             // afterwards.
-            if(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, data).Rows.Count > 0)
+            if(DatabaseCore.DatabaseBase.SelectTable(sql, data).Rows.Count > 0)
             {
                 OrderFormVaryantSelect VaryantSelect = new OrderFormVaryantSelect(this.id);
                 VaryantSelect.ShowDialog();

@@ -42,7 +42,7 @@ namespace ixvivia
 		/// </summary>
 		private static DataTable getProductOptionValues(string product_id)
 		{
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
+			return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
 		}
 
 		private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)

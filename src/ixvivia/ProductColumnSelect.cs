@@ -21,7 +21,7 @@ namespace ixvivia
             List<ComboBoxItemEx> li = new List<ComboBoxItemEx>();
             Hashtable parametre = new Hashtable();
             parametre["table"] = "Products";
-            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+            foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable(
                 "SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = @table ORDER BY ORDINAL_POSITION", parametre).Rows)
             {
                 string column = dr["COLUMN_NAME"].ToString();
@@ -34,19 +34,19 @@ namespace ixvivia
 
         public static long CreateTable(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, table);
+            return DatabaseCore.DatabaseBase.InsertRow(values, table);
         }
 
         public static long UpdateTable(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "ID", id, table);
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "ID", id, table);
         }
 
         public static void deleteTable(long id)
         {
             Hashtable parametre = new Hashtable();
             parametre["ID"] = id;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM " + table + " WHERE ID = @ID", parametre);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM " + table + " WHERE ID = @ID", parametre);
         }
     }
 }

@@ -97,7 +97,7 @@ namespace ixvivia
                         // list for this category while Load is still running.
                         mirakl_category.Text = product.Rows[0]["category"+integration_name].ToString();
 
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("Select" +
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable("Select" +
                                                     " `mirakl_leadtime_to_ship" + integration_name + "`,`mirakl_max_order_quantity"+ integration_name + "`,`mirakl_min_order_quantity"+ integration_name + "`," +
                                                     " `mirakl_package_quantity" + integration_name + "`,`mirakl_logistic_class"+ integration_name + "`,`mirakl_ean_code"+integration_name+"`," +
                                                     " `option_create_product" + integration_name + @"`
@@ -263,7 +263,7 @@ namespace ixvivia
                         parameters2["@code"] = specTable.Rows[i]["code"].ToString();
                         parameters2["@dvalue"] = ht["dvalue"].ToString();
 
-                        DataTable dtx = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sequrey, parameters2);
+                        DataTable dtx = DatabaseCore.DatabaseBase.SelectTable(sequrey, parameters2);
                         if (dtx.Rows.Count > 0)
                         {
                             ht["svalue"] = dtx.Rows[0]["value"].ToString();

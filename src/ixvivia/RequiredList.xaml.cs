@@ -23,7 +23,7 @@ namespace ixvivia
             // field above, which keeps the question rows.
             string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["questions"].ToString();
             Hashtable param = new Hashtable();
-            DataTable data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param);
+            DataTable data = DatabaseCore.DatabaseBase.SelectTable(query, param);
 
             // The dropdown both shows and stores the "answer" column of these rows, so the value
             // written back to a question row is one of these answers.
@@ -52,7 +52,7 @@ namespace ixvivia
             // saved and the list is requeried, that row drops out of the grid.
             string query = "SELECT q.id, q.product_id, p.variant_id,  p.product_barcode, q.nick_name, FORMAT(q.date,'yyyy-MM-dd HH:mm:ss') date, q.name, q.question, q.product_image_url, q.product_name, q.product_url, q.product_summary_info, q.order_count, q.photo_count, q.rate, q.answer FROM questions_temp q LEFT JOIN products p ON p.product_id = q.product_id WHERE q.answer IS NULL and q.is_deleted ISNULL ORDER BY created_at desc";
             Hashtable param = new Hashtable();
-            data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param);
+            data = DatabaseCore.DatabaseBase.SelectTable(query, param);
 
             report.ItemsSource = data.DefaultView;
         }
@@ -111,7 +111,7 @@ namespace ixvivia
                 // @PRODUCT_ID is passed along, but the query only uses @QUESTION_ID.
                 countparam["@PRODUCT_ID"] = genel.longConvert(dr["product_id"].ToString());
 
-                DataTable ldata = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, countparam);
+                DataTable ldata = DatabaseCore.DatabaseBase.SelectTable(query, countparam);
                 if (ldata.Rows.Count > 0)
                 {
                     // A row is written only when the answer parses to a number above zero and the
@@ -121,7 +121,7 @@ namespace ixvivia
                         Hashtable updateparam = new Hashtable();
                         updateparam["@answer"] = genel.floatConvert(dr["answer"].ToString()).ToString("0");
                         updateparam["@updated_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(updateparam, "questions", genel.longConvert(ldata.Rows[0]["id"].ToString()));
+                        DatabaseCore.DatabaseBase.UpdateRow(updateparam, "questions", genel.longConvert(ldata.Rows[0]["id"].ToString()));
                     }
                 }
                 else
@@ -134,7 +134,7 @@ namespace ixvivia
                         insertparam["@answer"] = genel.floatConvert(dr["answer"].ToString()).ToString("0");
                         insertparam["@updated_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
                         insertparam["@created_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(insertparam, "questions");
+                        DatabaseCore.DatabaseBase.InsertRow(insertparam, "questions");
                     }
                 }
                 // Requerying rebuilds the grid from the database, so a row answered by the step

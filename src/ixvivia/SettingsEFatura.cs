@@ -17,7 +17,7 @@ namespace ixvivia
         private void cargo_type1_Loaded()
         {
             string ssql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701472266);
-            cargo_type1.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ssql, new Hashtable()).DefaultView;
+            cargo_type1.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(ssql, new Hashtable()).DefaultView;
         }
         private void PasswordTextBoxSync(object c, TextChangedEventArgs e)
         {

@@ -144,7 +144,7 @@ namespace ixvivia
             string sql = "SELECT * FROM logo_payplans Where payPlan = 'True'";
             // The grid binds to a view over the returned table, so edits in the grid act on that
             // table.
-            logo_payplans.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable()).DefaultView;
+            logo_payplans.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable()).DefaultView;
         }
         private void LoadSentezFirms()
         {

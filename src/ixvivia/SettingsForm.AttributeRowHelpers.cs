@@ -31,7 +31,7 @@ namespace ixvivia
                 }
                 // Rows[0] assumes the edited row already exists in bagpropstable; with no match
                 // this throws before anything is saved.
-                DataRow row = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash4).Rows[0];
+                DataRow row = DatabaseCore.DatabaseBase.SelectTable(sql, hash4).Rows[0];
                 int guncelle = 0;
                 System.Collections.Hashtable hash = new System.Collections.Hashtable();
                 hash.Add("@ozellikid", drv["ozellikid"].ToString());
@@ -84,7 +84,7 @@ namespace ixvivia
                 System.Collections.Hashtable hash3 = new System.Collections.Hashtable();
                 hash3.Add("@ozellikid", drv["ozellikid"].ToString());
                 // Rows[0] requires the attribute to be stored in ozelliktable already.
-                DataRow row = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash3).Rows[0];
+                DataRow row = DatabaseCore.DatabaseBase.SelectTable(sql, hash3).Rows[0];
                 int guncelle = 0;
                 System.Collections.Hashtable hash = new System.Collections.Hashtable();
                 hash.Add("@ozellikid", drv["ozellikid"].ToString());
@@ -160,7 +160,7 @@ namespace ixvivia
                 {
                     hash3.Add(parametre.Key, parametre.Value);
                 }
-                DataTable tablobagliozellikli = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash3);
+                DataTable tablobagliozellikli = DatabaseCore.DatabaseBase.SelectTable(sql, hash3);
                 string sql2 = "SELECT * FROM ozelliktable WHERE ozellikid IN(SELECT ozellikid FROM xmlozelliktable WHERE 1) AND ozellikid = @ozellikid";
                 System.Collections.Hashtable hash4 = new System.Collections.Hashtable();
                 unchecked
@@ -169,7 +169,7 @@ namespace ixvivia
                 }
                 // Rows[0] requires the attribute to appear in both ozelliktable and
                 // xmlozelliktable.
-                DataRow row = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, hash4).Rows[0];
+                DataRow row = DatabaseCore.DatabaseBase.SelectTable(sql2, hash4).Rows[0];
                 int koseli = 0;
                 // The value is kept only unless the stored type is 1, the row's type is 0 and
                 // other linked rows already point at this attribute.

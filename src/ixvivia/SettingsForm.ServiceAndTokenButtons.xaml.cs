@@ -11,7 +11,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using Newtonsoft.Json;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace ixvivia
 {

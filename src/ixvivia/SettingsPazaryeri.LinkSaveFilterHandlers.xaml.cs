@@ -239,12 +239,12 @@ namespace ixvivia
             Hashtable firstRow = new Hashtable();
             // The first table is cleared only after the first call has been parsed, so a failed
             // request leaves the old rows in place.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("query_clear_1", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("query_clear_1", new Hashtable());
             foreach (JObject item in firstList)
             {
                 firstRow["field_a"] = item["source_field_1"];
                 firstRow["field_b"] = item["field_b"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("query_insert_1", firstRow);
+                DatabaseCore.DatabaseBase.ExecuteSql("query_insert_1", firstRow);
             }
 
             JObject secondParameters = new JObject();
@@ -257,12 +257,12 @@ namespace ixvivia
             Hashtable secondRow = new Hashtable();
             // Same rule as the first table: the second table is cleared only after its response
             // has been parsed.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("query_clear_2", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("query_clear_2", new Hashtable());
             foreach (JObject item in secondList)
             {
                 secondRow["field_a"] = item["field_a"];
                 secondRow["field_b"] = item["source_field_2"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("query_insert_2", secondRow);
+                DatabaseCore.DatabaseBase.ExecuteSql("query_insert_2", secondRow);
             }
         }
 

@@ -397,7 +397,7 @@ namespace ixvivia
 				// url_aktar is sent before the background transfer starts, so it finishes first.
 				// The "Aktarıldı" message below shows while ModPazaryeriProductSaveServer may
 				// still be running.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("url_aktar", new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("url_aktar", new Hashtable());
 				// The transfer runs on its own thread with invariant culture, which keeps the UI
 				// responsive during a long product push.
 				new Thread((ThreadStart)delegate
@@ -459,7 +459,7 @@ namespace ixvivia
 			{
 				// Flo orders follow the same sequence as the product transfer: confirm with the
 				// user, send url_aktar, then start the update on an invariant-culture thread.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("url_aktar", new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("url_aktar", new Hashtable());
 				new Thread((ThreadStart)delegate
 				{
 					flo.UpdateOrders();
@@ -498,7 +498,7 @@ namespace ixvivia
 			{
 				// Modanisa orders use the same confirm, url_aktar, then background-thread sequence
 				// as Flo.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("url_aktar", new System.Collections.Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("url_aktar", new System.Collections.Hashtable());
 				new System.Threading.Thread((System.Threading.ThreadStart)(() => { modanisa.UpdateOrders(); } ))	{
 				CurrentCulture = System.Globalization.CultureInfo.InvariantCulture,
 				CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture
@@ -539,12 +539,12 @@ namespace ixvivia
 
 		private void btn_gg_widget_callback_Click(object a, RoutedEventArgs e)
 		{
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("gittigidiyor_widget_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("gittigidiyor_widget_callback", new Hashtable());
 		}
 
 		private void btn_gg_n11widget_callback_Click(object a, RoutedEventArgs e)
 		{
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("gittigidiyor_n11widget_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("gittigidiyor_n11widget_callback", new Hashtable());
 		}
 
 		private void btn_gg_widget_login_Click(object a, RoutedEventArgs e)
@@ -581,7 +581,7 @@ namespace ixvivia
 		{
 			// The ozon_callback remote call comes before get_ozonsClientId. Here it is
 			// sent the same way as the other callbacks.
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ozon_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("ozon_callback", new Hashtable());
 			ozon.get_ozonsClientId();
 		}
 
@@ -593,7 +593,7 @@ namespace ixvivia
 		private void btn_bamilo_token_Click(object a, RoutedEventArgs e)
 		{
 			// The bamilo_callback remote call comes before the access token request.
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("bamilo_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("bamilo_callback", new Hashtable());
 			bamilo.get_access_token();
 		}
 
@@ -654,8 +654,8 @@ namespace ixvivia
 		{
 			// One click sends both the hepsiburada_callback and tyebat_callback messages, in this
 			// order.
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("hepsiburada_callback", new Hashtable());
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("tyebat_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("hepsiburada_callback", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("tyebat_callback", new Hashtable());
 		}
 
 		private void btn_gg_test_Click(object a, RoutedEventArgs e)
@@ -684,7 +684,7 @@ namespace ixvivia
 			if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Ürün bilgilerini aktarmak istediğine emin misin?", "", System.Windows.MessageBoxButton.YesNo))
 			{
 				// lazimolsada gets a new instance for each run, created inside the worker thread.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("url_aktar", new System.Collections.Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("url_aktar", new System.Collections.Hashtable());
 				System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(() => new lazimolsada().UpdateProducts()));
 				thread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 				thread.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;

@@ -21,7 +21,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-    internal partial class SiparisRaporlari : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class SiparisRaporlari : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// This builds and runs the paged order report query. Filters come from obj, selected
@@ -256,7 +256,7 @@ namespace ixvivia
                 // The parts are concatenated in a fixed order: columns, the day column, the table
                 // and optional hint, then the WHERE/ORDER/OFFSET text. All user-supplied values in
                 // that text go through parametreler.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
+                return DatabaseCore.DatabaseBase.SelectTable(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
             }
             catch (Exception hata)
             {
@@ -272,7 +272,7 @@ namespace ixvivia
         /// </summary>
         static DataTable siparis_zamanlariGetir()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"select distinct isnull(convert(varchar(10), siparis_tra.siparis_tarihi, 120), '') siparis_tarihi, isnull(convert(varchar(10), siparis_tra.siparis_zamani, 120), '') siparis_zamani from siparis_tra", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable(@"select distinct isnull(convert(varchar(10), siparis_tra.siparis_tarihi, 120), '') siparis_tarihi, isnull(convert(varchar(10), siparis_tra.siparis_zamani, 120), '') siparis_zamani from siparis_tra", new Hashtable());
         }
     }
 }

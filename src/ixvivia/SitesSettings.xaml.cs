@@ -90,7 +90,7 @@ namespace ixvivia
         private void cargoTypeFill()
         {
             string Q = "select * from tblKargoTipleri";
-            this.cargo_type.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
+            this.cargo_type.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
         }
 
 
@@ -102,14 +102,14 @@ namespace ixvivia
         private void bankSettingsFill()
         {
             string Q = "select * from tblCariHesaplar where subeKodu=1 ";
-            this.bank_settings.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
+            this.bank_settings.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
 
         }
 
         private void paymentTypeFill()
         {
             string Q = "select * from tblPaymentType order by id asc";
-            this.payment_type.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
+            this.payment_type.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(Q, new Hashtable()).DefaultView;
 
         }
 

@@ -35,7 +35,7 @@ namespace ixvivia
             // Spaces in the search text become '%', so "red shoe" is searched as "red%shoe".
             ht["name"] = "?name=" + Uri.EscapeDataString(this.search_text.Text.Replace(' ', '%')) + "&linked=false";
 
-            System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, ht);
+            System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, ht);
             this.dataGrid1.ItemsSource = dt.DefaultView;
         }
 

@@ -208,7 +208,7 @@ namespace ixvivia
                     trendyolgo.productUpdate(new Hashtable { ["product_name"] = selected["Product Name"].ToString() }, product_id);
                     Hashtable parameters = new Hashtable();
                     parameters["product_id"] = product_id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("trendyolgo_product_update", parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql("trendyolgo_product_update", parameters);
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
         }
@@ -295,7 +295,7 @@ namespace ixvivia
                     foreach (DataRowView rowView in dataGrid1.SelectedItems)
                         ids = ids + "or" + genel.longConvert(rowView["Product ID"].ToString()).ToString() + "or,";
                     ids = ids.TrimEnd(',');
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("or" + ids + "where product_id", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("or" + ids + "where product_id", new Hashtable());
                 }
             }
             catch (Exception)

@@ -40,7 +40,7 @@ namespace ixvivia
                 {
                     // The typed text is passed as a parameter unchanged, so an empty or
                     // non-numeric entry reaches the database as typed.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE Ürünler set NevadeDesi = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", desi.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE Ürünler set NevadeDesi = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", desi.Text } });
                 }
                 catch (Exception ae)
                 {

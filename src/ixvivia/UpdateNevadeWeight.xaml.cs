@@ -40,7 +40,7 @@ namespace ixvivia
                 {
                     // The raw text is bound as the parameter; any format check is left to the
                     // database.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE Ürünler set NevadeWeight = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", weight.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE Ürünler set NevadeWeight = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", weight.Text } });
                 }
                 catch (Exception ae)
                 {

@@ -39,7 +39,7 @@ namespace ixvivia
                 {
                     // The text is sent as a parameter without checks, so an empty box is also
                     // stored for every product.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE Ürünler set NeedionMaxDeliveryDay = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", needion_MaxDeliveryDay.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE Ürünler set NeedionMaxDeliveryDay = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", needion_MaxDeliveryDay.Text } });
                 }
                 catch (Exception ae)
                 {

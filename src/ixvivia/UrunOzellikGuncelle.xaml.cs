@@ -25,7 +25,7 @@ namespace ixvivia
 				parameters.Add("@id", id);
 				// The result is kept in a field rather than a local, so it stays available after
 				// this method returns.
-				n11proProductTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				n11proProductTable = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 				if(n11proProductTable.Rows.Count > 0)
 				{
 					// The box is checked only when the stored text is exactly "1". Any other
@@ -76,7 +76,7 @@ namespace ixvivia
 				// Row 0 is read without a row count check. If the settings table is empty this
 				// throws, and the catch below logs it and rethrows.
 				DataTable dt_select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fColSetting(1);
-				DataTable dt_freight = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
+				DataTable dt_freight = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
 
 				aliexpress_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837);
 				aliexpress_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477105704);
@@ -89,7 +89,7 @@ namespace ixvivia
 					aliexpress_freight_type.SelectedValue = dt_select.Rows[0]["aliexpress_freight_type"].ToString();
 				}
 
-				DataTable dataTable1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
+				DataTable dataTable1 = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
 				aliexpress_service_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106308922);
 				aliexpress_service_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003985999);
 				aliexpress_service_type.ItemsSource = dataTable1.DefaultView;
@@ -101,7 +101,7 @@ namespace ixvivia
 
                 aliexpress_shipping_lead_time.Text = dt_select.Rows[0]["aliexpress_shipping_lead_time"].ToString();
 				// Rows whose isDeleted is NULL count as not deleted, the same as 0.
-				DataTable kayittxt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
+				DataTable kayittxt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
 				if (kayittxt.Rows.Count > 0)
 				{
 					// An empty saved value leaves the default from the settings row in place.
@@ -142,7 +142,7 @@ namespace ixvivia
 			{
                 // These rows are both the items and the selectable values of the freight combo
                 // box.
-                DataTable dt_select = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
+                DataTable dt_select = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
 				etsy_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997365956);
 				etsy_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612063839);
 				etsy_freight_type.ItemsSource = dt_select.DefaultView;
@@ -194,7 +194,7 @@ namespace ixvivia
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 581870811);
 				Hashtable parameters = new Hashtable();
 				parameters.Add("@id", id);
-				DataTable dt_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+				DataTable dt_values = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 				// With no saved row, the defaults from the settings table stay selected.
 				if(dt_values.Rows.Count > 0)
 				{
@@ -245,7 +245,7 @@ namespace ixvivia
 			try
 			{
 				// Only default rows marked as selected and not deleted become freight choices.
-				DataTable dt_select = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
+				DataTable dt_select = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
 				wish_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102175971);
 				wish_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25174606);
 				wish_freight_type.ItemsSource = dt_select.DefaultView;
@@ -260,7 +260,7 @@ namespace ixvivia
 					string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800468545);
 					Hashtable parameters = new Hashtable();
 					parameters.Add("@id", this.id);
-					DataTable dt_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+					DataTable dt_values = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 					// Unlike the other marketplaces, these assignments are unconditional. An empty
 					// saved column clears the default shown in its control.
 					if (dt_values.Rows.Count > 0)

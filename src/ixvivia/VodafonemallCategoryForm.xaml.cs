@@ -32,7 +32,7 @@ namespace ixvivia
             // Spaces become wildcards, so "a b" is sent as "%a%b%" and matches words in that order
             // with anything between.
             ht["search_text"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            var dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, ht);
+            var dt = DatabaseCore.DatabaseBase.SelectTable(url, ht);
 
             dataGrid1.ItemsSource = dt.DefaultView;
         }

@@ -31,7 +31,7 @@ namespace ixvivia
                          "where  parent=@product_id  and PD.lang=1";
             Hashtable ht = new Hashtable();
             ht.Add("@product_id", product_id);
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
             if (dt.Rows.Count > 0)
             {
                 productName.Content = " " + dt.Rows[0]["name"]+" / Model: "+dt.Rows[0]["model"];
@@ -90,7 +90,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             ht.Add("@sino", serino.Text);
             ht.Add("@product_id", product_id);
-            DataTable dbResult = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable dbResult = DatabaseCore.DatabaseBase.SelectTable(query, ht);
 
             if (dbResult.Rows.Count > 0)
             {
@@ -99,7 +99,7 @@ namespace ixvivia
                     MessageBox.Show("SeriNo daha önce kaydedilmiş.");
                     return;
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRow(new Hashtable()
                 {
                     ["order_id"] = order_id,
                     ["customer_id"] = customer_id_out,
@@ -139,7 +139,7 @@ namespace ixvivia
                                 "where product_id=@product_id  and order_id=@order_id";
             ht_oPmr["product_id"] = product_id;
             ht_oPmr["order_id"] = order_id;
-            serino_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query_oPmr, ht_oPmr).DefaultView;
+            serino_list.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query_oPmr, ht_oPmr).DefaultView;
         }
 
         private void serino_list_delete_Click(object sender, RoutedEventArgs e)
@@ -155,7 +155,7 @@ namespace ixvivia
                         // Releasing keeps the row and resets its order, customer, date and status,
                         // so the serial can be assigned again.
                         string query = "update product set order_id=0,customer_id=0,datestamp=null,status=0 where id=@id";
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, new Hashtable()
+                        DatabaseCore.DatabaseBase.ExecuteSql(query, new Hashtable()
                         {
                             ["id"] = genel.longConvert(row["id"].ToString())
                         });

@@ -58,7 +58,7 @@ namespace ixvivia
         /// </summary>
         private static DataTable getProductVariants(string product_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT product_option_value_id AS id, product_option_value.* FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT product_option_value_id AS id, product_option_value.* FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
         }
     }
 }

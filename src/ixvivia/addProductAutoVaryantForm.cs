@@ -183,7 +183,7 @@ namespace ixvivia
                 condition += (condition == "" ? " WHERE " : " AND ") + entry.Key + " = @" + entry.Key;
                 parametre[entry.Key] = entry.Value;
             }
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM " + table + condition, parametre);
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM " + table + condition, parametre);
         }
 
         private void button_save_Click(object sender, RoutedEventArgs e)

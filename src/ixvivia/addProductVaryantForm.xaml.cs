@@ -109,7 +109,7 @@ namespace ixvivia
         /// </summary>
         internal static long addProductOptionValue(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "product_option_value");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "product_option_value");
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace ixvivia
         /// </summary>
         internal static long addEmptyOptionValue(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "product_option");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "product_option");
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace ixvivia
         /// </summary>
         internal static long addProductOptionValueDetail(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "product_option_value_spec");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "product_option_value_spec");
         }
 
         private void button_save_Click(object sender, RoutedEventArgs e)
@@ -155,7 +155,7 @@ namespace ixvivia
 
                         // When the product has no row for this option yet, one is added before the
                         // detail row.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-440452552 >> 1 ^ -1939495096), ht).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-440452552 >> 1 ^ -1939495096), ht).Rows.Count == 0)
                         {
                             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-705597321 ^ 212503637 ^ -194345073)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1297571409 ^ 1632009397 ^ 334792653);
                             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343150250 - 595539930 ^ -1939629215)] = 0;

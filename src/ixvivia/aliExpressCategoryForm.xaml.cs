@@ -126,7 +126,7 @@ namespace ixvivia
 			Hashtable data = new Hashtable();
 
 			data["search"] = "%" + search_text.Text.Replace(' ','%') + "%";
-			DataTable categories = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(path, data);
+			DataTable categories = DatabaseCore.DatabaseBase.SelectTable(path, data);
 
 			dataGrid1.ItemsSource = categories.DefaultView;
 
@@ -150,7 +150,7 @@ namespace ixvivia
 	    /// </summary>
 	    static DataTable getCategory(string precategory)
 	    {
-	        return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliexpress_getCategory", new Hashtable() { ["precategory"] = precategory });
+	        return DatabaseCore.DatabaseBase.SelectTable("aliexpress_getCategory", new Hashtable() { ["precategory"] = precategory });
 	    }
 	}
 }

@@ -50,7 +50,7 @@ namespace ixvivia
                         Hashtable p = new Hashtable();
                         p["@last_id"] = ali_express_id_table.Text;
                         p["@a"] = ali_express_id_table.Text;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'" + pro.ToString() + "')", p);
+                        DatabaseCore.DatabaseBase.ExecuteSql("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'" + pro.ToString() + "')", p);
 
                         // Attribute values are written only after the category row for the same
                         // product has been inserted.
@@ -251,7 +251,7 @@ namespace ixvivia
         /// </summary>
         static DataTable category_info(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliexpress_category_info", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("aliexpress_category_info", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace ixvivia
         /// </summary>
         static DataTable etsy_property_values_getir(long attribute_id, long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliexpress_property_values_getir", new Hashtable() { ["attribute_id"] = attribute_id, ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("aliexpress_property_values_getir", new Hashtable() { ["attribute_id"] = attribute_id, ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getilanbilgi(int parent_id, string attribute_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliexpress_getilanbilgi", new Hashtable() { ["parent_id"] = parent_id, ["attribute_id"] = attribute_id });
+            return DatabaseCore.DatabaseBase.SelectTable("aliexpress_getilanbilgi", new Hashtable() { ["parent_id"] = parent_id, ["attribute_id"] = attribute_id });
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace ixvivia
         /// </summary>
         static void item_attr_delete(string parent_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("aliexpress_item_attr_delete", new Hashtable() { ["@parent_id"] = parent_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("aliexpress_item_attr_delete", new Hashtable() { ["@parent_id"] = parent_id });
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace ixvivia
         /// </summary>
         static void item_attr_insert(Hashtable values)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("aliexpress_item_attr_insert", values);
+            DatabaseCore.DatabaseBase.ExecuteSql("aliexpress_item_attr_insert", values);
         }
     }
 }

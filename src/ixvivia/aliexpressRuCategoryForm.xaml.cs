@@ -33,7 +33,7 @@ namespace ixvivia
             // Spaces in the search text are encoded as %20 before the text is placed
             // in the JSON payload.
             hashtable["payload"] = "{\"page\":\"\",\"pageSize\":12,\"trafficChannel\":\"category\",\"productIds\":null,\"storeIds\":null,\"from\":\"category\",\"searchParam\":{\"pvOrigin\":\"category\",\"pvFeature\":{\"searchOrigin\":\"category\"},\"catId\":\"201268098\",\"q\":\"" + search_text.Text.Replace(" ", "%20") + "\",\"trafficChannel\":\"category\",\"tagTemplateFrom\":\"CATEGORY\",\"categoryFrom\":\"category\",\"originalQ\":\"ad%20defteri\",\"sortType\":\"default\",\"minPrice\":0,\"maxPrice\":0,\"clickReferer\":\"SEARCH_SUGGEST_CATEGORY\"}}";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, hashtable);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, hashtable);
 
 
             // Replaces any previous results on every search.

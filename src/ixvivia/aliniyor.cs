@@ -30,7 +30,7 @@ namespace ixvivia
         {
             // Reads through the data layer with an empty parameter table instead of the call
             // layer, so there is no "data" unpacking.
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliniyor_getProducts", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("aliniyor_getProducts", new Hashtable());
         }
 
         public static void editarrivialStock()

@@ -38,7 +38,7 @@ namespace ixvivia
             // Spaces become '%' so each word is sent as a separate fragment, e.g. "kadın ayakkabı"
             // becomes "kadın%ayakkabı".
             lFields["json"] = "[{'Id':'" + search_text.Text.Replace(' ', '%') + "'}]";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, lFields);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, lFields);
             this.dataGrid1.ItemsSource = dt.DefaultView;
 
         }

@@ -32,7 +32,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             ht["@pl"] = "%"+categorySearchBar.Text.Replace(' ','%')+"%";
 
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
             amazonDataGrid1.ItemsSource = table.DefaultView;
         }
 

@@ -38,7 +38,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             // Spaces turn into wildcards, so "red shoe" also matches "red running shoe".
             ht["name"] = "%" + categorySearchBar.Text.Replace(' ','%') + "%";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlkod, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sqlkod, ht);
             amazonDataGrid1.ItemsSource = dt.DefaultView;
         }
         private void search_click(object sender, RoutedEventArgs e)

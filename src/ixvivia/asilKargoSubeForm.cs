@@ -47,7 +47,7 @@ namespace ixvivia
             string query = "SELECT `order_id`,`deliveryname` as `cargo_company` FROM `order` WHERE `order_id` IN (" + in_ + ")";
             Hashtable ht = new Hashtable();
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
             // One insert is made per row the query returns. Ids with no matching order row are
             // silently skipped.
             foreach (DataRow veri in dt.Rows)

@@ -19,42 +19,42 @@ namespace ixvivia
 
         public static DataTable getAttributeList()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT attribute.attribute_id, attribute.attribute_group_id, attribute.suffix, attribute.sort_order, attribute_group.suffix AS group_name FROM attribute LEFT JOIN attribute_group ON attribute_group.attribute_group_id = attribute.attribute_group_id ORDER BY attribute.sort_order", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT attribute.attribute_id, attribute.attribute_group_id, attribute.suffix, attribute.sort_order, attribute_group.suffix AS group_name FROM attribute LEFT JOIN attribute_group ON attribute_group.attribute_group_id = attribute.attribute_group_id ORDER BY attribute.sort_order", new Hashtable());
         }
 
         public static DataTable getAttributeGroupList()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT attribute_group_id, suffix, sort_order FROM attribute_group ORDER BY sort_order", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT attribute_group_id, suffix, sort_order FROM attribute_group ORDER BY sort_order", new Hashtable());
         }
 
         public static long addAttribute(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "attribute");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "attribute");
         }
 
         public static long updateAttribute(Hashtable values, long attribute_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "attribute_id", attribute_id, "attribute");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "attribute_id", attribute_id, "attribute");
         }
 
         public static void deleteAttribute(long attribute_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM attribute WHERE attribute_id = @attribute_id", new Hashtable() { ["attribute_id"] = attribute_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM attribute WHERE attribute_id = @attribute_id", new Hashtable() { ["attribute_id"] = attribute_id });
         }
 
         public static long addAttributeGroup(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "attribute_group");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "attribute_group");
         }
 
         public static long updateAttributeGroup(Hashtable values, long attribute_group_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "attribute_group_id", attribute_group_id, "attribute_group");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "attribute_group_id", attribute_group_id, "attribute_group");
         }
 
         public static void deleteAttributeGroup(long attribute_group_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM attribute_group WHERE attribute_group_id = @attribute_group_id", new Hashtable() { ["attribute_group_id"] = attribute_group_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM attribute_group WHERE attribute_group_id = @attribute_group_id", new Hashtable() { ["attribute_group_id"] = attribute_group_id });
         }
 
         /// <summary>
@@ -67,22 +67,22 @@ namespace ixvivia
 
         public static DataTable getAttributeValues(long attribute_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, attribute_id, label, sort_order FROM attribute_value WHERE attribute_id = @attribute_id ORDER BY sort_order", new Hashtable() { ["attribute_id"] = attribute_id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, attribute_id, label, sort_order FROM attribute_value WHERE attribute_id = @attribute_id ORDER BY sort_order", new Hashtable() { ["attribute_id"] = attribute_id });
         }
 
         public static long attributevaluecreate(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "attribute_value");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "attribute_value");
         }
 
         public static long attributevalueupdate(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "attribute_value", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "attribute_value", id);
         }
 
         public static void attributevaluedelete(long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM attribute_value WHERE id = @id", new Hashtable() { ["id"] = id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM attribute_value WHERE id = @id", new Hashtable() { ["id"] = id });
         }
     }
 }

@@ -66,7 +66,7 @@ namespace ixvivia
                 htable.Add("attribute_id", attribute_id);
                 htable.Add("sablonID", lamoda_categorys.SelectedValue.ToString());
                 sql = "SELECT ixvivia_su_lamoda_attribute.id,ixvivia_su_lamoda_attribute.name,ixvivia_su_lamoda_attribute.categoryID,ixvivia_su_lamoda_attribute.sablonID,ixvivia_su_lamoda_attribute.varsayilan,suAttr.id as suAttributeID FROM ixvivia_su_lamoda_attribute LEFT JOIN ixvivia_su_attributes AS suAttr ON (ixvivia_su_lamoda_attribute.name=suAttr.name) WHERE suAttr.id=@attribute_id and ixvivia_su_lamoda_attribute.sablonID=@sablonID";
-                categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable);
+                categorys = DatabaseCore.DatabaseBase.SelectTable(sql, htable);
                 if (categorys.Rows.Count > 0)
                 {
                     // Changing SelectedValue here can raise lamoda_categorys_SelectionChanged,
@@ -88,7 +88,7 @@ namespace ixvivia
                     htable = new Hashtable();
                     htable.Add("attribute_id", categorys.Rows[0]["id"].ToString());
                     htable.Add("sablonID", lamoda_categorys.SelectedValue.ToString());
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, htable).DefaultView;
                 }
             }
             catch (Exception ee)
@@ -106,7 +106,7 @@ namespace ixvivia
                 String sql = "select * from ixvivia_su_lamoda_attribute_option_value WHERE optionID=@optionID";
                 Hashtable htable = new Hashtable();
                 htable.Add("optionID", lamoda_option.SelectedValue.ToString());
-                DataTable data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable);
+                DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, htable);
                 lamoda_categorys_list.Clear();
                 foreach (DataRow attribute in data.Rows)
                 {
@@ -143,8 +143,8 @@ namespace ixvivia
             htable["optionID"] = categoryID();
             htable["attribute_id"] = attribute_id;
             htable["sablonID"] = lamoda_categorys.SelectedValue.ToString();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM ixvivia_su_attribute_lamoda_option WHERE attribute_id = @attribute_id AND sablonID = @sablonID", htable);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM ixvivia_su_attribute_match WHERE marketplace_id = @marketplace_id AND marketplace = @marketplace AND marketplaceName = @marketplaceName", htable);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM ixvivia_su_attribute_lamoda_option WHERE attribute_id = @attribute_id AND sablonID = @sablonID", htable);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM ixvivia_su_attribute_match WHERE marketplace_id = @marketplace_id AND marketplace = @marketplace AND marketplaceName = @marketplaceName", htable);
             // One insert runs per grid row, so the grid's row count sets the saved match count.
             // Rows with no chosen value are still written, using their current name.
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
@@ -158,7 +158,7 @@ namespace ixvivia
                 htable2["name"] = item["name"].ToString();
                 htable2["optionID"] = categoryID();
                 htable2["marketplaceName"] = item["marketplaceName"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql_insert, htable2);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql_insert, htable2);
             }
 
         }
@@ -170,7 +170,7 @@ namespace ixvivia
             string sql = "SELECT * FROM ixvivia_su_lamoda_attribute INNER JOIN ixvivia_su_attributes ON (ixvivia_su_lamoda_attribute.name=ixvivia_su_attributes.name) WHERE ixvivia_su_attributes.id=@attribute_id";
             lamoda_categorys.DisplayMemberPath = "name";
             lamoda_categorys.SelectedValuePath = "sablonID";
-            lamoda_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable).DefaultView;
+            lamoda_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, htable).DefaultView;
         }
 
         private void lamoda_acc1_Click(object sender, RoutedEventArgs e)
@@ -191,9 +191,9 @@ namespace ixvivia
             htable_lamoda.Add("sablonID", categoryID());
             // The lookup before the insert keeps a single row per attrID, name and sablonID. The
             // sablonID comes from categoryID, not from the selected template.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID and name=@name and sablonID=@sablonID", htable_lamoda).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID and name=@name and sablonID=@sablonID", htable_lamoda).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO ixvivia_su_lamoda_attribute_option (attrID,name,sablonID) values (@attrID,@name,@sablonID)", htable_lamoda);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO ixvivia_su_lamoda_attribute_option (attrID,name,sablonID) values (@attrID,@name,@sablonID)", htable_lamoda);
             }
             // The template list is reloaded so the new entry appears.
             refresh();
@@ -250,15 +250,15 @@ namespace ixvivia
             String sql = "SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID";
             Hashtable htable = new Hashtable();
             htable.Add("attrID", attribute_id);
-            foreach (DataRow item in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable).Rows)
+            foreach (DataRow item in DatabaseCore.DatabaseBase.SelectTable(sql, htable).Rows)
             {
                 Hashtable htable2 = new Hashtable();
                 htable2.Add("attrID", attribute_id);
                 htable2.Add("name", item["name"].ToString());
                 htable2.Add("sablonID", categoryID());
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID and name=@name and sablonID=@sablonID", htable2).Rows.Count == 0)
+                if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID and name=@name and sablonID=@sablonID", htable2).Rows.Count == 0)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO ixvivia_su_lamoda_attribute_option (attrID,name,sablonID) values (@attrID,@name,@sablonID)", htable2);
+                    DatabaseCore.DatabaseBase.SelectTable("INSERT INTO ixvivia_su_lamoda_attribute_option (attrID,name,sablonID) values (@attrID,@name,@sablonID)", htable2);
                 }
             }
             refresh();
@@ -267,12 +267,12 @@ namespace ixvivia
         private void button2_Click(object sender, RoutedEventArgs e)
         {
             // Runs over every attribute in the table, not only the one this window was opened for.
-            foreach (DataRow attribute in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute", new Hashtable()).Rows)
+            foreach (DataRow attribute in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM ixvivia_su_lamoda_attribute", new Hashtable()).Rows)
             {
                 String sql = "SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE attrID=@attrID";
                 Hashtable htable = new Hashtable();
                 htable.Add("attrID", attribute["id"].ToString());
-                foreach (DataRow item in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htable).Rows)
+                foreach (DataRow item in DatabaseCore.DatabaseBase.SelectTable(sql, htable).Rows)
                 {
                     String sql_select = "SELECT * FROM ixvivia_su_lamoda_attribute_option WHERE name=@name and sablonID=@sablonID";
                     Hashtable htable2 = new Hashtable();
@@ -280,14 +280,14 @@ namespace ixvivia
                     htable2.Add("sablonID", attribute["sablonID"].ToString());
                     // An option already stored under the same name and sablonID is reassigned to
                     // this attribute. Otherwise a new row is inserted.
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_select, htable2).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable(sql_select, htable2).Rows.Count > 0)
                     {
                         String sql_update = "UPDATE ixvivia_su_lamoda_attribute_option SET attrID=@attrID WHERE name=@name and sablonID=@sablonID";
                         Hashtable htable_lamoda_update = new Hashtable();
                         htable_lamoda_update.Add("name", item["name"].ToString());
                         htable_lamoda_update.Add("attrID", attribute["id"].ToString());
                         htable_lamoda_update.Add("sablonID", attribute["sablonID"].ToString());
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_update, htable_lamoda_update);
+                        DatabaseCore.DatabaseBase.SelectTable(sql_update, htable_lamoda_update);
                     }
                     else
                     {
@@ -296,7 +296,7 @@ namespace ixvivia
                         htable_lamoda_save.Add("name", item["name"].ToString());
                         htable_lamoda_save.Add("attrID", attribute["id"].ToString());
                         htable_lamoda_save.Add("sablonID", attribute["sablonID"].ToString());
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_insert_lamoda_insert, htable_lamoda_save);
+                        DatabaseCore.DatabaseBase.SelectTable(sql_insert_lamoda_insert, htable_lamoda_save);
                     }
                 }
             }

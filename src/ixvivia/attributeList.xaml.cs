@@ -99,7 +99,7 @@ namespace ixvivia
                 attributeParam["attribute_id"] = genel.longConvert((((System.Data.DataRowView)(i))["attribute_id"]).ToString());
 
 
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(q, attributeParam).Rows.Count > 0)
+                if (DatabaseCore.DatabaseBase.SelectTable(q, attributeParam).Rows.Count > 0)
                 {
 
                     MessageBox.Show("Seçili olan özelliğley eşleştirilmiş ürünler bulunmaktadır. ");

@@ -56,7 +56,7 @@ namespace ixvivia
                 h["id"] = genel.longConvert(d["id"].ToString());
                 // A value still referenced by skuvalue rows is skipped with a message; the other
                 // selected rows are still deleted.
-                var stokvarmi = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT `value_id` FROM `skuvalue` WHERE `value_id`=@id", h);
+                var stokvarmi = DatabaseCore.DatabaseBase.SelectTable("SELECT `value_id` FROM `skuvalue` WHERE `value_id`=@id", h);
                 if (stokvarmi.Rows.Count > 0) {
                     MessageBox.Show("Bu Özelliğin Stokları Var Silemezsiniz!");
                     continue;

@@ -813,7 +813,7 @@ namespace ixvivia
             hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = id;
             hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383140100)] = picture_url;
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625481954)] = id;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(text, parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql(text, parameters);
             // hashtable always holds picture_url under its key, so the picture insert runs even
             // when the value is an empty string.
             if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871737045)] != null)

@@ -121,7 +121,7 @@ namespace ixvivia
             Hashtable parameters = new Hashtable();
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
             parameters["@fa_name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
             dataGrid1.ItemsSource = table.DefaultView;
         }
 
@@ -158,7 +158,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getCategories(string path)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("bamilo_getCategories", new Hashtable() { ["path"] = path });
+            return DatabaseCore.DatabaseBase.SelectTable("bamilo_getCategories", new Hashtable() { ["path"] = path });
         }
     }
 }

@@ -650,7 +650,7 @@ namespace ixvivia
 
                     Hashtable param = new Hashtable();
                     param["product_id"] = dataRowget["product_id"].ToString();
-                    DataTable variants = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT beymen_stock_code FROM products_variant WHERE product_id=@product_id", param);
+                    DataTable variants = DatabaseCore.DatabaseBase.SelectTable("SELECT beymen_stock_code FROM products_variant WHERE product_id=@product_id", param);
                     if (variants.Rows.Count > 0)
                     {
                         foreach (DataRow variant in variants.Rows)

@@ -27,7 +27,7 @@ namespace ixvivia
             // Spaces become wildcards, so "kadin ayakkabi" turns into "%%kadin%ayakkabi%%" and
             // matches both words in order.
             parameters["anahtar"] = $"%%{search_text.Text.Replace(' ', '%')}%%";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Catelog, parameters);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(Catelog, parameters);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

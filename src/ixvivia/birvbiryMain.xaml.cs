@@ -307,7 +307,7 @@ namespace ixvivia
             // The read procedure runs with argument 1 before the transfer starts with mode 1; the
             // "Eşitle" button calls the same transfer with mode 0 and does not run the read
             // procedure.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("exec [sp_birVbirBirBirRead] 1", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("exec [sp_birVbirBirBirRead] 1", new Hashtable());
             birvbiry.birVbirBirBirAktar(1);
         }
 
@@ -333,7 +333,7 @@ namespace ixvivia
                 // Activation also resets TaskID to 0 and clears the deactivation reason and
                 // description fields, so an earlier rejection reason does not remain on a
                 // reactivated product.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update ProductsTable set status='active',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
+                DatabaseCore.DatabaseBase.ExecuteSql("update ProductsTable set status='active',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
                 MessageBox.Show("Ürünler bir v bir  aktif edildi.");
             }
             catch (Exception hatalar)
@@ -360,7 +360,7 @@ namespace ixvivia
 
                 // Deactivation clears the same fields and resets TaskID to 0, just as activation
                 // does.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update ProductsTable set status='inactive',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
+                DatabaseCore.DatabaseBase.ExecuteSql("update ProductsTable set status='inactive',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
                 MessageBox.Show("Ürünler bir v bir %100 pasif edildi.");
             }
             catch (Exception hatalar)
@@ -385,7 +385,7 @@ namespace ixvivia
                 _ids = _ids.TrimEnd(',');
                 // Only TaskID is reset to 0 for the selected products; the status is left
                 // unchanged.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update ProductsTable set TaskID=0 where id in(" + _ids + ") ", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("update ProductsTable set TaskID=0 where id in(" + _ids + ") ", new Hashtable());
             }
         }
 

@@ -37,7 +37,7 @@ namespace ixvivia
             // Spaces become wildcards, so "a b" matches "%a%b%": words in order, with anything
             // between them.
             param["@q"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlQueryString, param);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sqlQueryString, param);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
         private void DataGrid2_MouseDoubleClick(object sender, MouseButtonEventArgs e)

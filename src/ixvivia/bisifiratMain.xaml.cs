@@ -520,7 +520,7 @@ namespace ixvivia
                     list = list + "'" + genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()) + "',";
                 }
                 list = list.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("" + list + "", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("" + list + "", new Hashtable());
             }
         }
 
@@ -553,7 +553,7 @@ namespace ixvivia
                 Hashtable insert = new Hashtable();
                 insert["ID"] = genel.longConvert(row["ID"].ToString());
                 // The query has a PRODUCT_MAIN_ID parameter, but insert carries only ID.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM PRODUCT WHERE IS_SELL='1' AND PRODUCT_MAIN_ID=@PRODUCT_MAIN_ID", insert).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM PRODUCT WHERE IS_SELL='1' AND PRODUCT_MAIN_ID=@PRODUCT_MAIN_ID", insert).Rows.Count > 1)
                 {
                     data["IS_SELL"] = 0;
                     bisifirat.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
@@ -562,7 +562,7 @@ namespace ixvivia
                         Hashtable hasht2 = new Hashtable();
                         hasht2["ID"] = row["ID"].ToString();
                         // Stock is zeroed through the row's ID, matched against PRODUCT_MAIN.ID.
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
+                        DatabaseCore.DatabaseBase.ExecuteSql("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
                     }
                 }
                 else
@@ -572,7 +572,7 @@ namespace ixvivia
 
                     Hashtable hasht2 = new Hashtable();
                     hasht2["ID"] = row["ID"].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
                 }
             }
         }
@@ -591,7 +591,7 @@ namespace ixvivia
 
                 Hashtable hasht2 = new Hashtable();
                 hasht2["ID"] = row["ID"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("", hasht2);
+                DatabaseCore.DatabaseBase.ExecuteSql("", hasht2);
             }
             MessageBox.Show("işlemler sonlanmıştır.");
         }
@@ -644,7 +644,7 @@ namespace ixvivia
                 list = list.TrimEnd(',');
 
                 Hashtable data = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("" + list + "", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("" + list + "", data);
                 MessageBox.Show("işlemler sonlanmıştır.");
             }
             catch (Exception ex)
@@ -668,7 +668,7 @@ namespace ixvivia
                 if (genel.intConvert(row["PRODUCT_MAIN_ID"].ToString()) > 0)
                 {
                     // data is an empty table shared by the selects and the execute in this loop.
-                    foreach (DataRow r in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
+                    foreach (DataRow r in DatabaseCore.DatabaseBase.SelectTable("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
                     {
                         if (genel.intConvert(r["BISIFIRT_CATEGORY_ID"].ToString()) > 0)
                         {
@@ -689,7 +689,7 @@ namespace ixvivia
 
                         // This inner query runs again for every row of the outer result, so one
                         // main product can queue the same rows more than once.
-                        foreach (DataRow p in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
+                        foreach (DataRow p in DatabaseCore.DatabaseBase.SelectTable("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
                         {
                             if (genel.intConvert(p["BISIFIRT_CATEGORY_ID"].ToString()) > 0)
                             {
@@ -707,7 +707,7 @@ namespace ixvivia
                             }
                         }
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("" + genel.longConvert(row["ID"].ToString()) + "", data);
+                        DatabaseCore.DatabaseBase.ExecuteSql("" + genel.longConvert(row["ID"].ToString()) + "", data);
                     }
                 }
             }

@@ -73,7 +73,7 @@ namespace ixvivia
 
                 string sql = @"select option_id, category_id,name,value,bisifirat_value,bisifirat_value_id from bisifirat_product_option_value where category_id=@category_id and option_id=@option_id group by name";
 
-                bisifiratOptionTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameter);
+                bisifiratOptionTable = DatabaseCore.DatabaseBase.SelectTable(sql, parameter);
 
                 // Preselects the option stored in the first saved row. That raises the option
                 // SelectionChanged event, which loads the values and the grid.
@@ -118,8 +118,8 @@ namespace ixvivia
       
             // The delete runs before the insert so that repeated saves do not add a second header
             // row for the same category, option and name.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from bisifirat_product_option_value where category_id=@category_id and option_id=@option_id and name=@name", parameters);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into bisifirat_product_option_value(name,value,option_id,category_id) values(@name,@value,@option_id,@category_id)", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from bisifirat_product_option_value where category_id=@category_id and option_id=@option_id and name=@name", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert into bisifirat_product_option_value(name,value,option_id,category_id) values(@name,@value,@option_id,@category_id)", parameters);
 
             for(int veriSayisi=0;veriSayisi < dtg_option_value.Items.Count;veriSayisi++)
             {
@@ -137,7 +137,7 @@ namespace ixvivia
                 parameter["bisifirat_value"] = combo == null ? "" : combo.name;
                 parameter["bisifirat_value_id"] = combo == null ? "" : combo.id;
           
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameter);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, parameter);
            
             }
 
@@ -155,7 +155,7 @@ namespace ixvivia
 
             bisifirat_categorys.DisplayMemberPath = "name";
             bisifirat_categorys.SelectedValuePath = "category_id";
-            bisifirat_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, h).DefaultView;
+            bisifirat_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, h).DefaultView;
 
         }
         /// <summary>
@@ -187,7 +187,7 @@ namespace ixvivia
                                 h["option_id"] = 47;
                             }
 
-                            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, h);
+                            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, h);
 
 
 
@@ -222,7 +222,7 @@ namespace ixvivia
                     string sqlx = "select * from bisifirat_product_option_value where option_id=@option_id and category_id=@category_id";
 
 
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlx, hx).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlx, hx).DefaultView;
                 }
             }
             catch (Exception hata)
@@ -259,9 +259,9 @@ namespace ixvivia
             parameter1["option_value_id"] = bisifirat_option.SelectedValue;
             parameter1["option_name"] = bisifirat_option.Text;
 
-            if(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id from `bisifirat_product_option_value_item` where option_id=@option_id and parent_id1=@parent_id1 and option_value_id=@option_value_id and option_name=@option_name", parameter1).Rows.Count == 0)
+            if(DatabaseCore.DatabaseBase.SelectTable("select id from `bisifirat_product_option_value_item` where option_id=@option_id and parent_id1=@parent_id1 and option_value_id=@option_value_id and option_name=@option_name", parameter1).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("insert into `bisifirat_product_option_value_item` (option_id,parent_id1,option_value_id,option_name) values (@option_id,@parent_id1,@option_value_id,@option_name)", parameter1);
+                DatabaseCore.DatabaseBase.SelectTable("insert into `bisifirat_product_option_value_item` (option_id,parent_id1,option_value_id,option_name) values (@option_id,@parent_id1,@option_value_id,@option_name)", parameter1);
 
             }
             refresh();
@@ -342,7 +342,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getOptions(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("bisifirat_getOptions", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("bisifirat_getOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

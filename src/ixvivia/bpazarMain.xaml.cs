@@ -462,7 +462,7 @@ namespace ixvivia
                 values["@template_name"] = template["c3108052199"];
                 values["@template_header"] = template["template_header"];
                 values["@template_footer"] = template["template_footer"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
                 // The store product data is refreshed before the resend question, so both paths
                 // see the new template.
                 bpazar.refreshBpazarProducts();
@@ -470,7 +470,7 @@ namespace ixvivia
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler mağazaya tekrar gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
                     // sync=0 marks the rows as not yet sent.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
                 }
                 MessageBox.Show("Mail şablonu ürünlere uygulandı.");
             }
@@ -494,7 +494,7 @@ namespace ixvivia
                     ids = ids + "'" + item["c3108026244"].ToString().Replace("'", "''") + "',";
                 }
                 ids = ids.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
             }
         }
 

@@ -16,12 +16,12 @@ namespace ixvivia
 
         public static DataTable getBrands()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(brandColumns + " ORDER BY brands.id", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable(brandColumns + " ORDER BY brands.id", new Hashtable());
         }
 
         public static DataTable getBrand(string id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(brandColumns + " WHERE brands.id = @id", new Hashtable() { ["id"] = genel.longConvert(id) });
+            return DatabaseCore.DatabaseBase.SelectTable(brandColumns + " WHERE brands.id = @id", new Hashtable() { ["id"] = genel.longConvert(id) });
         }
 
         /// <summary>
@@ -40,12 +40,12 @@ namespace ixvivia
 
         public static long saveBrand(Hashtable brand)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(brandValues(brand), "brands");
+            return DatabaseCore.DatabaseBase.InsertRow(brandValues(brand), "brands");
         }
 
         public static long update(Hashtable brand, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(brandValues(brand), "brands", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(brandValues(brand), "brands", id);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace ixvivia
         /// </summary>
         public static long updateBrand(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable()
+            return DatabaseCore.DatabaseBase.UpdateRow(new Hashtable()
             {
                 ["brand_name"] = values["@brand_name"],
                 ["brand_status"] = values["@brand_status"]
@@ -62,7 +62,7 @@ namespace ixvivia
 
         public static void deleteBrand(long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM brands WHERE id = @id", new Hashtable() { ["id"] = id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM brands WHERE id = @id", new Hashtable() { ["id"] = id });
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace ixvivia
         /// </summary>
         public static void processBrands()
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("INSERT INTO brands (brand_name, brand_status) SELECT DISTINCT products.brand, @brand_status FROM products WHERE products.brand IS NOT NULL AND products.brand <> '' AND products.brand NOT IN (SELECT brand_name FROM brands)", new Hashtable() { ["brand_status"] = "1" });
+            DatabaseCore.DatabaseBase.ExecuteSql("INSERT INTO brands (brand_name, brand_status) SELECT DISTINCT products.brand, @brand_status FROM products WHERE products.brand IS NOT NULL AND products.brand <> '' AND products.brand NOT IN (SELECT brand_name FROM brands)", new Hashtable() { ["brand_status"] = "1" });
         }
     }
 }

@@ -226,7 +226,7 @@ namespace ixvivia
             {
                 Hashtable hashtable = new Hashtable();
                 hashtable["@search"] = "%" + search_text.Text + "%";
-                ds = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", hashtable);
+                ds = DatabaseCore.DatabaseBase.SelectTable("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", hashtable);
             }
             else
             {
@@ -262,7 +262,7 @@ namespace ixvivia
 
                 hashtable["@brand_id"] = genel.longConvert(item["Id"].ToString());
 
-                if (genel.longConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, hashtable).Rows[0]["count"].ToString()) > 0)
+                if (genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(sorgu, hashtable).Rows[0]["count"].ToString()) > 0)
                 {
                     MessageBox.Show("Silmeye Çalıştığınız Markaya Ait Ürünler Bulunmaktadır.");
                 }
@@ -612,7 +612,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from youtube_tutorials where youtube_tutorials.youtube_page ='Markalar' ORDER BY sira   asc", new Hashtable()).DefaultView;
+            youtube_list.ItemsSource = DatabaseCore.DatabaseBase.SelectTable("select * from youtube_tutorials where youtube_tutorials.youtube_page ='Markalar' ORDER BY sira   asc", new Hashtable()).DefaultView;
         }
 
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
@@ -633,7 +633,7 @@ namespace ixvivia
 
                 hashtable["@brand_name"] = item["BrandName"].ToString();
 
-                System.Data.DataTable ds = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, hashtable);
+                System.Data.DataTable ds = DatabaseCore.DatabaseBase.SelectTable(sorgu, hashtable);
 
 
                 item["Id"] = ds.Rows[0]["id"].ToString();

@@ -77,7 +77,7 @@ namespace ixvivia
 
                     // The lookup takes the first matching row only. When nothing matches, yvv
                     // stays empty and the length check below skips the save.
-                    dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from ixvivia_category where custom_id=@custom_id limit 1", mh);
+                    dt = DatabaseCore.DatabaseBase.SelectTable("select * from ixvivia_category where custom_id=@custom_id limit 1", mh);
                     string yvv = "";
                     if (dt.Rows.Count > 0)
                     {
@@ -509,7 +509,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")] = t_n11id.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("N11_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("N11_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 n11_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
@@ -524,7 +524,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t_ggid.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("GG_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("GG_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 gg_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
@@ -539,7 +539,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")] = hb_category.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("HB_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("HB_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 hb_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
@@ -554,7 +554,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = trendyol_category.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("TRENDYOL_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("TRENDYOL_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 trendyol_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
@@ -569,7 +569,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = eptt_category.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("EPTT_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("EPTT_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 eptt_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
@@ -590,7 +590,7 @@ namespace ixvivia
 
                 Hashtable values = new Hashtable();
                 values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = aliexpress_category.Text;
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ALIEXPRESS_CATEGORY_QUERY", values);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("ALIEXPRESS_CATEGORY_QUERY", values);
                 if (dt.Rows.Count > 0)
                 {
                     aliexpress_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
@@ -606,7 +606,7 @@ namespace ixvivia
 
             Hashtable values = new Hashtable();
             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")] = n11pro_category.Text;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("N11PRO_CATEGORY_QUERY", values);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("N11PRO_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
                 n11pro_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();

@@ -431,7 +431,7 @@ namespace ixvivia
             // into the SQL. When nothing is selected it is null.
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81323540)] = amazon_product_category_type.SelectedValue;
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, p);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 // Each row becomes an item holding a display text column and a value column. The
@@ -498,7 +498,7 @@ namespace ixvivia
             Hashtable p = new Hashtable();
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97314885)] = amazonEu_product_category_type.SelectedValue;
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, p);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 amazonEu_product_subCategory_type.Items.Add(new ComboBoxItemEx(rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949944858)].ToString(), rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655670686)].ToString()));

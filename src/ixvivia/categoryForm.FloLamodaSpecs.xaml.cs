@@ -249,7 +249,7 @@ namespace ixvivia
 
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63202033)] = shipment_cost.Text;
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871129209)] = id;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+            DatabaseCore.DatabaseBase.ExecuteSql(
                     query,
                     parameters
                 );

@@ -157,7 +157,7 @@ namespace ixvivia
                     {
                         string theSQlQuery =$@"select chibuId from hb_attributeValues where categoryId=@categoryId and attributeName=@attributeName and valueName=@valueName";
                         Hashtable hashtable = new Hashtable() { { Property.categoryID , specTable19.Rows[i][Property.attributevar].ToString()}, { Property.attributeName, _params[Property.attributeValue].ToString() } };
-                        DataTable hashtable_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(theSQlQuery, hashtable);
+                        DataTable hashtable_dt = DatabaseCore.DatabaseBase.SelectTable(theSQlQuery, hashtable);
                         if (hashtable_dt.Rows.Count > 0)
                         {
                             _params[Property.attributeValueId] = hashtable_dt.Rows[0]["chibuId"].ToString();

@@ -155,7 +155,7 @@ namespace ixvivia
                         Hashtable vt2 = new Hashtable();
                         vt2["@Name"] = specTable24.Rows[count]["Name"].ToString();
                         vt2["@param_value"] = ht["text_value"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(pmqd, vt2);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(pmqd, vt2);
                         if (dt.Rows.Count > 0)
                         {
                             ht["param_value"] = dt.Rows[0]["id"].ToString();
@@ -349,7 +349,7 @@ namespace ixvivia
                         // after the specs were opened, the lookup runs against a different
                         // category than the controls.
                         vt2["@category_id"] = aliexpressRu_category.Text;
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(pmqd, vt2);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(pmqd, vt2);
                         if (dt.Rows.Count > 0)
                         {
                             ht["param_value"] = dt.Rows[0]["id"].ToString();

@@ -59,7 +59,7 @@ namespace ixvivia
         /// </summary>
         private static DataTable GetCategory(string category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM categories WHERE category_id = @category_id", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM categories WHERE category_id = @category_id", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace ixvivia{
                         parametreler["@custom_category_id"] = specTable11.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["hepsiburada_category_id"].ToString();
                         parametreler["hepsiburada_kodu"] = specTable11.Rows[a]["hepsiburada_kodu"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                         // When no local category matches, the name key is never set, and the entry
                         // is stored without a marketplace category id.
                         if (dt.Rows.Count > 0)
@@ -85,7 +85,7 @@ namespace ixvivia{
                         Hashtable parametreler = new Hashtable();
                         parametreler["@custom_category_id"] = specTable10.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["n11_category_id"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                         if (dt.Rows.Count > 0)
                         {
                             ht["n11_category_name"] = dt.Rows[0]["id"].ToString();
@@ -138,7 +138,7 @@ namespace ixvivia{
                         // this table.
                         parametreler["@custom_category_id"] = genel.longConvert(specTable15.Rows[a]["magaza_kodu"].ToString());
                         parametreler["@name"] = ht["gittigidiyor_category_id"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                         if (dt.Rows.Count > 0)
                         {
                             ht["gittigidiyor_category_name"] = dt.Rows[0]["id"].ToString();
@@ -184,7 +184,7 @@ namespace ixvivia{
                         Hashtable parametreler = new Hashtable();
                         parametreler["@custom_category_id"] = specTable12.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["ozon_category_id"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                         if (dt.Rows.Count > 0)
                         {
                             ht["ozon_category_name"] = dt.Rows[0]["id"].ToString();
@@ -222,7 +222,7 @@ namespace ixvivia{
                         Hashtable parametreler = new Hashtable();
                         parametreler["@custom_category_id"] = specTable13.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["pazarama_category_id"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                         if (dt.Rows.Count > 0)
                         {
                             ht["pazarama_category_name"] = dt.Rows[0]["id"].ToString();
@@ -338,7 +338,7 @@ namespace ixvivia{
                     // in the marketplace methods.
                     parametreler["@custom_category_id"] = ht["kategori_name"];
                     parametreler["@name"] = ht["hepsiburada_category_id"].ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(komut, parametreler);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(komut, parametreler);
                     // The default is 0, so each entry carries a numeric match id even when the
                     // lookup finds nothing.
                     ht["eslesen_kategori_id"] = 0;

@@ -252,7 +252,7 @@ namespace ixvivia {
                         System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                         parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269683428)] = specTable2.Rows[c][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642971208)].ToString();
                         parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301832097)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944584296)].ToString();
-                        System.Data.DataTable result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                        System.Data.DataTable result = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 
                         if (result.Rows.Count > 0) {
                             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724620518)] = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602656898)].ToString();
@@ -302,7 +302,7 @@ namespace ixvivia {
                         System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                         parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699643850)] = specTable4.Rows[c][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString();
                         parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088872596)] = values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307656161)].ToString();
-                        System.Data.DataTable result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+                        System.Data.DataTable result = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
                         if (result.Rows.Count > 0) {
                             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699674548)] = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042510247)].ToString();
                         }

@@ -734,7 +734,7 @@ namespace ixvivia
                         args["parent_id"] = genel.longConvert(row.Row["category_id"].ToString());
                         // A category is deleted only if no category has it as parent_id. Otherwise
                         // the loop stops with a message, in the same way as above.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, args).Rows.Count==0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(query, args).Rows.Count==0)
                         { 
                         // Rows returned by getCategoryList for this ID are deleted before the
                         // category itself.
@@ -827,7 +827,7 @@ namespace ixvivia
                 // so the two join into one valid SET list. With no enabled Mirakl integration,
                 // only the fixed columns are set. The same parameter table is reused and only
                 // category_id changes from row to row.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set " + mirakl_query + set_query.TrimEnd(',') + " where category_id=@category_id", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("update categories set " + mirakl_query + set_query.TrimEnd(',') + " where category_id=@category_id", ht);
             }
             Logging.LogHelper.writeLog(0, "", "", "kategori eşleştirmeleri kopyalandı", 0, null);
         }
@@ -839,7 +839,7 @@ namespace ixvivia
                 string query = "select * from trendyol_categories where id=@id";
                 Hashtable ht = new Hashtable();
                 ht["id"] = r.Row["trendyol_category_id"].ToString();
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 // Each selected row must have a trendyol_category_id with a matching row, or
                 // indexing Rows[0] throws. The name is written only to the grid row. It is saved
                 // when the row edit is committed through RowEditEnding, or not at all.
@@ -1265,7 +1265,7 @@ namespace ixvivia
                 string query = "update categories set parent_id=@parent_id where category_id in (" + category_ids + ")";
                 ht["parent_id"] = cb_parent_id.SelectedValue.ToString();
                 ht["category_id"] = cb_parent_id.SelectedValue.ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(query, ht);
             }
             // Category paths are rebuilt after every click, even when the update was skipped.
             this_function.update_category_paths();

@@ -236,7 +236,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = specTable33.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parametreler);
+                        DataTable dtValue = DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler);
                         // If no code matches, "values" is left unset and the row is saved without
                         // a name.
                         if (dtValue.Rows.Count > 0)
@@ -321,7 +321,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = specTable34.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parametreler);
+                        DataTable dtValue = DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler);
                         if (dtValue.Rows.Count > 0)
                         {
                             veriler["values"] = dtValue.Rows[0]["value_name"].ToString();

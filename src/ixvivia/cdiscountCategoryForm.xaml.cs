@@ -154,7 +154,7 @@ namespace ixvivia
         {
             // Spaces become SQL wildcards, so "a b" is sent as "%a%b%". This matches names holding
             // the words in that order with anything between them.
-            var dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("cdiscount_search", new Hashtable() { { "@param1", "%" + search_text.Text.Replace(' ', '%') + "%" } });
+            var dt = DatabaseCore.DatabaseBase.SelectTable("cdiscount_search", new Hashtable() { { "@param1", "%" + search_text.Text.Replace(' ', '%') + "%" } });
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 
@@ -195,7 +195,7 @@ namespace ixvivia
         /// </summary>
         static DataTable cdiscountKategoriListesi(string catid)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("cdiscountKategoriListesi", new Hashtable() { ["catid"] = catid });
+            return DatabaseCore.DatabaseBase.SelectTable("cdiscountKategoriListesi", new Hashtable() { ["catid"] = catid });
         }
     }
 }

@@ -32,7 +32,7 @@ namespace ixvivia
                         continue;
                     }
                     DataRow j = job.Rows[0];
-                    DataTable rows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(j["sql"].ToString(), new Hashtable());
+                    DataTable rows = DatabaseCore.DatabaseBase.SelectTable(j["sql"].ToString(), new Hashtable());
                     StringBuilder xml = new StringBuilder();
                     xml.Append(j["header"].ToString());
                     foreach (DataRow row in rows.Rows)

@@ -53,7 +53,7 @@ namespace ixvivia
                 // throws here.
                 Hashtable key = new Hashtable();
                 key[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)] = id;
-                myrow = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(133), key).Rows[0];
+                myrow = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(133), key).Rows[0];
                 l_id.Content = myrow["id"].ToString();
                 l_supplier.Content = myrow["sup_name"].ToString();
                 l_supplier_id.Content = myrow["sup_id"].ToString();
@@ -174,7 +174,7 @@ namespace ixvivia
 
             if (this.id > 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(ht, "customers", this.id);
+                DatabaseCore.DatabaseBase.UpdateRow(ht, "customers", this.id);
             }
             else
             {
@@ -183,7 +183,7 @@ namespace ixvivia
                 ht["add_type"] = "Bilgisayar";
                 // Storing the returned key turns this form into edit mode, so every later save
                 // updates the same record instead of adding another one.
-                this.id = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(ht, "customers");
+                this.id = DatabaseCore.DatabaseBase.InsertRow(ht, "customers");
                 // Reloads the new row so the id and supplier labels show the values the database
                 // assigned.
                 start();

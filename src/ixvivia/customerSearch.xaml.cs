@@ -72,7 +72,7 @@ namespace ixvivia
 			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)] = id;
 			// Replaces the empty table set in the constructor, so callers can read the result once
 			// the window has closed.
-			customer_data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+			customer_data = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
 			this.Close();
 		}

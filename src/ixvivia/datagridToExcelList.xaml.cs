@@ -80,7 +80,7 @@ namespace ixvivia
         public void refresh_excel_list()
         {
             Hashtable parameters = new Hashtable();
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567554230), parameters);
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567554230), parameters);
             datagrid_sablon.ItemsSource = table.DefaultView;
         }
 

@@ -227,7 +227,7 @@ namespace ixvivia
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             // One lookup per listed package, so the cost grows with the package count.
-            DataTable paket_list = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Texts.y4qEyDjTuTl(-1765112627 ^ -1763534145), new Hashtable());
+            DataTable paket_list = DatabaseCore.DatabaseBase.SelectTable(Texts.y4qEyDjTuTl(-1765112627 ^ -1763534145), new Hashtable());
             DataTable res = new DataTable();
             res.Columns.Add(Texts.y4qEyDjTuTl(-1699816614 ^ -1699819222), typeof(string));
             res.Columns.Add(Texts.y4qEyDjTuTl(798137453 ^ 800752499), typeof(string));
@@ -237,7 +237,7 @@ namespace ixvivia
                 // values.
                 _ = res.NewRow();
                 // The key is pasted into the query text rather than passed as a parameter.
-                DataTable paket = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Texts.y4qEyDjTuTl((-2040790654 + 426633219) ^ -1612581207) + p[Texts.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString() + Texts.y4qEyDjTuTl(-472381259 ^ -472822139), new Hashtable());
+                DataTable paket = DatabaseCore.DatabaseBase.SelectTable(Texts.y4qEyDjTuTl((-2040790654 + 426633219) ^ -1612581207) + p[Texts.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString() + Texts.y4qEyDjTuTl(-472381259 ^ -472822139), new Hashtable());
                 // Takes only the first row of each lookup; an empty result leaves the detail blank.
                 _ = res.Rows.Add(p[Texts.y4qEyDjTuTl((-1820822062 - -1781179038) ^ -39644672)].ToString(), paket.Rows.Count > 0 ? paket.Rows[0][Texts.y4qEyDjTuTl((-1619374047 + 1367943099) ^ -250970596)].ToString() : string.Empty);
             }

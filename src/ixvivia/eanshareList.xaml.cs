@@ -31,7 +31,7 @@ namespace ixvivia
 
             // The local declared here shadows the field, so after a refresh the field keeps
             // whatever the last search stored.
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SupplierProducts_EanshareList", new Hashtable());
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable("SupplierProducts_EanshareList", new Hashtable());
             eanshare_list.ItemsSource = table.DefaultView;
 
 
@@ -169,7 +169,7 @@ namespace ixvivia
             string id = string.Join(",", list_id);
             // The grid is not refreshed afterwards, so deleted rows stay visible until the next
             // search or F5.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(@"delete from EanList where El_id in(" + id + ")", param);
+            DatabaseCore.DatabaseBase.ExecuteSql(@"delete from EanList where El_id in(" + id + ")", param);
 
         }
 

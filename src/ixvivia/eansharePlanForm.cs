@@ -108,7 +108,7 @@ namespace ixvivia
                 string sqlString = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106404776);
                 System.Collections.Hashtable sqlParameter = new System.Collections.Hashtable();
                 sqlParameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)] = this.id;
-                System.Data.DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlString, sqlParameter);
+                System.Data.DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sqlString, sqlParameter);
                 
                 System.Collections.Hashtable sqlParameterx = new System.Collections.Hashtable();
                 
@@ -156,7 +156,7 @@ namespace ixvivia
 
                         sqlParameterx[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724963376)] = dt.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531538424));
 
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStringx, sqlParameterx).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(sqlStringx, sqlParameterx).Rows.Count == 0)
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ImM3FtGFxf(sqlParameters);
 
                         i++;

@@ -179,7 +179,7 @@ group by e.id,e.name,ei.name
             // Spaces become SQL wildcards, so "a b" matches "a%b". Wildcards are also added at
             // both ends, so the text may appear anywhere in the name.
             values["name"] = "%" + search_text.Text.Replace(' ','%') + "%";
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, values);
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, values);
 
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
@@ -209,7 +209,7 @@ group by e.id,e.name,ei.name
 
             Hashtable ht = new Hashtable();
             ht["categoryId"] = this.last_category_id;
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
             // Both the row count and the count value are checked, so an empty result lets the
             // window close.
             if (dataTable.Rows.Count > 0 && genel.longConvert(dataTable.Rows[0]["sayi"].ToString()) > 0)
@@ -226,7 +226,7 @@ group by e.id,e.name,ei.name
         /// </summary>
         static DataTable getEpttSubTrendyolCategoryParentId(long parent_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, name FROM eptt_category_trendyol WHERE parent_id=@parent_id ORDER BY name", new Hashtable() { ["parent_id"] = parent_id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, name FROM eptt_category_trendyol WHERE parent_id=@parent_id ORDER BY name", new Hashtable() { ["parent_id"] = parent_id });
         }
     }
 }

@@ -73,7 +73,7 @@ namespace ixvivia
                 {
                     Hashtable h1 = new Hashtable();
                     h1["str"] = row["StokKodu"].ToString();
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"
+                    if (DatabaseCore.DatabaseBase.SelectTable(@"
                   select
 pp.id
 from products as pp

@@ -548,7 +548,7 @@ namespace ixvivia
                 string sql = "update product_eptt set eptt_product_id = '' where product_id = @product_id";
                 Hashtable ht = new Hashtable();
                 ht["product_id"] = genel.longConvert(item["product_id"].ToString());
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
             }
         }
 

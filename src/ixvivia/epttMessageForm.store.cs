@@ -10,10 +10,10 @@ namespace ixvivia
         /// </summary>
         private static void addQuestion(Hashtable values, long send_id)
         {
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM eptt_messages WHERE send_id=@send_id", new Hashtable { ["send_id"] = send_id }).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM eptt_messages WHERE send_id=@send_id", new Hashtable { ["send_id"] = send_id }).Rows.Count == 0)
             {
                 values["send_id"] = send_id;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "eptt_messages");
+                DatabaseCore.DatabaseBase.InsertRow(values, "eptt_messages");
                 return;
             }
             updateQuestion_message(values, send_id);
@@ -25,7 +25,7 @@ namespace ixvivia
         /// </summary>
         private static void updateQuestion_message(Hashtable values, long send_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "send_id", send_id, "eptt_messages");
+            DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "send_id", send_id, "eptt_messages");
         }
     }
 }

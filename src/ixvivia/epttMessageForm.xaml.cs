@@ -42,7 +42,7 @@ namespace ixvivia
                 htParam["@id"] = id;
                 // Rows[0] throws if no log row has this id. The catch below then reports the
                 // error, and the form stays empty.
-                JArray ja = (JArray)eptt.parseJson(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htParam).Rows[0]["response"].ToString())["content"];
+                JArray ja = (JArray)eptt.parseJson(DatabaseCore.DatabaseBase.SelectTable(sql, htParam).Rows[0]["response"].ToString())["content"];
 
                 // An empty content array leaves the form blank and stores nothing.
                 if (ja.Count == 0) return;
@@ -70,7 +70,7 @@ namespace ixvivia
                 htData["send_id"] = id;
                 addQuestion(htData, id);
 
-                foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, htParam).Rows)
+                foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable(sql, htParam).Rows)
                 {
 
                     tb_questionSubject.Text = dr["subject"].ToString();

@@ -38,7 +38,7 @@ namespace ixvivia
             // Spaces become wildcards, so "red shoe" matches any name with "red" followed later by
             // "shoe".
             ht["@n"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable result = DatabaseCore.DatabaseBase.SelectTable(query, ht);
             dataGrid1.ItemsSource = result.DefaultView;
         }
 

@@ -114,7 +114,7 @@ namespace ixvivia
         void Window_Loaded(object a, RoutedEventArgs c)
         {
             string sql = "SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE  level=0";
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
             cb_toplevel.ItemsSource = dataTable.DefaultView;
         }
 
@@ -129,7 +129,7 @@ namespace ixvivia
             string sql = "SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE name LIKE @name";
             // Spaces become wildcards, so "wall art" matches "%wall%art%", that is, both words in
             // that order with anything between them.
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable { ["name"] = "%" + search_text.Text.Replace(' ', '%') + "%" });
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable { ["name"] = "%" + search_text.Text.Replace(' ', '%') + "%" });
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 
@@ -151,7 +151,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getEtsySubCategories(string parent_no)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE parent_no=@parent_no", new Hashtable() { ["parent_no"] = parent_no });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE parent_no=@parent_no", new Hashtable() { ["parent_no"] = parent_no });
         }
     }
 }

@@ -242,7 +242,7 @@ namespace ixvivia
         static void pazaryeri_urun_guncelle(Hashtable values, long et_id)
         {
             values["et_id"] = et_id;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_guncelle", values);
+            DatabaseCore.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_guncelle", values);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getEtsyCategoryOption(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("getEtsyCategoryOption", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("getEtsyCategoryOption", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace ixvivia
         /// </summary>
         static DataTable get_etsy_category_option_value(long option_id, long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("get_etsy_category_option_value", new Hashtable() { ["option_id"] = option_id, ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("get_etsy_category_option_value", new Hashtable() { ["option_id"] = option_id, ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace ixvivia
         /// </summary>
         static void etsy_urun_ozellik_sil(string product_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("etsy_urun_ozellik_sil", new Hashtable() { ["product_id"] = product_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("etsy_urun_ozellik_sil", new Hashtable() { ["product_id"] = product_id });
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace ixvivia
         /// </summary>
         static void urun_ozellik_ekle(Hashtable values)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("etsy_urun_ozellik_ekle", values);
+            DatabaseCore.DatabaseBase.ExecuteSql("etsy_urun_ozellik_ekle", values);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace ixvivia
         /// </summary>
         static void pazaryeri_urun_ozellik_sil(long et_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_ozellik_sil", new Hashtable() { ["et_id"] = et_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_ozellik_sil", new Hashtable() { ["et_id"] = et_id });
         }
 
         /// <summary>
@@ -291,7 +291,7 @@ namespace ixvivia
         /// </summary>
         static void pazaryeri_urun_ozellik_ekle(Hashtable values)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_ozellik_ekle", values);
+            DatabaseCore.DatabaseBase.ExecuteSql("etsy_pazaryeri_urun_ozellik_ekle", values);
         }
     }
 }

@@ -492,7 +492,7 @@ namespace ixvivia
                 {
                     ','
                 });
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://farma-borsa.com/Product/Search?q=" + text + "", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("https://farma-borsa.com/Product/Search?q=" + text + "", new Hashtable());
             }
         }
         private void LoadBrands()
@@ -583,7 +583,7 @@ namespace ixvivia
                 {
                     ','
                 });
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + text + "'", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + text + "'", new Hashtable());
             }
         }
         private void UpdateProduct_Checked(object a, System.Windows.RoutedEventArgs c)
@@ -614,7 +614,7 @@ namespace ixvivia
                     ','
                 });
                 Hashtable data = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
                 MessageBox.Show("Gönderilmek üzere kuyruğa alındı.");
             }
             catch (Exception ex)
@@ -638,7 +638,7 @@ namespace ixvivia
                     ','
                 });
                 Hashtable data = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
                 MessageBox.Show("Gönderilmek üzere kuyruğa alındı.");
             }
             catch (Exception ex)
@@ -816,7 +816,7 @@ namespace ixvivia
                     {
                         ["send_farmaborsa"] = 0
                     }, genel.longConvert(dataRowView["product_id"].ToString()));
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + genel.longConvert(dataRowView["product_id"].ToString()).ToString() + "', ''", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + genel.longConvert(dataRowView["product_id"].ToString()).ToString() + "', ''", new Hashtable());
                 }
             }
         }

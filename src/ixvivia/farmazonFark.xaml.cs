@@ -88,7 +88,7 @@ namespace ixvivia
 
         private void task1()
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("", new System.Collections.Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("", new System.Collections.Hashtable());
             farmazon.GetAllProductsTemp(true);
         }
 
@@ -107,7 +107,7 @@ namespace ixvivia
                 string sql_log = "";
                 var params_log = new Hashtable();
                 params_log[""] = rowview[""].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_log, params_log);
+                DatabaseCore.DatabaseBase.SelectTable(sql_log, params_log);
             }
         }
 
@@ -132,12 +132,12 @@ namespace ixvivia
                         params_kontrol[""] = row[""].ToString();
                         params_kontrol[""] = row[""].ToString();
                         // A row is imported only when this lookup returns no rows.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_kontrol).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable("", params_kontrol).Rows.Count == 0)
                         {
                             var params_tur = new Hashtable();
                             params_tur[""] = row[""].ToString();
                             params_tur[""] = row[""].ToString();
-                            DataTable ds_tur = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_tur);
+                            DataTable ds_tur = DatabaseCore.DatabaseBase.SelectTable("", params_tur);
                             // A count of 1 means a single product and a count above 1 means a
                             // product with variants. A count of 0 imports nothing. The lookup
                             // expects at least one row; Rows[0] throws on an empty result.
@@ -227,7 +227,7 @@ namespace ixvivia
 
             var params_sil = new Hashtable();
             params_sil[""] = row[""].ToString();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_sil);
+            DatabaseCore.DatabaseBase.SelectTable("", params_sil);
 
             long providerId = -1;
             var params_tedarikci = new Hashtable();
@@ -246,7 +246,7 @@ namespace ixvivia
             // The supplier link is updated if the lookup finds one, otherwise inserted, so
             // repeated imports do not add duplicates.
             long tedarikciUrunId = 0;
-            DataTable ds_tedarikci = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_tedarikci);
+            DataTable ds_tedarikci = DatabaseCore.DatabaseBase.SelectTable("", params_tedarikci);
             if (ds_tedarikci.Rows.Count == 0)
             {
                 tedarikciUrunId = ortak.tedarikciUrunEkle(params_tedarikci);
@@ -259,7 +259,7 @@ namespace ixvivia
 
             var params_detay = new Hashtable();
             params_detay[""] = productId;
-            DataTable ds_detay = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_detay);
+            DataTable ds_detay = DatabaseCore.DatabaseBase.SelectTable("", params_detay);
             var params_detay_kayit = new Hashtable();
             params_detay_kayit[""] = productId;
             params_detay_kayit[""] = rowview[""].ToString();
@@ -376,7 +376,7 @@ namespace ixvivia
             params_tedarikci[""] = "";
             params_tedarikci[""] = "";
             long tedarikciUrunId = 0;
-            DataTable ds_tedarikci = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_tedarikci);
+            DataTable ds_tedarikci = DatabaseCore.DatabaseBase.SelectTable("", params_tedarikci);
             if (ds_tedarikci.Rows.Count == 0)
             {
                 tedarikciUrunId = ortak.tedarikciUrunEkle(params_tedarikci);
@@ -408,7 +408,7 @@ namespace ixvivia
             var params_varyantlar = new Hashtable();
             params_varyantlar[""] = row[""].ToString();
             params_varyantlar[""] = row[""].ToString();
-            foreach (DataRow varyant in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_varyantlar).Rows)
+            foreach (DataRow varyant in DatabaseCore.DatabaseBase.SelectTable("", params_varyantlar).Rows)
             {
                 if (rowview[""] != null && rowview[""].ToString() != "")
                 {
@@ -449,7 +449,7 @@ namespace ixvivia
                 }
                 var params_varyant_sil = new Hashtable();
                 params_varyant_sil[""] = varyant[""].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_varyant_sil);
+                DatabaseCore.DatabaseBase.SelectTable("", params_varyant_sil);
             }
         }
 
@@ -464,7 +464,7 @@ namespace ixvivia
             params_ozellik[""] = ozellik[""].ToString();
             params_ozellik[""] = "";
             long ozellikId = 0;
-            DataTable ds_ozellik = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_ozellik);
+            DataTable ds_ozellik = DatabaseCore.DatabaseBase.SelectTable("", params_ozellik);
             if (ds_ozellik.Rows.Count > 0)
             {
                 ozellikId = genel.longConvert(ds_ozellik.Rows[0][""].ToString());
@@ -478,7 +478,7 @@ namespace ixvivia
             params_deger[""] = ozellikId;
             params_deger[""] = ozellik[""].ToString();
             params_deger[""] = "";
-            DataTable ds_deger = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_deger);
+            DataTable ds_deger = DatabaseCore.DatabaseBase.SelectTable("", params_deger);
             long degerId = 0;
             if (ds_deger.Rows.Count > 0)
             {
@@ -493,7 +493,7 @@ namespace ixvivia
             params_urun_ozellik[""] = productId;
             params_urun_ozellik[""] = ozellikId;
             params_urun_ozellik[""] = "";
-            DataTable ds_urun_ozellik = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_urun_ozellik);
+            DataTable ds_urun_ozellik = DatabaseCore.DatabaseBase.SelectTable("", params_urun_ozellik);
             if (ds_urun_ozellik.Rows.Count == 0)
             {
                 ortak.urunOzellikEkle(params_urun_ozellik);
@@ -505,7 +505,7 @@ namespace ixvivia
             params_varyant_ozellik[""] = degerId;
             params_varyant_ozellik[""] = productId;
             params_varyant_ozellik[""] = "";
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_varyant_ozellik).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("", params_varyant_ozellik).Rows.Count == 0)
             {
                 ortak.varyantOzellikEkle(params_varyant_ozellik);
             }
@@ -679,7 +679,7 @@ namespace ixvivia
                                 long productId = genel.longConvert(item[2].ToString());
                                 var sql_search = new System.Collections.Hashtable();
                                 sql_search["@product_id"] = productId;
-                                var ds_search = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("" + tablolar.Item1 + "" + tablolar.Item2 + "", sql_search);
+                                var ds_search = DatabaseCore.DatabaseBase.SelectTable("" + tablolar.Item1 + "" + tablolar.Item2 + "", sql_search);
                                 if (ds_search.Rows.Count > 0)
                                 {
                                     var params_alan = new Hashtable();
@@ -708,7 +708,7 @@ namespace ixvivia
 
                                     var params_detay = new Hashtable();
                                     params_detay[""] = productId;
-                                    DataTable ds_detay = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_detay);
+                                    DataTable ds_detay = DatabaseCore.DatabaseBase.SelectTable("", params_detay);
                                     var params_detay_update = new Hashtable();
                                     params_detay_update[""] = productId;
                                     params_detay_update[""] = yourselected[""].ToString();
@@ -724,7 +724,7 @@ namespace ixvivia
 
                                     var params_son = new Hashtable();
                                     params_son[""] = yourselected[""].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_son);
+                                    DatabaseCore.DatabaseBase.SelectTable("", params_son);
                                 }
                             }
                             if (item[11].ToString() == "" && item[18].ToString() != "-1")
@@ -738,14 +738,14 @@ namespace ixvivia
                                 long varyantId = genel.longConvert(item[""].ToString());
                                 var params_varyant = new Hashtable();
                                 params_varyant[""] = productId;
-                                DataTable ds_varyant = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_varyant);
+                                DataTable ds_varyant = DatabaseCore.DatabaseBase.SelectTable("", params_varyant);
                                 if (ds_varyant.Rows.Count > 0)
                                 {
                                     ortak.urunGuncelle(new Hashtable() { [""] = "", [""] = "" }, productId);
 
                                     var params_detay = new Hashtable();
                                     params_detay[""] = productId;
-                                    DataTable ds_detay = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_detay);
+                                    DataTable ds_detay = DatabaseCore.DatabaseBase.SelectTable("", params_detay);
                                     var params_detay_update = new Hashtable();
                                     params_detay_update[""] = productId;
                                     params_detay_update[""] = yourselected[""].ToString();
@@ -772,7 +772,7 @@ namespace ixvivia
 
                                     var params_son = new Hashtable();
                                     params_son[""] = yourselected[""].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", params_son);
+                                    DatabaseCore.DatabaseBase.SelectTable("", params_son);
                                 }
                             }
                         }
@@ -816,7 +816,7 @@ namespace ixvivia
                     search = "" + search;
                 }
                 var tablolar = ortak.tabloAdlari("");
-                DataTable ds_urun = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("" + tablolar.Item2 + "" + tablolar.Item2 + "" + search + "", params_search);
+                DataTable ds_urun = DatabaseCore.DatabaseBase.SelectTable("" + tablolar.Item2 + "" + tablolar.Item2 + "" + search + "", params_search);
 
                 string str1 = string.Empty;
                 string str2 = string.Empty;
@@ -863,7 +863,7 @@ namespace ixvivia
                     var sql_images = "products_images where products_id=@products_id";
                     var ds_images_params = new System.Collections.Hashtable();
                     ds_images_params.Add("@products_id", rowview.Row.ItemArray[2].ToString());
-                    var ds_images = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_images, ds_images_params);
+                    var ds_images = DatabaseCore.DatabaseBase.SelectTable(sql_images, ds_images_params);
                     if (ds_images.Rows.Count > 0)
                     {
                         var images = genel.image(ds_images.Rows[0]["file_path"].ToString());
@@ -1024,7 +1024,7 @@ namespace ixvivia
                     var params_sql = new Hashtable();
                     params_sql["@product_id"] = item[3].ToString();
                     params_sql["@kdv"] = genel.doubleConvert(comboBox_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, params_sql);
+                    DatabaseCore.DatabaseBase.SelectTable(sql, params_sql);
                 }
                 // The list is reloaded once after all updates.
                 ListeYukle();
@@ -1069,7 +1069,7 @@ namespace ixvivia
                 texxt = "where " + texxt;
             }
             // The WHERE clause is built as text here, while pp2 supplies the parameter values.
-            DataTable products_list = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("favori_products as mp " + texxt, pp2);
+            DataTable products_list = DatabaseCore.DatabaseBase.SelectTable("favori_products as mp " + texxt, pp2);
             dataGrid1.ItemsSource = products_list.DefaultView;
         }
     }

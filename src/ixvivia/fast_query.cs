@@ -16,7 +16,7 @@ namespace ixvivia
         {
             Hashtable parametre = new Hashtable();
             parametre["id"] = id;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM multiple_group_option_group_name WHERE multiple_group_option_id = @id", parametre);
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM multiple_group_option_group_name WHERE multiple_group_option_id = @id", parametre);
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace ixvivia
         {
             Hashtable parametre = new Hashtable();
             parametre["id"] = id;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, name, picture FROM multiple_picture_option_value WHERE multiple_picture_option_id = @id", parametre);
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, name, picture FROM multiple_picture_option_value WHERE multiple_picture_option_id = @id", parametre);
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace ixvivia
         /// </summary>
         public static long updateListing(Hashtable values, long listing_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "listing_id", listing_id, "listing");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "listing_id", listing_id, "listing");
         }
     }
 }

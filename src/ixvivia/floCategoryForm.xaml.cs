@@ -43,7 +43,7 @@ namespace ixvivia
             // in order.
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql,parameters);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql,parameters);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

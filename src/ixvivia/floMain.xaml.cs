@@ -505,7 +505,7 @@ namespace ixvivia
                         string query = "select * from product_transform where relational_barcode=@relational_barcode";
                         Hashtable htt = new Hashtable();
                         htt["@relational_barcode"] = row["relational_barcode"].ToString();
-                        DataTable variants = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt);
+                        DataTable variants = DatabaseCore.DatabaseBase.SelectTable(query, htt);
                         if (variants.Rows.Count > 0)
                         {
                             foreach (DataRow variant in variants.Rows)
@@ -593,7 +593,7 @@ namespace ixvivia
                 string query = "update product_transform set productIdString=0, barcode=0 where productId=@productId";
                 Hashtable ht = new Hashtable();
                 ht["@productId"] = genel.longConvert(row["productId"].ToString());
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DatabaseCore.DatabaseBase.SelectTable(query, ht);
             }
         }
 
@@ -693,7 +693,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt);
+                DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -714,7 +714,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt);
+                DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -749,7 +749,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt);
+                DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -797,7 +797,7 @@ namespace ixvivia
 
             }
             bids = bids.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("update product_transform set flo_status='update' where productId in (" + bids + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("update product_transform set flo_status='update' where productId in (" + bids + ")", new Hashtable());
 
 
         }
@@ -832,7 +832,7 @@ namespace ixvivia
             Hashtable htt = new Hashtable();
             htt["@productTransformId"] = productTransformId;
             // Rows[0] requires the transform row to still exist, and a missing row throws here.
-            DataRow product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt).Rows[0];
+            DataRow product = DatabaseCore.DatabaseBase.SelectTable(query, htt).Rows[0];
             Hashtable update = new Hashtable();
             double price = 0;
             if (salePrice_name != "")

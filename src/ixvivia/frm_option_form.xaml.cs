@@ -551,7 +551,7 @@ namespace ixvivia
                 string sql = "SELECT * FROM product_option WHERE id_option_value=@id_option_value";
                 Hashtable dds = new Hashtable();
                 dds["id_option_value"] = genel.longConvert(item["id_option_value"].ToString());
-                DataTable rows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, dds);
+                DataTable rows = DatabaseCore.DatabaseBase.SelectTable(sql, dds);
                 if (rows.Rows.Count > 0)
                 {
                     MessageBox.Show(Localization.delete_has_option_binder);
@@ -607,12 +607,12 @@ namespace ixvivia
                             // This UPDATE runs through DBbaglanti.Select. Repointing has to happen
                             // before the delete below, or the product rows would be removed
                             // instead of moved.
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                            DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                             optionforms.deleteOptionValue(genel.longConvert(item["id_option_value"].ToString()));
                             string deleteSql = "DELETE FROM product_option WHERE id_option_value=@id_option_value";
                             Hashtable dds = new Hashtable();
                             dds["id_option_value"] = item["id_option_value"].ToString();
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(deleteSql, dds);
+                            DatabaseCore.DatabaseBase.ExecuteSql(deleteSql, dds);
                         }
                     }
                     MessageBox.Show(Localization.show_complete);
@@ -780,7 +780,7 @@ namespace ixvivia
         {
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM option_value_temp WHERE id_option=" + id.ToString(), new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM option_value_temp WHERE id_option=" + id.ToString(), new Hashtable());
                 refresh();
                 save();
             }
@@ -1022,7 +1022,7 @@ namespace ixvivia
                 string sql = "SELECT id_option FROM option_value WHERE id_option_value=@id_option_value";
                 Hashtable dic = new Hashtable();
                 dic["id_option_value"] = item["id_option_value"].ToString();
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, dic);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sql, dic);
                 item["id_option_value"] = dataTable.Rows[0]["id_option"].ToString();
             }
         }

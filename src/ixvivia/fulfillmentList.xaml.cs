@@ -671,7 +671,7 @@ namespace ixvivia
                         _params["@ws_fulfillment_id"] = dtproduct["ws_fulfillment_id"].ToString();
                         // Here the API call runs only when the count is zero; the active handler
                         // runs it only when the count is above zero.
-                        if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, _params).Rows[0]["total"].ToString()) == 0)
+                        if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(sql, _params).Rows[0]["total"].ToString()) == 0)
                         {
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                                 , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
@@ -725,7 +725,7 @@ namespace ixvivia
                         Hashtable _params = new Hashtable();
                         string sql = "SELECT COUNT(*) AS total FROM fulfillment WHERE ws_fulfillment_id = @ws_fulfillment_id";
                         _params["@ws_fulfillment_id"] = dtproduct["ws_fulfillment_id"].ToString();
-                        if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, _params).Rows[0]["total"].ToString()) > 0)
+                        if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(sql, _params).Rows[0]["total"].ToString()) > 0)
                         {
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                                 , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);

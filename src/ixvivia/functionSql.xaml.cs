@@ -64,7 +64,7 @@ namespace ixvivia
                         Hashtable addValuesVL = new Hashtable();
                         addValuesVL["@VARYANTID"] = bisifiratSpecTable.Rows[iD]["VARYANTID"].ToString();
                         addValuesVL["@VARYANTSTR"] = addValues["@VARYANTSTR"].ToString();
-                        DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, addValuesVL);
+                        DataTable dtVariantsList = DatabaseCore.DatabaseBase.SelectTable(query, addValuesVL);
                         // With no matching list entry, @VARYANTLISTID is never set and the insert
                         // goes ahead without it.
                         if (dtVariantsList.Rows.Count > 0)
@@ -106,7 +106,7 @@ namespace ixvivia
                         Hashtable addValuesVLL = new Hashtable();
                         addValuesVLL["@ATTRIBUTEID"] = pazaramaSpecTable.Rows[iD]["VARYANTID"].ToString();
                         addValuesVLL["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
-                        DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(lastquery, addValuesVLL);
+                        DataTable dtVariantsList = DatabaseCore.DatabaseBase.SelectTable(lastquery, addValuesVLL);
                         if (dtVariantsList.Rows.Count > 0) {
 
                             // A match replaces the group id that was copied from the table row
@@ -200,7 +200,7 @@ namespace ixvivia
                         // long.
                         addValuesVLL["@OMNITRON_ATTRSETID"] = OMNITRON_ATTRSETID.ToString();
                         addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
-                        DataTable dtAttributes = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(lastquery, addValuesVLL);
+                        DataTable dtAttributes = DatabaseCore.DatabaseBase.SelectTable(lastquery, addValuesVLL);
                         if (dtAttributes.Rows.Count > 0) {
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }
@@ -284,7 +284,7 @@ namespace ixvivia
                     Hashtable addValuesVLL3D = new Hashtable();
                     addValuesVLL3D["@ATTRIBUTEID"] = addValues["@ATTRIBUTEID"];
                     addValuesVLL3D["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
-                    DataTable dtVariantsList3D = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(lastquery3D, addValuesVLL3D);
+                    DataTable dtVariantsList3D = DatabaseCore.DatabaseBase.SelectTable(lastquery3D, addValuesVLL3D);
                     // 0 is the default when no 3D value matches, so the insert always gets a
                     // DEGERID parameter.
                     addValues["@DEGERID"] = 0;
@@ -336,7 +336,7 @@ namespace ixvivia
                         Hashtable addValuesVLL = new Hashtable();
                         addValuesVLL["@OMNITRON_ATTRSETID"] = omnitronSpecTable.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
                         addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
-                        DataTable dtAttributes = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(lastquery, addValuesVLL);
+                        DataTable dtAttributes = DatabaseCore.DatabaseBase.SelectTable(lastquery, addValuesVLL);
                         if (dtAttributes.Rows.Count > 0) {
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }

@@ -127,7 +127,7 @@ namespace ixvivia
 
                     // The condition is built by plain concatenation. With alanlar "DURUM,İŞLEM"
                     // and kayitId 42, it becomes "durumDURUM,İŞLEM = 42".
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("durum" + alanlar + " = " + kayitId.ToString(), sistemBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("durum" + alanlar + " = " + kayitId.ToString(), sistemBilgileri);
 
 
 
@@ -151,7 +151,7 @@ namespace ixvivia
                     guncellemeBilgileri["işlem"] = DRSistem["işlem"];
                     guncellemeBilgileri["duruşma"] = DRSistem["duruşma"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("güncelleme = " + kayitId.ToString(), guncellemeBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("güncelleme = " + kayitId.ToString(), guncellemeBilgileri);
                 }
 
 
@@ -163,7 +163,7 @@ namespace ixvivia
                     yeniBilgileri["favori"] = DRSistem["favori"];
                     yeniBilgileri["alan1"] = DRSistem["alan1"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("yeni = " + kayitId.ToString(), yeniBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("yeni = " + kayitId.ToString(), yeniBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["varak"].ToString() == "0")
@@ -178,7 +178,7 @@ namespace ixvivia
                     varakBilgileri["alan3"] = DRSistem["alan3"];
                     varakBilgileri["alan4"] = DRSistem["alan4"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), varakBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), varakBilgileri);
 
                     // This call runs only when the varak flag is "0", and only after the varak
                     // write.
@@ -195,7 +195,7 @@ namespace ixvivia
 
                     // Unlike the other "varak =" writes, this one adds the condition tipleri =
                     // 'Etkin'. The target key "denetimli" takes the row's "belgeler" value.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString() + " and tipleri = 'Etkin'", belgeBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString() + " and tipleri = 'Etkin'", belgeBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["onemli"].ToString() == "0")
@@ -210,7 +210,7 @@ namespace ixvivia
                     onemliBilgileri["alan8"] = DRSistem["alan8"];
                     onemliBilgileri["alan9"] = DRSistem["alan9"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), onemliBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), onemliBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["duruşma"].ToString() == "0")
@@ -224,7 +224,7 @@ namespace ixvivia
                     durusmaBilgileri["alan12"] = DRSistem["alan12"];
 
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), durusmaBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), durusmaBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sanık"].ToString() == "0")
@@ -237,7 +237,7 @@ namespace ixvivia
                     sanikBilgileri["alan14"] = DRSistem["alan14"];
                     sanikBilgileri["alan15"] = DRSistem["alan15"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), sanikBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), sanikBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["müzekkere"].ToString() == "0")
@@ -248,7 +248,7 @@ namespace ixvivia
                     muzekkereBilgileri["aciklama"] = DRSistem["aciklama"];
                     muzekkereBilgileri["alan16"] = DRSistem["alan16"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), muzekkereBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), muzekkereBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yazılar"].ToString() == "0")
@@ -258,7 +258,7 @@ namespace ixvivia
 
                     yaziBilgileri["baro"] = DRSistem["varaktarih"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), yaziBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), yaziBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ek"].ToString() == "0")
@@ -269,7 +269,7 @@ namespace ixvivia
                     ekBilgileri["işlemadi"] = DRSistem["işlemadi"];
 
                     // This is the only write whose condition uses gelendosyano instead of varak.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("gelendosyano = " + kayitId.ToString(), ekBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("gelendosyano = " + kayitId.ToString(), ekBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["telefon"].ToString() == "0")
@@ -280,7 +280,7 @@ namespace ixvivia
                     telefonBilgileri["durum"] = DRSistem["durum"];
                     telefonBilgileri["alan17"] = DRSistem["alan17"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), telefonBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), telefonBilgileri);
                 }
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dosyayonetimi"].ToString() == "0")
@@ -292,7 +292,7 @@ namespace ixvivia
                     dosyaYonetimiBilgileri["alan18"] = DRSistem["alan18"];
                     dosyaYonetimiBilgileri["alan19"] = DRSistem["alan19"];
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), dosyaYonetimiBilgileri);
+                    DatabaseCore.DatabaseBase.ExecuteSql("varak = " + kayitId.ToString(), dosyaYonetimiBilgileri);
                 }
 
                 return true;

@@ -113,14 +113,14 @@ namespace ixvivia
                 Hashtable parametreler = new Hashtable();
                 parametreler["sirketid"] = sirketId;
 
-                DataTable DtListele = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(strSorgu, parametreler);
+                DataTable DtListele = DatabaseCore.DatabaseBase.SelectTable(strSorgu, parametreler);
 
                 int sira = 0;
 
                 foreach (DataRow item in DtListele.Rows)
                 {
                     sira++;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable() { ["onceListeSira"] = sira }, "islemkategorisi",
+                    DatabaseCore.DatabaseBase.UpdateRow(new Hashtable() { ["onceListeSira"] = sira }, "islemkategorisi",
                         longConvert(item["id"].ToString()));
                 }
             }
@@ -138,14 +138,14 @@ namespace ixvivia
                 Hashtable parametreler = new Hashtable();
                 parametreler["sirketid"] = sirketId;
 
-                DataTable DtListele = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(strSorgu, parametreler);
+                DataTable DtListele = DatabaseCore.DatabaseBase.SelectTable(strSorgu, parametreler);
 
                 int sira = 0;
 
                 foreach (DataRow item in DtListele.Rows)
                 {
                     sira++;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable() { ["perakendeListeSira"] = sira }, "islemkategorisi",
+                    DatabaseCore.DatabaseBase.UpdateRow(new Hashtable() { ["perakendeListeSira"] = sira }, "islemkategorisi",
                         longConvert(item["id"].ToString()));
                 }
             }

@@ -97,7 +97,7 @@ namespace ixvivia
             // ContinueWith without options runs whether the task finished or threw, so the
             // controls are always enabled again. Invoke moves that step back to the UI thread.
             Task.Factory.StartNew(() => {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(Superstrings.siparisGetirSorgusu, new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql(Superstrings.siparisGetirSorgusu, new Hashtable());
                 gg.fetchOrders(true);
             }).ContinueWith((al) => {
                 this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(
@@ -136,7 +136,7 @@ namespace ixvivia
                                 string url = "v2/order/orders";
                                 Hashtable paras = new Hashtable();
                                 paras[Superstrings.Id] = row[Superstrings.Id].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, paras);
+                                DatabaseCore.DatabaseBase.SelectTable(url, paras);
                             }
                         }
                         else
@@ -145,14 +145,14 @@ namespace ixvivia
                             genel.MessageBoxStay(JObject.Parse(row[Superstrings.action].ToString())[Superstrings.orders].ToString());
                             Hashtable paras = new Hashtable();
                             paras[Superstrings.orderIds] = row[Superstrings.Id].ToString();
-                            foreach (DataRow row2 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(id, paras).Rows)
+                            foreach (DataRow row2 in DatabaseCore.DatabaseBase.SelectTable(id, paras).Rows)
                             {
                                 if (gg.canAcceptItem(row2[Superstrings.Id].ToString(), row2[Superstrings.ct].ToString(), 0))
                                 {
                                     string url = Superstrings.getirv1_order_status_accept;
                                     Hashtable paras2 = new Hashtable();
                                     paras2[Superstrings.id] = row2[Superstrings.Id].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, paras2);
+                                    DatabaseCore.DatabaseBase.SelectTable(url, paras2);
                                 }
                             }
                         }
@@ -189,13 +189,13 @@ namespace ixvivia
                         paras[Superstrings.ORD] = row2[Superstrings.ORD].ToString();
                         paras[Superstrings.dn] = row2[Superstrings.dn].ToString();
                         paras[Superstrings.oti] = row2[Superstrings.oti].ToString();
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, paras).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(query, paras).Rows.Count == 0)
                         {
                             string insert = Superstrings.siparisEkleSorgusu;
                             Hashtable paras2 = new Hashtable();
                             paras2[Superstrings.dn] = row2[Superstrings.dn].ToString();
                             paras2[Superstrings.oti] = row2[Superstrings.oti].ToString();
-                            gg.addOrder(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(insert, paras2), Superstrings.YemekSepeti);
+                            gg.addOrder(DatabaseCore.DatabaseBase.SelectTable(insert, paras2), Superstrings.YemekSepeti);
                         }
                     }
                 }
@@ -219,7 +219,7 @@ namespace ixvivia
                     Hashtable paras = new Hashtable();
                     paras[Superstrings.Id] = row[Superstrings.Id].ToString();
                     paras[Superstrings.kdv] = genel.intConvert(comboBox_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.kdvGuncelleSorgusu, paras);
+                    DatabaseCore.DatabaseBase.SelectTable(Superstrings.kdvGuncelleSorgusu, paras);
                 }
                 fModel();
             }
@@ -265,7 +265,7 @@ namespace ixvivia
                 paras[Superstrings.filterName] = filter;
                 paras[Superstrings.filterBarcode] = filter;
             }
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.siparisListeSorgusu + where + Superstrings.siparisListeSiralama, paras);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(Superstrings.siparisListeSorgusu + where + Superstrings.siparisListeSiralama, paras);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 
@@ -298,7 +298,7 @@ namespace ixvivia
                 // sides lowercased so case does not count. ToLower uses the current culture.
                 // view.ToTable() copies the rows in the order given by eslesmeSiralama, and
                 // dataGrid4 shows that copy.
-                DataTable products = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.urunAramaSorgusu + where + Superstrings.urunAramaSonu, paras);
+                DataTable products = DatabaseCore.DatabaseBase.SelectTable(Superstrings.urunAramaSorgusu + where + Superstrings.urunAramaSonu, paras);
                 string nameMatch = string.Empty;
                 string barcodeMatch = string.Empty;
                 products.Columns.Add(Superstrings.nameScore, typeof(int));
@@ -425,7 +425,7 @@ namespace ixvivia
                             long productId = genel.longConvert(match[Superstrings.Id].ToString());
                             Hashtable paras = new Hashtable();
                             paras[Superstrings.Id] = productId;
-                            DataTable products = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.urunGetirSorgusu, paras);
+                            DataTable products = DatabaseCore.DatabaseBase.SelectTable(Superstrings.urunGetirSorgusu, paras);
                             if (order[Superstrings.dn].ToString() == Superstrings.Trendyol)
                             {
                                 if (products.Rows.Count > 0)
@@ -434,7 +434,7 @@ namespace ixvivia
                                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(productValues(order, product), productId);
                                     Hashtable orderParas = new Hashtable();
                                     orderParas[Superstrings.Id] = order[Superstrings.Id].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.siparisEslestiSorgusu, orderParas);
+                                    DatabaseCore.DatabaseBase.SelectTable(Superstrings.siparisEslestiSorgusu, orderParas);
                                     saveImages(order, productId);
                                     saveProductLink(order, product, productId);
                                 }
@@ -451,7 +451,7 @@ namespace ixvivia
                                         saveProductLink(order, product, productId);
                                         Hashtable orderParas = new Hashtable();
                                         orderParas[Superstrings.Id] = order[Superstrings.Id].ToString();
-                                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.siparisUrunBaglaSorgusu, orderParas);
+                                        DatabaseCore.DatabaseBase.SelectTable(Superstrings.siparisUrunBaglaSorgusu, orderParas);
                                     }
                                 }
                             }
@@ -570,7 +570,7 @@ namespace ixvivia
         {
             Hashtable paras = new Hashtable();
             paras[Superstrings.productId] = productId;
-            DataTable links = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Superstrings.urunBaglantiSorgusu, paras);
+            DataTable links = DatabaseCore.DatabaseBase.SelectTable(Superstrings.urunBaglantiSorgusu, paras);
             Hashtable link = new Hashtable();
             link[Superstrings.productId] = productId;
             link[Superstrings.sku] = product[Superstrings.sku].ToString();

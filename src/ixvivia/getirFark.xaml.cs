@@ -97,7 +97,7 @@ namespace ixvivia
             // The button stays disabled until the timer sees the progress reach 99 or more, or -1.
             button1.IsEnabled = false;
             Hashtable ht = new Hashtable();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ccupdateGetirStatus", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("ccupdateGetirStatus", ht);
             // Execution continues only after GetAllProductsTemp returns; any progress made
             // meanwhile is picked up by the timer poll.
             getir.GetAllProductsTemp(true);
@@ -340,7 +340,7 @@ namespace ixvivia
                         ht["product_id"] = match;
                         // The link is written only if the call on the chosen product returns at
                         // least one row.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("cc_get_one_ins", ht).Rows.Count > 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable("cc_get_one_ins", ht).Rows.Count > 0)
                         {
                             ortak.setGetirProducts(new Hashtable() { { "product_id", image_selected["get_id"].ToString() } }, match);
                             // After linking, every getir_product_api row with this get_id is reset
@@ -349,7 +349,7 @@ namespace ixvivia
                             string query = "update getir_product_api set get_id = 0 where get_id = @get_id";
                             Hashtable htt = new Hashtable();
                             htt["get_id"] = image_selected["get_id"].ToString();
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, htt);
+                            DatabaseCore.DatabaseBase.SelectTable(query, htt);
  
                         }
                     }
@@ -363,7 +363,7 @@ namespace ixvivia
         {
             if (dataGrid1.Items.Count > 0)
             {
-                DataTable dtSettings = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from getir_settings limit 1", new Hashtable());
+                DataTable dtSettings = DatabaseCore.DatabaseBase.SelectTable("select * from getir_settings limit 1", new Hashtable());
                 foreach (DataRowView item in dataGrid1.SelectedItems)
                 {
                     // A selected row with get_id 0 shows a message and then stops processing all
@@ -387,7 +387,7 @@ namespace ixvivia
                         ht["barcode"] = row["barcode"].ToString();
                         ht["model"] = row["model"].ToString();
                         ht["sku"] = row["get_id"].ToString();
-                        DataTable dtProduct = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                        DataTable dtProduct = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                         Hashtable htUpdate = new Hashtable();
                         if (dtProduct.Rows.Count == 0)
                         {
@@ -398,7 +398,7 @@ namespace ixvivia
                             // The row is created only when exactly one import row has this name
                             // and barcode. Zero or duplicate entries are skipped without any
                             // message.
-                            if (genel.longConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(queryCount, htCount).Rows[0]["adet"].ToString()) == 1)
+                            if (genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(queryCount, htCount).Rows[0]["adet"].ToString()) == 1)
                             {
                                 long product_id = 0;
                                 long quantity = genel.longConvert(row["quantity"].ToString());
@@ -466,7 +466,7 @@ namespace ixvivia
                                 Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, store_id, quantity, "getir", null);
                                 string queryUpdate = "update getir_products_import_api set status = 1 where get_id = @get_id";
                                 htUpdate["get_id"] = row["get_id"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(queryUpdate, htUpdate);
+                                DatabaseCore.DatabaseBase.SelectTable(queryUpdate, htUpdate);
                                 long parent_id = -1;
                                 Hashtable relation = new Hashtable();
                                 relation["product_id"] = product_id;
@@ -485,7 +485,7 @@ namespace ixvivia
                                 // Relation and match rows are upserted: the existing row is edited
                                 // when the lookup finds one, so running the transfer again does
                                 // not add duplicates.
-                                DataTable dtRelation = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
+                                DataTable dtRelation = DatabaseCore.DatabaseBase.SelectTable("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
                                 if (dtRelation.Rows.Count == 0)
                                 {
                                     relation_id = ortak.addGetirRelation(relation);
@@ -498,7 +498,7 @@ namespace ixvivia
                                 string queryMatch = "select match_id from getir_product_match where product_id = @product_id";
                                 Hashtable htMatch = new Hashtable();
                                 htMatch["product_id"] = product_id;
-                                DataTable dtMatch = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(queryMatch, htMatch);
+                                DataTable dtMatch = DatabaseCore.DatabaseBase.SelectTable(queryMatch, htMatch);
                                 Hashtable match = new Hashtable();
                                 match["product_id"] = product_id;
                                 match["store_id"] = dtSettings.Rows[0]["store_id"].ToString();
@@ -568,7 +568,7 @@ namespace ixvivia
             {
                 where = " WHERE " + where;
             }
-            DataTable dtGetir = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from getir_products_import_api tr " + where, ht);
+            DataTable dtGetir = DatabaseCore.DatabaseBase.SelectTable("select * from getir_products_import_api tr " + where, ht);
             dataGrid1.ItemsSource = dtGetir.DefaultView;
         }
         private void search_Click(object sender, RoutedEventArgs e)
@@ -618,7 +618,7 @@ namespace ixvivia
                 {
                     trendyolWhere = " and " + trendyolWhere;
                 }
-                DataTable dtGetir = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@" 
+                DataTable dtGetir = DatabaseCore.DatabaseBase.SelectTable(@" 
                         select *
 
                         from getir_products_import_api tr
@@ -686,7 +686,7 @@ namespace ixvivia
 
 
 
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
 
                     if (dt.Rows.Count > 0)
                     {
@@ -835,7 +835,7 @@ namespace ixvivia
                     ht["get_id"] = 0;
 
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ccgetGetirTried", ht);
+                    DatabaseCore.DatabaseBase.SelectTable("ccgetGetirTried", ht);
 
                     // The parsed tam JSON is computed but never used in the rest of this method.
                     double kdv = (genel.doubleConvert(item["vat"].ToString()) + 100) / 100;
@@ -847,7 +847,7 @@ namespace ixvivia
                     string query = "select * from product where product_name = @product_name ";
                     Hashtable ht3 = new Hashtable();
                     ht3["product_name"] = item["name"].ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht3);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht3);
                     // When a product with the same name already exists, its id is added to the
                     // model, which keeps the model distinct from the existing product's.
                     if (dt.Rows.Count == 0)
@@ -882,7 +882,7 @@ namespace ixvivia
                     relation["status"] = 1;
                     relation["platform"] = "getir";
                     relation["get_id"] = item["get_id"].ToString();
-                    DataTable dtRelation = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
+                    DataTable dtRelation = DatabaseCore.DatabaseBase.SelectTable("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
                     if (dtRelation.Rows.Count == 0)
                     {
                         ortak.addGetirRelation(relation);
@@ -919,7 +919,7 @@ namespace ixvivia
                         ht["kdv"] = genel.floatConvert(comboBox_kdv.Text);
 
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("cc_update_getir_vat_price", ht);
+                        DatabaseCore.DatabaseBase.SelectTable("cc_update_getir_vat_price", ht);
 
 
 

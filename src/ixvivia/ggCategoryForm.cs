@@ -149,7 +149,7 @@ Hashtable parameters = new Hashtable();
 // Spaces in the search text become '%' wildcards, so each word may match with any text between
 // them; an empty box still runs the query.
 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923781652)] = (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715029401) + search_text.Text.Replace(' ', '%') + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566968474));
-var result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+var result = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 dataGrid1.ItemsSource = result.DefaultView;
 }
 
@@ -174,7 +174,7 @@ void dataGrid1_SelectionChanged(object a, SelectionChangedEventArgs c)
     /// </summary>
     static DataTable GetTable(string path)
     {
-    return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("gg_category_GetTable", new Hashtable() { ["path"] = path });
+    return DatabaseCore.DatabaseBase.SelectTable("gg_category_GetTable", new Hashtable() { ["path"] = path });
     }
 }
 }

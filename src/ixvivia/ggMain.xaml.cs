@@ -297,7 +297,7 @@ namespace ixvivia
                 parameters["product_id"] = genel.longConvert(row["Id"].ToString());
                 // The query counts link records for this product. A count of 0 or 1 goes to the
                 // insert branch.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
                 {
                     cZ["p_gg_ok"] = 0;
                     GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
@@ -305,12 +305,12 @@ namespace ixvivia
                     {
                         Hashtable deleteParameters = new Hashtable();
                         deleteParameters["product_id"] = row["Id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("DELETE FROM product_to_gg WHERE product_id = @product_id AND p_gg_product_id = 0", deleteParameters);
+                        DatabaseCore.DatabaseBase.SelectTable("DELETE FROM product_to_gg WHERE product_id = @product_id AND p_gg_product_id = 0", deleteParameters);
                     }
                 }
                 else
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
+                    DatabaseCore.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
                     cZ["change_the_status"] = 0;
                     GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
                 }
@@ -325,7 +325,7 @@ namespace ixvivia
             {
                 // Ensures a product_to_gg row exists before enabling sending. INSERT IGNORE leaves
                 // an existing row unchanged.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
                 cZ["p_gg_send_enable"] = 1;
                 GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
             }
@@ -362,7 +362,7 @@ namespace ixvivia
                     parameters["product_id"] = genel.longConvert(row["Id"].ToString());
                     // A product with several link records is updated directly. Otherwise a link
                     // record is ensured first so the update has a row to hit.
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
+                    if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
                     {
                         cZ["p_gg_send_enable"] = 0;
                         GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
@@ -370,7 +370,7 @@ namespace ixvivia
                     else
                     {
                         long product_id = genel.longConvert(row["Id"].ToString());
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + product_id.ToString() + ")", cZ);
+                        DatabaseCore.DatabaseBase.SelectTable("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + product_id.ToString() + ")", cZ);
                         cZ["p_gg_send_enable"] = 0;
                         GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
                     }
@@ -446,7 +446,7 @@ namespace ixvivia
                 ["p_gg_catalogId"] = r["p_gg_catalogId"],
             };
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"UPDATE product_to_gg SET last_change_date = @last_change_date, p_gg_cargo_city = @p_gg_cargo_city,
+            DatabaseCore.DatabaseBase.SelectTable(@"UPDATE product_to_gg SET last_change_date = @last_change_date, p_gg_cargo_city = @p_gg_cargo_city,
 p_gg_category_id = @p_gg_category_id, p_gg_name = @p_gg_name, p_gg_passive = @p_gg_passive, p_gg_category_name = @p_gg_category_name,
 p_gg_affiliate = @p_gg_affiliate, p_gg_apply_campaign = @p_gg_apply_campaign, p_gg_cargo_description = @p_gg_cargo_description,
 p_gg_cargo_info_to_customer = @p_gg_cargo_info_to_customer, p_gg_cargo_shippingPayment = @p_gg_cargo_shippingPayment,
@@ -461,7 +461,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             Hashtable h2 = new Hashtable();
             if (MessageBoxResult.Yes == MessageBox.Show("_add_product_option_", "", MessageBoxButton.YesNo))
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h2);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h2);
             }
             MessageBox.Show("_changed");
         }
@@ -636,7 +636,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_send_enable = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_send_enable = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 MessageBox.Show("_changed_on_gg");
             } catch (Exception oxfs)
             {
@@ -658,7 +658,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_compatibles_send = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_compatibles_send = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 MessageBox.Show("_changed_on_gg");
             }
             catch (Exception oxfs)
@@ -681,7 +681,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 // Prepares and runs the queue right after the flag change, so the option setting
                 // is pushed immediately. The same applies to the disable and shipping-fee
                 // handlers.
@@ -710,7 +710,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_option_to_product = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -736,7 +736,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -762,7 +762,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                DatabaseCore.DatabaseBase.SelectTable("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -1258,7 +1258,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
         private void youtube_button_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"SELECT y.id,y.url,y.visibility,y.duration,p.product_id,
+            youtube_list.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(@"SELECT y.id,y.url,y.visibility,y.duration,p.product_id,
 CONCAT(if(y.cover=1,'_is_cover','_single_phase'),' ',IF(y.setAdultContent,'_is_adult_content','_is_not_adult_content'),' ',IF(y.setCopyright,CONCAT('\'',y.copyrightHolderName,'\'','_property_of_copyright'),'_copyright_off_this_content_is_not_securable_by_copyright'),' ',IF(y.setMonetize,'_is_moneatization',''),' ',IF(y.setToDistribute,'_register_social_media_and_distribution_feeds_will_take_place',''),' ',IF(y.setShareWithCommunity,'_share_in_third_party_videos',''),CONCAT('\'',y.shareCommunity,'\'')) as `Looking`,
 y.gg_status,`group`,v.name as visibility_name
 FROM product_youtube_url y
@@ -1282,7 +1282,7 @@ LEFT JOIN youtube_visibility_list v on v.code = y.visibility", new Hashtable()).
             {
                 if (dtV["Id"].ToString() != "" && genel.longConvert(dtV["Id"].ToString()) > 0)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByTextKey(new Hashtable() { ["update_tb"] = 2 }, "id", dtV["Id"].ToString(), "product_to_gg");
+                    DatabaseCore.DatabaseBase.UpdateRowsByTextKey(new Hashtable() { ["update_tb"] = 2 }, "id", dtV["Id"].ToString(), "product_to_gg");
                 }
             }
             MessageBox.Show("_added_gg_queue");

@@ -35,7 +35,7 @@ namespace ixvivia
 				a["@id"] = id;
 				// The query filters on id, so this loop runs at most once; with no matching row
 				// every field stays empty.
-				foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text, a).Rows)
+				foreach (DataRow row in DatabaseCore.DatabaseBase.SelectTable(text, a).Rows)
 				{
 					tb_questionSubject.Text = row["question_subject"].ToString();
 					tb_fullName.Text = row["question_target"].ToString();

@@ -59,7 +59,7 @@ namespace ixvivia
 		{
 			try
 			{
-				DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select *,strftime('%Y-%m-%d %H:%M', question_date) as date from tb_gg_messages", new Hashtable());
+				DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable("select *,strftime('%Y-%m-%d %H:%M', question_date) as date from tb_gg_messages", new Hashtable());
 				// Clearing the source first makes the grid rebuild its automatically generated
 				// columns on every refresh.
 				dtg_messageList.ItemsSource = null;

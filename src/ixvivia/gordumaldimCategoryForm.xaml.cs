@@ -32,7 +32,7 @@ namespace ixvivia
             // box matches every category.
             ht["sql"] = "SELECT ID, CATEGORY_NAME FROM DEFINITIONS WHERE CATEGORY_NAME LIKE '%" + categorySearchBar.Text.Replace("'", "''").Replace(' ', '%') + "%'";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("sqlite_select", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("sqlite_select", ht);
             gordumaldimDataGrid1.ItemsSource = dt.DefaultView;
 
         }

@@ -226,7 +226,7 @@ namespace ixvivia
                     // The hbSku entry is the value that the later queries reference as @hbSku, so
                     // each tier searches with the same derived code.
                     whereHash["hbSku"] = stSku;
-                    DataTable whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(uyesBuilder, whereHash);
+                    DataTable whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable(uyesBuilder, whereHash);
 
                     // Only the first row is used. The listing's id and name are written onto that
                     // match row by its id.
@@ -236,7 +236,7 @@ namespace ixvivia
                         pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText;
                         pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText;
                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                        DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                         t++;
                     }
                     else
@@ -252,7 +252,7 @@ namespace ixvivia
                         {
                             // ORDER BY on the product id makes Rows[0] the lowest matching product
                             // when several rows qualify.
-                            whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_stock_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                            whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_stock_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                         }
                         if (whereClauseToUve.Rows.Count > 0)
                         {
@@ -261,14 +261,14 @@ namespace ixvivia
                             pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                             long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
 
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                            DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                             t++;
                         }
                         else
                         {
                             if (useVariantBarcode == "{Barcode}")
                             {
-                                whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_barcode=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_barcode=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                             }
                             if (whereClauseToUve.Rows.Count > 0)
                             {
@@ -276,14 +276,14 @@ namespace ixvivia
                                 pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText;
                                 pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText;
                                 long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                 t++;
                             }
                             else
                             {
                                 if (useVariantId == "{Id}")
                                 {
-                                    whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_product_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                    whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_product_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                 }
                                 if (whereClauseToUve.Rows.Count > 0)
                                 {
@@ -291,14 +291,14 @@ namespace ixvivia
                                     pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                     pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                     long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                    DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                     t++;
                                 }
                                 else
                                 {
                                     if (useBarcode == "{ProductCode}")
                                     {
-                                        whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_model=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                        whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_model=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                     }
                                     if (whereClauseToUve.Rows.Count > 0)
                                     {
@@ -307,7 +307,7 @@ namespace ixvivia
                                         // This tier writes only ProductId and leaves hbSku out of
                                         // the update.
                                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                        DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                         t++;
                                     }
                                     else
@@ -317,7 +317,7 @@ namespace ixvivia
                                             // Because this is a LEFT OUTER JOIN, rows come back
                                             // even when no match row exists, and their p columns,
                                             // including id, are then null.
-                                            whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_model=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                            whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_model=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                         }
                                         if (whereClauseToUve.Rows.Count > 0)
                                         {
@@ -325,14 +325,14 @@ namespace ixvivia
                                             pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                             pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                             long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                            DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                             t++;
                                         }
                                         else
                                         {
                                             if (useBarcode2 == "{Barcode}")
                                             {
-                                                whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                             }
                                             if (whereClauseToUve.Rows.Count > 0)
                                             {
@@ -340,14 +340,14 @@ namespace ixvivia
                                                 pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                                 pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                                 long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                                DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                                 t++;
                                             }
                                             else
                                             {
                                                 if (useProductId == "{Id}")
                                                 {
-                                                    whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_product_id=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                    whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_product_id=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                                 }
                                                 if (whereClauseToUve.Rows.Count > 0)
                                                 {
@@ -355,14 +355,14 @@ namespace ixvivia
                                                     pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                                     pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                                     long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                                    DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                                     t++;
                                                 }
                                                 else
                                                 {
                                                     if (useBarcode1 == "{Barcode}")
                                                     {
-                                                        whereClauseToUve = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                        whereClauseToUve = DatabaseCore.DatabaseBase.SelectTable("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                                     }
                                                     if (whereClauseToUve.Rows.Count > 0)
                                                     {
@@ -371,7 +371,7 @@ namespace ixvivia
                                                         // Like the product-code tier, this last tier writes
                                                         // only ProductId.
                                                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
+                                                        DatabaseCore.DatabaseBase.UpdateRow(pHiddenItems, "urun_eszleme", tempInt);
                                                         t++;
                                                     }
                                                 }

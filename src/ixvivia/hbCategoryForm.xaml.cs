@@ -20,7 +20,7 @@ namespace ixvivia
 			string sql = "SELECT category_id, category_name,category_desc1, category_desc2, category_desc3, category_desc4, category_desc5, category_desc6, category_marketplace FROM category_tiger WHERE category_name LIKE @category_name LIMIT 1000";
 			Hashtable param = new Hashtable();
 			param["@category_name"] = "%" + search_text.Text.Replace(' ','%') + "%";
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, param);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 		private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)

@@ -47,7 +47,7 @@ namespace ixvivia
             try
             {
                 sql_execute.IsEnabled = false;
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_text.Text, new Hashtable());
+                dt = DatabaseCore.DatabaseBase.SelectTable(sql_text.Text, new Hashtable());
                 sql_result.ItemsSource = dt.DefaultView;
 
                 SaveFileDialog saveFileDialog = new SaveFileDialog();

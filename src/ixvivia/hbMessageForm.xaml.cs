@@ -39,7 +39,7 @@ namespace ixvivia
                 string selCommand = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 972614937);
                 System.Collections.Hashtable ht = new System.Collections.Hashtable();
                 ht["@id"] = id;
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selCommand, ht);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(selCommand, ht);
                 foreach (DataRow dr in dt.Rows)
                 {
                     tb_questionSubject.Text = dr["questionSubject"].ToString();

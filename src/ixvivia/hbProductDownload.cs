@@ -41,7 +41,7 @@ namespace ixvivia
             string i = String.Join(",", ids.Select(x => genel.longConvert(x)));
             // Only active, unlocked, in-stock rows that already have an image or a waiting image
             // are listed; ids failing those filters silently drop out.
-            DataTable products = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, mkp_o_number, barcode, image, image_waiting, name FROM hb_products WHERE " +
+            DataTable products = DatabaseCore.DatabaseBase.SelectTable("SELECT id, mkp_o_number, barcode, image, image_waiting, name FROM hb_products WHERE " +
                 "active = 'True' AND stock > 0 AND is_lock = '0' AND (image != '' OR image_waiting != '') AND id IN (" + i + ");", new Hashtable());
             dataGrid1.ItemsSource = products.DefaultView;
         }

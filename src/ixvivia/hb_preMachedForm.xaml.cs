@@ -650,7 +650,7 @@ namespace ixvivia
                 // With more than one status row, Marketplace is reset locally and the remote
                 // delete depends on the second answer. Otherwise the reset and the remote delete
                 // always both run.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("products_update_status", h).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("products_update_status", h).Rows.Count > 1)
                 {
                     ht["Marketplace"] = 0;
 
@@ -734,7 +734,7 @@ namespace ixvivia
 
                     // As in gg_set_send_gg_Click, the remote delete runs only when the status
                     // query returns at most one row.
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("products_update_status", ht3).Rows.Count > 1)
+                    if (DatabaseCore.DatabaseBase.SelectTable("products_update_status", ht3).Rows.Count > 1)
                     {
                         ht["Marketplace"] = 0;
 
@@ -1046,7 +1046,7 @@ namespace ixvivia
                     }
                 }
 
-                kaynac = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(mod, ss);
+                kaynac = DatabaseCore.DatabaseBase.SelectTable(mod, ss);
 
                 if (kaynac.Rows.Count > 0)
                 {
@@ -1426,7 +1426,7 @@ namespace ixvivia
                                     ht["Barkod"] = dst["barkod"].ToString();
                                     ht["store"] = "hepsiburada";
 
-                                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("product_getir", ht).Rows[0]["id"].ToString() != "")
+                                    if (DatabaseCore.DatabaseBase.SelectTable("product_getir", ht).Rows[0]["id"].ToString() != "")
                                     {
                                         DataRow row = rt.NewRow();
                                         row["PName"] = dst["productName"].ToString();

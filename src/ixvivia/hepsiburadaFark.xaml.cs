@@ -89,7 +89,7 @@ namespace ixvivia
             // Buttons are disabled before the run starts. timer_status re-enables them once
             // progress reports done or -1.
             button1.IsEnabled = false; button2.IsEnabled = false; button5.IsEnabled = false;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("fark_hepsiburada", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("fark_hepsiburada", new Hashtable());
             hepsiburada.farkBaslat(true);
         }
 
@@ -106,7 +106,7 @@ namespace ixvivia
                         string ddel = "call_price_parser_status";
                         Hashtable parameters = new Hashtable();
                         parameters["id"] = r["id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ddel, parameters);
+                        DatabaseCore.DatabaseBase.SelectTable(ddel, parameters);
                     }
                     else
                     {
@@ -305,7 +305,7 @@ namespace ixvivia
                         Int64 asda = genel.longConvert(drw["productId"].ToString());
                         Hashtable parameters = new Hashtable();
                         parameters["productId"] = asda;
-                        DataTable dtsaw = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("eski_fark_path", parameters);
+                        DataTable dtsaw = DatabaseCore.DatabaseBase.SelectTable("eski_fark_path", parameters);
                         // When no row comes back, kdv is 0. For kdv 18, (100 + 18) / 100 gives
                         // 1.18.
                         float kdv = dtsaw.Rows.Count > 0 ? genel.floatConvert(dtsaw.Rows[0]["kdv"].ToString(), CultureInfo.InvariantCulture) : 0;
@@ -344,7 +344,7 @@ namespace ixvivia
                                 string casd = "call_price_change_status";
                                 Hashtable parameters2 = new Hashtable();
                                 parameters2["id"] = drw2["id"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(casd, parameters2);
+                                DatabaseCore.DatabaseBase.SelectTable(casd, parameters2);
                             }
                             else
                             {
@@ -362,7 +362,7 @@ namespace ixvivia
 
                                 Hashtable parameters2 = new Hashtable();
                                 parameters2["otherproduct_id"] = drw2["id"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(casd2, parameters2);
+                                DatabaseCore.DatabaseBase.SelectTable(casd2, parameters2);
                             }
                         }
                     }
@@ -390,7 +390,7 @@ namespace ixvivia
                         Hashtable parameters = new Hashtable();
                         parameters["id"] = drk["id"].ToString();
                         parameters["markeplacestatus"] = drk["marketPlaceStatus"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ddel, parameters);
+                        DatabaseCore.DatabaseBase.SelectTable(ddel, parameters);
                     }
                 }
                 listele();
@@ -444,7 +444,7 @@ namespace ixvivia
             // Column aliases are crossed: t1.stockCode is exposed as urunFiyat and t1.urunFiyat as
             // stockCode. Every handler reading these names from dataGrid1 rows gets the crossed
             // column, and so does the grid's "Fiyat" column. The query returns at most 150 rows.
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select top 150 t1.marketPlaceStatus,t1.id,t1.sonGuncelleme,t8.hepsiburadaUrl,t8.serviceApiKey as apiKey, t8.status as marStatus,t5.isim as Unitisim,t3.isim as statusisim,t8.category as category_name,t8.subcategory as subcategory_name,t1.productId as urunId, t8.hepsiburadaName as hepsiburadaName, t1.hepsiburadaName as hepsiburadatannoname, t1.hepsiburadastockId as hepsiburadastockId, t1.id_2 as varyantId,t1.tipid,t1.id_2, t1.stockCode as urunFiyat, t1.marketBarkodu, t1.urunFiyat as stockCode from sbtProductHepsiburada as t1 left join sbtProduct as t2 on t2.id=t1.productId left join marketPlaceStatus as t3 on t1.marketPlaceStatus=t3.id left join sbtBrand as t4 on t4.id=t2.brand_id left join unit as t5 on t5.id=t2.unit_id left join userHepsiburada as t8 on t8.id=t1.userHepsiburadaId"
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("select top 150 t1.marketPlaceStatus,t1.id,t1.sonGuncelleme,t8.hepsiburadaUrl,t8.serviceApiKey as apiKey, t8.status as marStatus,t5.isim as Unitisim,t3.isim as statusisim,t8.category as category_name,t8.subcategory as subcategory_name,t1.productId as urunId, t8.hepsiburadaName as hepsiburadaName, t1.hepsiburadaName as hepsiburadatannoname, t1.hepsiburadastockId as hepsiburadastockId, t1.id_2 as varyantId,t1.tipid,t1.id_2, t1.stockCode as urunFiyat, t1.marketBarkodu, t1.urunFiyat as stockCode from sbtProductHepsiburada as t1 left join sbtProduct as t2 on t2.id=t1.productId left join marketPlaceStatus as t3 on t1.marketPlaceStatus=t3.id left join sbtBrand as t4 on t4.id=t2.brand_id left join unit as t5 on t5.id=t2.unit_id left join userHepsiburada as t8 on t8.id=t1.userHepsiburadaId"
             + wqryy, parameters);
 
             dataGrid1.ItemsSource = dt.DefaultView;
@@ -478,7 +478,7 @@ namespace ixvivia
                 {
                     wqryy = " Where " + wqryy;
                 }
-                DataTable dt2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select top 100 t1.id as productId, 0 as otherid, t1.id as id_2, t1.isim as hepsiburadatannoname, t1.barcode as marketPlaceStatus, t1.stockCode as hepsiburadastockId, t1.stockCode, p1.price as urunFiyat, t1.link as hepsiburadaUrl from sbtProduct as t1 left join productPrice as p1 on p1.productId=t1.id and p1.priceTypeId="
+                DataTable dt2 = DatabaseCore.DatabaseBase.SelectTable("select top 100 t1.id as productId, 0 as otherid, t1.id as id_2, t1.isim as hepsiburadatannoname, t1.barcode as marketPlaceStatus, t1.stockCode as hepsiburadastockId, t1.stockCode, p1.price as urunFiyat, t1.link as hepsiburadaUrl from sbtProduct as t1 left join productPrice as p1 on p1.productId=t1.id and p1.priceTypeId="
                     + fiyatTipi.Item2 + " left join productPrice as p2 on p2.productId=t1.id and p2.priceTypeId="
                     + fiyatTipi.Item2 + " " + wqryy + " order by t1.id desc", parameters21);
                 String L1 = string.Empty;
@@ -529,7 +529,7 @@ namespace ixvivia
                     string ssa = "fotolar";
                     Hashtable parameters3 = new Hashtable();
                     parameters3["id"] = ictl["id_2"].ToString();
-                    DataTable dt3 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ssa, parameters3);
+                    DataTable dt3 = DatabaseCore.DatabaseBase.SelectTable(ssa, parameters3);
                     if (dt3.Rows.Count > 0)
                     {
                         BitmapImage bitmapImage = genel.image(dt3.Rows[0]["image"].ToString());
@@ -675,7 +675,7 @@ namespace ixvivia
                     Hashtable parameters = new Hashtable();
                     parameters["id"] = drw["id"].ToString();
                     parameters["hasdefacttig"] = 0;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(drt, parameters);
+                    DatabaseCore.DatabaseBase.SelectTable(drt, parameters);
                     // This is a VAT multiplier built as (100 + v) / 100. For v = 18 it is 1.18,
                     // and 118 / 1.18 = 100 at the division below.
                     float kappaKed = (100 + genel.floatConvert(drw["hepsiburadatannoname"].ToString())) / 100;
@@ -686,7 +686,7 @@ namespace ixvivia
                     string ddrty = "maximumcountrow";
                     Hashtable parameters2 = new Hashtable();
                     parameters2["ww"] = drw["id"].ToString();
-                    DataTable dt0xdk = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ddrty, parameters2);
+                    DataTable dt0xdk = DatabaseCore.DatabaseBase.SelectTable(ddrty, parameters2);
                     // With no row, the stock code column is used. Otherwise a composite of status,
                     // maxwq and a fixed suffix is used.
                     if (dt0xdk.Rows.Count == 0)
@@ -744,7 +744,7 @@ namespace ixvivia
                     parameters2du["ifLastRecordQuantityIsNotZeroWriteForStore"] = "";
                     // An existing variant row found by this lookup is updated. Otherwise a new one
                     // is added.
-                    System.Data.DataTable dtz = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("create_new_variant", parameters2du);
+                    System.Data.DataTable dtz = DatabaseCore.DatabaseBase.SelectTable("create_new_variant", parameters2du);
                     if (dtz.Rows.Count == 0)
                     {
                         ortak.varyantEkle(parameters2du);
@@ -780,7 +780,7 @@ namespace ixvivia
                     // The combo is editable, so any typed text is converted, not only the listed
                     // rates.
                     parameters2["kdv"] = genel.floatConvert(comboBox_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ddrty, parameters2);
+                    DatabaseCore.DatabaseBase.SelectTable(ddrty, parameters2);
                 }
                 listele();
             }

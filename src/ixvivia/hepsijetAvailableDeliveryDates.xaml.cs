@@ -32,7 +32,7 @@ namespace ixvivia
         /// </summary>
         private void get_date()
         {
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM siparisler WHERE siparisler.id = " + order_id.ToString() + " ", new Hashtable { });
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM siparisler WHERE siparisler.id = " + order_id.ToString() + " ", new Hashtable { });
             if (dt.Rows.Count > 0)
             {
                 hepsijet_deliveryDate.SelectedValuePath = "value";
@@ -89,7 +89,7 @@ namespace ixvivia
             }
             string sql = "SELECT * FROM siparisler WHERE id = " + order_id.ToString() + "";
             Hashtable hashtable = new Hashtable { };
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hashtable);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, hashtable);
             foreach (DataRow dr in dt.Rows)
             {
                 // The order number is passed as the shipment id together with the picked date

@@ -27,7 +27,7 @@ namespace ixvivia
             // and then "roman" in that order.
             search_options["search_text"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, search_options);
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sql, search_options);
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 

@@ -3,7 +3,7 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -874,7 +874,7 @@ namespace ixvivia
                 // query run with an empty parameter set, and its values show as they come back.
                 noVariant = new DataTable();
                 string sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25370702);
-                noVariant = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
+                noVariant = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
                 datagrid_store_prices.ItemsSource = noVariant.DefaultView;
                 datagrid_store_prices.Columns.Clear();
                 DataGridTextColumn dataGridTextColumn3 = new DataGridTextColumn();

@@ -325,13 +325,13 @@ namespace ixvivia
             {
                 // From here on id is non-zero, so every later save on this form goes to the Update
                 // branch.
-                id = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(ht, "xml_import");
+                id = DatabaseCore.DatabaseBase.InsertRow(ht, "xml_import");
             }
             else
             {
                 // The whole table built above is passed, so an update rewrites every key it holds,
                 // including the zeroed last_update and product_count and any null selections.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(ht, "xml_import", id);
+                DatabaseCore.DatabaseBase.UpdateRow(ht, "xml_import", id);
             }
         }
     }

@@ -28,7 +28,7 @@ namespace ixvivia
         /// </summary>
         string get_order_starting_number()
         {
-            DataTable settings = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select invoice_rule from settings", new Hashtable());
+            DataTable settings = DatabaseCore.DatabaseBase.SelectTable("select invoice_rule from settings", new Hashtable());
             if (settings.Rows.Count == 0)
             {
                 return "";
@@ -47,7 +47,7 @@ namespace ixvivia
             {
                 Hashtable parameters = new Hashtable();
                 parameters.Add("@invoice_rule", "E-" + invoice_numerator.Text);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update settings set invoice_rule=@invoice_rule", parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql("update settings set invoice_rule=@invoice_rule", parameters);
                 MessageBox.Show("Başarıyla Değiştirildi!");
             }
             catch (Exception)

@@ -34,7 +34,7 @@ namespace ixvivia
 			// Every space in the search text becomes '%', so "usb kablo" is sent as "usb%kablo".
 			post_data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144713170)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665730942) + search_text.Text.Replace(' ', '%') + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340005065);
 
-			System.Data.DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, post_data);
+			System.Data.DataTable table = DatabaseCore.DatabaseBase.SelectTable(url, post_data);
 			dataGrid1.ItemsSource = table.DefaultView;
 		}
 

@@ -30,7 +30,7 @@ namespace ixvivia
                     // The same columns sqlToExcelForm reads the query and the file name from.
                     string sql = job.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 973025735)].ToString();
                     string file = job.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2001357923)].ToString();
-                    DataTable result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
+                    DataTable result = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
                     genel.haQJudiijh(result, file);
                 }
                 catch (Exception ex)

@@ -524,7 +524,7 @@ namespace ixvivia
 
                 }
                 nitems = nitems.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET catalog_resync_passive = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET catalog_resync_passive = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
             }
         }
 
@@ -539,7 +539,7 @@ namespace ixvivia
 
                 }
                 nitems = nitems.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET send_status = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET send_status = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
             }
         }
 
@@ -564,7 +564,7 @@ namespace ixvivia
                 select.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET price_quantity_update = 1 WHERE product_id IN(" + ids + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET price_quantity_update = 1 WHERE product_id IN(" + ids + ")", new Hashtable());
             MessageBox.Show("Toplu ürün fiyat, kdv bilgileri eşleşen için joom ürünlerine gönderim yapıldı. Devam edecektir.");
         }
         private void dataGrid1_price_quantity_update_disable_Click(object sender, RoutedEventArgs e)
@@ -577,7 +577,7 @@ namespace ixvivia
                 select.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET price_quantity_update = 0 WHERE product_id IN(" + ids + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE joom_catalog_product SET price_quantity_update = 0 WHERE product_id IN(" + ids + ")", new Hashtable());
             MessageBox.Show("Toplu ürün fiyat, kdv bilgileri eşleşen için joom ürünlerine gönderim yapıldı. Devam edecektir.");
         }
 

@@ -136,7 +136,7 @@ namespace ixvivia
 			Hashtable parameters = new Hashtable();
 			// The rows are fetched before the carrier is known but are only read by the cancel
 			// branch; the booking branches use the id list directly.
-			DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(text2, parameters);
+			DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(text2, parameters);
 			// With no carrier row selected the click does nothing and the dialog stays open,
 			// without a message.
 			if (kargo_plan.SelectedItem != null)

@@ -40,7 +40,7 @@ namespace ixvivia
             // them. For example, "red rose" becomes "%red%rose%". Empty text becomes "%%" and
             // matches every row.
             ht["category_name"] = "%" + textBox1.Text.Replace(' ', '%') + "%";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

@@ -22,7 +22,7 @@ namespace ixvivia
     void LoadMarketplaceSummary()
     {
         DataTable settingsTable;
-        settingsTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215227756), new Hashtable());
+        settingsTable = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215227756), new Hashtable());
         // Stays empty when the settings query returns no rows, and an empty value keeps every
         // panel that depends on it hidden.
         string settingValue = "";
@@ -247,7 +247,7 @@ namespace ixvivia
                 // Reads a stored transfer state. If its first row's field differs from the
                 // expected value, a second Yes/No prompt appears, and answering No aborts before
                 // any setting is written or any control is disabled.
-                transferState = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51054642), new Hashtable());
+                transferState = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51054642), new Hashtable());
                 // Rows[0] is read without a count check, so this state query must always return a
                 // row.
                 if ((transferState.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63133679)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715025991)) 
@@ -287,7 +287,7 @@ namespace ixvivia
                     // Runs this store's reset statement before the transfer starts. The order
                     // matters because the transfer that follows works from the reset state. Each
                     // store has its own statement, and it runs only when that store is checked.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081989581), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081989581), new Hashtable());
                     n11SetupRunning = true;
                     n11.yCOEFLF0xcR(n11SetupSettings, false);
                 }
@@ -295,7 +295,7 @@ namespace ixvivia
                 expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290125908), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290125908), new Hashtable());
                     hbSetupRunning = true;
                     hepsiburada.M3YjjxRLMGl(false);
                 }
@@ -313,7 +313,7 @@ namespace ixvivia
                     }
                     // Here the reset runs before the archive box is read. Only the Trendyol call
                     // itself needs both flags.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25345106), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25345106), new Hashtable());
                     trendyolSetupRunning = true;
                     isChecked = kurulum_trd_archive_chk.IsChecked;
                     expected = true;
@@ -327,7 +327,7 @@ namespace ixvivia
                 expected = true;
                 if (isChecked.GetValueOrDefault() == expected & isChecked.HasValue)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000416728), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000416728), new Hashtable());
                     ciceksepetiSetupRunning = true;
                     Task.Factory.StartNew(new Action(n11_ciceksepeti));
                 }

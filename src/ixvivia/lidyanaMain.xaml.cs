@@ -541,7 +541,7 @@ namespace ixvivia
                 }
 
                 productId = productId.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM products WHERE Id in(" + productId + ") ", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM products WHERE Id in(" + productId + ") ", new Hashtable());
 
             }
         }
@@ -580,7 +580,7 @@ namespace ixvivia
                         // Variants are found by main_barcode equal to the parent's barcode. Each
                         // gets its own log entry carrying the parent's barcode and the variant's
                         // own Id.
-                        DataTable variantRows = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                        DataTable variantRows = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                         if (variantRows.Rows.Count > 0)
                         {
                             foreach (DataRow variant in variantRows.Rows)
@@ -615,7 +615,7 @@ namespace ixvivia
                 string sql = "update products set lidyana_id = '' WHERE Id=@Id";
                 Hashtable requestData = new Hashtable();
                 requestData["Id"] = genel.longConvert(item["Id"].ToString());
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, requestData);
+                DatabaseCore.DatabaseBase.SelectTable(sql, requestData);
             }
         }
 
@@ -661,7 +661,7 @@ namespace ixvivia
                 string sql = "select Id from products where barcode=@barcode";
                 Hashtable parameters = new Hashtable();
                 parameters["barcode"] = item["barcode"].ToString();
-                DataTable found = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                DataTable found = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                 if (found.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(found.Rows[0]["Id"].ToString()));
@@ -679,7 +679,7 @@ namespace ixvivia
                 string sql = "select Id from products where Id=@id";
                 Hashtable parameters = new Hashtable();
                 parameters["id"] = item["id"].ToString();
-                DataTable found = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                DataTable found = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                 if (found.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(found.Rows[0]["Id"].ToString()));
@@ -697,7 +697,7 @@ namespace ixvivia
                 string sql = "select Id from products where barcode=@barcode";
                 Hashtable parameters = new Hashtable();
                 parameters["barcode"] = item["barcode"].ToString();
-                DataTable found = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                DataTable found = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                 if (found.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(found.Rows[0]["Id"].ToString()));
@@ -774,7 +774,7 @@ namespace ixvivia
             productId = productId.TrimEnd(',');
             // status=1 with sync_version=0 marks the products for the next sync. Ids pass through
             // longConvert first.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("update products set status = 1, sync_version  = 0 WHERE Id in(" + productId + ") ", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("update products set status = 1, sync_version  = 0 WHERE Id in(" + productId + ") ", new Hashtable());
 
 
         }
@@ -809,7 +809,7 @@ namespace ixvivia
                         parameters["product_id"] = productId;
                         // Rows[0] assumes the product has a lidyana_products row. With none, this
                         // throws inside the dispatcher callback rather than in the edit handler.
-                        DataRow lidyanaRow = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters).Rows[0];
+                        DataRow lidyanaRow = DatabaseCore.DatabaseBase.SelectTable(sql, parameters).Rows[0];
 
                         Hashtable lidyanaPrices = new Hashtable();
                         // Prices in the grid include VAT; Lidyana prices are stored without it.

@@ -6,7 +6,7 @@ using System.Net.NetworkInformation;
 
 namespace ixvivia
 {
-    internal partial class lorsalix : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class lorsalix : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Queues one catalogue product for sync to every enabled channel except the one whose name

@@ -359,7 +359,7 @@ namespace ixvivia
 
                     // The wish freight choices come from platform_options rows named
                     // wish_freight_type. They display "deeger" and store "kod".
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("Select*from platform_options where name = 'wish_freight_type'", new Hashtable());
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable("Select*from platform_options where name = 'wish_freight_type'", new Hashtable());
 
                     wish_freight_type.DisplayMemberPath = "deeger";
                     wish_freight_type.SelectedValuePath = "kod";

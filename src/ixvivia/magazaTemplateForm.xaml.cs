@@ -41,12 +41,12 @@ namespace ixvivia
             {
                 // Freight types and service types come from their own tables; both lists show the
                 // "text" column and store the "value" column, as updateAliExpressTemplates does.
-                DataTable dt_list = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM aliexpress_freight_types", new Hashtable());
+                DataTable dt_list = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM aliexpress_freight_types", new Hashtable());
                 aliexpress_freight_type.DisplayMemberPath = "text";
                 aliexpress_freight_type.SelectedValuePath = "value";
                 aliexpress_freight_type.ItemsSource = dt_list.DefaultView;
 
-                DataTable dt_list2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM aliexpress_service_types", new Hashtable());
+                DataTable dt_list2 = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM aliexpress_service_types", new Hashtable());
                 aliexpress_service_type.DisplayMemberPath = "text";
                 aliexpress_service_type.SelectedValuePath = "value";
                 aliexpress_service_type.ItemsSource = dt_list2.DefaultView;
@@ -84,7 +84,7 @@ namespace ixvivia
                 string query = "SELECT ciceksepeti_deliveryType AS deliveryType, ciceksepeti_deliveryMessageType AS deliveryMessageType FROM magaza_template WHERE id = @magazaTemplateId";
                 Hashtable ht1 = new Hashtable();
                 ht1["@magazaTemplateId"] = id;
-                DataTable dt_ciceksepeti = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht1);
+                DataTable dt_ciceksepeti = DatabaseCore.DatabaseBase.SelectTable(query, ht1);
                 // With no saved row both boxes keep no selection; only the first row is read if
                 // several match.
                 if (dt_ciceksepeti.Rows.Count > 0)
@@ -142,7 +142,7 @@ namespace ixvivia
         {
             try
             {
-                DataTable etsy_shipping_template = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
+                DataTable etsy_shipping_template = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
                 etsy_freight_type.DisplayMemberPath = "name";
                 etsy_freight_type.SelectedValuePath = "template_id";
                 etsy_freight_type.ItemsSource = etsy_shipping_template.DefaultView;

@@ -51,7 +51,7 @@ namespace ixvivia
             // Spaces become wildcards so the words match in order with anything between them, e.g.
             // "red box" becomes "%red%box%".
             ht["SumkaID"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, ht);
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(commandText, ht);
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 

@@ -44,7 +44,7 @@ namespace ixvivia
                 param.Add("supplier_id", 0);
                 param.Add("cari_kodu", "");
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+                DatabaseCore.DatabaseBase.SelectTable(sql, param);
 
                 String sql_1 = "SELECT id FROM message_main WHERE type=@type";
                 var param_1 = new Hashtable();
@@ -52,7 +52,7 @@ namespace ixvivia
                 param_1.Add("id", 0);
                 param_1.Add("type", "n11_comment");
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_1, param_1);
+                DatabaseCore.DatabaseBase.SelectTable(sql_1, param_1);
 
                 //Mesaj, cevap veya yorum seçimi
                 List<ComboBoxItemEx> message_types = new List<ComboBoxItemEx>();
@@ -229,7 +229,7 @@ namespace ixvivia
                     var param_1 = new Hashtable();
                     param_1.Add("uid", selectedRow["uid"].ToString());
                     param_1.Add("type", "n11_comment");
-                    DataTable dtx = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param_1);
+                    DataTable dtx = DatabaseCore.DatabaseBase.SelectTable(sql, param_1);
 
                     // The n11 form is opened with the row's "ping" value from message_main, not
                     // with its uid. This assumes a matching n11_comment row exists; an empty

@@ -53,7 +53,7 @@ namespace ixvivia
             // Spaces become SQL wildcards, so "red shoe" matches "%red%shoe%"; an empty box gives
             // "%%" and lists every category of the integration.
             hashtable["@search"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            System.Data.DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlquery, hashtable);
+            System.Data.DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(sqlquery, hashtable);
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 

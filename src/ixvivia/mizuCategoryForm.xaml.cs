@@ -34,7 +34,7 @@ namespace ixvivia
             // name; a double quote typed by the user is not escaped.
             parameters["§§propKey"] = "§[{\"key\":\"name\",\"operator\":\"like\",\"value\":\"" + this.search_text.Text.Replace(' ', '%') + "\"}]§";
 
-            DataTable aa = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(apiUrl, parameters);
+            DataTable aa = DatabaseCore.DatabaseBase.SelectTable(apiUrl, parameters);
             dataGrid1.ItemsSource = aa.DefaultView;
         }
 

@@ -88,7 +88,7 @@ namespace ixvivia
             {
                 // The temp table is emptied before the full fetch so listings from an earlier run
                 // do not remain.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ciceksepeti_temp_clear", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("ciceksepeti_temp_clear", new Hashtable());
                 ciceksepeti.GetAllProductsTemp(true);
             }));
             // The continuation runs off the UI thread, so the buttons are re-enabled through the
@@ -125,7 +125,7 @@ namespace ixvivia
                 hth["id"] = dataRowView["id"].ToString();
                 // Removes the listing card by id. The grid is not reloaded here, so removed rows
                 // stay visible until the next list refresh.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w2, hth);
+                DatabaseCore.DatabaseBase.SelectTable(w2, hth);
 
 
 
@@ -157,7 +157,7 @@ namespace ixvivia
                         selectParams["provider_type"] = ecb["provider_type"].ToString();
                         // An existing select row for this id, category and provider means the
                         // listing was already imported, so it is not added twice.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w, selectParams).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(w, selectParams).Rows.Count == 0)
                         {
                             var w3 = "md_plus_povOk";
                             Hashtable povParams = new Hashtable();
@@ -165,7 +165,7 @@ namespace ixvivia
                             povParams["provider_type"] = ecb["provider_type"].ToString();
                             // Rows[0] is read without a count check, so this query must return at
                             // least one row for every candidate listing.
-                            DataTable povTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w3, povParams);
+                            DataTable povTable = DatabaseCore.DatabaseBase.SelectTable(w3, povParams);
 
                             // Status 1 imports a simple listing: product, prices, stock, store
                             // link, cargo property, select row, images and "poco_cats" attributes.
@@ -239,7 +239,7 @@ namespace ixvivia
                                 var w1 = "md_plus_store_add";
                                 Hashtable storeParams = new Hashtable();
                                 storeParams["md_plus_store_id"] = ecb["id"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w1, storeParams);
+                                DatabaseCore.DatabaseBase.SelectTable(w1, storeParams);
 
                                 // A parent id of -1 marks the cargo property as a top-level entry.
                                 long parentId = -1;
@@ -260,7 +260,7 @@ namespace ixvivia
                                 // The lookup uses the whole property hashtable as parameters. An
                                 // existing match is updated instead of duplicated, so re-running
                                 // an import keeps one cargo row.
-                                DataTable propertyTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("md_product_property_select", property);
+                                DataTable propertyTable = DatabaseCore.DatabaseBase.SelectTable("md_product_property_select", property);
                                 if (propertyTable.Rows.Count == 0)
                                 {
                                     propertyId = ProductService.AddProductProperty(property);
@@ -274,7 +274,7 @@ namespace ixvivia
                                 var w4 = "md_product_select_by_product";
                                 Hashtable selectByProduct = new Hashtable();
                                 selectByProduct["product_id"] = productId;
-                                DataTable selectTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w4, selectByProduct);
+                                DataTable selectTable = DatabaseCore.DatabaseBase.SelectTable(w4, selectByProduct);
                                 Hashtable select = new Hashtable();
                                 select["product_id"] = productId;
                                 select["term_id"] = dataRowView["term_id"].ToString();
@@ -394,7 +394,7 @@ namespace ixvivia
                                 property["meta_keywords"] = "";
                                 property["url"] = "";
                                 long propertyId = 0;
-                                DataTable propertyTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("md_product_property_select", property);
+                                DataTable propertyTable = DatabaseCore.DatabaseBase.SelectTable("md_product_property_select", property);
                                 if (propertyTable.Rows.Count == 0)
                                 {
                                     propertyId = ProductService.AddProductProperty(property);
@@ -428,7 +428,7 @@ namespace ixvivia
                                 variantParams["provider_type"] = ecb["provider_type"].ToString();
                                 // Each variant row of this listing becomes one variant record with
                                 // its own price (rounded to 4 places) and stock quantity.
-                                foreach (DataRow variant in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w5, variantParams).Rows)
+                                foreach (DataRow variant in DatabaseCore.DatabaseBase.SelectTable(w5, variantParams).Rows)
                                 {
                                     // The listing's images are added once per variant row, so a
                                     // product with three variants receives each image three times.
@@ -467,7 +467,7 @@ namespace ixvivia
                                             nameParams["name"] = variantAttribute["name"].ToString();
                                             nameParams["type"] = "variant";
                                             long nameId = 0;
-                                            DataTable nameTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w6, nameParams);
+                                            DataTable nameTable = DatabaseCore.DatabaseBase.SelectTable(w6, nameParams);
                                             if (nameTable.Rows.Count > 0)
                                             {
                                                 nameId = genel.longConvert(nameTable.Rows[0]["id"].ToString());
@@ -482,7 +482,7 @@ namespace ixvivia
                                             valueParams["name_id"] = nameId;
                                             valueParams["value"] = variantAttribute["value"].ToString();
                                             valueParams["type"] = "variant";
-                                            DataTable valueTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w7, valueParams);
+                                            DataTable valueTable = DatabaseCore.DatabaseBase.SelectTable(w7, valueParams);
                                             long valueId = 0;
                                             if (valueTable.Rows.Count > 0)
                                             {
@@ -500,7 +500,7 @@ namespace ixvivia
                                             productAttributeName["type"] = "variant";
                                             // The product-to-attribute-name link is written once
                                             // per product, however many variants share that name.
-                                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w8, productAttributeName).Rows.Count == 0)
+                                            if (DatabaseCore.DatabaseBase.SelectTable(w8, productAttributeName).Rows.Count == 0)
                                             {
                                                 ProductService.AddProductAttributeName(productAttributeName);
                                             }
@@ -514,7 +514,7 @@ namespace ixvivia
                                             variantAttributeParams["type"] = "variant";
                                             // The same variant, name and value combination is
                                             // never stored twice.
-                                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w9, variantAttributeParams).Rows.Count == 0)
+                                            if (DatabaseCore.DatabaseBase.SelectTable(w9, variantAttributeParams).Rows.Count == 0)
                                             {
                                                 ortak.varyantOzellikEkle(variantAttributeParams);
                                             }
@@ -526,7 +526,7 @@ namespace ixvivia
                                     var w10 = "md_plus_variant_transfer";
                                     Hashtable transferParams = new Hashtable();
                                     transferParams["id"] = variant["id"].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w10, transferParams);
+                                    DatabaseCore.DatabaseBase.SelectTable(w10, transferParams);
                                 }
                             }
                         }
@@ -754,7 +754,7 @@ namespace ixvivia
                                 priceParams["product_id"] = productId;
                                 // Price column names come from GetPriceFields and are placed into
                                 // the SQL text. The product id is passed as a parameter.
-                                DataTable priceTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select " + prices.Item1 + "," + prices.Item2 + " from md_product_price where product_id=@product_id and variant_id=0", priceParams);
+                                DataTable priceTable = DatabaseCore.DatabaseBase.SelectTable("select " + prices.Item1 + "," + prices.Item2 + " from md_product_price where product_id=@product_id and variant_id=0", priceParams);
                                 if (priceTable.Rows.Count > 0)
                                 {
                                     Hashtable productFields = new Hashtable();
@@ -765,7 +765,7 @@ namespace ixvivia
                                     var w = "md_product_select_by_product";
                                     Hashtable selectByProduct = new Hashtable();
                                     selectByProduct["product_id"] = productId;
-                                    DataTable selectTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w, selectByProduct);
+                                    DataTable selectTable = DatabaseCore.DatabaseBase.SelectTable(w, selectByProduct);
                                     Hashtable select = new Hashtable();
                                     select["product_id"] = productId;
                                     select["term_id"] = source["term_id"].ToString();
@@ -788,7 +788,7 @@ namespace ixvivia
                                     var w2 = "md_plus_match_done";
                                     Hashtable doneParams = new Hashtable();
                                     doneParams["id"] = source["id"].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w2, doneParams);
+                                    DatabaseCore.DatabaseBase.SelectTable(w2, doneParams);
                                 }
                             }
                             // A variant target already owned by this provider is left unchanged.
@@ -805,7 +805,7 @@ namespace ixvivia
                                 long variantId = genel.longConvert(target["id"].ToString());
                                 Hashtable productParams = new Hashtable();
                                 productParams["product_id"] = productId;
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("md_product_by_id", productParams);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("md_product_by_id", productParams);
                                 if (dt.Rows.Count > 0)
                                 {
                                     ortak.urunGuncelle(new Hashtable { { "provider_type", "Ciceksepeti" }, { "status", "matched" } }, productId);
@@ -813,7 +813,7 @@ namespace ixvivia
                                     var w = "md_product_select_by_product";
                                     Hashtable selectByProduct = new Hashtable();
                                     selectByProduct["product_id"] = productId;
-                                    DataTable selectTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w, selectByProduct);
+                                    DataTable selectTable = DatabaseCore.DatabaseBase.SelectTable(w, selectByProduct);
                                     Hashtable select = new Hashtable();
                                     select["product_id"] = productId;
                                     select["term_id"] = source["term_id"].ToString();
@@ -853,7 +853,7 @@ namespace ixvivia
                                     var w2 = "md_plus_match_done";
                                     Hashtable doneParams = new Hashtable();
                                     doneParams["id"] = source["id"].ToString();
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w2, doneParams);
+                                    DatabaseCore.DatabaseBase.SelectTable(w2, doneParams);
                                 }
                             }
                         }
@@ -908,7 +908,7 @@ namespace ixvivia
                 searchCommandText = " and " + searchCommandText;
             }
 
-            DataTable dt52 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select dt.* from md_product dt inner join md_product_select ms on dt.id=ms.product_id and ms.deleted_at is null where dt.deleted_at is null" + searchCommandText, parameters);
+            DataTable dt52 = DatabaseCore.DatabaseBase.SelectTable("select dt.* from md_product dt inner join md_product_select ms on dt.id=ms.product_id and ms.deleted_at is null where dt.deleted_at is null" + searchCommandText, parameters);
             dataGrid1.ItemsSource = dt52.DefaultView;
         }
 
@@ -948,7 +948,7 @@ namespace ixvivia
                 // The left join keeps products without a sale price. IFNULL makes their price 0
                 // instead of empty.
                 string w2 = "select dt.id,dt.product_id,dt.type,dt.title,dt.PovKod,dt.stockcode,dt.stockQuantity,dt.provider_type,dt.variant_count,dt.discount_price,IFNULL(pr." + prices.Item2 + ",0) as price from md_product_list dt left join md_product_price pr on pr.product_id=dt.product_id and pr.variant_id=dt.variant_id and pr." + prices.Item2 + " is not null where dt.deleted_at is null" + searchCommand + " order by dt.title";
-                DataTable dt3 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w2, w);
+                DataTable dt3 = DatabaseCore.DatabaseBase.SelectTable(w2, w);
 
                 string longestStr = string.Empty;
                 string longestDigitsStr = string.Empty;
@@ -993,7 +993,7 @@ namespace ixvivia
                     Hashtable imageParams = new Hashtable();
                     string w = "md_product_image_select";
                     imageParams["product_id"] = dataRowView["id"].ToString();
-                    DataTable images = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w, imageParams);
+                    DataTable images = DatabaseCore.DatabaseBase.SelectTable(w, imageParams);
                     // With no stored image, the previous match image stays visible.
                     if (images.Rows.Count > 0)
                     {
@@ -1165,7 +1165,7 @@ namespace ixvivia
                     // The VAT rate comes from the combo box text (20, 10, 1 or 0) through parseKdv
                     // and is applied to every selected row.
                     kdvParams["kdv_oran"] = genel.intConvert(comboBox_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(w, kdvParams);
+                    DatabaseCore.DatabaseBase.SelectTable(w, kdvParams);
 
                 }
 

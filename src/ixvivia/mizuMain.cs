@@ -595,7 +595,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -981,7 +981,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -995,7 +995,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1009,7 +1009,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1023,7 +1023,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1037,7 +1037,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             barcodes = barcodes.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1053,7 +1053,7 @@ namespace ixvivia {
             }
             barcodes = barcodes.TrimEnd(',');
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1067,7 +1067,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1095,7 +1095,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
         private void page_inc_button_Click(object sender, RoutedEventArgs e)
@@ -1136,7 +1136,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -1244,7 +1244,7 @@ namespace ixvivia {
             Hashtable WebServisParameters = new Hashtable();
             WebServisParameters["product_sort"] = drTemplate["product_sort"];
             WebServisParameters["sort_column"] = drTemplate["sort_column"];
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
             mizuData.RunQuery();
 
             Hashtable stockParameters = new Hashtable();
@@ -1252,7 +1252,7 @@ namespace ixvivia {
             // way.
             if (MessageBoxResult.Yes == MessageBox.Show("İlk stok ataması yapılsın mı?", "", MessageBoxButton.YesNo))
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
+                DatabaseCore.DatabaseBase.ExecuteSql("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
             }
 
             MessageBox.Show("Ürünleriniz, Pazarama da oluşturuldu ve ilk stok ataması yapıldı");

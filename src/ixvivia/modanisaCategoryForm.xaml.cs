@@ -26,7 +26,7 @@ namespace ixvivia
             string sql = "SELECT * FROM modanisa_categories WHERE name LIKE @name";
             Hashtable parameters = new Hashtable();
             parameters["name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+            DataTable result = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
             dataGrid1.ItemsSource = result.DefaultView;
         }
 

@@ -17,7 +17,7 @@ namespace ixvivia
 
         public static DataTable getList()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM sql_to_xml ORDER BY id ASC", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM sql_to_xml ORDER BY id ASC", new Hashtable());
         }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable getDataTable(long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace ixvivia
         /// </summary>
         public static long set(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "sql_to_xml");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "sql_to_xml");
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace ixvivia
         /// </summary>
         public static long set(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "sql_to_xml", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "sql_to_xml", id);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace ixvivia
         /// </summary>
         public static void rakip_xml(long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
         }
     }
 }

@@ -453,7 +453,7 @@ namespace ixvivia
                     _pids = _pids + "[" + genel.longConvert(drv["product_id"].ToString()) + "],";
                 }
                 _pids = _pids.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM log_click WHERE product_id IN (" + _pids + ") AND status='1'", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM log_click WHERE product_id IN (" + _pids + ") AND status='1'", new Hashtable());
             }
         }
 
@@ -520,7 +520,7 @@ namespace ixvivia
                     morhipo.set_product_update(hashtable);
                     Hashtable parameters = new Hashtable();
                     parameters["@product_id"] = row["product_id"].ToString();
-                    DataTable productForMorhipoTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products_information WHERE product_id = @product_id", parameters);
+                    DataTable productForMorhipoTable = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products_information WHERE product_id = @product_id", parameters);
                     // Each products_information row for this product is reset the same way, with
                     // its own customId taking priority over registery_id.
                     if (productForMorhipoTable.Rows.Count > 0)
@@ -570,7 +570,7 @@ namespace ixvivia
                 string query = "UPDATE stocks_count SET user_count = 0 WHERE product_id = @product_id";
                 Hashtable hashtable = new Hashtable();
                 hashtable["product_id"] = genel.longConvert(row["product_id"].ToString());
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable);
+                DatabaseCore.DatabaseBase.SelectTable(query, hashtable);
             }
         }
 
@@ -690,7 +690,7 @@ namespace ixvivia
                 list.Add(genel.longConvert(row["product_id"].ToString()));
             }
             text = text.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM log_click WHERE product_id IN (" + text + ") AND status='1'", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM log_click WHERE product_id IN (" + text + ") AND status='1'", new Hashtable());
         }
 
         private void Morhipo_update_enable_Checked(object sender, RoutedEventArgs e)
@@ -724,7 +724,7 @@ namespace ixvivia
                     parameters["@product_id"] = product_id;
                     // This assumes the product still exists. With no row, Rows[0] throws inside
                     // the dispatcher callback.
-                    DataRow dr = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products WHERE product_id = @product_id", parameters).Rows[0];
+                    DataRow dr = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products WHERE product_id = @product_id", parameters).Rows[0];
 
                     Hashtable hashtable111 = new Hashtable();
                     double price = 0.0;

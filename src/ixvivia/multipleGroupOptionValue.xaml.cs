@@ -40,7 +40,7 @@ namespace ixvivia
             foreach (long ı in listing_id_list)
             {
                 query_parameters["listing_id"] = ı.ToString();
-                DataTable data_table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM 'listing_group_option' WHERE listing_id = $listing_id", query_parameters);
+                DataTable data_table = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM 'listing_group_option' WHERE listing_id = $listing_id", query_parameters);
                 // Only stores whose "<name>_status" setting is "true" get a box, so each name
                 // needs a matching key in fast_query.settings.
                 List<string> store_name_list = new List<string> { "amazon_com", "amazon_ca", "amazon_co_uk", "amazon_com_mx", "amazon_eu", "amazon_in", "amazon_jp", "ciceksepeti", "ebay_com", "ebay_ca", "ebay_co_uk", "ebay_de", "ebay_fr", "ebay_in", "ebay_it", "ebay_es", "etsy_com", "gittigidiyor", "hepsiburada", "n11", "seker", "trendyol", "walmart_ca", "walmart_com", "walmart_com_mx", "wish_com", "pazarama", "trendyol","idefix","milanuno" };

@@ -63,7 +63,7 @@ namespace ixvivia
                 Hashtable query_parameters = new Hashtable();
                 query_parameters["listing_id"] = item;
                 query_parameters["picture"] = this.parameters["picture"].ToString();
-                DataTable data_table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql1, query_parameters);
+                DataTable data_table = DatabaseCore.DatabaseBase.SelectTable(sql1, query_parameters);
                 // When the query returns a row, the first row's value id and the chosen picture
                 // are written. Otherwise, both are set to 0.
                 if (data_table.Rows.Count > 0)

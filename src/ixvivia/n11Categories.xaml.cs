@@ -250,7 +250,7 @@
                 // wrapped in them. For example, "red shoe" becomes "%red%shoe%", which matches any
                 // name containing "red" followed later by "shoe".
                 h[new StringBuilder("0k5q7g0w9A1f11X5P626feg47", 27).ToString()] = "%" + search_text.Text.Replace(' ', '%') + "%";
-                DataTable d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, h);
+                DataTable d = DatabaseCore.DatabaseBase.SelectTable(query, h);
                 dataGrid1.ItemsSource = d.DefaultView;
             }
             private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -281,7 +281,7 @@
             /// </summary>
             static DataTable GetById(string categoryId)
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_category_GetById", new Hashtable() { ["categoryId"] = categoryId });
+                return DatabaseCore.DatabaseBase.SelectTable("n11_category_GetById", new Hashtable() { ["categoryId"] = categoryId });
             }
 
             /// <summary>
@@ -297,7 +297,7 @@
             /// </summary>
             static void AddCategory(Hashtable category)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("n11_category_AddCategory", category);
+                DatabaseCore.DatabaseBase.ExecuteSql("n11_category_AddCategory", category);
             }
 
             /// <summary>
@@ -305,7 +305,7 @@
             /// </summary>
             static DataTable getN10Variants(string parentId)
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_category_getN10Variants", new Hashtable() { ["parentId"] = parentId });
+                return DatabaseCore.DatabaseBase.SelectTable("n11_category_getN10Variants", new Hashtable() { ["parentId"] = parentId });
             }
         }
     }

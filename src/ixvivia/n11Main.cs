@@ -576,7 +576,7 @@ namespace ixvivia
                 // concatenated into the SQL.
                 string product_id_list = AddInParameters(ht, "id_", product_ids);
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM product_n11 where  `id`  IN (" + product_id_list + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM product_n11 where  `id`  IN (" + product_id_list + ")", ht);
             }
         }
 
@@ -595,7 +595,7 @@ namespace ixvivia
                 Hashtable ht = new Hashtable();
                 string product_id_list = AddInParameters(ht, "id_", product_ids);
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM product where  `id`  IN (" + product_id_list + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM product where  `id`  IN (" + product_id_list + ")", ht);
             }
         }
 
@@ -639,7 +639,7 @@ namespace ixvivia
 
                 Hashtable c1 = new Hashtable();
                 c1["p_id"] = genel.longConvert(r1["p_id"].ToString());
-                DataTable dt_list_stocks = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1);
+                DataTable dt_list_stocks = DatabaseCore.DatabaseBase.SelectTable("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1);
                 if (dt_list_stocks.Rows.Count > 1)
                 {
                     ht["quantity"] = 0;
@@ -651,7 +651,7 @@ namespace ixvivia
 
                         Hashtable ht2 = new Hashtable();
                         ht2["p_id"] = r1["p_id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", ht2);
+                        DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", ht2);
 
                     }
 
@@ -666,7 +666,7 @@ namespace ixvivia
                     c["p_id"] = r1["p_id"].ToString();
 
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c);
                 }
             }
 
@@ -687,7 +687,7 @@ namespace ixvivia
 
                 Hashtable c1 = new Hashtable();
                 c1["p_id"] = r1["p_id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET quantity = (SELECT quantity FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c1);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET quantity = (SELECT quantity FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c1);
 
             }
             MessageBox.Show("Fiyat Güncellendi. ;)");
@@ -731,7 +731,7 @@ namespace ixvivia
 
                     Hashtable c1 = new Hashtable();
                     c1["p_id"] = genel.longConvert(r1["p_id"].ToString());
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1).Rows.Count > 1)
+                    if (DatabaseCore.DatabaseBase.SelectTable("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1).Rows.Count > 1)
                     {
                         ht["quantity"] = 0;
                         n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
@@ -743,7 +743,7 @@ namespace ixvivia
 
                         Hashtable c = new Hashtable();
                         c["p_id"] = r1["p_id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c);
+                        DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET price = (SELECT price FROM product WHERE product.id = @p_id) WHERE p_id = @p_id", c);
                     }
                 }
             }
@@ -794,7 +794,7 @@ namespace ixvivia
                 ht["n11_autoprice_enable"] = template["n11_autoprice_enable"];
                 string product_id_list = AddInParameters(ht, "pid_", product_ids);
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET n11_shipmenttemplate = @n11_shipmenttemplate, n11_preparingday = @n11_preparingday, currencyType = @currencyType, n11_autoprice_enable = @n11_autoprice_enable WHERE p_id IN (" + product_id_list + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET n11_shipmenttemplate = @n11_shipmenttemplate, n11_preparingday = @n11_preparingday, currencyType = @currencyType, n11_autoprice_enable = @n11_autoprice_enable WHERE p_id IN (" + product_id_list + ")", ht);
 
                 // The marketplace table is refreshed after the template update so that the copied
                 // values are picked up.
@@ -806,7 +806,7 @@ namespace ixvivia
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler Gönderime Açılsın mı ?", "", MessageBoxButton.YesNo))
                 {
                     string product_id_list2 = AddInParameters(ht2, "pid_", product_ids);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE p_id IN (" + product_id_list2 + ")", ht2);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE p_id IN (" + product_id_list2 + ")", ht2);
                 }
 
                 MessageBox.Show("Şablon Uygulandı");
@@ -989,7 +989,7 @@ namespace ixvivia
 
                 Hashtable ht = new Hashtable();
                 string product_id_list = AddInParameters(ht, "pid_", product_ids);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE p_id IN (" + product_id_list + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE p_id IN (" + product_id_list + ")", ht);
                 MessageBox.Show("Gönderim Açıldı");
             }
             catch (Exception Ex)
@@ -1010,7 +1010,7 @@ namespace ixvivia
 
                 Hashtable ht = new Hashtable();
                 string product_id_list = AddInParameters(ht, "pid_", product_ids);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE product_id IN (" + product_id_list + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_n11 SET send_n11 = 1 WHERE product_id IN (" + product_id_list + ")", ht);
                 MessageBox.Show("Gönderim Açıldı");
             }
             catch (Exception Ex)

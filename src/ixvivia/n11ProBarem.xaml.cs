@@ -168,7 +168,7 @@ namespace ixvivia
                 // The ids are joined straight into the IN list. An empty product_list gives "IN
                 // ()".
                 string delete_query = string.Join(",", product_list);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM queue_n11pro_product_debits WHERE product_id IN ("+ delete_query + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM queue_n11pro_product_debits WHERE product_id IN ("+ delete_query + ")", new Hashtable());
                 n11pro.debits_deleted();
             }
 
@@ -182,7 +182,7 @@ namespace ixvivia
 
                     // This lookup filters on n11_product_id, while the delete above filters on
                     // product_id.
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM queue_n11pro_product_debits WHERE n11_product_id=@n11_product_id AND quantity=@quantity", parameters);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM queue_n11pro_product_debits WHERE n11_product_id=@n11_product_id AND quantity=@quantity", parameters);
                     if (dt.Rows.Count > 0)
                     {
                         long id = genel.longConvert(dt.Rows[0]["id"].ToString());
@@ -190,7 +190,7 @@ namespace ixvivia
                         Hashtable parameters_update = new Hashtable();
                         parameters_update["@discount"] = genel.floatConvert(row["table-n11pro-barem-discount"].ToString());
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(parameters_update, "queue_n11pro_product_debits", id);
+                        DatabaseCore.DatabaseBase.UpdateRow(parameters_update, "queue_n11pro_product_debits", id);
                     }
                     else
                     {
@@ -199,7 +199,7 @@ namespace ixvivia
                         parameters_insert["@quantity"] = genel.longConvert(row["table-n11pro-barem-quantity"].ToString());
                         parameters_insert["@discount"] = genel.floatConvert(row["table-n11pro-barem-discount"].ToString());
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(parameters_insert, "queue_n11pro_product_debits");
+                        DatabaseCore.DatabaseBase.InsertRow(parameters_insert, "queue_n11pro_product_debits");
                     }
                     
                 }

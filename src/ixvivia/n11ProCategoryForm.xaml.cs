@@ -122,7 +122,7 @@ namespace ixvivia
             // words in that order with any text between them.
             ht["@searchText"] = '%' + search_text.Text.Replace(' ', '%') + '%';
 
-            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, ht);
 
             this.dataGrid1.ItemsSource = (IEnumerable)dataTable.DefaultView;
         }
@@ -150,7 +150,7 @@ namespace ixvivia
         /// </summary>
         static DataTable GetTreeSubNodesIncludeches(string parent_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11pro_GetTreeSubNodesIncludeches", new Hashtable() { ["parent_id"] = parent_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11pro_GetTreeSubNodesIncludeches", new Hashtable() { ["parent_id"] = parent_id });
         }
     }
 }

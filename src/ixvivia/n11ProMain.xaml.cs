@@ -11,7 +11,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using Newtonsoft.Json.Linq;
 
 namespace ixvivia

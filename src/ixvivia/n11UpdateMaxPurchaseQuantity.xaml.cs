@@ -47,11 +47,11 @@ namespace ixvivia
                 {
                     if (supplier == "hb")
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("productUpdateMaxPurchaseQuantity&maxPurchaseQuantity=" + maxPurchaseQuantity + "&sku=" + item + "&merchantCode=", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("productUpdateMaxPurchaseQuantity&maxPurchaseQuantity=" + maxPurchaseQuantity + "&sku=" + item + "&merchantCode=", new Hashtable());
                     }
                     else
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(@"productUpdateMaxPurchaseQuantity&maxPurchaseQuantity="+ maxPurchaseQuantity + "&productSellerCode=" + item + "&pMerchantId=", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql(@"productUpdateMaxPurchaseQuantity&maxPurchaseQuantity="+ maxPurchaseQuantity + "&productSellerCode=" + item + "&pMerchantId=", new Hashtable());
                     }
                 }
                 catch (Exception ex)

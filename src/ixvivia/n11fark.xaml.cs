@@ -108,7 +108,7 @@ namespace ixvivia
             groupBox1.IsEnabled = false;
 
             listSettings["action"] = "list";
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("n11_api_process", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("n11_api_process", new Hashtable());
 
             n11.saveLog(listSettings, true);
         }
@@ -131,7 +131,7 @@ namespace ixvivia
                     string deleteQuery = "delete from f0_product_marketplace_match where id_channel = @pid";
                     Hashtable postDataArray = new Hashtable();
                     postDataArray["pid"] = item["id_channel"].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(deleteQuery, postDataArray);
+                    DatabaseCore.DatabaseBase.SelectTable(deleteQuery, postDataArray);
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace ixvivia
                         Hashtable oData20 = new Hashtable();
                         oData20["id"] = pid_currency;
 
-                        DataTable dt2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qrsg, oData20);
+                        DataTable dt2 = DatabaseCore.DatabaseBase.SelectTable(qrsg, oData20);
 
                         if (bnats["action"].ToString() == "done")
                         {
@@ -475,7 +475,7 @@ namespace ixvivia
                                 string addDataUrl22 = "update f0_product_marketplace_match set select_link = 1 where id_channel = @pid";
                                 Hashtable postDataArray33 = new Hashtable();
                                 postDataArray33["pid"] = bnats["id_channel"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(addDataUrl22, postDataArray33);
+                                DatabaseCore.DatabaseBase.SelectTable(addDataUrl22, postDataArray33);
 
                                 JArray ja4 = JArray.Parse(bnats["images"].ToString());
 
@@ -496,7 +496,7 @@ namespace ixvivia
                                 string addDataUrl = "select id from f0_product_marketplace_match where currency_id = @currency_id";
                                 Hashtable postDataArray = new Hashtable();
                                 postDataArray["currency_id"] = pid_currency;
-                                DataTable dt22 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(addDataUrl, postDataArray);
+                                DataTable dt22 = DatabaseCore.DatabaseBase.SelectTable(addDataUrl, postDataArray);
 
                                 Hashtable fdQr = new Hashtable();
                                 fdQr["currency_id"] = pid_currency;
@@ -607,7 +607,7 @@ namespace ixvivia
                                     string addDataUrl2 = "select id from f0_product_marketplace_match where currency_id = @currency_id";
                                     Hashtable postDataArray2 = new Hashtable();
                                     postDataArray2["currency_id"] = pid_currency;
-                                    DataTable dt22 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(addDataUrl2, postDataArray2);
+                                    DataTable dt22 = DatabaseCore.DatabaseBase.SelectTable(addDataUrl2, postDataArray2);
 
                                     Hashtable fdQr = new Hashtable();
                                     fdQr["currency_id"] = pid_currency;
@@ -633,14 +633,14 @@ namespace ixvivia
                                     Hashtable qdQr = new Hashtable();
                                     qdQr["pid"] = bnats["id_channel"].ToString();
 
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qdUrl, qdQr);
+                                    DatabaseCore.DatabaseBase.SelectTable(qdUrl, qdQr);
                                 }
                                 else
                                 {
                                     string addDataUrl3 = "select id from f0_product_marketplace_match where currency_id = @currency_id";
                                     Hashtable postDataArray3 = new Hashtable();
                                     postDataArray3["currency_id"] = pid_currency;
-                                    DataTable dt22 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(addDataUrl3, postDataArray3);
+                                    DataTable dt22 = DatabaseCore.DatabaseBase.SelectTable(addDataUrl3, postDataArray3);
 
                                     Hashtable fdQr = new Hashtable();
                                     fdQr["currency_id"] = pid_currency;
@@ -705,7 +705,7 @@ namespace ixvivia
                                     Hashtable qdQr2 = new Hashtable();
                                     qdQr2["pid"] = bnats["id_channel"].ToString();
 
-                                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qdUrl2, qdQr2);
+                                    DatabaseCore.DatabaseBase.SelectTable(qdUrl2, qdQr2);
                                 }
                             }
                         }
@@ -750,13 +750,13 @@ namespace ixvivia
 
                         // The match is skipped if id_channel already has a match row by stockCode
                         // or barcode, so repeated runs do not duplicate it.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(add, qh33).Rows.Count == 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable(add, qh33).Rows.Count == 0)
                         {
                             string productQuery = "select * from f0_currency_products where id = @id and channel_id = @channel_id";
                             Hashtable postDataArray = new Hashtable();
                             postDataArray["id"] = dr["id"].ToString();
                             postDataArray["channel_id"] = dr["id_channel"].ToString();
-                            n11.processProducts(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(productQuery, postDataArray), "match", false);
+                            n11.processProducts(DatabaseCore.DatabaseBase.SelectTable(productQuery, postDataArray), "match", false);
                         }
                     }
                 }
@@ -938,7 +938,7 @@ namespace ixvivia
             // At most 1000 listings are loaded, newest cp.id first. The p_* columns, pimage, pid
             // and pkomisyon come from the linked f0_products row and are DBNull when there is no
             // link, which button14_Click relies on. @type and @sid are not in qrpm.
-            DataTable dataTable3 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select " +
+            DataTable dataTable3 = DatabaseCore.DatabaseBase.SelectTable("select " +
                 " ppc.other1,cp.images,cp.title,cp.id_currency,cp.price_formula,p.price_validity,cp.stockCode,cp.barcode,cp.today,cp.price_currency,cp.all_stock,(select slug from f0_currencies where id=cp.price_currency limit 1) as price_slug," +
                 "cp.list_price,cp.komisyon,cp.sell_price,cp.komisyon_price,cp.other1,cp.id,cp.action,cp.komisyon2,p.assign_k_visibility,p.assign_k_lower,p.assign_k_higher," +
                 "p.brand,p.category_name1,p.category_name2,p.category_name3,p.id as id_channel," +
@@ -1009,7 +1009,7 @@ namespace ixvivia
                 // The domain column name is concatenated into the SQL and the rest is bound
                 // through qp2. @type and @sid are not set in qp2, so they have to come from
                 // dataService.query itself.
-                DataTable dataTable_sa = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select products.images, products.id as id_f0_product, products.title," +
+                DataTable dataTable_sa = DatabaseCore.DatabaseBase.SelectTable("select products.images, products.id as id_f0_product, products.title," +
                     " products.currency_id as pid_currency, products.y_stock_code as stockCode, products.one_barcode as barcode," +
                     " products.komisyon, products.shipping_price, cp.id, cp.pid as id_n11_pazaryeri, products." + domain + " as store_domain" +
                     " from f0_products products" +
@@ -1072,7 +1072,7 @@ namespace ixvivia
                     Hashtable qpX = new Hashtable();
                     string qrY = "select images from f0_products where id = @pid";
                     qpX["pid"] = item["id_f0_product"].ToString();
-                    DataTable dt4 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qrY, qpX);
+                    DataTable dt4 = DatabaseCore.DatabaseBase.SelectTable(qrY, qpX);
 
                     if (dt4.Rows.Count > 0)
                     {
@@ -1095,7 +1095,7 @@ namespace ixvivia
                     // The selected rate is applied to each linked product by pid. Rows without a
                     // link pass an empty id.
                     qpw["vat"] = genel.doubleConvert(comboBox_kdv.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selQr, qpw);
+                    DatabaseCore.DatabaseBase.SelectTable(selQr, qpw);
                 }
 
                 form_load();

@@ -46,9 +46,9 @@ namespace ixvivia
             ht["optionDescription"] = n11_option.Text;
             // A row is inserted only when no row has the same option, category and description, so
             // repeated clicks add no duplicates.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM options_n11_multi WHERE option_id=@option_id and category_id=@category_id and optionDescription=@optionDescription", ht).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM options_n11_multi WHERE option_id=@option_id and category_id=@category_id and optionDescription=@optionDescription", ht).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO options_n11_multi (option_id,category_id,optionDescription) Values (@option_id,@category_id,@optionDescription)", ht);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO options_n11_multi (option_id,category_id,optionDescription) Values (@option_id,@category_id,@optionDescription)", ht);
             }
             refresh();
         }
@@ -62,7 +62,7 @@ namespace ixvivia
             // selected() uses that value to load the category's options.
             n11_categorys.DisplayMemberPath = "optionDescription";
             n11_categorys.SelectedValuePath = "category_id";
-            n11_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(quere, ht).DefaultView;
+            n11_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(quere, ht).DefaultView;
         }
 
         private void selected(object sender, SelectionChangedEventArgs e)
@@ -83,7 +83,7 @@ namespace ixvivia
             ht["option_id"] = option_id;
             ht["category_id"] = n11_categorys.SelectedValue.ToString();
             string quere = "select options_n11_multi.* from options_n11_multi where option_id=@option_id and category_id=@category_id";
-            getSelected = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(quere, ht);
+            getSelected = DatabaseCore.DatabaseBase.SelectTable(quere, ht);
             // If this option and category already have a mapping, its stored n11 option id is
             // preselected. When several rows match, only the first is used.
             if (getSelected.Rows.Count > 0)
@@ -106,7 +106,7 @@ namespace ixvivia
             ht["n11_option_id"] = n11_option.SelectedValue;
             ht["option_id"] = option_id;
             ht["category_id"] = n11_categorys.SelectedValue.ToString();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE options_n11_multi SET optionDescription=@optionDescription,n11_option_id=@n11_option_id WHERE option_id=@option_id and category_id=@category_id", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE options_n11_multi SET optionDescription=@optionDescription,n11_option_id=@n11_option_id WHERE option_id=@option_id and category_id=@category_id", ht);
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getN11CategoryOptions(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11_getN11CategoryOptions", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_getN11CategoryOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

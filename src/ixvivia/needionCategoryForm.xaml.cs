@@ -34,7 +34,7 @@ namespace ixvivia
                 { "0", "%" + search_text.Text.Replace(' ', '%') + "%" }
             };
 
-            DataTable ara_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashTable);
+            DataTable ara_dt = DatabaseCore.DatabaseBase.SelectTable(query, hashTable);
 
             dataGrid1.ItemsSource = ara_dt.DefaultView;
         }

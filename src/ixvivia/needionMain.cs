@@ -487,7 +487,7 @@ namespace ixvivia
 					text = text + item["md5_id"].ToString() + ",";
 				}
 				text = text.TrimEnd(',');
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/product?md5_id=" + text, new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/product?md5_id=" + text, new Hashtable());
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace ixvivia
 				// With more than one related row, the listing is deleted remotely only when the
 				// user confirmed the second prompt. With one row or none, it is always deleted
 				// after send_needion is set to 0.
-				if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT type FROM trendyolRelationProduct WHERE md5_id=@md5_id", hashtable).Rows.Count > 1)
+				if (DatabaseCore.DatabaseBase.SelectTable("SELECT type FROM trendyolRelationProduct WHERE md5_id=@md5_id", hashtable).Rows.Count > 1)
 				{
 					Hashtable hashtable2 = new Hashtable();
 					hashtable2["send_needion"] = 0;
@@ -523,7 +523,7 @@ namespace ixvivia
 					{
 						Hashtable hashtable3 = new Hashtable();
 						hashtable3["md5_id"] = selectedItem["md5_id"].ToString();
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/product/delete", hashtable3);
+						DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/product/delete", hashtable3);
 					}
 					continue;
 				}
@@ -532,7 +532,7 @@ namespace ixvivia
 				amRfXaOSEbqOdVCyXdE.SnBaTfqPtb(hashtable4, genel.longConvert(selectedItem["md5_id"].ToString()));
 				Hashtable hashtable5 = new Hashtable();
 				hashtable5["md5_id"] = selectedItem["md5_id"].ToString();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/product/delete", hashtable5);
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/product/delete", hashtable5);
 			}
 			MessageBox.Show(Resource.upload_close_ok);
 		}
@@ -546,7 +546,7 @@ namespace ixvivia
 				amRfXaOSEbqOdVCyXdE.SnBaTfqPtb(hashtable, genel.longConvert(selectedItem["md5_id"].ToString()));
 				Hashtable hashtable2 = new Hashtable();
 				hashtable2["md5_id"] = selectedItem["md5_id"].ToString();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/product/update", hashtable2);
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/product/update", hashtable2);
 			}
 			MessageBox.Show("OK!");
 		}
@@ -606,12 +606,12 @@ namespace ixvivia
 				DataRow dataRow = dataTable.Rows[0];
 				Hashtable hashtable = new Hashtable();
 				hashtable["ModuleID"] = dataRow["moduleId"];
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
 				amRfXaOSEbqOdVCyXdE.iVufvonbdn();
 				Hashtable hashtable2 = new Hashtable();
 				if (MessageBoxResult.Yes == MessageBox.Show(Resource.upload_magaza_question, "", MessageBoxButton.YesNo))
 				{
-					r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/sync/" + text + "", hashtable2);
+					DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/sync/" + text + "", hashtable2);
 				}
 				MessageBox.Show(Resource.start_upload);
 			}
@@ -634,7 +634,7 @@ namespace ixvivia
 				}
 				text = text.TrimEnd(',');
 				Hashtable hashtable = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
 				MessageBox.Show(Resource.s_create_and_send_product);
 			}
 			catch (Exception ex)
@@ -654,7 +654,7 @@ namespace ixvivia
 				}
 				text = text.TrimEnd(',');
 				Hashtable hashtable = new Hashtable();
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/products/" + text + "", hashtable);
 				MessageBox.Show(Resource.s_update_product);
 			}
 			catch (Exception ex)
@@ -847,7 +847,7 @@ namespace ixvivia
 					{
 						amRfXaOSEbqOdVCyXdE.rnDvgsxv55(ht);
 					}
-					System.Data.DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT ntp.id,ntp.Barcode,ntp.UrunKartId,ntp.product_md5_id,ntp.type FROM needionTemplateProduct as ntp WHERE ntp.product_md5_id=@product_md5_id", new Hashtable
+					System.Data.DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable("SELECT ntp.id,ntp.Barcode,ntp.UrunKartId,ntp.product_md5_id,ntp.type FROM needionTemplateProduct as ntp WHERE ntp.product_md5_id=@product_md5_id", new Hashtable
 					{
 						["product_md5_id"] = selectedItem["md5_id"].ToString()
 					});
@@ -909,7 +909,7 @@ namespace ixvivia
 				text = text + selectedItem["md5_id"].ToString() + ",";
 			}
 			text = text.TrimEnd(',');
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/clone_product/" + text + "", new Hashtable());
+			DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/clone_product/" + text + "", new Hashtable());
 		}
 
 		private void needion_product_archive_Click(object sender, RoutedEventArgs e)
@@ -925,7 +925,7 @@ namespace ixvivia
 				}
 				text = selectedItem["person_id"].ToString();
 				needion.K5Tj8GKWDYX(text);
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("https://open.needion.com/product/archive/" + selectedItem["barcode"].ToString() + "", new Hashtable());
+				DatabaseCore.DatabaseBase.ExecuteSql("https://open.needion.com/product/archive/" + selectedItem["barcode"].ToString() + "", new Hashtable());
 			}
 		}
 

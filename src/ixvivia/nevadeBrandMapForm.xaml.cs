@@ -102,7 +102,7 @@ namespace ixvivia
                         // The same Hashtable is reused on every pass, so only the "brand" key is
                         // ever sent in the update.
                         brand["brand"] = newBrand;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(brand, "urunler", a);
+                        DatabaseCore.DatabaseBase.UpdateRow(brand, "urunler", a);
                     }
                 }
                 this.Close();

@@ -35,7 +35,7 @@ namespace ixvivia
             // Spaces become wildcards, so "a b" matches "%a%b%": the words in that order with
             // anything between them.
             parameters["@FName"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, parameters);
+            System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(cmd, parameters);
             nevade_category_dataGrid.ItemsSource = dt.DefaultView;
 
         }

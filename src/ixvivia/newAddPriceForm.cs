@@ -23,7 +23,7 @@ namespace ixvivia
         /// </summary>
         private static void add_new_price(Hashtable parameters)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("INSERT INTO prices (name, code, status) VALUES (@name, @code, @status)", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("INSERT INTO prices (name, code, status) VALUES (@name, @code, @status)", parameters);
         }
 
         private void add_newPriceType(object sender, RoutedEventArgs e)
@@ -51,7 +51,7 @@ namespace ixvivia
                 {
                     // Duplicates are detected by the generated code, not by the name. Two names
                     // that produce the same code are rejected.
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM prices WHERE code=@code", parameters).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM prices WHERE code=@code", parameters).Rows.Count > 0)
                     {
                         System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(354));
                     }
@@ -61,8 +61,8 @@ namespace ixvivia
                         // column is added, then every existing product is set to 0 in that column.
                         // Nothing undoes the earlier steps if a later one throws.
                         add_new_price(parameters);
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ALTER table products add price_" + firstNamePrice + " varchar(255)", new Hashtable());
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET price_" + firstNamePrice + "=0", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("ALTER table products add price_" + firstNamePrice + " varchar(255)", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET price_" + firstNamePrice + "=0", new Hashtable());
                         System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(355));
                         this.Close();
                     }

@@ -28,7 +28,7 @@ namespace ixvivia
             {
                 // The duplicate check compares the exact name, so names differing only in spacing
                 // count as new stores.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id FROM stores WHERE name=@name", p).Rows.Count > 0)
+                if (DatabaseCore.DatabaseBase.SelectTable("SELECT id FROM stores WHERE name=@name", p).Rows.Count > 0)
                 {
                     System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(357));
                 }

@@ -98,7 +98,7 @@ namespace ixvivia
             DataTable dt_c = new DataTable();
             // In-process and ready campaigns are merged into one table, so the grid lists both
             // kinds together. Empty results are skipped.
-            DataTable dt_campaign_in_process_temp = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("campaign_get_in_process", hashcampaign);
+            DataTable dt_campaign_in_process_temp = DatabaseCore.DatabaseBase.SelectTable("campaign_get_in_process", hashcampaign);
 
             if (dt_campaign_in_process_temp.Rows.Count > 0)
             {
@@ -106,7 +106,7 @@ namespace ixvivia
 
 
             }
-            DataTable dt_campaign_ready_temp = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("campaign_get_ready", hashcampaign);
+            DataTable dt_campaign_ready_temp = DatabaseCore.DatabaseBase.SelectTable("campaign_get_ready", hashcampaign);
 
             if (dt_campaign_ready_temp.Rows.Count > 0)
             {
@@ -126,7 +126,7 @@ namespace ixvivia
             Hashtable new_hashcampaign = new Hashtable();
             new_hashcampaign["product_id"] = product_id;
             new_hashcampaign["product_option_value_id"] = product_option_value_id;
-            DataTable dt_campaign_all = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("campaign_find_product", new_hashcampaign);
+            DataTable dt_campaign_all = DatabaseCore.DatabaseBase.SelectTable("campaign_find_product", new_hashcampaign);
             if (dt_campaign_all.Rows.Count > 0)
             {
                 // The free amount is the stock minus the total of the existing campaigns. For
@@ -189,7 +189,7 @@ namespace ixvivia
             hash_only_supplier["pm_id"] =  supplier.SelectedValue;
             // Only one campaign per supplier for this variant. This check runs before any quantity
             // validation, so a duplicate is reported first.
-            if(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("campaign_find_product_by_only_supplier_id", hash_only_supplier).Rows.Count > 0) {
+            if(DatabaseCore.DatabaseBase.SelectTable("campaign_find_product_by_only_supplier_id", hash_only_supplier).Rows.Count > 0) {
                 MessageBox.Show("Tedarikçi " + supplier.SelectedValue?.ToString()+" ürünü daha önce kampanya oluşturulmuş"); return;
             }
                 
@@ -239,7 +239,7 @@ namespace ixvivia
             posHash["product_id"] = product_id;
             posHash["product_option_value_id"] = product_option_value_id;
 
-            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("get_product_option_id_to_product_id", posHash).Rows)
+            foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable("get_product_option_id_to_product_id", posHash).Rows)
             {
                 // Each id is wrapped in commas, so two ids 5 and 6 give ",5,,6,". After the
                 // trailing trim the string is ",5,,6", keeping its leading comma. With no rows it
@@ -249,7 +249,7 @@ namespace ixvivia
 
 
             }
-            foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("get_product_option_id_to_product_option_value_id", posHash).Rows)
+            foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable("get_product_option_id_to_product_option_value_id", posHash).Rows)
             {
 
 
@@ -273,7 +273,7 @@ namespace ixvivia
         /// </summary>
         private static long addCampaign(Hashtable campaign)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(campaign, "campaign");
+            return DatabaseCore.DatabaseBase.InsertRow(campaign, "campaign");
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace ixvivia
         {
             Hashtable product = new Hashtable();
             product["sync"] = sync;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(product, "product", product_id);
+            DatabaseCore.DatabaseBase.UpdateRow(product, "product", product_id);
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace ixvivia
             {
                 Hashtable stock = new Hashtable();
                 stock["sync"] = syncOrder;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(stock, "product_option_stock", genel.longConvert(pos_id));
+                DatabaseCore.DatabaseBase.UpdateRow(stock, "product_option_stock", genel.longConvert(pos_id));
             }
         }
     }

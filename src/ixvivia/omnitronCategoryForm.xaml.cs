@@ -48,7 +48,7 @@ namespace ixvivia
             // Spaces become wildcards, so "red shoe" is sent as "%red%shoe%" and matches names
             // containing those words in that order; an empty box matches all.
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable dt=  r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+            DataTable dt=  DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

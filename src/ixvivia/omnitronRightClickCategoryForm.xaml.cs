@@ -203,7 +203,7 @@ string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1239844418 >
 var sql_param = new Hashtable();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1102836870 + 1973870319) ^ 870932775)] = categories.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715704389)].ToString();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1676378108 >> 6) ^ 26191759)] = item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~(-2080826038) ^ 2080488979)].ToString();
-DataTable data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, sql_param);
+DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, sql_param);
 if (data.Rows.Count > 0) {
 item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666094480)] = data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-2099699273 << 3) ^ 381755082)].ToString();
 }
@@ -255,7 +255,7 @@ string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1870016855 
 var sql_param = new Hashtable();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ (-1765208189))] = categories.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1388116553))].ToString();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + (-362207900)) ^ 2022367464)] = item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((735049426 << 2) ^ (-1355249682))].ToString();
-DataTable data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, sql_param);
+DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, sql_param);
 if (data.Rows.Count > 0) {
 item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ (-1870408882))] = data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647469605)].ToString();
 }

@@ -22,7 +22,7 @@ string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^
 Hashtable sql_param = new Hashtable();
 unchecked {sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((998317475 - 1644501581) ^ (-646320064))] =
  e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-19251163 - (-1964317865)) ^ 1945082974) + search_text.Text.Replace(' ', '%') + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + (-265137500) ^ 541059478);}
-DataTable data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, sql_param);
+DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, sql_param);
 dataGrid1.ItemsSource = data.DefaultView;
 }
 private void selectCateogry(object sender, System.Windows.Input.MouseButtonEventArgs e) {

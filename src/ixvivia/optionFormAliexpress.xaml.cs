@@ -47,8 +47,8 @@ namespace ixvivia
             
             // One relation row per option and category: the insert runs only when the lookup finds
             // none, so pressing Ekle twice adds nothing.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM aliexpress_option_relation WHERE option_id = @option_id AND category_id = @category_id LIMIT 1", ht).Rows.Count == 0)
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO aliexpress_option_relation(option_id,category_id,option_name) VALUES(@option_id,@category_id,@option_name)", ht);
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM aliexpress_option_relation WHERE option_id = @option_id AND category_id = @category_id LIMIT 1", ht).Rows.Count == 0)
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO aliexpress_option_relation(option_id,category_id,option_name) VALUES(@option_id,@category_id,@option_name)", ht);
 
             refresh();
         }
@@ -64,7 +64,7 @@ namespace ixvivia
             // The list holds only categories that exist in aliexpress_category and already have a
             // relation row for this option; a category added by Ekle but absent from
             // aliexpress_category does not appear.
-            aliexpress_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).DefaultView;
+            aliexpress_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, ht).DefaultView;
         }
 
         private void aliexpress_categorys_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -121,7 +121,7 @@ namespace ixvivia
 
                 string qCategory = "SELECT * FROM aliexpress_option_relation WHERE option_id = @option_id AND category_id = @category_id LIMIT 1";
 
-                DataTable dtCategory = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qCategory, h);
+                DataTable dtCategory = DatabaseCore.DatabaseBase.SelectTable(qCategory, h);
                 if (dtCategory.Rows.Count > 0)
                     aliexpress_option.SelectedValue = dtCategory.Rows[0]["option_name"].ToString();
             }
@@ -170,7 +170,7 @@ namespace ixvivia
                     h["c_option_id"] = aliexpress_categorys.SelectedValue.ToString();
 
                     const string qOptions = "SELECT * FROM aliexpress_option_relation WHERE option_id = @option_id AND category_id = @category_id";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qOptions, h).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(qOptions, h).DefaultView;
                 }
             }
             catch (Exception error)
@@ -193,11 +193,11 @@ namespace ixvivia
             option_ht["category_id"] = aliexpress_categorys.SelectedValue.ToString();
             option_ht["c_option_id"] = selectedOptionValue;
             // Relies on the row created by Ekle; without it this update changes nothing.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE aliexpress_option_relation SET option_name = @option_name, c_option_id = @c_option_id WHERE option_id = @option_id AND category_id = @category_id", option_ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE aliexpress_option_relation SET option_name = @option_name, c_option_id = @c_option_id WHERE option_id = @option_id AND category_id = @category_id", option_ht);
 
             // Values are replaced as a whole: existing value rows for this option, category and
             // property are deleted, then one row per grid line is inserted.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM aliexpress_option_value_relation WHERE option_id = @option_id AND category_id = @category_id AND c_option_id = @c_option_id", option_ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM aliexpress_option_value_relation WHERE option_id = @option_id AND category_id = @category_id AND c_option_id = @c_option_id", option_ht);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -211,7 +211,7 @@ namespace ixvivia
                 ht["category_id"] = aliexpress_categorys.SelectedValue.ToString();
                 ht["option_value_id"] = item["option_value_id"].ToString();
                 ht["cvalue_name"] = itemEx != null ? itemEx.name : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("INSERT INTO aliexpress_option_value_relation(option_id,category_id,option_value_id,cvalue_name) VALUES(@option_id,@category_id,@option_value_id,@cvalue_name)", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("INSERT INTO aliexpress_option_value_relation(option_id,category_id,option_value_id,cvalue_name) VALUES(@option_id,@category_id,@option_value_id,@cvalue_name)", ht);
             }
         }
 

@@ -87,7 +87,7 @@ namespace ixvivia
                 ht["option_id"] = option_id;
                 ht["trendyol_category_id"] = aliexpressRu_categorys.SelectedValue.ToString();
                 string sql = @"select * from category_match_option_al where  option_id=@option_id and trendyol_category_id=@trendyol_category_id and where_company = 'aliexpress-ru'";
-                option = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                option = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // Only the first saved row is used to preselect the attribute. The preselect
                 // compares option_name against the "id" path, so it only takes effect when the
@@ -168,9 +168,9 @@ namespace ixvivia
 
             // Delete-then-insert leaves at most one attribute match row per option and category
             // for this marketplace.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(("delete from category_match_option_al where option_id=@option_id and trendyol_category_id=@trendyol_category_id and where_company = 'aliexpress-ru'"), htAll);
+            DatabaseCore.DatabaseBase.ExecuteSql(("delete from category_match_option_al where option_id=@option_id and trendyol_category_id=@trendyol_category_id and where_company = 'aliexpress-ru'"), htAll);
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(("insert into category_match_option_al (option_id,trendyol_category_id,option_name,option_value,where_company) values (@option_id,@trendyol_category_id,@option_name,@option_value,'aliexpress-ru')"), htAll);
+            DatabaseCore.DatabaseBase.ExecuteSql(("insert into category_match_option_al (option_id,trendyol_category_id,option_name,option_value,where_company) values (@option_id,@trendyol_category_id,@option_name,@option_value,'aliexpress-ru')"), htAll);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -199,7 +199,7 @@ namespace ixvivia
                     ht["hafizadakiDeger"] = "";
                 }
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(temp_sql, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(temp_sql, ht);
             }
         }
 
@@ -213,7 +213,7 @@ namespace ixvivia
             // Each category appears once, because the query groups rows by trendyol_category_id.
             aliexpressRu_categorys.DisplayMemberPath = "category";
             aliexpressRu_categorys.SelectedValuePath = "trendyol_category_id";
-            aliexpressRu_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).DefaultView;
+            aliexpressRu_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, ht).DefaultView;
 
 
         }
@@ -243,12 +243,12 @@ namespace ixvivia
 
 
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM category_match_option_al WHERE option_id=@option_id and trendyol_category_id=@trendyol_category_id", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM category_match_option_al WHERE option_id=@option_id and trendyol_category_id=@trendyol_category_id", ht);
             // A row is only inserted when the option has no row yet for this category, whatever
             // the marketplace column holds.
             if (dt.Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO category_match_option_al (option_id, trendyol_category_id, option_value, option_name) VALUES (@option_id, @trendyol_category_id, @option_value, @option_name)", ht);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO category_match_option_al (option_id, trendyol_category_id, option_value, option_name) VALUES (@option_id, @trendyol_category_id, @option_value, @option_name)", ht);
             }
             // Reloads the category combo so a newly inserted category shows up.
             refresh();
@@ -279,7 +279,7 @@ namespace ixvivia
                         Hashtable values = new Hashtable();
                         string sql_value = @"select * from aliexpress_ru_option_value where aliexpressRu_option_id=@id";
                         values["id"] = row["id"].ToString();
-                        DataTable option_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_value, values);
+                        DataTable option_values = DatabaseCore.DatabaseBase.SelectTable(sql_value, values);
 
                         if (option_values.Rows.Count > 0)
 
@@ -303,7 +303,7 @@ namespace ixvivia
                     // an empty value_name and 0 for hafizadakiID, and auto-match treats 0 or less
                     // as still unmatched.
                     string sql = @"select ov.name, ifnull(m.aliexpressRu_option_value_name, '') as value_name, ifnull(m.aliexpressRu_option_value_value, 0) as hafizadakiID from option_value ov left join category_match_option_al_value m on m.option_id = ov.option_id and m.option_value_name = ov.name and m.trendyol_category_id = @trendyol_category_id and m.where_company = 'aliexpress-ru' where ov.option_id = @option_id";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, ht).DefaultView;
                 }
             }
             catch (Exception e)
@@ -431,7 +431,7 @@ namespace ixvivia
         /// </summary>
         static DataTable optionAl(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("aliexpressRu_optionAl", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("aliexpressRu_optionAl", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

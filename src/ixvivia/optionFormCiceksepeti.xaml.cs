@@ -49,9 +49,9 @@ namespace ixvivia
             q["mizu_option"] = ciceksepeti_option.Text;
             // The pair is added only when the lookup returns no rows, so pressing Insert again
             // does not add a duplicate.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ciceksepeti_select_options", q).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("ciceksepeti_select_options", q).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ciceksepeti_option_add", q);
+                DatabaseCore.DatabaseBase.SelectTable("ciceksepeti_option_add", q);
             }
 
             refresh();
@@ -65,7 +65,7 @@ namespace ixvivia
             string sql_categorys = "ciceksepeti_select_options";
             ciceksepeti_categorys.DisplayMemberPath = "mizu_category";
             ciceksepeti_categorys.SelectedValuePath = "mizu_category";
-            ciceksepeti_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_categorys, ht_categorys).DefaultView;
+            ciceksepeti_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql_categorys, ht_categorys).DefaultView;
         }
 
         private void inputs()
@@ -121,7 +121,7 @@ namespace ixvivia
                 ht["option_id"] = option_id;
                 ht["mizu_category"] = ciceksepeti_categorys.SelectedValue.ToString();
                 string sql = "ciceksepeti_select_options_where";
-                dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                 if (dt.Rows.Count > 0)
                 {
                     // This restores the saved attribute for the category. Setting it raises
@@ -166,7 +166,7 @@ namespace ixvivia
                     {
                         ht2["ciceksepeti_category"] = ciceksepeti_categorys.SelectedValue.ToString();
                         string sql2 = "ciceksepeti_select_options_values";
-                        dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, ht2).DefaultView;
+                        dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql2, ht2).DefaultView;
                     }
                 }
 
@@ -202,8 +202,8 @@ namespace ixvivia
             // The attribute row is saved first. Then all value rows for this option are deleted
             // and rewritten from the grid, so a repeated save does not leave duplicates or stale
             // rows.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ciceksepeti_option_save", ht);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ciceksepeti_option_value_truncate", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("ciceksepeti_option_save", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("ciceksepeti_option_value_truncate", ht);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -218,7 +218,7 @@ namespace ixvivia
                 ht2["option_value"] = row["option_value"].ToString();
                 ht2["ciceksepeti_option_value_name"] = cb != null ? cb.name : "";
                 ht2["ciceksepeti_option_value_id"] = cb != null ? cb.id : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql2, ht2);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql2, ht2);
             }
         }
 

@@ -51,7 +51,7 @@ namespace ixvivia
                 // Only rows with a null type_id are read here, the same rows the save step deletes
                 // and rewrites.
                 string sqlstr = "SELECT * FROM eanship_category_option_map WHERE option_id=@option_id and category_id=@category_id and type_id is null";
-                optionmaptable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlstr, ht);
+                optionmaptable = DatabaseCore.DatabaseBase.SelectTable(sqlstr, ht);
                 if (optionmaptable.Rows.Count > 0)
                 {
                     // The stored mapping keeps the option's display name, so the matching option
@@ -94,8 +94,8 @@ namespace ixvivia
             ht["choice_name"] = eanship_option.Text;
             ht["option_id"] = option_id;
             ht["category_id"] = eanship_categorys.SelectedValue.ToString();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM eanship_category_option_value_map where option_id=@option_id and category_id=@category_id and type_id is null", ht);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM eanship_category_option_map where option_id=@option_id and category_id=@category_id and type_id is null", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM eanship_category_option_value_map where option_id=@option_id and category_id=@category_id and type_id is null", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM eanship_category_option_map where option_id=@option_id and category_id=@category_id and type_id is null", ht);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -109,7 +109,7 @@ namespace ixvivia
                 ht2["category_id"] = eanship_categorys.SelectedValue.ToString();
                 ht2["option_value_id"] = row["option_value_id"].ToString();
                 ht2["eanship_option_id"] = row["option_id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sqlstr, ht2);
+                DatabaseCore.DatabaseBase.ExecuteSql(sqlstr, ht2);
             }
         }
 
@@ -124,7 +124,7 @@ namespace ixvivia
 
             eanship_categorys.DisplayMemberPath = "path";
             eanship_categorys.SelectedValuePath = "category_id";
-            eanship_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlstr, ht).DefaultView;
+            eanship_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlstr, ht).DefaultView;
         }
 
         private void eany_option_value_combo_column()
@@ -144,7 +144,7 @@ namespace ixvivia
                 {
                     ht["category_id"] = eanship_categorys.SelectedValue.ToString();
                     string sqlstr = "select * from option_value_map where category_id=@category_id and option_id=@option_id";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlstr, ht).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlstr, ht).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -162,8 +162,8 @@ namespace ixvivia
             ht["value_id"] = eanship_option.SelectedValue;
             // An insert happens only when no row for this option and value exists, which avoids
             // duplicates.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM option_value_map where `option_id` = @option_id and value_id=@value_id", ht).Rows.Count == 0)
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO option_value_map(`option_name`,`option_id`,`value_id`) VALUES(@option_name,@option_id,@value_id);", ht);
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM option_value_map where `option_id` = @option_id and value_id=@value_id", ht).Rows.Count == 0)
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO option_value_map(`option_name`,`option_id`,`value_id`) VALUES(@option_name,@option_id,@value_id);", ht);
             refresh();
         }
 

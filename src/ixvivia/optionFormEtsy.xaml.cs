@@ -65,7 +65,7 @@ namespace ixvivia
                 hash["id"] = option_id;
                 hash["categoryId"] = etsy_categorys.SelectedValue.ToString();
                 string sqlStr = "select * from  tb_etsy_option where id=@id and categoryId=@categoryId";
-                tbl = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr, hash);
+                tbl = DatabaseCore.DatabaseBase.SelectTable(sqlStr, hash);
                 if (tbl.Rows.Count > 0)
                 {
                     // Setting the saved option as selected raises etsy_option_selectionChanged,
@@ -105,11 +105,11 @@ namespace ixvivia
             group["categoryId"] = etsy_categorys.SelectedValue.ToString();
             // Saving needs a category chosen in the list; the chosen marketplace option id and its
             // displayed name are stored together on the existing link row.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(" update tb_etsy_option set option_id=@option_id, option_name=@option_name where  id=@id and categoryId=@categoryId", group);
+            DatabaseCore.DatabaseBase.ExecuteSql(" update tb_etsy_option set option_id=@option_id, option_name=@option_name where  id=@id and categoryId=@categoryId", group);
             // Values are replaced, not merged: every saved value row for this option and category
             // is deleted, then each grid row is inserted again, so rows no longer in the grid
             // disappear.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from tb_etsy_option_value where  id=@id and categoryId=@categoryId", group);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from tb_etsy_option_value where  id=@id and categoryId=@categoryId", group);
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
                 Hashtable hash = new Hashtable();
@@ -128,7 +128,7 @@ namespace ixvivia
                     Hashtable hash2 = new Hashtable();
                     hash2["name"] = row.name;
                     hash2["id"] = row.id;
-                    System.Data.DataTable tbl = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("Select ifnull(alias,'') as alias from  tb_option_value where id=@id and option_value=@name", hash2);
+                    System.Data.DataTable tbl = DatabaseCore.DatabaseBase.SelectTable("Select ifnull(alias,'') as alias from  tb_option_value where id=@id and option_value=@name", hash2);
                     hash["option_value"] = (row != null) ? row.name : "";
                     hash["option_value_id"] = (row != null) ? row.id : "";
                     if (tbl.Rows.Count > 0)
@@ -150,7 +150,7 @@ namespace ixvivia
                     hash["alias"] = "";
                     hash["alias"] = "";
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sqlStr, hash);
+                DatabaseCore.DatabaseBase.ExecuteSql(sqlStr, hash);
             }
             // The category list is reloaded and the option combo refilled, which fires the
             // selection handlers that rebuild the value list and the grid from the saved data.
@@ -167,7 +167,7 @@ namespace ixvivia
             // shows up here only after it is added.
             etsy_categorys.DisplayMemberPath = "categoryName";
             etsy_categorys.SelectedValuePath = "categoryId";
-            etsy_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr, hash).DefaultView;
+            etsy_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlStr, hash).DefaultView;
 
         }
 
@@ -186,7 +186,7 @@ namespace ixvivia
                         string sqlStr1 = "select * from tb_option_value where option_id = @option_id and categoryId=@categoryId";
                         hash1["option_id"] = onerow["id"].ToString();
                         hash1["categoryId"] = etsy_categorys.SelectedValue.ToString();
-                        System.Data.DataTable dattable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr1, hash1);
+                        System.Data.DataTable dattable = DatabaseCore.DatabaseBase.SelectTable(sqlStr1, hash1);
                         // If the option has no values for this category, the previous list is kept
                         // instead of being emptied.
                         if (dattable.Rows.Count > 0)
@@ -210,7 +210,7 @@ namespace ixvivia
                     string sqlStr = "select * from tb_etsy_option_value where  id=@id and categoryId=@categoryId;";
                     // The grid is always reloaded from the database, discarding unsaved edits,
                     // whenever the category or option changes.
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlStr, hash).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlStr, hash).DefaultView;
                 }
                 
 
@@ -243,9 +243,9 @@ namespace ixvivia
             hashtable["option_name"] = etsy_option.Text;
             // A link row is added only if no row has the same option, category, target option and
             // name, so pressing Add twice does not duplicate it.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from tb_etsy_option where id=@id and categoryId=@categoryId and option_id=@option_id and option_name=@option_name",hashtable).Rows.Count==0)
+            if (DatabaseCore.DatabaseBase.SelectTable("select * from tb_etsy_option where id=@id and categoryId=@categoryId and option_id=@option_id and option_name=@option_name",hashtable).Rows.Count==0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("insert into tb_etsy_option(id,categoryId,option_id,option_name,required,multiple) values(@id,@categoryId,@option_id,@option_name,null,null)", hashtable);
+                DatabaseCore.DatabaseBase.SelectTable("insert into tb_etsy_option(id,categoryId,option_id,option_name,required,multiple) values(@id,@categoryId,@option_id,@option_name,null,null)", hashtable);
             }
             refresh();
         }
@@ -324,7 +324,7 @@ namespace ixvivia
         /// </summary>
         static System.Data.DataTable getOptions(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("etsy_getOptions", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("etsy_getOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

@@ -1,5 +1,5 @@
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -47,7 +47,7 @@ namespace ixvivia
                 Hashtable hashtable = new Hashtable();
                 hashtable["option_id"] = option_id;
                 hashtable["category_id"] = flo_categorys.SelectedValue.ToString();
-                option_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from flo_option_value where option_id='?' and category_id='?'", hashtable);
+                option_values = DatabaseCore.DatabaseBase.SelectTable("select * from flo_option_value where option_id='?' and category_id='?'", hashtable);
                 if (option_values.Rows.Count > 0)
                     flo_option.SelectedValue = option_values.Rows[0]["type"].ToString();
             }
@@ -78,8 +78,8 @@ namespace ixvivia
             hashtable1["option_id"] = option_id;
             hashtable1["category_id"] = flo_categorys.SelectedValue.ToString();
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update flo_option_value set value='{value}',type='{type}' where option_id='{option_id}' and category_id='{category_id}'", hashtable1);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("flo_option_value", hashtable1);
+            DatabaseCore.DatabaseBase.ExecuteSql("update flo_option_value set value='{value}',type='{type}' where option_id='{option_id}' and category_id='{category_id}'", hashtable1);
+            DatabaseCore.DatabaseBase.ExecuteSql("flo_option_value", hashtable1);
             foreach (DataRowView dataRowView in dtg_option_value.Items)
             {
                 ComboBoxItemEx comboBoxItemEx = categories.Find(x => x.id == dataRowView["category_option_value"].ToString());
@@ -89,7 +89,7 @@ namespace ixvivia
                 hashtable2["option_value_code"] = dataRowView["category_value_code"].ToString();
                 hashtable2["option_value"] = comboBoxItemEx != null ? comboBoxItemEx.name : "";
                 hashtable2["category_option_value"] = comboBoxItemEx != null ? comboBoxItemEx.id : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update flo_option_value set option_value_code='{option_value_code}', option_value='{option_value}',category_option_value='{category_option_value}' where option_id='{option_id}' and category_id='{category_id}' and category_value_code='{category_value_code}'", hashtable2);
+                DatabaseCore.DatabaseBase.ExecuteSql("update flo_option_value set option_value_code='{option_value_code}', option_value='{option_value}',category_option_value='{category_option_value}' where option_id='{option_id}' and category_id='{category_id}' and category_value_code='{category_value_code}'", hashtable2);
             }
         }
 
@@ -102,7 +102,7 @@ namespace ixvivia
             string query = "select distinct category_id from option_category where option_id='?'";
             flo_categorys.DisplayMemberPath = "category_id";
             flo_categorys.SelectedValuePath = "category_id";
-            flo_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable1).DefaultView;
+            flo_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query, hashtable1).DefaultView;
         }
 
         private void loadoptionValue()
@@ -120,7 +120,7 @@ namespace ixvivia
                             ["option_id"] = dataRow1["option_id"].ToString(),
                             ["category_id"] = dataRow1["category_id"].ToString()
                         };
-                        DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, data2);
+                        DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, data2);
 
                         if (dataTable.Rows.Count > 0)
                         {
@@ -139,7 +139,7 @@ namespace ixvivia
                     data["category_id"] = flo_categorys.SelectedValue.ToString();
 
                     string query = "select *,case when option_value_code='' then concat('<< Yok',category_value_code,' >>') else option_value_code end as kod_ from flo_option_value where option_id='?' and category_id='?'";//hangisi var onu çek
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, data).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query, data).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -165,8 +165,8 @@ namespace ixvivia
             data["option_value_code"] = flo_option.SelectedValue;
             data["option_value"] = flo_option.Text;
 
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from category_option where category_id='?' and option_value_code='?'", data).Rows.Count == 0)
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("category_option", data);
+            if (DatabaseCore.DatabaseBase.SelectTable("select * from category_option where category_id='?' and option_value_code='?'", data).Rows.Count == 0)
+                DatabaseCore.DatabaseBase.SelectTable("category_option", data);
 
             refresh();
         }

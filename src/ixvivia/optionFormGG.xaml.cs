@@ -65,7 +65,7 @@ namespace ixvivia
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110363072)] = optionId;
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517693644)] = gg_categorys.SelectedValue.ToString();
                 sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738295887);
-                mappingTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                mappingTable = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                 // With no stored mapping the option combo keeps whatever it held; the first row
                 // wins if several exist.
                 if (mappingTable.Rows.Count > 0)
@@ -103,8 +103,8 @@ namespace ixvivia
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380480413)] = gg_categorys.SelectedValue.ToString();
             // Both statements share one parameter set; their order is kept as written because the
             // second may rely on the first.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116031932), parameters);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -470157547), parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116031932), parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -470157547), parameters);
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
                 DataRowView row = (DataRowView)dtg_option_value.Items[i];
@@ -118,7 +118,7 @@ namespace ixvivia
                 valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236690491)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51822392)].ToString();
                 valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -490976975)] = item != null ? item.name : "";
                 valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626411696)] = item != null ? item.id : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, valueParameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, valueParameters);
             }
         }
 
@@ -129,7 +129,7 @@ namespace ixvivia
             string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53950010);
             gg_categorys.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381893014);
             gg_categorys.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213001014);
-            gg_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters).DefaultView;
+            gg_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, parameters).DefaultView;
         }
 
         private void loadOptionValues()
@@ -161,7 +161,7 @@ namespace ixvivia
                     // references it twice.
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989666232)] = gg_categorys.SelectedValue.ToString();
                     string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1607756886);
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, parameters).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -192,9 +192,9 @@ namespace ixvivia
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -797012944)] = gg_option.Text;
             // The insert only runs when the lookup finds no row for these values, which prevents
             // duplicate category links.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845691637), parameters).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845691637), parameters).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1304063047), parameters);
+                DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1304063047), parameters);
             }
             // Reloads the category combo so the new link appears; this resets its items and
             // selection.

@@ -52,9 +52,9 @@ namespace ixvivia
             data["name"] = hb_option.Text;
             // An empty result from the insert procedure is taken to mean the row already exists,
             // so the same data is sent again as an update.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("hepsiburada_categories_options_insert", data).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("hepsiburada_categories_options_insert", data).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("hepsiburada_categories_options_update", data);
+                DatabaseCore.DatabaseBase.SelectTable("hepsiburada_categories_options_update", data);
             }
             refresh();
 
@@ -67,7 +67,7 @@ namespace ixvivia
             string sorgu = "hepsiburada_categories_select";
             hb_categorys.DisplayMemberPath = "name";
             hb_categorys.SelectedValuePath = "categoryId";
-            hb_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, data).DefaultView;
+            hb_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sorgu, data).DefaultView;
 
              
         }
@@ -115,7 +115,7 @@ namespace ixvivia
                 data["option_id"] = this.option_id;
                 data["categoryId"] = hb_categorys.SelectedValue.ToString();
                 string sorgu = "hepsiburada_categories_options_values_select";
-                kisa = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, data);
+                kisa = DatabaseCore.DatabaseBase.SelectTable(sorgu, data);
                 if (kisa.Rows.Count > 0)
                 {
                     // The first saved option_value_id that matches an attribute's display text is
@@ -192,7 +192,7 @@ namespace ixvivia
                     string sorgu = "hepsiburada_categories_options_values_select";
                     // Both key spellings are sent because the same Hashtable goes to a procedure
                     // whose parameter names are not seen here.
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, data).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sorgu, data).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -234,8 +234,8 @@ namespace ixvivia
             data["option_id"] = this.option_id;
             data["category_id"] = hb_categorys.SelectedValue.ToString();
             data["n_value"] = attibuteId;
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("hepsiburada_categories_options_update", data);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("hepsiburada_categories_options_values_insert", data);
+            DatabaseCore.DatabaseBase.ExecuteSql("hepsiburada_categories_options_update", data);
+            DatabaseCore.DatabaseBase.ExecuteSql("hepsiburada_categories_options_values_insert", data);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -248,7 +248,7 @@ namespace ixvivia
                 data["category_id"] = hb_categorys.SelectedValue.ToString();
                 data["option_value_name"] = option["option_value_name"].ToString();
                 data["option_value_id"] = comboBoxItem != null ? comboBoxItem.name : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("hepsiburada_categories_options_values_update", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("hepsiburada_categories_options_values_update", data);
                 
             }
         }

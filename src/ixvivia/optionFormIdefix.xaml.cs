@@ -1,5 +1,5 @@
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -66,10 +66,10 @@ namespace ixvivia
             // The upsert key is (subscription_id, category_id, category_option_id), so choosing a
             // different option for the same category adds a second row instead of replacing the
             // first; category_changed only reads Rows[0] of these back.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into " + integration_name_ + "_subscription_options_mapping (subscription_id,category_id,category_option_id,category_option_name,created_at,updated_at) VALUES (@id,@marketplace_category_id,@category_option_id,@category_option_name,datetime('now'),datetime('now')) ON CONFLICT(subscription_id,category_id,category_option_id) DO UPDATE SET category_option_name= @category_option_name,category_option_id = @category_option_id,updated_at=datetime('now')", post);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert into " + integration_name_ + "_subscription_options_mapping (subscription_id,category_id,category_option_id,category_option_name,created_at,updated_at) VALUES (@id,@marketplace_category_id,@category_option_id,@category_option_name,datetime('now'),datetime('now')) ON CONFLICT(subscription_id,category_id,category_option_id) DO UPDATE SET category_option_name= @category_option_name,category_option_id = @category_option_id,updated_at=datetime('now')", post);
             // Both the option id and the category come from the selection, so this row is shared
             // by every subscription that maps the same option in the same category.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into " + integration_name_ + "_option_mapping (option_id,category_id,option_name,created_at,updated_at) VALUES (@category_option_id,@marketplace_category_id,@category_option_name,datetime('now'),datetime('now')) ON CONFLICT(option_id,category_id) DO UPDATE SET option_name= @category_option_name,updated_at=datetime('now')", post);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert into " + integration_name_ + "_option_mapping (option_id,category_id,option_name,created_at,updated_at) VALUES (@category_option_id,@marketplace_category_id,@category_option_name,datetime('now'),datetime('now')) ON CONFLICT(option_id,category_id) DO UPDATE SET option_name= @category_option_name,updated_at=datetime('now')", post);
 
             // Every grid row is written, including unmatched ones; an unmatched row stores empty
             // strings for the name and marketplace id, which overwrites any earlier mapping for
@@ -88,7 +88,7 @@ namespace ixvivia
                 post2.Add("option_value_name", collection != null ? collection.name : "");
                 post2.Add("marketplace_option_id", collection != null ? collection.id : "");
                 string sql = "insert into " + integration_name_ + "_option_value_mapping (`option_value_id`, `category_id`, `option_id`, `option_value_name`, `marketplace_option_id`,`created_at`,`updated_at`) VALUES (@option_value_id, @category_id, @option_id, @option_value_name, @marketplace_option_id,datetime('now'),datetime('now')) ON CONFLICT(option_value_id,category_id,option_id) DO UPDATE SET `option_value_name`=@option_value_name, marketplace_option_id=@marketplace_option_id, updated_at=datetime('now')";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, post2);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, post2);
             }
         }
 
@@ -100,7 +100,7 @@ namespace ixvivia
             string sql = "select mc.category_id, mc.category_name from " + integration_name_ + "_marketplace_category as mc join " + integration_name_ + "_module_marketplace_category as mmc on (mc.category_id = mmc.marketplace_category_id) where mmc.module_category_id in (select module_category_id from " + integration_name_ + "_subscriptions_category_mapping where id = @subscription_id)";;
             mirakl_categorys.DisplayMemberPath = "category_name";
             mirakl_categorys.SelectedValuePath = "category_id";
-            mirakl_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, post).DefaultView;
+            mirakl_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, post).DefaultView;
         }
 
         private void option_changed()
@@ -116,7 +116,7 @@ namespace ixvivia
                         string values_sql = "select `code`,`label` from " + integration_name_ + "_option_values where option_id = @option_id";
                         Hashtable values_post = new Hashtable();
                         values_post.Add("option_id", row["option_id"].ToString());
-                        DataTable values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(values_sql, values_post);
+                        DataTable values = DatabaseCore.DatabaseBase.SelectTable(values_sql, values_post);
 
                         // list_type is replaced only when the option has values; an option with no
                         // values keeps the previous list, and the grid dropdown goes on showing
@@ -143,7 +143,7 @@ namespace ixvivia
                     // option has been saved once for this category; the left join gives '' for
                     // values that are not mapped yet, and auto_sync looks for that ''.
                     string sql = "select sov.option_value_id, sov.option_value_name, ifnull(ovm.marketplace_option_id, '') as marketplace_option_id from " + integration_name_ + "_subscription_option_values as sov join " + integration_name_ + "_subscription_options_mapping as som on (som.subscription_id = sov.option_id and som.category_id = @marketplace_category_id) left join " + integration_name_ + "_option_value_mapping as ovm on (ovm.option_value_id = sov.option_value_id and ovm.category_id = som.category_id and ovm.option_id = sov.option_id) where sov.option_id = @id and sov.option_id in (select subscription_id from " + integration_name_ + "_subscription_options_mapping where category_id = @marketplace_category_id)";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, post).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, post).DefaultView;
                 }
             }
             catch (Exception e)
@@ -174,7 +174,7 @@ namespace ixvivia
 
                 Hashtable option_post = new Hashtable();
                 option_post.Add("category_id", mirakl_categorys.SelectedValue.ToString());
-                options = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from " + integration_name_ + "_options where option_id = @category_id order by `option_name` asc", option_post);
+                options = DatabaseCore.DatabaseBase.SelectTable("select * from " + integration_name_ + "_options where option_id = @category_id order by `option_name` asc", option_post);
                 // Clearing the items raises SelectionChanged, which reloads the grid through
                 // option_changed before the saved option is selected again below.
                 mirakl_option.Items.Clear();
@@ -195,7 +195,7 @@ namespace ixvivia
                 post.Add("id", option_id_);
                 post.Add("marketplace_category_id", mirakl_categorys.SelectedValue.ToString());
 
-                old_options = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from " + integration_name_ + "_subscription_options_mapping where subscription_id = @id AND category_id = @marketplace_category_id", post);
+                old_options = DatabaseCore.DatabaseBase.SelectTable("select * from " + integration_name_ + "_subscription_options_mapping where subscription_id = @id AND category_id = @marketplace_category_id", post);
 
                 if (old_options.Rows.Count > 0)
                 {
@@ -231,9 +231,9 @@ namespace ixvivia
             post.Add("marketplace_option_id", mirakl_option.Text);
 
             // The existence check compares every column, so it blocks only an exact duplicate row.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM " + integration_name_ + "_subscription_options_mapping WHERE subscription_id = @option_id AND category_option_id = @category_option_id AND category_option_name = @category_option_name AND marketplace_option_id = @marketplace_option_id", post).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM " + integration_name_ + "_subscription_options_mapping WHERE subscription_id = @option_id AND category_option_id = @category_option_id AND category_option_name = @category_option_name AND marketplace_option_id = @marketplace_option_id", post).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO " + integration_name_ + "_subscription_options_mapping (subscription_id, category_option_id, category_option_name, marketplace_option_id) VALUES(@option_id, @category_option_id, @category_option_name, @marketplace_option_id)", post);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO " + integration_name_ + "_subscription_options_mapping (subscription_id, category_option_id, category_option_name, marketplace_option_id) VALUES(@option_id, @category_option_id, @category_option_name, @marketplace_option_id)", post);
             }
 
             refresh();

@@ -47,9 +47,9 @@ namespace ixvivia
             Hashtable[(object)"getir_name"] = (object)this.modanisa_option.Text;
             // The row is inserted only when no row with the same option, category and name exists,
             // so pressing Ekle twice adds no duplicate.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("insert into modanisa_category (option_id,category_id,getir_name) values(@option_id,@category_id,@getir_name)", Hashtable);
+                DatabaseCore.DatabaseBase.SelectTable("insert into modanisa_category (option_id,category_id,getir_name) values(@option_id,@category_id,@getir_name)", Hashtable);
             }
             refresh();
         }
@@ -62,7 +62,7 @@ namespace ixvivia
             string sql = "SELECT * FROM modanisa_category where option_id=@option_id GROUP by category_id,category_name";
             this.modanisa_categorys.DisplayMemberPath = "category_name";
             this.modanisa_categorys.SelectedValuePath = "category_id";
-            this.modanisa_categorys.ItemsSource = (IEnumerable)r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
+            this.modanisa_categorys.ItemsSource = (IEnumerable)DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
         }
         private void getValues()
         {
@@ -108,7 +108,7 @@ namespace ixvivia
                 Hashtable["option_id"] = (object)this.options_id;
                 Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
                 string sql = "select * from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id and option_id!=-1";
-                this.optionValues = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, Hashtable);
+                this.optionValues = DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable);
                 // The first stored mapping row sets which marketplace option is preselected for
                 // this category.
                 if (this.optionValues.Rows.Count > 0)
@@ -177,7 +177,7 @@ namespace ixvivia
                     Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
                     // The grid shows every stored value row for this option and category.
                     string sql = "select getir_option_values_id,value_name,getir_option_values_name,getir_option_values_value from option_value_to_getir_option_values where category_id=@category_id and option_id=@option_id and option_id!=-1";
-                    this.dtg_option_value.ItemsSource = (IEnumerable)r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
+                    this.dtg_option_value.ItemsSource = (IEnumerable)DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -256,8 +256,8 @@ namespace ixvivia
             // Both mapping tables for this option and category are cleared before the grid rows
             // are written back, so the save replaces the whole mapping rather than merging with
             // it; rows that fail to insert afterwards are simply gone.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
             for (int index = 0; index < this.dtg_option_value.Items.Count; ++index)
             {
                 DataRowView row = (DataRowView)this.dtg_option_value.Items[index];
@@ -272,7 +272,7 @@ namespace ixvivia
                 valueHashtable["value_name"] = (object)row["value_name"].ToString();
                 valueHashtable["getir_option_values_name"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.name : "");
                 valueHashtable["getir_option_values_value"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.id : "");
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, valueHashtable);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, valueHashtable);
             }
         }
     }

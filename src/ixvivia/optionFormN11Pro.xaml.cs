@@ -53,9 +53,9 @@ namespace ixvivia
             hashtable.Add("@option_name", n11pro_option.Text);
             // This check-then-insert stops a duplicate (urun_id, option_group, option_name) row
             // when the same category is added twice.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM urun_n11pro_link WHERE urun_id=@option_id AND option_group=@option_group AND option_name=@option_name", hashtable).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM urun_n11pro_link WHERE urun_id=@option_id AND option_group=@option_group AND option_name=@option_name", hashtable).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO urun_n11pro_link SET urun_id=@option_id,option_group=@option_group,option_name=@option_name", hashtable);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO urun_n11pro_link SET urun_id=@option_id,option_group=@option_group,option_name=@option_name", hashtable);
             }
             refresh();
         }
@@ -68,7 +68,7 @@ namespace ixvivia
             String sql = "SELECT option_group FROM urun_n11pro_link WHERE urun_id=@option_id GROUP BY option_group;";
             n11pro_categorys.DisplayMemberPath = "option_group";
             n11pro_categorys.SelectedValuePath = "option_group";
-            n11pro_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).DefaultView;
+            n11pro_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, ht).DefaultView;
         }
 
         void getForm()
@@ -101,7 +101,7 @@ namespace ixvivia
                 hashtable.Add("@option_group", n11pro_categorys.SelectedValue.ToString());
                 // Only the first saved option_name is used to preselect the attribute.
                 String sql = "SELECT option_name FROM urun_n11pro_link WHERE urun_id=@option_id AND option_group=@option_group LIMIT 1;";
-                option_values_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hashtable);
+                option_values_dt = DatabaseCore.DatabaseBase.SelectTable(sql, hashtable);
                 if (option_values_dt.Rows.Count > 0)
                 {
                     // Setting SelectedValue here raises n11pro_option's SelectionChanged, which
@@ -128,7 +128,7 @@ namespace ixvivia
                     {
                         hashtable.Add("@option_group", n11pro_categorys.SelectedValue.ToString());
                         String sql2 = "SELECT * FROM urun_optionlink_l WHERE group_title=@option_group AND urun_id=@option_id";
-                        dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, hashtable).DefaultView;
+                        dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql2, hashtable).DefaultView;
                     }
                 }
             }
@@ -161,11 +161,11 @@ namespace ixvivia
                 htx.Add("@group_title", n11pro_categorys.SelectedValue.ToString());
                 // The attribute's name and id are written to every link row of this product and
                 // category.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE urun_n11pro_link SET option_name=@option_name,option_id=@option_id WHERE urun_id=@option_group_id AND option_group=@group_title;", htx);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE urun_n11pro_link SET option_name=@option_name,option_id=@option_id WHERE urun_id=@option_group_id AND option_group=@group_title;", htx);
 
                 // Every option_id is reset to 0 first, so a row the grid loop leaves untouched
                 // does not keep its old mapping.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_optionlink_l set option_id = 0 where group_title = @group_title and urun_id = @option_group_id", htx);
+                DatabaseCore.DatabaseBase.ExecuteSql("update urun_optionlink_l set option_id = 0 where group_title = @group_title and urun_id = @option_group_id", htx);
 
                 for (int i = 0; i < dtg_option_value.Items.Count; i++)
                 {
@@ -182,7 +182,7 @@ namespace ixvivia
                     String sql = "UPDATE urun_optionlink_l SET option_id=@option_id_value,option_value_id=@option_value_id WHERE urun_id=@option_group_id AND group_title=@group_title AND option_name = @option_name";
                     hashString.Add("@option_id_value", row["option_id_value"].ToString());
                     hashString.Add("@option_value_id", row["option_value_id"].ToString());
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, hashString);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, hashString);
                 }
 
                 MessageBox.Show("Kayıt Başarılı.");
@@ -208,7 +208,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getOptions(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11pro_getOptions", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11pro_getOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

@@ -54,9 +54,9 @@ namespace ixvivia
             ht["category_id"] = needion_category.Text;
             ht["name"] = needion_category.Text;
             // Checked first so the same option and category pair is inserted only once.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"Select * From trendyol_option_value Where option_id = @option_id And category_id = @category_id ", ht).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(@"Select * From trendyol_option_value Where option_id = @option_id And category_id = @category_id ", ht).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"Insert Into trendyol_option_value (option_id, category_id, name) Values (@option_id, @category_id, @name)", ht);
+                DatabaseCore.DatabaseBase.SelectTable(@"Insert Into trendyol_option_value (option_id, category_id, name) Values (@option_id, @category_id, @name)", ht);
             }
             refresh();
 
@@ -71,7 +71,7 @@ namespace ixvivia
             string sql = @"Select * From trendyol_option_value where option_id = @option_id ";
             needion_categorys.DisplayMemberPath = "name";
             needion_categorys.SelectedValuePath = "category_id";
-            needion_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash).DefaultView;
+            needion_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, hash).DefaultView;
         }
 
         private void changeEventNeedionOption()
@@ -100,7 +100,7 @@ namespace ixvivia
                 hash["option_id"] = this.id;
                 hash["category_id"] = needion_categorys.SelectedValue.ToString();
                 string sql = @"Select * From trendyol_option where option_id = @option_id And categoryId = @category_id ";
-                tbl_option = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash);
+                tbl_option = DatabaseCore.DatabaseBase.SelectTable(sql, hash);
                 if (tbl_option.Rows.Count > 0)
                 {
                     // Restores the previously saved attribute for this option and category,
@@ -144,7 +144,7 @@ namespace ixvivia
                     // category_id, so both parameters carry the same value.
                     hash["option_value_id"] = needion_categorys.SelectedValue.ToString();
                     string sql = @"Select * From trendyol_option_value_needion where option_value_id = @option_value_id And category_id = @category_id ";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hash).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sql, hash).DefaultView;
                 }
             }
             catch(Exception exp)
@@ -177,8 +177,8 @@ namespace ixvivia
                 needion_categorys.SelectedValue.ToString();
             // The same hashtable updates both tables, so each table receives the option, category
             // and chosen attribute fields under identical keys.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("trendyol_option", data);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("trendyol_option_value", data);
+            DatabaseCore.DatabaseBase.ExecuteSql("trendyol_option", data);
+            DatabaseCore.DatabaseBase.ExecuteSql("trendyol_option_value", data);
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
                 DataRowView row = (DataRowView)dtg_option_value.Items[i];
@@ -195,7 +195,7 @@ namespace ixvivia
                 dataIns["category_id"] = needion_categorys.SelectedValue.ToString();
                 dataIns["category_value"] = selectItem != null ? selectItem.name : "";
                 dataIns["categoryValueId"] = selectItem != null ? selectItem.id : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, dataIns);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, dataIns);
             }
         }
         private void dtg_option_value_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -81,7 +81,7 @@ namespace ixvivia
                 // id, so this reads the saved mappings for the current category.
                 string query = "select * from nevade_option_values Where product_id = :product_id:  AND (option_id = :option_id:) ";
 
-                o_v = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param);
+                o_v = DatabaseCore.DatabaseBase.SelectTable(query, param);
 
 
 
@@ -129,8 +129,8 @@ namespace ixvivia
 
             // Both tables are written with the same parameter set before the per-row inserts, so
             // this step has to run before the loop below.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("nevade_options", ParamDelete);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("nevade_option_values", ParamDelete);
+            DatabaseCore.DatabaseBase.ExecuteSql("nevade_options", ParamDelete);
+            DatabaseCore.DatabaseBase.ExecuteSql("nevade_option_values", ParamDelete);
 
             string query1 = "nevade_option_values";
 
@@ -149,7 +149,7 @@ namespace ixvivia
                 insert["option_name"] = sSelect != null ? sSelect.name : "";
                 insert["option_value_id"] = sSelect != null ? sSelect.id : "";
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query1, insert);
+                DatabaseCore.DatabaseBase.ExecuteSql(query1, insert);
             }
         }
         private void refresh()
@@ -160,7 +160,7 @@ namespace ixvivia
             string sorgu = "SELECT * FROM nevade_categorys Where product_id = :product_id: ORDER BY  name ";
             nevade_categorys.DisplayMemberPath = "name";
             nevade_categorys.SelectedValuePath = "id";
-            nevade_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parametreler).DefaultView;
+            nevade_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler).DefaultView;
 
         }
         private void option_Values_refresh()
@@ -178,7 +178,7 @@ namespace ixvivia
                             string query = "SELECT * FROM product_option_value Where option_id = :option_id: ";
                             Hashtable parametreler = new Hashtable();
                             parametreler["option_id"] = row["option_id"].ToString();
-                            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parametreler);
+                            DataTable table = DatabaseCore.DatabaseBase.SelectTable(query, parametreler);
                             // When the selected option has no values, the previous list is kept
                             // rather than emptied.
                             if (table.Rows.Count > 0)
@@ -203,7 +203,7 @@ namespace ixvivia
                     parametreler2["option_id"] = nevade_categorys.SelectedValue.ToString();
 
                     string query2 = "SELECT * FROM option_value where option_id = :option_id: ORDER BY  name ";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query2, parametreler2).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query2, parametreler2).DefaultView;
 
                 }
             }
@@ -236,12 +236,12 @@ namespace ixvivia
             string query1 = "SELECT * FROM nevade_categorys WHERE name = :name: AND product_id = :product_id: AND option_id = :option_id: AND  option_name = :option_name:";
             // The insert only happens when no row with the same name, product, option id and
             // option name exists, so pressing Ekle twice does not duplicate a category.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query1, param).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(query1, param).Rows.Count == 0)
             {
                 string query2 = "INSERT INTO nevade_categorys(product_id,name,option_id,option_name) VALUES(:product_id:,:name:,:option_id:,:option_name:)";
                 // The insert goes through To.Query and its result is ignored; refresh then reloads
                 // the category list so the new one shows up.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query2, param);
+                DatabaseCore.DatabaseBase.SelectTable(query2, param);
             }
             refresh();
         }
@@ -310,7 +310,7 @@ namespace ixvivia
         /// </summary>
         static DataTable GetOptions(long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("nevade_GetOptions", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("nevade_GetOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

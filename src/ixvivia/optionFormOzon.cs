@@ -59,7 +59,7 @@ namespace ixvivia
                 parameters["option_id"] = this.option_id;
                 parameters["ozon_category"] = this.ozon_categorys.SelectedValue.ToString();
                 var selected_sql = "select ozon_option_value.*,o_options.name as option_name,(select title from o_option_value where id=ozon_option_value.o_option_value) as o_option_value_name from ozon_option_value left join o_options on o_options.id = ozon_option_value.o_option where ozon_option_value.o_option=@option_id and ozon_option_value.ozon_category=@ozon_category";
-                selected = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selected_sql, parameters);
+                selected = DatabaseCore.DatabaseBase.SelectTable(selected_sql, parameters);
                 // When several rows were saved, the first one decides the restored attribute.
                 if (selected.Rows.Count > 0)
                 {
@@ -94,8 +94,8 @@ namespace ixvivia
             parameters["ozon_category"] = this.ozon_categorys.SelectedValue.ToString();
             // The mapping for this option and category is replaced, not merged: the old row is
             // deleted and one new row is inserted with the chosen attribute.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from ozon_option_value where o_option=@option_id and ozon_category=@ozon_category", parameters);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into ozon_option_value (o_option,ozon_category,ozon_option_title,ozon_option) Values (@option_id,@ozon_category,@ozon_option_title,@ozon_option)", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from ozon_option_value where o_option=@option_id and ozon_category=@ozon_category", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert into ozon_option_value (o_option,ozon_category,ozon_option_title,ozon_option) Values (@option_id,@ozon_category,@ozon_option_title,@ozon_option)", parameters);
             // One ozon_option_value_data row is inserted for each grid row. When a row's value id
             // is not found in options_list, empty strings are stored as the title and id.
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
@@ -110,7 +110,7 @@ namespace ixvivia
                 u_parameters["ozon_value_title"] = (selectedValue != null ? selectedValue.name : "");
                 u_parameters["ozon_option_value"] = (selectedValue != null ? selectedValue.id : "");
                 u_parameters["ozon_option"] = ozon_option.SelectedValue;
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(insertQuery, u_parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(insertQuery, u_parameters);
             }
         }
 
@@ -125,7 +125,7 @@ namespace ixvivia
             var selected_sql = "select id,title from o_option_value where o_option=@id";
             ozon_categorys.DisplayMemberPath = "title";
             ozon_categorys.SelectedValuePath = "id";
-            ozon_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selected_sql, parameters).DefaultView;
+            ozon_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(selected_sql, parameters).DefaultView;
         }
         /// <summary>
         /// Loads the marketplace values of the selected attribute into options_list, then rebinds
@@ -142,7 +142,7 @@ namespace ixvivia
                         var optionValuesSql = "select id,name from ozon_option_values where id>0 and option_id=@option_id";
                         Hashtable parameters = new Hashtable();
                         parameters["option_id"] = row["id"].ToString();
-                        System.Data.DataTable selected = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(optionValuesSql, parameters);
+                        System.Data.DataTable selected = DatabaseCore.DatabaseBase.SelectTable(optionValuesSql, parameters);
                         // When the attribute has no values, options_list keeps the previous
                         // attribute's values, so the value column can still offer them.
                         if (selected.Rows.Count > 0)
@@ -161,7 +161,7 @@ namespace ixvivia
                 {
                     parameters1["ozon_category"] = ozon_categorys.SelectedValue.ToString();
                     var selected_sql = "select ozon_option_value.*,o_options.name as option_name,(select title from o_option_value where id=ozon_option_value.o_option_value) as o_option_value_name from ozon_option_value left join o_options on o_options.id = ozon_option_value.o_option where ozon_option_value.o_option=@id and ozon_option_value.ozon_category=@ozon_category";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selected_sql, parameters1).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(selected_sql, parameters1).DefaultView;
                 }
 
             }
@@ -192,12 +192,12 @@ namespace ixvivia
             parameters["ozon_category"] = ozon_category.Text;
             parameters["o_option_value"] = ozon_option.SelectedValue;
             parameters["ozon_option_title"] = ozon_option.Text;
-            var ovv = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id from ozon_option_value_sort where o_option=@option_id and ozon_category=@ozon_category and o_option_value=@o_option_value", parameters);
+            var ovv = DatabaseCore.DatabaseBase.SelectTable("select id from ozon_option_value_sort where o_option=@option_id and ozon_category=@ozon_category and o_option_value=@o_option_value", parameters);
             // A sort row is inserted only once per option, category and value, so pressing the
             // button again adds no duplicate.
             if (ovv.Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("insert into ozon_option_value_sort (o_option,ozon_category,o_option_value,ozon_option_title) Values (@option_id,@ozon_category,@o_option_value,@ozon_option_title)", parameters);
+                DatabaseCore.DatabaseBase.SelectTable("insert into ozon_option_value_sort (o_option,ozon_category,o_option_value,ozon_option_title) Values (@option_id,@ozon_category,@o_option_value,@ozon_option_title)", parameters);
 
             }
             refresh();
@@ -284,7 +284,7 @@ namespace ixvivia
         /// </summary>
         static System.Data.DataTable ozonOption(string ozon_category)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("ozon_ozonOption", new Hashtable() { ["ozon_category"] = ozon_category });
+            return DatabaseCore.DatabaseBase.SelectTable("ozon_ozonOption", new Hashtable() { ["ozon_category"] = ozon_category });
         }
     }
 }

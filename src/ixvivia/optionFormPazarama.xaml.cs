@@ -71,7 +71,7 @@ namespace ixvivia
                 param2["option_id"] = this.option_id;
                 param2["category_id"] = pazarama_categorys.SelectedValue.ToString();
                 string query = @"SELECT pazarama_option_id FROM pazarama_option WHERE product_option_id = @option_id AND category_id = @category_id";
-                this.dt_option_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param2);
+                this.dt_option_values = DatabaseCore.DatabaseBase.SelectTable(query, param2);
                 if (this.dt_option_values.Rows.Count > 0)
                 {
                     // Setting SelectedValue raises SelectionChanged, which calls refreshComboItems
@@ -110,8 +110,8 @@ namespace ixvivia
             param_option_save["category_id"] = pazarama_categorys.SelectedValue.ToString();
 
             // The same parameters go to both tables, so each needs columns matching these keys.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("pazarama_option", param_option_save);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("pazarama_category_option", param_option_save);
+            DatabaseCore.DatabaseBase.ExecuteSql("pazarama_option", param_option_save);
+            DatabaseCore.DatabaseBase.ExecuteSql("pazarama_category_option", param_option_save);
             for (int r = 0; r < dtg_option_value.Items.Count; r++)
             {
                 DataRowView row = (DataRowView)dtg_option_value.Items[r];
@@ -130,7 +130,7 @@ namespace ixvivia
                 hashdata["pazarama_option_value_id"] = item != null ? item.name : "";
                 hashdata["pazarama_option_value_exp"] = item != null ? item.value_id : "";
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(table, hashdata);
+                DatabaseCore.DatabaseBase.ExecuteSql(table, hashdata);
             }
             
         }
@@ -144,7 +144,7 @@ namespace ixvivia
                                                  WHERE product_option_id = @option_id";
             pazarama_categorys.DisplayMemberPath = "category_name";
             pazarama_categorys.SelectedValuePath = "category_id";
-            pazarama_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param).DefaultView;
+            pazarama_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query, param).DefaultView;
         }
 
         private void refreshComboItems()
@@ -164,7 +164,7 @@ namespace ixvivia
                         Hashtable param2 = new Hashtable();
                         param2["uuid"] = item["uuid"].ToString();
                         param2["category_id"] = item["category_id"].ToString();
-                        DataTable dt_option_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param2);
+                        DataTable dt_option_values = DatabaseCore.DatabaseBase.SelectTable(query, param2);
 
                         // When the attribute has no values the earlier list is kept rather than
                         // emptied.
@@ -190,7 +190,7 @@ namespace ixvivia
                     string query = @"SELECT option_value_id,name,pazarama_option_value_id,pazarama_option_value_exp
                                                  FROM  pazarama_option_value
                                                  WHERE product_option_id = @option_id AND category_id = @category_id";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query, param).DefaultView;
                 }
             }
             catch (Exception err)
@@ -270,9 +270,9 @@ namespace ixvivia
 
             // The insert runs only when no row with this uuid exists, so clicking twice adds one
             // row.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM pazarama_attribute_values WHERE uuid=@pazarama_option_id", param).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM pazarama_attribute_values WHERE uuid=@pazarama_option_id", param).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO pazarama_attribute_values (uuid,name,category_id,attribute_uuid,required) VALUES (@pazarama_option_id,@category_id,@category_id,@pazarama_option_exp,0)", param);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO pazarama_attribute_values (uuid,name,category_id,attribute_uuid,required) VALUES (@pazarama_option_id,@category_id,@category_id,@pazarama_option_exp,0)", param);
             }
             refresh();
         }
@@ -335,7 +335,7 @@ namespace ixvivia
         /// </summary>
         static DataTable get_pazarama_option_values(string category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("get_pazarama_option_values", new Hashtable() { ["category_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("get_pazarama_option_values", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace ixvivia
         /// </summary>
         static DataTable get_pazarama_option_value_by_name(string category_id, string option_name, string value_name, int limit)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("get_pazarama_option_value_by_name", new Hashtable() { ["category_id"] = category_id, ["option_name"] = option_name, ["value_name"] = value_name, ["limit"] = limit });
+            return DatabaseCore.DatabaseBase.SelectTable("get_pazarama_option_value_by_name", new Hashtable() { ["category_id"] = category_id, ["option_name"] = option_name, ["value_name"] = value_name, ["limit"] = limit });
         }
     }
 }

@@ -68,7 +68,7 @@ namespace ixvivia
                 ht.Add("@categorycode", vodafonemall_categorys.SelectedValue.ToString());
 
                 string sql3 = @"select * from marketplace_option_connector where option_id = @option_id and categorycode = @categorycode";
-                seciliMarketPlaceListOptionValue = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql3, ht);
+                seciliMarketPlaceListOptionValue = DatabaseCore.DatabaseBase.SelectTable(sql3, ht);
                 // With no saved mapping, the option box keeps no selection.
                 if (seciliMarketPlaceListOptionValue.Rows.Count > 0)
                 {
@@ -109,8 +109,8 @@ namespace ixvivia
             ht.Add("@marketplace_option_name", this.vodafonemall_option.Text);
             ht.Add("@categorycode", vodafonemall_categorys.SelectedValue.ToString());
            
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert or replace into marketplace_option (marketplace_option_id, option_id,option_value,marketplace_option_name) values(@marketplace_option_id,@option_id,@option_value,@marketplace_option_name)", ht);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert or replace into marketplace_option_imp(marketplace_option_id, option_id,option_value,marketplace_option_name,categorycode) values(@marketplace_option_id,@option_id,@option_value,@marketplace_option_name,@categorycode)", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert or replace into marketplace_option (marketplace_option_id, option_id,option_value,marketplace_option_name) values(@marketplace_option_id,@option_id,@option_value,@marketplace_option_name)", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("insert or replace into marketplace_option_imp(marketplace_option_id, option_id,option_value,marketplace_option_name,categorycode) values(@marketplace_option_id,@option_id,@option_value,@marketplace_option_name,@categorycode)", ht);
 
 
 
@@ -130,7 +130,7 @@ namespace ixvivia
                 // A row whose id has no entry in the current list is stored with an empty
                 // marketplace name.
                 parameters.Add("@marketplace_option_value_name", select != null ? select.name : "");
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert or replace into marketplace_option_value (option_id,categorycode,option_value_id,marketplace_option_value_name) values(@option_id,@categorycode,@option_value_id,@marketplace_option_value_name)", parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql("insert or replace into marketplace_option_value (option_id,categorycode,option_value_id,marketplace_option_value_name) values(@option_id,@categorycode,@option_value_id,@marketplace_option_value_name)", parameters);
             }
         }
 
@@ -144,7 +144,7 @@ namespace ixvivia
 
             vodafonemall_categorys.DisplayMemberPath = "vodafonemall_cat_name";
             vodafonemall_categorys.SelectedValuePath = "vodafonemall_category_code";
-            vodafonemall_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlCategory, ht).DefaultView;
+            vodafonemall_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlCategory, ht).DefaultView;
 
 
         }
@@ -167,7 +167,7 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
                         ht2.Add("@categorycode", Convert.ToString(vodafonemall_categorys.SelectedValue));
 
 
-                        DataTable dataTableSelectValues = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql1, ht2);
+                        DataTable dataTableSelectValues = DatabaseCore.DatabaseBase.SelectTable(sql1, ht2);
 
                         // When the query returns no rows, the earlier choices stay in the list.
                         if (dataTableSelectValues.Rows.Count > 0)
@@ -192,7 +192,7 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
                     // The left join lists every shop value of this option; a value with no mapping
                     // in this category has an empty option_value_id.
                     string sqlValues = @"select option_value.option_value_name, marketplace_option_value.option_value_id from option_value left join marketplace_option_value on marketplace_option_value.option_id = option_value.option_id and marketplace_option_value.categorycode = @categorycode where option_value.option_id = @option_id order by option_value.option_value_name asc";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlValues, ht4).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(sqlValues, ht4).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -224,12 +224,12 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
             ht.Add("@option_text_value", vodafonemall_option.Text);
 
             string sqlsControl = @"select * from vodafonemall_option_value where option_id = @option_id and option_value_name = @value and option_text_value= @text_value";
-            DataTable sqlControl = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlsControl, ht);
+            DataTable sqlControl = DatabaseCore.DatabaseBase.SelectTable(sqlsControl, ht);
             // A row is inserted only when no row with the same option, name and value exists.
             if (sqlControl.Rows.Count == 0)
             {
                 string sqlInsert = @"insert or replace into vodafonemall_option_value(option_id,option_value_name,option_text_value) values (@option_id,@value,@option_text_value)";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlInsert, ht);
+                DatabaseCore.DatabaseBase.SelectTable(sqlInsert, ht);
             }
             // Reloads the category list after the insert.
             refresh();
@@ -301,7 +301,7 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
         /// </summary>
         static DataTable getOptions(string categorycode)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("vodafonemall_getOptions", new Hashtable() { ["categorycode"] = categorycode });
+            return DatabaseCore.DatabaseBase.SelectTable("vodafonemall_getOptions", new Hashtable() { ["categorycode"] = categorycode });
         }
     }
 }

@@ -42,7 +42,7 @@ namespace ixvivia
                 zalratra.getVariations(zalratra_categorys.SelectedValue.ToString());
                 Hashtable ht = new Hashtable();
                 ht["zalratra_category_id"] = zalratra_categorys.SelectedValue.ToString();
-                options = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT *FROM zalratra_attribute WHERE zalratra_category_id=@zalratra_category_id", ht);
+                options = DatabaseCore.DatabaseBase.SelectTable("SELECT *FROM zalratra_attribute WHERE zalratra_category_id=@zalratra_category_id", ht);
 
                 zalratra_option.Items.Clear();
                 foreach (DataRow item in options.Rows)
@@ -60,7 +60,7 @@ namespace ixvivia
                 ht2["option_id"] = this.option_id;
                 ht2["category_id"] = zalratra_categorys.SelectedValue.ToString();
                 string commandText = "SELECT *FROM options WHERE option_id=@option_id AND  category_id=@category_id";
-                dttt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, ht2);
+                dttt = DatabaseCore.DatabaseBase.SelectTable(commandText, ht2);
                 if (dttt.Rows.Count > 0)
                 {
                     // Restoring the saved attribute raises the attribute box's selection change,
@@ -95,11 +95,11 @@ namespace ixvivia
             ht["platform_id"] = zalratra_option.SelectedValue;
             ht["option_id"] = this.option_id;
             ht["category_id"] = zalratra_categorys.SelectedValue.ToString();
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE options SET platform_id=@platform_id,platform_name=@platform_name WHERE option_id=@option_id AND category_id=@category_id", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE options SET platform_id=@platform_id,platform_name=@platform_name WHERE option_id=@option_id AND category_id=@category_id", ht);
             // Every stored match for this option and category is removed first, and each grid row
             // is then inserted again. A row left unmatched is stored with empty name and id rather
             // than skipped.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM option_values WHERE option_id=@option_id AND category_id=@category_id", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM option_values WHERE option_id=@option_id AND category_id=@category_id", ht);
 
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
@@ -114,7 +114,7 @@ namespace ixvivia
                 values["value_id"] = row["value_id"].ToString();
                 values["platform_value_name"] = selected != null ? selected.name : "";
                 values["platform_value_id"] = selected != null ? selected.id : "";
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(commandText, values);
+                DatabaseCore.DatabaseBase.ExecuteSql(commandText, values);
             }
         }
 
@@ -127,7 +127,7 @@ namespace ixvivia
             string commandText = "SELECT o.*, c.name AS category_name FROM options o LEFT JOIN zalratra_category c ON c.id=o.category_id WHERE o.option_id=@option_id";
             zalratra_categorys.DisplayMemberPath = "category_name";
             zalratra_categorys.SelectedValuePath = "category_id";
-            zalratra_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, ht).DefaultView;
+            zalratra_categorys.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(commandText, ht).DefaultView;
         }
 
         private void loadOptionValues()
@@ -143,7 +143,7 @@ namespace ixvivia
                         string commandText = "SELECT *FROM zalratra_attribute_value WHERE attribute_id=@attribute_id";
                         Hashtable ht = new Hashtable();
                         ht["attribute_id"] = item["attribute_id"].ToString();
-                        DataTable values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, ht);
+                        DataTable values = DatabaseCore.DatabaseBase.SelectTable(commandText, ht);
                         if (values.Rows.Count > 0)
                         {
                             // The list is cleared and refilled in place because the grid's combo
@@ -166,7 +166,7 @@ namespace ixvivia
                     // The left join keeps every value of the shop option, even those with no saved
                     // match; for those, platform_value_id and platform_value_name come back empty.
                     string commandText = "SELECT v.id AS value_id, v.name AS value_name, ov.platform_value_id, ov.platform_value_name FROM option_value v LEFT JOIN option_values ov ON ov.value_id=v.id AND ov.option_id=@option_id AND ov.category_id=@category_id WHERE v.option_id=@option_id";
-                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(commandText, ht2).DefaultView;
+                    dtg_option_value.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(commandText, ht2).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -199,9 +199,9 @@ namespace ixvivia
 
             // The insert runs only when no link exists for this option and category, so pressing
             // Add again never makes a duplicate.
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT *FROM options WHERE option_id=@option_id AND  category_id=@category_id", ht).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("SELECT *FROM options WHERE option_id=@option_id AND  category_id=@category_id", ht).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("INSERT INTO options(option_id,category_id,platform_id,platform_name)VALUES(@option_id,@category_id,@platform_id,@platform_name)", ht);
+                DatabaseCore.DatabaseBase.SelectTable("INSERT INTO options(option_id,category_id,platform_id,platform_name)VALUES(@option_id,@category_id,@platform_id,@platform_name)", ht);
             }
 
             refresh();

@@ -74,13 +74,13 @@ namespace ixvivia
 				sql1 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143);
 				ht1 = new Hashtable();
 				ht1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151)] = genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString());
-				DataTable DT1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql1, ht1);
+				DataTable DT1 = DatabaseCore.DatabaseBase.SelectTable(sql1, ht1);
 
 				string sql2; Hashtable ht2;
 				sql2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(144);
 				ht2 = new Hashtable();
 				ht2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151)] = genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString());
-				DataTable DT2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, ht2);
+				DataTable DT2 = DatabaseCore.DatabaseBase.SelectTable(sql2, ht2);
 				#endregion
 
 				// An option found by either lookup is kept; only when both return no rows is it
@@ -167,7 +167,7 @@ namespace ixvivia
 				sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(149);
 				ht = new Hashtable();
 				ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString();
-				DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable( sql, ht );
+				DataTable dt = DatabaseCore.DatabaseBase.SelectTable( sql, ht );
 
 				// Assumes the lookup returns at least one row; an empty result throws here.
 				drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(152)] = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(150)].ToString();

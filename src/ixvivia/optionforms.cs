@@ -13,22 +13,22 @@ namespace ixvivia
     {
         public static DataTable optionList()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM options ORDER BY sort_order", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM options ORDER BY sort_order", new Hashtable());
         }
 
         public static DataTable getObject(string id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM options WHERE id_option = @id_option", new Hashtable() { ["id_option"] = genel.longConvert(id) });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM options WHERE id_option = @id_option", new Hashtable() { ["id_option"] = genel.longConvert(id) });
         }
 
         public static long insert(Hashtable ht)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(ht, "options");
+            return DatabaseCore.DatabaseBase.InsertRow(ht, "options");
         }
 
         public static long update(Hashtable ht, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(ht, "id_option", id, "options");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(ht, "id_option", id, "options");
         }
 
         /// <summary>
@@ -54,8 +54,8 @@ namespace ixvivia
         public static void c_option(long id)
         {
             Hashtable ht = new Hashtable() { ["id_option"] = id };
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM option_value WHERE id_option = @id_option", ht);
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM options WHERE id_option = @id_option", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM option_value WHERE id_option = @id_option", ht);
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM options WHERE id_option = @id_option", ht);
         }
 
         /// <summary>
@@ -68,22 +68,22 @@ namespace ixvivia
 
         public static DataTable getOptionValuesTable(long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM option_value WHERE id_option = @id_option ORDER BY sort_order", new Hashtable() { ["id_option"] = id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM option_value WHERE id_option = @id_option ORDER BY sort_order", new Hashtable() { ["id_option"] = id });
         }
 
         public static long insertOptionValue(Hashtable ht)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(ht, "option_value");
+            return DatabaseCore.DatabaseBase.InsertRow(ht, "option_value");
         }
 
         public static long updateOptionValue(Hashtable ht, long id_option_value)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(ht, "id_option_value", id_option_value, "option_value");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(ht, "id_option_value", id_option_value, "option_value");
         }
 
         public static void deleteOptionValue(long id_option_value)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM option_value WHERE id_option_value = @id_option_value", new Hashtable() { ["id_option_value"] = id_option_value });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM option_value WHERE id_option_value = @id_option_value", new Hashtable() { ["id_option_value"] = id_option_value });
         }
     }
 }

@@ -64,7 +64,7 @@ namespace ixvivia
                         Hashtable hs = new Hashtable();
                         hs["@a1"] = productId;
                         hs["@a2"] = productSubId;
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hs);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, hs);
                         if (dt.Rows.Count == 0)
                         {
                             System.Windows.MessageBox.Show(x["Ürün Adı"].ToString() + "Ürünü için " + x["Seçenek"].ToString() + " Seçeneği mevcut değil. Lütfen ürün eşleme menüsünden düzenlemeyi gerçekleştiriniz.");
@@ -75,7 +75,7 @@ namespace ixvivia
                         string query = "SELECT id FROM products_sub WHERE product_id=@a1";
                         Hashtable hs = new Hashtable();
                         hs["@a1"] = productId;
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hs);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, hs);
                         if (dt.Rows.Count > 0)
                         {
                             System.Windows.MessageBox.Show("Veritabanında " + x["Ürün ADı"].ToString()+ " Ürünü via seçenekli olarak tanımlanmıştır. Ürün eşleme sekmesinden bu ürün id sini seçenek olarak tanımlayınız." + x["Seçenek"].ToString());
@@ -286,7 +286,7 @@ namespace ixvivia
             string query = "SELECT * FROM orders_serial_numbers WHERE orders_id=@a1";
             Hashtable hs = new Hashtable();
             hs["@a1"] = this.id;
-            serino_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hs).DefaultView;
+            serino_list.ItemsSource = DatabaseCore.DatabaseBase.SelectTable(query, hs).DefaultView;
         }
 
         private void btn_close_Click(object sender, RoutedEventArgs e)

@@ -33,12 +33,12 @@ namespace ixvivia
                 string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable p_list = new Hashtable();
                 p_list["id"] = item["order_id"].ToString();
-                DataRow op_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(op_s, p_list).Rows[0];
+                DataRow op_d = DatabaseCore.DatabaseBase.SelectTable(op_s, p_list).Rows[0];
 
                 string o_all = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrdersSql();
                 Hashtable o_param = new Hashtable();
                 o_param["order_product_id"] = item["order_product_id"].ToString();
-                DataRow o_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(o_all, o_param).Rows[0];
+                DataRow o_d = DatabaseCore.DatabaseBase.SelectTable(o_all, o_param).Rows[0];
 
                 sql = op_d["marketplace"].ToString();
                 pC = o_d["username"].ToString();
@@ -95,12 +95,12 @@ namespace ixvivia
                 string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable op_param = new Hashtable();
                 op_param["id"] = item["order_id"].ToString();
-                DataRow op_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(op_s, op_param).Rows[0];
+                DataRow op_d = DatabaseCore.DatabaseBase.SelectTable(op_s, op_param).Rows[0];
 
                 string o_all = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderByIdSql();
                 Hashtable o_param = new Hashtable();
                 o_param["id"] = item["id"].ToString();
-                DataRow o_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(o_all, o_param).Rows[0];
+                DataRow o_d = DatabaseCore.DatabaseBase.SelectTable(o_all, o_param).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
@@ -132,12 +132,12 @@ namespace ixvivia
                 string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable order_param = new Hashtable();
                 order_param["id"] = item["order_id"].ToString();
-                DataRow op_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, order_param).Rows[0];
+                DataRow op_d = DatabaseCore.DatabaseBase.SelectTable(sql, order_param).Rows[0];
 
                 string sql2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrdersSql();
                 Hashtable order_param2 = new Hashtable();
                 order_param2["order_product_id"] = item["order_product_id"].ToString();
-                DataRow o_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, order_param2).Rows[0];
+                DataRow o_d = DatabaseCore.DatabaseBase.SelectTable(sql2, order_param2).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "inciturk")
                 {
@@ -154,7 +154,7 @@ namespace ixvivia
                         Hashtable b = new Hashtable();
                         b["order_product_id"] = item["order_product_id"].ToString();
                         // The UPDATE is run through Select; the returned table is not used.
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qry, b);
+                        DatabaseCore.DatabaseBase.SelectTable(qry, b);
                         // Refreshes the parent order once per shipped line.
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProduct(genel.longConvert(item["order_id"].ToString()));
                     }
@@ -175,12 +175,12 @@ namespace ixvivia
                 string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable param = new Hashtable();
                 param["id"] = item["order_id"].ToString();
-                DataRow op_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(op_s, param).Rows[0];
+                DataRow op_d = DatabaseCore.DatabaseBase.SelectTable(op_s, param).Rows[0];
 
                 string o_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderByIdSql();
                 Hashtable h = new Hashtable();
                 h["id"] = item["id"].ToString();
-                DataRow o_d = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(o_s, h).Rows[0];
+                DataRow o_d = DatabaseCore.DatabaseBase.SelectTable(o_s, h).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
@@ -280,7 +280,7 @@ namespace ixvivia
                         h["id"] = product_option_value_id;
                         // The lookup is limited to product_id, so an option value from another
                         // product returns no rows and nothing is updated.
-                        DataTable t = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(s, h);
+                        DataTable t = DatabaseCore.DatabaseBase.SelectTable(s, h);
                         if (t.Rows.Count > 0)
                         {
                             // The line keeps its order_product_id and product_option_id, and only
@@ -311,11 +311,11 @@ namespace ixvivia
                 string s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderSql();
                 Hashtable h = new Hashtable();
                 h["id"] = id;
-                DataTable td = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(s, h);
+                DataTable td = DatabaseCore.DatabaseBase.SelectTable(s, h);
                 string s2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductListSql();
                 Hashtable h2 = new Hashtable();
                 h2["order_id"] = id;
-                DataTable op_td = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(s2, h2);
+                DataTable op_td = DatabaseCore.DatabaseBase.SelectTable(s2, h2);
                 foreach (DataRow item in op_td.Rows)
                 {
                     // The selection loop is nested inside the loop over the order's lines; each

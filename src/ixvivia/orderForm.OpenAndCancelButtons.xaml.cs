@@ -27,7 +27,7 @@ namespace ixvivia
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162864)] = product_id;
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579565875)] = product_option_value_id;
-            DataTable productTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters);
+            DataTable productTable = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             // With no matching row every product field keeps its previous value rather than being
             // cleared.
             if (productTable.Rows.Count > 0)
@@ -62,7 +62,7 @@ namespace ixvivia
                     string command = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157575674);
                     Hashtable commandParameters = new Hashtable();
                     commandParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = productSelect.id.ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(command, commandParameters);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(command, commandParameters);
                     // Row 0 is read without a count check, so an empty result throws here. The
                     // value lands in textBox3, which the supplier page button later reads as its
                     // id.

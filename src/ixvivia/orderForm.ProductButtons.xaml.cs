@@ -62,7 +62,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             ht.Add("@p5785", product_id);
 
-            DataTable dr = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sQuery, ht);
+            DataTable dr = DatabaseCore.DatabaseBase.SelectTable(sQuery, ht);
 
             if (dr.Rows.Count > 0)
             {
@@ -101,7 +101,7 @@ namespace ixvivia
                 Hashtable htx = new Hashtable();
                 htx.Add("@p5796", option_value_id);
                 htx.Add("@p5795", product_id);
-                DataTable drsku = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(extu, htx);
+                DataTable drsku = DatabaseCore.DatabaseBase.SelectTable(extu, htx);
                 if (drsku.Rows.Count > 0)
                 {
                     htabla["@p5797"] = drsku.Rows[0]["trendyol_name"].ToString();
@@ -129,7 +129,7 @@ namespace ixvivia
                     Hashtable h176 = new Hashtable();
                     h176.Add("@values", product_id);
                     h176.Add("@option_item_value_id", option_value_id);
-                    DataTable d176 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"SELECT use_price FROM product_variants WHERE product_id=@values AND option_item_value_id=@option_item_value_id LIMIT 1", h176);
+                    DataTable d176 = DatabaseCore.DatabaseBase.SelectTable(@"SELECT use_price FROM product_variants WHERE product_id=@values AND option_item_value_id=@option_item_value_id LIMIT 1", h176);
                     // The price column named by ext_c is read from a query that selects only
                     // use_price, and d176.Rows[0] assumes a row exists.
                     if (d176.Rows[0][ext_c].ToString() == "True" && drsku.Rows.Count > 0)
@@ -235,7 +235,7 @@ namespace ixvivia
                 {
                     Hashtable ht = new Hashtable();
                     ht.Add("@p5815", genel.longConvert(item["id"].ToString()));
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"DELETE FROM order_product WHERE id=@p5815", ht);
+                    DatabaseCore.DatabaseBase.SelectTable(@"DELETE FROM order_product WHERE id=@p5815", ht);
                 }
             }
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderTotals(id);

@@ -59,7 +59,7 @@ namespace ixvivia
                     Hashtable sqlParameters = new Hashtable();
                     sqlParameters.Add("id", row["id"].ToString());
 
-                    DataTable dtNew = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlString, sqlParameters);
+                    DataTable dtNew = DatabaseCore.DatabaseBase.SelectTable(sqlString, sqlParameters);
 
                     // An id with no matching order row is skipped without a message.
                     if (dtNew.Rows.Count > 0)

@@ -148,7 +148,7 @@ namespace ixvivia
 
                             // A request is made for every returned row, but only the last response
                             // is kept in ress and logged.
-                            foreach (DataRow dr2 in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qry1, prm).Rows)
+                            foreach (DataRow dr2 in DatabaseCore.DatabaseBase.SelectTable(qry1, prm).Rows)
                             {
                                 ress = gg.activeModul_processCargo(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601534382), dr2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64635363)].ToString(), ((System.Data.DataRowView)dr)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340434961)].ToString(), result, filter, processTag);
                             }

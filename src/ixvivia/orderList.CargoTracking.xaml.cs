@@ -104,7 +104,7 @@ namespace ixvivia
                     {
                         ["siparis_no"] = dr["siparis_no"].ToString()
                     };
-                    DataTable dtsiparisCargo = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selectQuery, eklenecekler);
+                    DataTable dtsiparisCargo = DatabaseCore.DatabaseBase.SelectTable(selectQuery, eklenecekler);
                     if (dtsiparisCargo.Rows.Count > 0)
                     {
                         foreach (DataRow drcargo in dtsiparisCargo.Rows)

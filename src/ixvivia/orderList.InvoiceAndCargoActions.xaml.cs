@@ -185,7 +185,7 @@ namespace ixvivia
             string sSql = @"select id from trendyol_orders where id=@id";
             Hashtable htParam = new Hashtable();
             htParam["@id"] = id;
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sSql, htParam).Rows.Count > 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(sSql, htParam).Rows.Count > 0)
             {
                 return 1;
             }
@@ -194,7 +194,7 @@ namespace ixvivia
             string sSql2 = @"select id from amazon_orders where id=@id";
             Hashtable htParam2 = new Hashtable();
             htParam2["@id"] = id;
-            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sSql2, htParam2).Rows.Count > 0)
+            if (DatabaseCore.DatabaseBase.SelectTable(sSql2, htParam2).Rows.Count > 0)
             {
                 return 1;
             }
@@ -292,7 +292,7 @@ namespace ixvivia
                         string sSql = @"select lorsalix_id,store_id,marketplace_id from orders where id = @id";
                         Hashtable param = new Hashtable();
                         param["@id"] = item["id"].ToString();
-                        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sSql, param);
+                        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sSql, param);
                         // Rows[0] assumes the order row exists. An empty result throws, which
                         // aborts the loop for all remaining selected rows.
                         param_data["order_group_id"] = genel.intConvert(dt.Rows[0]["lorsalix_id"].ToString());

@@ -436,7 +436,7 @@ namespace ixvivia
             {
                 if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327025038), "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224330343), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224330343), new Hashtable());
                 }
             }
             catch (Exception ex)
@@ -455,7 +455,7 @@ namespace ixvivia
             {
                 if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1735459538), "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370147523), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370147523), new Hashtable());
                 }
             }
             catch (Exception ex)
@@ -555,7 +555,7 @@ namespace ixvivia
                 // Takes Rows[0] without checking the row count, so an empty result throws
                 // IndexOutOfRangeException for that order and stops the remaining selected rows
                 // from being processed.
-                DataRow order = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, parameters)
+                DataRow order = DatabaseCore.DatabaseBase.SelectTable(query, parameters)
                     .Rows[0];
                 // The order detail is fetched and the update query run only when this field of the
                 // looked-up row equals the decoded value; other orders are skipped silently.
@@ -576,7 +576,7 @@ namespace ixvivia
                         row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString();
                     // The update is sent through activeModul_getData and its returned table is
                     // discarded; only the side effect of the query matters here.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(updateQuery, updateParameters);
+                    DatabaseCore.DatabaseBase.SelectTable(updateQuery, updateParameters);
                 }
             }
         }

@@ -473,7 +473,7 @@ namespace ixvivia
 							item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()
 						}
 					};
-					DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(storedProcedureName, parameters);
+					DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(storedProcedureName, parameters);
 					if (dataTable.Rows.Count > 0)
 					{
 						foreach (DataRow row in dataTable.Rows)

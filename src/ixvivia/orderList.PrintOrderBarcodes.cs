@@ -66,7 +66,7 @@ namespace ixvivia
 				    {
 				        string sqlString = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 538946186);
 				        Hashtable pdata = new Hashtable { [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467054396)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013956895)].ToString() };
-				        DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlString, pdata);
+				        DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sqlString, pdata);
 
 				        if (dt.Rows.Count != 0)
 						{

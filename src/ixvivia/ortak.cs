@@ -205,7 +205,7 @@ namespace ixvivia
         /// </summary>
         public static long addGetirRelation(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "getir_product_relation");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "getir_product_relation");
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace ixvivia
         /// </summary>
         public static long editGetirRelation(Hashtable values, long relation_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "relation_id", relation_id, "getir_product_relation");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "relation_id", relation_id, "getir_product_relation");
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace ixvivia
         /// </summary>
         public static long addGetirMatch(Hashtable values)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "getir_product_match");
+            return DatabaseCore.DatabaseBase.InsertRow(values, "getir_product_match");
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace ixvivia
         /// </summary>
         public static long editGetirMatch(Hashtable values, long match_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(values, "match_id", match_id, "getir_product_match");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(values, "match_id", match_id, "getir_product_match");
         }
     }
 }

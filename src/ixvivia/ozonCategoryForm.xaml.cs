@@ -38,7 +38,7 @@ namespace ixvivia
                                                  WHERE category_name LIKE @category_name";
             Hashtable param = new Hashtable();
             param["category_name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, param);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, param);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
         private void dataGrid1_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)

@@ -35,7 +35,7 @@ namespace ixvivia
             // order with anything between.
             ht["@search"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
 
             dataGrid1.ItemsSource = dt.DefaultView;

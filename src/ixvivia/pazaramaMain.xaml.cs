@@ -491,7 +491,7 @@ namespace ixvivia
                     ids = ids + "('" + item["pimId"].ToString() + "'),";
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("syncProductsPazarama.aspx?products=" + ids, new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("syncProductsPazarama.aspx?products=" + ids, new Hashtable());
             }
         }
 
@@ -534,7 +534,7 @@ namespace ixvivia
                 // Products with more than one matching ws_product row are only sent when the user
                 // agreed to send now. All other products are always sent. Both paths first set
                 // fiyat_aktar to 0. The same update table is reused for every product.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id from ws_product where product_id = @id and ( fiyat_aktar = 0  or stok_aktar = 0 ) and pazarama=1 ", queryParams).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("select id from ws_product where product_id = @id and ( fiyat_aktar = 0  or stok_aktar = 0 ) and pazarama=1 ", queryParams).Rows.Count > 1)
                 {
                     update["fiyat_aktar"] = 0;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
@@ -542,7 +542,7 @@ namespace ixvivia
                     {
                         Hashtable sendParams = new Hashtable();
                         sendParams["id"] = item["id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?first=1", sendParams);
+                        DatabaseCore.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?first=1", sendParams);
                     }
                 }
                 else
@@ -552,7 +552,7 @@ namespace ixvivia
 
                     Hashtable sendParams = new Hashtable();
                     sendParams["id"] = item["id"].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?first=1", sendParams);
+                    DatabaseCore.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?first=1", sendParams);
                 }
             }
             MessageBox.Show("Kayıt Edildi.");
@@ -571,7 +571,7 @@ namespace ixvivia
 
                 Hashtable sendParams = new Hashtable();
                 sendParams["id"] = item["id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx", sendParams);
+                DatabaseCore.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx", sendParams);
             }
             MessageBox.Show("Kayıt Edildi.");
         }
@@ -670,14 +670,14 @@ namespace ixvivia
                 Hashtable templateParams = new Hashtable();
                 templateParams["sablonId"] = template["sablonId"];
                 templateParams["sablonAdi"] = template["sablonAdi"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("setTemplatePazarama.aspx?products=" + ids + "&first=1", templateParams);
+                DatabaseCore.DatabaseBase.ExecuteSql("setTemplatePazarama.aspx?products=" + ids + "&first=1", templateParams);
                 // The second confirmation sends the same id list as the template request.
                 // Declining leaves the template applied but not sent.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XNCfVtwxwD();
                 Hashtable sendParams = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?products=" + ids + "&first=1", sendParams);
+                    DatabaseCore.DatabaseBase.ExecuteSql("sendStocksPazarama.aspx?products=" + ids + "&first=1", sendParams);
                 }
                 MessageBox.Show("İşlem tamamlandı.");
             }
@@ -755,7 +755,7 @@ namespace ixvivia
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable sendParams = new Hashtable();
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sendStockForExcelIxviviaExcel.aspx?product=" + ids + "&first=1", sendParams);
+                DatabaseCore.DatabaseBase.ExecuteSql("sendStockForExcelIxviviaExcel.aspx?product=" + ids + "&first=1", sendParams);
 
                 MessageBox.Show("Kayıt Edildi.");
             }
@@ -845,7 +845,7 @@ namespace ixvivia
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(productUpdate);
                     // The same reset is applied to every ws_product_list row of the product, with
                     // the same stock code priority as the product row.
-                    foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from ws_product_list where product_id = " + genel.longConvert(item["id"].ToString()), queryParams).Rows)
+                    foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable("select * from ws_product_list where product_id = " + genel.longConvert(item["id"].ToString()), queryParams).Rows)
                     {
                         Hashtable listUpdate = new Hashtable();
                         listUpdate["brandCode"] = 0;
@@ -870,7 +870,7 @@ namespace ixvivia
 
 
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("executefilterurun.aspx?id=" + item["id"].ToString() + "&first=1", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("executefilterurun.aspx?id=" + item["id"].ToString() + "&first=1", new Hashtable());
                 }
             }
         }

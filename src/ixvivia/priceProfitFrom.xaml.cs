@@ -39,7 +39,7 @@ namespace ixvivia
             parametre["filter"] = "%" + filter["filter"] + "%";
             parametre["limit"] = limit;
             parametre["offset"] = (genel.longConvert(filter["page"].ToString()) - 1) * limit;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM product WHERE name LIKE @search OR model LIKE @filter ORDER BY " + filter["order"] + " LIMIT @limit OFFSET @offset", parametre);
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM product WHERE name LIKE @search OR model LIKE @filter ORDER BY " + filter["order"] + " LIMIT @limit OFFSET @offset", parametre);
         }
 
         void RefreshTable()

@@ -149,7 +149,7 @@ namespace ixvivia
                         format = format.Replace("{" + text2 + "}", (param[text2] == null) ? "" : param[text2].ToString().Replace("'", "''"));
                     }
 
-                    DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(format, new Hashtable());
+                    DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(format, new Hashtable());
                     string format2 = hashtable2["template"].ToString();
                     text3 += hashtable2["pre"].ToString();
                     foreach (DataRow dataRow in dataTable.Rows)

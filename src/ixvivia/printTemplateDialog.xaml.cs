@@ -31,7 +31,7 @@ namespace ixvivia
         /// </summary>
         DataTable SablonOku()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id as ID, name as NAME, type as SABLONTIPI from print_template order by name asc", new System.Collections.Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("select id as ID, name as NAME, type as SABLONTIPI from print_template order by name asc", new System.Collections.Hashtable());
         }
 
         void refresh()

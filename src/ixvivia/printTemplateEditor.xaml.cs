@@ -30,8 +30,8 @@ namespace ixvivia
         private void load()
         {
             Hashtable parameters = new Hashtable { ["id"] = id };
-            template = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from print_template where id=@id", parameters);
-            design = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from print_template_design where print_template=@id", parameters);
+            template = DatabaseCore.DatabaseBase.SelectTable("select * from print_template where id=@id", parameters);
+            design = DatabaseCore.DatabaseBase.SelectTable("select * from print_template_design where print_template=@id", parameters);
             // A new row can be typed only while the template has none, so one editor saves one
             // template.
             template_grid.CanUserAddRows = template.Rows.Count == 0;
@@ -65,11 +65,11 @@ namespace ixvivia
                 {
                     if (row.RowState == DataRowState.Added)
                     {
-                        id = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values(row), "print_template");
+                        id = DatabaseCore.DatabaseBase.InsertRow(values(row), "print_template");
                     }
                     else if (row.RowState == DataRowState.Modified)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values(row), "print_template", id);
+                        DatabaseCore.DatabaseBase.UpdateRow(values(row), "print_template", id);
                     }
                 }
                 // Elements of a template that was never saved have no template to belong to.
@@ -82,17 +82,17 @@ namespace ixvivia
                 {
                     if (row.RowState == DataRowState.Deleted)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from print_template_design where id=@id", new Hashtable { ["id"] = row["id", DataRowVersion.Original] });
+                        DatabaseCore.DatabaseBase.ExecuteSql("delete from print_template_design where id=@id", new Hashtable { ["id"] = row["id", DataRowVersion.Original] });
                     }
                     else if (row.RowState == DataRowState.Added)
                     {
                         Hashtable hashtable = values(row);
                         hashtable["print_template"] = id;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(hashtable, "print_template_design");
+                        DatabaseCore.DatabaseBase.InsertRow(hashtable, "print_template_design");
                     }
                     else if (row.RowState == DataRowState.Modified)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values(row), "print_template_design", genel.longConvert(row["id"].ToString()));
+                        DatabaseCore.DatabaseBase.UpdateRow(values(row), "print_template_design", genel.longConvert(row["id"].ToString()));
                     }
                 }
                 load();

@@ -47,7 +47,7 @@ namespace ixvivia
         /// </summary>
         void refresh()
         {
-            template_desing.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from print_template order by name asc ", new Hashtable()).DefaultView;
+            template_desing.ItemsSource = DatabaseCore.DatabaseBase.SelectTable("select * from print_template order by name asc ", new Hashtable()).DefaultView;
         }
 
         private void template_desing_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -102,7 +102,7 @@ namespace ixvivia
                     // their template so import can relink them to the newly assigned id.
                     JArray ja_detail = new JArray();
 
-                    foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from print_template_design where print_template=" + genel.longConvert(drv["id"].ToString()), new Hashtable()).Rows)
+                    foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable("select * from print_template_design where print_template=" + genel.longConvert(drv["id"].ToString()), new Hashtable()).Rows)
                     {
                         JObject jo_detail = new JObject();
                         jo_detail["coord_x"] = dr["coord_x"].ToString();
@@ -185,7 +185,7 @@ namespace ixvivia
 
                         // Imported templates always become new rows; importing the same file twice
                         // creates duplicates.
-                        long id = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(hashtable, "print_template");
+                        long id = DatabaseCore.DatabaseBase.InsertRow(hashtable, "print_template");
 
                         foreach (JObject detail in (JArray)item["detail"])
                         {
@@ -216,7 +216,7 @@ namespace ixvivia
                             if (detail["data_source"] != null) { h2["data_source"] = detail["data_source"].ToString(); }
                             if (detail["data_row_spacing"] != null) { h2["data_row_spacing"] = detail["data_row_spacing"].ToString(); }
                             if (detail["column_align"] != null) { h2["column_align"] = detail["column_align"].ToString(); }
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h2, "print_template_design");
+                            DatabaseCore.DatabaseBase.InsertRow(h2, "print_template_design");
 
                         }
 
@@ -241,7 +241,7 @@ namespace ixvivia
                 // not deleted here, so their removal depends on the database itself.
                 foreach (var item in template_desing.SelectedItems)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from print_template where id=" + genel.longConvert(((DataRowView)item)["id"].ToString()), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("delete from print_template where id=" + genel.longConvert(((DataRowView)item)["id"].ToString()), new Hashtable());
                 }
                 // Refreshing after the loop keeps SelectedItems unchanged while it is being
                 // enumerated.
@@ -281,7 +281,7 @@ namespace ixvivia
                         // foreign key written into every design row below; the inserts are
                         // separate calls, so a failure partway leaves a template with only some of
                         // its elements.
-                        long id = r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(hashtable, "print_template");
+                        long id = DatabaseCore.DatabaseBase.InsertRow(hashtable, "print_template");
 
                         // Each item must carry a "detail" array; if it is missing the cast yields
                         // null and the foreach throws, after the template row itself has already
@@ -314,7 +314,7 @@ namespace ixvivia
                             if (detail["data_row_spacing"] != null) { h2["data_row_spacing"] = detail["data_row_spacing"].ToString(); }
                             if (detail["column_align"] != null) { h2["column_align"] = detail["column_align"].ToString(); }
 
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(h2, "print_template_design");
+                            DatabaseCore.DatabaseBase.InsertRow(h2, "print_template_design");
 
                         }
                         // One editor window opens per downloaded template, so a category with five

@@ -56,7 +56,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_beymen_settings = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                DataTable r_beymen_settings = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // If the product has no beymen_settings row, the cleared selections and the
                 // unchecked option box stay as they are.
@@ -131,7 +131,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                DataTable r_product = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 if (r_product.Rows.Count > 0) {
                     idefix_cargoCompanyId.SelectedValue = r_product.Rows[0]["idefix_cargoCompanyId"].ToString();
@@ -169,7 +169,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                DataTable r_product = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // With no matching product row, the defaults stay in place, but the category is
                 // still filled from productRecord.
@@ -204,7 +204,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                DataTable r = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // Without an op1001_product row, the defaults for preparation day and delivery
                 // number remain, and the other fields keep their current state.
@@ -229,7 +229,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, ht2);
+                DataTable r = DatabaseCore.DatabaseBase.SelectTable(sql2, ht2);
 
                 if (r.Rows.Count > 0) {
                     telvarel_min_sale_quantity.Text = r.Rows[0]["min_sale_quantity"].ToString();

@@ -81,7 +81,7 @@ namespace ixvivia
                         // its id; sorgulaGelismisKategoriAlanlari3 keys it by html_id instead.
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlcomboboxesDegerList2.Rows[sayi]["select_type"].ToString();
                         ht4s["text"] = degerler["text"].ToString();
-                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query33, ht4s);
+                        DataTable dt4s = DatabaseCore.DatabaseBase.SelectTable(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             degerler["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -259,7 +259,7 @@ namespace ixvivia
                         // Here the value table is keyed by the html_id column.
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlTexBoxesDegerList2.Rows[sayi]["html_id"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query33, ht4s);
+                        DataTable dt4s = DatabaseCore.DatabaseBase.SelectTable(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -327,7 +327,7 @@ namespace ixvivia
                         Hashtable ht4s = new Hashtable();
                         ht4s["urun_gelismis_ozellik_id"] = dtComboboxDegerList2.Rows[sayi]["select_type"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query33, ht4s);
+                        DataTable dt4s = DatabaseCore.DatabaseBase.SelectTable(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -374,7 +374,7 @@ namespace ixvivia
                         Hashtable ht4s = new Hashtable();
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlTexBoxesDegerList12.Rows[sayi3]["select_type"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query33, ht4s);
+                        DataTable dt4s = DatabaseCore.DatabaseBase.SelectTable(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();

@@ -72,7 +72,7 @@ namespace ixvivia
         {
             // The hint shows only when more than 50 live help entries of type '0' exist for this
             // page.
-            if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select count(s.admin_helps_id) as sayac from admin_helps s where s.admin_helps_deleting = 0 and s.admin_helps_page = 'image_help_content' and s.admin_helps_type = '0'", new System.Collections.Hashtable()).Rows[0]["sayac"].ToString()) > 50)
+            if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable("select count(s.admin_helps_id) as sayac from admin_helps s where s.admin_helps_deleting = 0 and s.admin_helps_page = 'image_help_content' and s.admin_helps_type = '0'", new System.Collections.Hashtable()).Rows[0]["sayac"].ToString()) > 50)
             {
                 System.Windows.MessageBox.Show("Ürün resimleri Hakkında, Lütfen Sağ Tarafta bulunan \"Yardım al\" butonunu kullanın");
             }
@@ -80,7 +80,7 @@ namespace ixvivia
 
         private void text_etsy_help_content_panel_Loaded(object sender, RoutedEventArgs e)
         {
-            if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select count(s.admin_helps_id) as sayac from admin_helps s where s.admin_helps_deleting = 0 and s.admin_helps_page = 'text_etsy_help_content' and s.admin_helps_type = '0'", new System.Collections.Hashtable()).Rows[0]["sayac"].ToString()) > 50)
+            if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable("select count(s.admin_helps_id) as sayac from admin_helps s where s.admin_helps_deleting = 0 and s.admin_helps_page = 'text_etsy_help_content' and s.admin_helps_type = '0'", new System.Collections.Hashtable()).Rows[0]["sayac"].ToString()) > 50)
             {
                 System.Windows.MessageBox.Show("Etsy'e ürün göndermek için açıkalmalar");
             }
@@ -248,7 +248,7 @@ namespace ixvivia
                 // Neither query uses a named parameter, so the ReqVals entries do not narrow the
                 // rows. Either way only the stock row with the highest
                 // filter_option_value_count_file_db is read.
-                System.Data.DataTable DataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT filter_option_value,filter_option_value_count FROM products_stock s where s.filter_option_value_count > 0 or s.filter_option_value_count_file_db > 0 order by filter_option_value_count_file_db desc limit 1", ReqVals);
+                System.Data.DataTable DataTable = DatabaseCore.DatabaseBase.SelectTable("SELECT filter_option_value,filter_option_value_count FROM products_stock s where s.filter_option_value_count > 0 or s.filter_option_value_count_file_db > 0 order by filter_option_value_count_file_db desc limit 1", ReqVals);
                 if (DataTable.Rows.Count > 0)
                 {
                     filter_option_value = DataTable.Rows[0]["filter_option_value"].ToString();
@@ -261,7 +261,7 @@ namespace ixvivia
                     {
                         { "product_id", id }
                     };
-                System.Data.DataTable DataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products_stock s where s.filter_option_value_count > 0 or s.filter_option_value_count_file_db > 0 order by filter_option_value_count_file_db desc limit 1", ReqVals);
+                System.Data.DataTable DataTable = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products_stock s where s.filter_option_value_count > 0 or s.filter_option_value_count_file_db > 0 order by filter_option_value_count_file_db desc limit 1", ReqVals);
                 if (DataTable.Rows.Count > 0)
                 {
                     filter_option_value_count_file_db = genel.intConvert(DataTable.Rows[0]["filter_option_value_count_file_db"].ToString());
@@ -377,7 +377,7 @@ namespace ixvivia
             reqVa["@start_date"] = start_date;
             reqVa["@end_date"] = end_date;
             reqVa["@product_id"] = id;
-            System.Data.DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, reqVa);
+            System.Data.DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, reqVa);
 
             raporChartLine(dataTable);
 

@@ -63,7 +63,7 @@ namespace ixvivia
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.needionSpecTable.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
-                        DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable4);
+                        DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         // The stored value becomes the relation id only when the query returns a
                         // row. Otherwise the entered text itself is saved as Value.
                         if (dataTable2.Rows.Count > 0)
@@ -128,7 +128,7 @@ namespace ixvivia
                         // The currently shown Beymen category text is added to the parameters
                         // alongside the platform category values.
                         hashtable4["MarketPlaceCategoryName"] = this.beymen_category.Text;
-                        DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable4);
+                        DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         if (dataTable2.Rows.Count > 0)
                         {
                             hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
@@ -189,7 +189,7 @@ namespace ixvivia
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         // The currently shown Idefix category text is added to the parameters.
                         hashtable4["MarketPlaceCategoryName"] = this.idefix_category.Text;
-                        DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable4);
+                        DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         if (dataTable2.Rows.Count > 0)
                         {
                             hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
@@ -255,7 +255,7 @@ namespace ixvivia
                         hashtable4["PlatformCategoryID"] = this.aupF6CZ20Cc.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         hashtable4["MarketPlaceCategoryName"] = this.aliexpressRu_category.Text;
-                        DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable4);
+                        DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         if (dataTable2.Rows.Count > 0)
                         {
                             hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
@@ -373,7 +373,7 @@ namespace ixvivia
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.jrkF3zRocqx.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
-                        DataTable dataTable2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable4);
+                        DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         if (dataTable2.Rows.Count > 0)
                         {
                             hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();

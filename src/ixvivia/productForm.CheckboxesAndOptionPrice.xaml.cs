@@ -181,7 +181,7 @@ namespace ixvivia
                 Hashtable parametres = new Hashtable();
                 parametres[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("8OqEcmJ5ukGC9Y1m+MBD3Q==")] = items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("AJYQflEfrITlsuEBpnY8xw==")].ToString();
 
-                DataTable dtOptionValue = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
+                DataTable dtOptionValue = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
 
                 // Starts at 1 so that when no row matches, only the typed multiplier applies.
                 double option_multiplier = 1;

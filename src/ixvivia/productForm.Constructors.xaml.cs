@@ -162,7 +162,7 @@ namespace ixvivia
             bAmazonTrConfirmFromCategory = true;
             Hashtable ht = new Hashtable();
             ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413812), id);
-            DataTable dt3 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 42304918), ht);
+            DataTable dt3 = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 42304918), ht);
             // The stored status is used only for an existing product (id above zero) that has a
             // row; otherwise the value falls back to the status control's text.
             if (dt3.Rows.Count > 0 && id > 0L)
@@ -381,7 +381,7 @@ namespace ixvivia
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456549457);
                 Hashtable ht = new Hashtable();
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715005609), id);
-                this.farmazon_temp_data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                this.farmazon_temp_data = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 // The listing fields are filled only when a saved listing row exists; otherwise
                 // the controls keep whatever they already showed.
                 if (this.farmazon_temp_data.Rows.Count > 0)

@@ -93,7 +93,7 @@ namespace ixvivia
                                         .ToString();
                                 // A query is issued per product option row per spec entry. Twenty
                                 // rows and ten specs cost up to two hundred selects.
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, hashtable).Rows.Count >
+                                if (DatabaseCore.DatabaseBase.SelectTable(sorgu, hashtable).Rows.Count >
                                     0)
                                 {
                                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update(new Hashtable
@@ -141,7 +141,7 @@ namespace ixvivia
                                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^
                                                                                  823369604)].ToString()
                             };
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parametreler).Rows.Count ==
+                            if (DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler).Rows.Count ==
                                 0)
                             {
                                 // The returned id is passed straight to the spec save without a

@@ -45,7 +45,7 @@ namespace ixvivia
                     requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796820269)] = FvbEhBDrvi1.l_supplier.Content.ToString();
                     // Rows[0] of this result is read without a row count check, so the query is
                     // expected to always return one row.
-                    DataTable supplierCheck = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457723483), requirements);
+                    DataTable supplierCheck = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457723483), requirements);
                     // Either of the two supplier checks below can set this; a single dialog is
                     // shown for both.
                     bool duplicate = false;
@@ -55,7 +55,7 @@ namespace ixvivia
                     }
                     // A second query with the same requirements; a count above 1 counts as a
                     // duplicate, so exactly one match is still accepted.
-                    if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 649529867), requirements).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910115710)].ToString()) > 1)
+                    if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 649529867), requirements).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910115710)].ToString()) > 1)
                     {
                         duplicate = true;
                     }
@@ -217,7 +217,7 @@ namespace ixvivia
                 requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383773054)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51822392)].ToString();
                 // The lookup decides which columns go into _value and whether _where gets a key
                 // from the row.
-                DataTable getProductImages = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, requirements);
+                DataTable getProductImages = DatabaseCore.DatabaseBase.SelectTable(sql, requirements);
                 if (getProductImages.Rows.Count > 0)
                 {
                     _value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114186884)] = getProductImages.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642606890)].ToString();

@@ -161,7 +161,7 @@ namespace ixvivia
                 return;
             Hashtable ht = new Hashtable();
             ht["product_id"] = this.id;
-            this.SeriNo = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM serino_list WHERE product_id=@product_id AND deleted=0", ht);
+            this.SeriNo = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM serino_list WHERE product_id=@product_id AND deleted=0", ht);
             this.bindSeriListesiToGrid();
         }
 

@@ -271,7 +271,7 @@ namespace ixvivia
             // The list is filtered by the group of the marketplace tab selected last. Before any
             // tab change, it uses whatever selectedMarketplaceGroup already holds.
             this.TooltipPopup.IsOpen = true;
-            this.youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM video_marketplace WHERE marketplace_group_id = " + genel.longConvert(this.selectedMarketplaceGroup), null).DefaultView;
+            this.youtube_list.ItemsSource = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM video_marketplace WHERE marketplace_group_id = " + genel.longConvert(this.selectedMarketplaceGroup), null).DefaultView;
         }
 
         private void videoLink_Click(object a, RoutedEventArgs c)
@@ -367,7 +367,7 @@ namespace ixvivia
                 // Each option row with a non-empty option_id is closed separately. Every success
                 // shows its own message, zeroes n_product, clears the n11 checkbox and reloads the
                 // product. Every failure shows its own error, and the loop keeps going.
-                foreach (object obj in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select productOption.* from productOption where  productOption.product_id=@product_id", hashtable).Rows)
+                foreach (object obj in DatabaseCore.DatabaseBase.SelectTable("select productOption.* from productOption where  productOption.product_id=@product_id", hashtable).Rows)
                 {
                     DataRow dataRow = (DataRow)obj;
                     if (dataRow["option_id"].ToString() != "")
@@ -402,7 +402,7 @@ namespace ixvivia
             {
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = this.id;
-                foreach (object obj in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from productImage where  productImage.product_id=@product_id", hashtable).Rows)
+                foreach (object obj in DatabaseCore.DatabaseBase.SelectTable("select * from productImage where  productImage.product_id=@product_id", hashtable).Rows)
                 {
                     DataRow dataRow = (DataRow)obj;
                     // Only rows with image_type "0" and a positive ru_id are bound. The first row
@@ -450,7 +450,7 @@ namespace ixvivia
             {
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = this.id;
-                foreach (object obj in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from productImage where  productImage.product_id=@product_id", hashtable).Rows)
+                foreach (object obj in DatabaseCore.DatabaseBase.SelectTable("select * from productImage where  productImage.product_id=@product_id", hashtable).Rows)
                 {
                     DataRow dataRow = (DataRow)obj;
                     // Only image rows with a positive ru_id are closed. Each result is handled per

@@ -119,7 +119,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag2 = dataTable.Rows.Count > 0;
                 if (flag2)
                 {
@@ -151,7 +151,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag2 = dataTable.Rows.Count > 0;
                 if (flag2)
                 {
@@ -179,7 +179,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag2 = dataTable.Rows.Count > 0;
                 if (flag2)
                 {
@@ -241,7 +241,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag3 = dataTable.Rows.Count > 0;
                 if (flag3)
                 {
@@ -295,7 +295,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag2 = dataTable.Rows.Count > 0;
                 if (flag2)
                 {
@@ -355,7 +355,7 @@ namespace ixvivia
                 string cmd = "select * from sites m where m.id=@id";
                 Hashtable min_values = new Hashtable();
                 min_values["id"] = this.id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd, min_values);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd, min_values);
                 bool flag2 = dataTable.Rows.Count > 0;
                 if (flag2)
                 {

@@ -18,7 +18,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ciceksepetisql, maps);
+                System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ciceksepetisql, maps);
                 // When no row matches the id, every control keeps whatever it held before, so
                 // values from an earlier product can remain on screen.
                 if (dt.Rows.Count>0)
@@ -61,7 +61,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliniyorSql, maps);
+                System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliniyorSql, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -91,7 +91,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.joomproductform, maps);
+                System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.joomproductform, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -117,7 +117,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.narwooForm, maps);
+                System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.narwooForm, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -151,7 +151,7 @@ namespace ixvivia
                 // This uses the form's id field, not a parameter, so that field must be set before
                 // this runs.
                 maps["@id"] = id;
-                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Sql_n11_product_barem__list, maps);
+                System.Data.DataTable dt = DatabaseCore.DatabaseBase.SelectTable(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Sql_n11_product_barem__list, maps);
                 // The grid binds to the table's DefaultView, so sorting or filtering in the grid
                 // does not change the underlying rows.
                 n11pro_baremlist.ItemsSource = dt.DefaultView;

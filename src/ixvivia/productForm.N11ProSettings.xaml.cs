@@ -246,7 +246,7 @@ namespace ixvivia
                 // A bulk update is allowed only when the product has no saved tier with a positive
                 // quantity and discount. The first returned row, which has the largest quantity,
                 // is shown in the message.
-                dtgen = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, VT_W);
+                dtgen = DatabaseCore.DatabaseBase.SelectTable(query, VT_W);
                 if (dtgen.Rows.Count > 0)
                 {
                     MessageBox.Show("-Adet Bareminde kayıt bulunmaktadır. Toplu güncelleme yapmak için, bu baremi silmelisiniz." + dtgen.Rows[0]["quantity"].ToString());
@@ -262,7 +262,7 @@ namespace ixvivia
                             ";
                 // Takes the largest saved tier quantity at or below the entered one. With no such
                 // row, the comparison value stays 0.
-                dtgen = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, VT_W);
+                dtgen = DatabaseCore.DatabaseBase.SelectTable(query, VT_W);
                 if (dtgen.Rows.Count > 0)
                 {
                     n11_pro_barem_1_quantity = genel.longConvert(dtgen.Rows[0]["quantity"].ToString());
@@ -282,7 +282,7 @@ namespace ixvivia
                             ";
                 // Takes the largest saved tier quantity at or above the entered one. With no
                 // match, the value stays 0.
-                dtgen = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, VT_W);
+                dtgen = DatabaseCore.DatabaseBase.SelectTable(query, VT_W);
                 if (dtgen.Rows.Count > 0)
                 {
                     n11_pro_max_quantity = genel.longConvert(dtgen.Rows[0]["quantity"].ToString());
@@ -301,7 +301,7 @@ namespace ixvivia
                 VT_W2["product_id"] = id;
                 VT_W2["quantity"] = barem_1_q;
                 VT_W2["barem_discount"] = barem_1_d;
-                DataTable dtgenIsCheck = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(queryIsCheck, VT_W2);
+                DataTable dtgenIsCheck = DatabaseCore.DatabaseBase.SelectTable(queryIsCheck, VT_W2);
                 if (dtgenIsCheck.Rows.Count == 0)
                 {
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IsertData(VT_W2);
@@ -514,7 +514,7 @@ namespace ixvivia
             Hashtable VT_W = new Hashtable();
             string query = @"select id,category_name from amazon_category_box where parent_id=@parent_id group by category_name order by category_name=0,category_name";
             VT_W["parent_id"] = amazon_product_category_type.SelectedValue;// Parent Id'ye kategori tipi eşitleniyor...
-            DataTable dtgen = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, VT_W);
+            DataTable dtgen = DatabaseCore.DatabaseBase.SelectTable(query, VT_W);
             foreach (DataRow c in dtgen.Rows)
             {
                 amazon_product_subCategory_type.Items.Add(new ComboBoxItemEx(c["category_name"].ToString(), c["id"].ToString()));
@@ -538,7 +538,7 @@ namespace ixvivia
             Hashtable VT_W = new Hashtable();
             string query = @"select id,category_name from amazon_eu_category_box where parent_id=@parent_id group by category_name order by category_name=0,category_name";
             VT_W["parent_id"] = amazonEu_product_category_type.SelectedValue;// Parent Id'ye kategori tipi eşitleniyor...
-            DataTable dtgen = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, VT_W);
+            DataTable dtgen = DatabaseCore.DatabaseBase.SelectTable(query, VT_W);
             foreach (DataRow c in dtgen.Rows)
             {
                 amazonEu_product_subCategory_type.Items.Add(new ComboBoxItemEx(c["category_name"].ToString(), c["id"].ToString()));

@@ -168,7 +168,7 @@ namespace ixvivia
 
                                 DataTable product_specs_dt = new DataTable();
                                 product_specs_n["@category_id"] = id.ToString();
-                                product_specs_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(product_specs, product_specs_n);
+                                product_specs_dt = DatabaseCore.DatabaseBase.SelectTable(product_specs, product_specs_n);
                                 foreach (DataRow row4 in product_specs_dt.Rows)
                                 {
                                     if (row["name"].ToString() == row4["spec_name"].ToString() && dec[row["name"].ToString()].ToString() == "")
@@ -197,7 +197,7 @@ namespace ixvivia
                                 product_colors_n["@prod_code"] = id;
 
                                 product_colors_n["@brand"] = row["name"].ToString();
-                                product_colors_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(product_colors, product_colors_n);
+                                product_colors_dt = DatabaseCore.DatabaseBase.SelectTable(product_colors, product_colors_n);
                                 foreach (DataRow row4 in product_colors_dt.Rows)
                                 {
                                     if (dec[row["name"].ToString()].ToString() == "" && row["name"].ToString() == row4["spec_name"].ToString())
@@ -326,7 +326,7 @@ namespace ixvivia
                         hsford["@category_id"] = item.category_id.ToString();
                         // Matches the site_id 4 category by its description against the
                         // marketplace id. The grid row stores the local category_id instead.
-                        DataTable niss_cat = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"SELECT* FROM MarketPlace.dbo.q_site_category_r WHERE site_id = 4 AND description = @category_id", hsford);
+                        DataTable niss_cat = DatabaseCore.DatabaseBase.SelectTable(@"SELECT* FROM MarketPlace.dbo.q_site_category_r WHERE site_id = 4 AND description = @category_id", hsford);
                         if (niss_cat.Rows.Count > 0)
                         {
                             name = niss_cat.Rows[0]["name"].ToString();
@@ -346,7 +346,7 @@ namespace ixvivia
                 Hashtable hshs = new Hashtable();
                 // Reads the box again, which now holds either the typed or the chosen category.
                 hshs["@category_id"] = n11_category.Text;
-                DataTable niss_rt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(@"SELECT * FROM MarketPlace.dbo.q_site_category_r WHERE site_id=4 and category_id=@category_id ", hshs);
+                DataTable niss_rt = DatabaseCore.DatabaseBase.SelectTable(@"SELECT * FROM MarketPlace.dbo.q_site_category_r WHERE site_id=4 and category_id=@category_id ", hshs);
                 if (niss_rt.Rows.Count > 0)
                 {
                     n11_cat_name_label.Content = niss_rt.Rows[0]["name"].ToString();

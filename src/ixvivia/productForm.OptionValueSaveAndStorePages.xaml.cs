@@ -196,7 +196,7 @@ namespace ixvivia
                                 string liverpoolSQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994629577);
                                 Hashtable liverpoolParam = new Hashtable();
                                 liverpoolParam[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)] = id;
-                                DataTable liverpolDT = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(liverpoolSQL, liverpoolParam);
+                                DataTable liverpolDT = DatabaseCore.DatabaseBase.SelectTable(liverpoolSQL, liverpoolParam);
                                 if (liverpolDT.Rows.Count > 0)
                                 {
                                     number = genel.intConvert(liverpolDT.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301332485)].ToString());
@@ -212,7 +212,7 @@ namespace ixvivia
                             string SQL1 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 107864530);
                             Hashtable param1 = new Hashtable();
                             param1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850155915)].ToString();
-                            DataTable temp1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL1, param1);
+                            DataTable temp1 = DatabaseCore.DatabaseBase.SelectTable(SQL1, param1);
                             if (temp1.Rows.Count > 0)
                             {
                                 // The looked-up value is URL-encoded because it goes into the
@@ -244,7 +244,7 @@ namespace ixvivia
                                 string tagSQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929656622);
                                 Hashtable tagParam = new Hashtable();
                                 tagParam[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821058)] = category.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString();
-                                DataTable ctemp = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(tagSQL, tagParam);
+                                DataTable ctemp = DatabaseCore.DatabaseBase.SelectTable(tagSQL, tagParam);
                                 // An empty template falls back to the product-based slug built
                                 // above.
                                 if (ctemp.Rows.Count > 0 && ctemp.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022331674)].ToString() != "")

@@ -198,7 +198,7 @@ namespace ixvivia
                 string query = "SELECT * FROM product_marketplace_field WHERE marketplace = 'ozon' AND product_id = @id";
                 Hashtable hashtable = new Hashtable();
                 hashtable["@id"] = id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     ozon_product_tags.Text = dataTable.Rows[0]["tags"].ToString();
@@ -251,7 +251,7 @@ namespace ixvivia
                 var query = "SELECT * FROM product_marketplace_field WHERE marketplace = 'trendyol' AND product_id = @id";
                 Hashtable hashtable = new Hashtable();
                 hashtable["@id"] = id;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(query, hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     trendyol_cargo_firm_id.SelectedValue = dataTable.Rows[0]["cargo_id"].ToString();
@@ -286,11 +286,11 @@ namespace ixvivia
                     {
                         // An option value without a default B2C price disables the minimum bound,
                         // and one with a zero or empty B2C price disables the maximum.
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price_default is NULL OR b2c_price_default = '')", new Hashtable { { "@id", id } }).Rows.Count > 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price_default is NULL OR b2c_price_default = '')", new Hashtable { { "@id", id } }).Rows.Count > 0)
                         {
                             trendyol_price_min.IsEnabled = false;
                         }
-                        if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price = 0 OR b2c_price = '' OR b2c_price is null)", new Hashtable { { "@id", id } }).Rows.Count > 0)
+                        if (DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price = 0 OR b2c_price = '' OR b2c_price is null)", new Hashtable { { "@id", id } }).Rows.Count > 0)
                         {
                             trendyol_price_max.IsEnabled = false;
                         }

@@ -202,7 +202,7 @@ namespace ixvivia
                     string SQLPacket = "SELECT * FROM product_packet WHERE parent_id=@parent_id";
                     Hashtable dtPacket = new Hashtable();
                     dtPacket["parent_id"] = id;
-                    int packetCount = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQLPacket, dtPacket).Rows.Count;
+                    int packetCount = DatabaseCore.DatabaseBase.SelectTable(SQLPacket, dtPacket).Rows.Count;
                 }
             }
             catch
@@ -298,7 +298,7 @@ namespace ixvivia
                         // The child is treated as having selectable sub-variants when it has any
                         // option values with unit_id 2.
                         string SQLAltUruns = "SELECT * FROM product_option_value WHERE product_id=@product_id AND unit_id=2";
-                        DataTable DT_alt_varyantlar = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQLAltUruns, new Hashtable { ["product_id"] = item_product_id });
+                        DataTable DT_alt_varyantlar = DatabaseCore.DatabaseBase.SelectTable(SQLAltUruns, new Hashtable { ["product_id"] = item_product_id });
 
 
                         string b = "SELECT * FROM product where id = @id";
@@ -306,7 +306,7 @@ namespace ixvivia
 
                         da["id"] = item_product_id;
 
-                        DataTable item = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(b, da);
+                        DataTable item = DatabaseCore.DatabaseBase.SelectTable(b, da);
 
                         if (item.Rows.Count > 0)
                         {
@@ -417,7 +417,7 @@ namespace ixvivia
                     Hashtable dt2 = new Hashtable();
                     dt2["paid"] = id;
 
-                    DataTable pt1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL2, dt2);
+                    DataTable pt1 = DatabaseCore.DatabaseBase.SelectTable(SQL2, dt2);
 
                     if (pt1.Rows.Count > 0 && genel.doubleConvert(pt1.Rows[0]["include_tax_pri"].ToString()) > 0)
                     {

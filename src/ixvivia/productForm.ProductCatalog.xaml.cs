@@ -61,7 +61,7 @@ namespace ixvivia
                 // changes when a matching row is found; otherwise it keeps its previous text.
                 Hashtable hashtable = new Hashtable();
                 hashtable["ID"] =  gg_category.Text;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM `gg_category` WHERE `ID` = @kat", hashtable);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM `gg_category` WHERE `ID` = @kat", hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     gg_cat_name_label.Content = dataTable.Rows[0]["Yol"].ToString();
@@ -432,7 +432,7 @@ namespace ixvivia
                 
                 Hashtable hashtable = new Hashtable();
                 hashtable["ID"] = gg_category.Text;
-                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM `gg_category` WHERE `ID` = @kat", hashtable);
+                DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM `gg_category` WHERE `ID` = @kat", hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     gg_cat_name_label.Content = dataTable.Rows[0]["Yol"].ToString();

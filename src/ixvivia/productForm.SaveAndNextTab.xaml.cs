@@ -64,7 +64,7 @@ namespace ixvivia
                     // The lookup is keyed by the same table that will be inserted, so a match
                     // means this product already has this attribute and value pair; only the first
                     // matching row is updated.
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(
 						e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						673162933 << 4 ^ -2116117476)
 						, values);

@@ -112,7 +112,7 @@ namespace ixvivia
 			// so it has to stay in front of the query call.
 			if (table != "" && Regex.IsMatch(table ?? "", "^[A-Za-z0-9_]+$"))
 			{
-				DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd_text, hashtable);
+				DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd_text, hashtable);
 				if (dataTable.Rows.Count > 0)
 				{
 					return dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789346850)].ToString();
@@ -138,7 +138,7 @@ namespace ixvivia
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582707)] = value;
 			if (value != "")
 			{
-				DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd_text, hashtable);
+				DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd_text, hashtable);
 				if (dataTable.Rows.Count > 0)
 				{
 					return dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540352347)].ToString();
@@ -163,7 +163,7 @@ namespace ixvivia
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113132)] = value;
 			if (value != "")
 			{
-				DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd_text, hashtable);
+				DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd_text, hashtable);
 				if (dataTable.Rows.Count > 0)
 				{
 					return dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619685611)].ToString();
@@ -188,7 +188,7 @@ namespace ixvivia
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655708098)] = value;
 			if (value != "")
 			{
-				DataTable dataTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(cmd_text, hashtable);
+				DataTable dataTable = DatabaseCore.DatabaseBase.SelectTable(cmd_text, hashtable);
 				if (dataTable.Rows.Count > 0)
 				{
 					return dataTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741854045)].ToString();

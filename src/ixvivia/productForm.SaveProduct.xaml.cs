@@ -711,7 +711,7 @@ namespace ixvivia
                     filterParams.Add("@product_id", t_ProductCode.Text);
                     // If another product already uses this product code, the user must confirm
                     // with Yes. Any other answer returns false before anything is created.
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(_filter, filterParams).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable(_filter, filterParams).Rows.Count > 0)
                     {
                         if (MessageBoxResult.Yes != MessageBox.Show("Bu ürüne ait bir ürün yüklenmiş gözüküyor. Yine de eklensin mi?", "", MessageBoxButton.YesNo))
                         {

@@ -170,7 +170,7 @@ namespace ixvivia
                 ht["DATA"] = text;
                 ht["updated_at"] = DateTime.Now.ToString(genel.dbDateTimeFormat);
                 ht["id"] = ((DataRowView)e.Row.DataContext)["id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
             });
 
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);
@@ -215,7 +215,7 @@ namespace ixvivia
 
             // The result column is read by the literal name "COUNT(id)", so the query text and
             // this key must match.
-            if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht).Rows[0]["COUNT(id)"].ToString()) > 0)
+            if (genel.intConvert(DatabaseCore.DatabaseBase.SelectTable(sql, ht).Rows[0]["COUNT(id)"].ToString()) > 0)
             {
                 System.Windows.MessageBox.Show("Seri Numarası sistemde kayıtlı");
                 return;
@@ -270,7 +270,7 @@ namespace ixvivia
                         Hashtable ht = new Hashtable();
                         ht["id"] = genel.longConvert(drv["id"].ToString());
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                        DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                     }
                 }
             }
@@ -338,7 +338,7 @@ namespace ixvivia
                         Hashtable ht = new Hashtable();
                         ht["id"] = genel.longConvert(drv["row_id"].ToString());
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                        DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                     }
                 }
             }
@@ -361,7 +361,7 @@ namespace ixvivia
                 // Price rows are keyed by row_id, not id.
                 ht["id"] = ((DataRowView)e.Row.DataContext)["row_id"].ToString();
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
             });
 
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);

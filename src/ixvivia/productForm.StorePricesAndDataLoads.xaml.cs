@@ -18,7 +18,7 @@ namespace ixvivia
         /// <summary>
         /// Uses the product's Id column, not id, as the getir_settings key.
         /// </summary>
-        void getir_dataLoad() { if (id > 0) { Hashtable ht = new Hashtable() { { "s_p_id", productRecord.Rows[0]["Id"].ToString() } }; DataTable dtsp = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT maxQuantity FROM getir_settings where s_p_id = @s_p_id", ht); if (dtsp.Rows.Count > 0) { getir_maxQuantity.Text = dtsp.Rows[0]["maxQuantity"].ToString(); } } }
+        void getir_dataLoad() { if (id > 0) { Hashtable ht = new Hashtable() { { "s_p_id", productRecord.Rows[0]["Id"].ToString() } }; DataTable dtsp = DatabaseCore.DatabaseBase.SelectTable("SELECT maxQuantity FROM getir_settings where s_p_id = @s_p_id", ht); if (dtsp.Rows.Count > 0) { getir_maxQuantity.Text = dtsp.Rows[0]["maxQuantity"].ToString(); } } }
         /// <summary>
         /// Flags are stored as "1"; any other value, including empty, leaves the box unchecked.
         /// </summary>
@@ -27,9 +27,9 @@ namespace ixvivia
         /// Marketplace defaults from SonuclarRow are applied first, then overwritten by the
         /// product's saved row when one exists, so saved values take precedence.
         /// </summary>
-        void turkcellpasaj_dataLoad() { if (turkcellpasaj.enable) { turkcellpasaj_shipmentDay.Text = SonuclarRow["turkcellpasaj_shipmentDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.turkcellpasaj_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { turkcellpasaj_shipmentDay.Text = dt.Rows[0]["turkcellpasaj_shipmentDay"].ToString(); } } }
-        void yapisepeti_dataLoad() { if (yapisepeti.enable) { yapisepeti_shipmentDay.Text = SonuclarRow["yapisepeti_shipmentDay"].ToString(); } if (id > 0) { yapisepeti_category.Text = productRecord.Rows[0]["yapisepeti_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getYapisepeti; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { yapisepeti_shipmentDay.Text = dt.Rows[0]["yapisepeti_shipmentDay"].ToString(); } } }
-        void sumka_dataLoad() { if (sumka.enable) { sumka_shipmentDay.Text = SonuclarRow["sumka_shipmentDay"].ToString(); } if (id > 0) { sumka_category.Text = productRecord.Rows[0]["sumka_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sumka_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { sumka_shipmentDay.Text = dt.Rows[0]["sumka_shipmentDay"].ToString(); } } }
+        void turkcellpasaj_dataLoad() { if (turkcellpasaj.enable) { turkcellpasaj_shipmentDay.Text = SonuclarRow["turkcellpasaj_shipmentDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.turkcellpasaj_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { turkcellpasaj_shipmentDay.Text = dt.Rows[0]["turkcellpasaj_shipmentDay"].ToString(); } } }
+        void yapisepeti_dataLoad() { if (yapisepeti.enable) { yapisepeti_shipmentDay.Text = SonuclarRow["yapisepeti_shipmentDay"].ToString(); } if (id > 0) { yapisepeti_category.Text = productRecord.Rows[0]["yapisepeti_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getYapisepeti; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { yapisepeti_shipmentDay.Text = dt.Rows[0]["yapisepeti_shipmentDay"].ToString(); } } }
+        void sumka_dataLoad() { if (sumka.enable) { sumka_shipmentDay.Text = SonuclarRow["sumka_shipmentDay"].ToString(); } if (id > 0) { sumka_category.Text = productRecord.Rows[0]["sumka_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sumka_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { sumka_shipmentDay.Text = dt.Rows[0]["sumka_shipmentDay"].ToString(); } } }
         /// <summary>
         /// Each Mirakl-based channel loads its own fields from the same product id and rows.
         /// </summary>
@@ -43,8 +43,8 @@ namespace ixvivia
         /// <summary>
         /// The category comes from the main product row even when the etolye query returns no row.
         /// </summary>
-        void etolye_dataLoad() { if (etolye.enable) { etolye_deliveryTime.Text = SonuclarRow["etolye_deliveryTime"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtolye; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { etolye_deliveryTime.Text = dt.Rows[0]["etolye_deliveryTime"].ToString(); } etolye_category.Text = productRecord.Rows[0]["etolye_category"].ToString(); } }
-        void zalratra_dataLoad() { if (zalratra.enable) { zalratra_preparationDay.Text = SonuclarRow["zalratra_preparationDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratra; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { zalratra_preparationDay.Text = dt.Rows[0]["zalratra_preparationDay"].ToString(); zalratra_only_update_price_quantity.IsChecked = dt.Rows[0]["zalratra_only_update_price_quantity"].ToString() == "1" ? true : false; zalratra_optionToProduct.IsChecked = dt.Rows[0]["zalratra_optionToProduct"].ToString() == "1" ? true : false; } zalratra_category.Text = productRecord.Rows[0]["zalratra_category"].ToString(); } }
+        void etolye_dataLoad() { if (etolye.enable) { etolye_deliveryTime.Text = SonuclarRow["etolye_deliveryTime"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtolye; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { etolye_deliveryTime.Text = dt.Rows[0]["etolye_deliveryTime"].ToString(); } etolye_category.Text = productRecord.Rows[0]["etolye_category"].ToString(); } }
+        void zalratra_dataLoad() { if (zalratra.enable) { zalratra_preparationDay.Text = SonuclarRow["zalratra_preparationDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratra; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht); if (dt.Rows.Count > 0) { zalratra_preparationDay.Text = dt.Rows[0]["zalratra_preparationDay"].ToString(); zalratra_only_update_price_quantity.IsChecked = dt.Rows[0]["zalratra_only_update_price_quantity"].ToString() == "1" ? true : false; zalratra_optionToProduct.IsChecked = dt.Rows[0]["zalratra_optionToProduct"].ToString() == "1" ? true : false; } zalratra_category.Text = productRecord.Rows[0]["zalratra_category"].ToString(); } }
         /// <summary>
         /// Rebuilds both store grids from scratch on every call, replacing earlier tables and
         /// columns.
@@ -63,7 +63,7 @@ namespace ixvivia
             {
                 // Only the first kullanici row is read; an empty table or a non-positive id leaves
                 // the second stock column hidden.
-                DataTable dtUser = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select kullanici_id from kullanici", new Hashtable());
+                DataTable dtUser = DatabaseCore.DatabaseBase.SelectTable("select kullanici_id from kullanici", new Hashtable());
                 if (dtUser.Rows.Count > 0 && genel.intConvert(dtUser.Rows[0]["kullanici_id"].ToString()) > 0)
                     showColumn = 1;
             }

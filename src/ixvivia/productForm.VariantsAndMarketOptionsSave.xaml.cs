@@ -77,7 +77,7 @@ namespace ixvivia
                         // mizu_category.
                         checkHash["variant_id"] = combData["barkod"].ToString();
                         checkHash["category"] = mizu_category.Text;
-                        DataTable existCheckData = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(existCheck, checkHash);
+                        DataTable existCheckData = DatabaseCore.DatabaseBase.SelectTable(existCheck, checkHash);
                         if (existCheckData.Rows.Count > 0)
                         {
                             // Only the first match is used; with no match the row is inserted
@@ -134,7 +134,7 @@ namespace ixvivia
                         checkHash["variant_name"] = EikFX8t95Xd.Rows[rowCount]["variant_name"].ToString();
                         checkHash["variant_id"] = combData["barkod"].ToString();
                         checkHash["category"] = EikFX8t95Xd.Rows[rowCount]["category"].ToString();
-                        DataTable existCheckData = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(existCheck, checkHash);
+                        DataTable existCheckData = DatabaseCore.DatabaseBase.SelectTable(existCheck, checkHash);
                         if (existCheckData.Rows.Count > 0)
                         {
                             combData["pid"] = existCheckData.Rows[0]["amazonf_id"].ToString();
@@ -182,7 +182,7 @@ namespace ixvivia
                     // indeterminate, because IsChecked is a nullable bool.
                     aliData["inventory_policy "] = aliexpress_update_price_quantity.IsChecked == true ? 1 : 0;
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("aliexpressproducts", aliData);
+                    DatabaseCore.DatabaseBase.ExecuteSql("aliexpressproducts", aliData);
                 }
             }
             catch (Exception ex)
@@ -406,7 +406,7 @@ namespace ixvivia
                         Hashtable checkHash = new Hashtable();
                         checkHash["variant_name"] = Ov6FXag35Wq.Rows[rowCount]["variant_name"].ToString();
                         checkHash["barkod"] = combData["barkod"].ToString();
-                        DataTable existCheckData = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(existCheck, checkHash);
+                        DataTable existCheckData = DatabaseCore.DatabaseBase.SelectTable(existCheck, checkHash);
                         if (existCheckData.Rows.Count > 0)
                         {
                             combData["pid"] = existCheckData.Rows[0]["pid"].ToString();

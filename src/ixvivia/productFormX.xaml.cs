@@ -37,7 +37,7 @@ namespace ixvivia
                     {
                         { "@marka", id }
                     };
-                    var result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, sqlParameters);
+                    var result = DatabaseCore.DatabaseBase.SelectTable(sql, sqlParameters);
                     // A matching brand row means the product already exists, so it is updated.
                     // With no row a new product is created instead.
                     if (result.Rows.Count > 0)

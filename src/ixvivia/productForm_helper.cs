@@ -26,7 +26,7 @@ namespace ixvivia
             // set from defaults above are replaced here, even by empty saved values.
             if (id > 0)
             {
-                DataTable hepsiburada_url_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM hepsiburada_urunleri WHERE urun_id = @urun_id", new Hashtable { { "@urun_id", id } });
+                DataTable hepsiburada_url_dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM hepsiburada_urunleri WHERE urun_id = @urun_id", new Hashtable { { "@urun_id", id } });
                 // The video link comes from a separate table. When the product has no row there,
                 // the link stays empty.
                 if (hepsiburada_url_dt.Rows.Count > 0)
@@ -189,7 +189,7 @@ namespace ixvivia
             if (id > 0)
             {
                 modanisa_category.Text = urun_dt.Rows[0]["modanisa_category"].ToString();
-                DataTable modanisa_url_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM modanisa_urunleri WHERE urun_id = @urun_id", new Hashtable { { "@urun_id", id } });
+                DataTable modanisa_url_dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM modanisa_urunleri WHERE urun_id = @urun_id", new Hashtable { { "@urun_id", id } });
                 // Saved Modanisa details live in their own table. With no row, the fields keep the
                 // blank values set above while the category still comes from urun_dt.
                 if (modanisa_url_dt.Rows.Count > 0)
@@ -223,7 +223,7 @@ namespace ixvivia
                 {
                     { "@urun_id", id }
                 };
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, gelenDegerler);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sorgu, gelenDegerler);
                 if (dt.Rows.Count > 0)
                 {
                     needion_MaxDeliveryDay.Text = dt.Rows[0]["MaxDeliveryDay"].ToString();

@@ -102,7 +102,7 @@ namespace ixvivia
                 // The id list is placed straight after the fixed text and followed by ")". With
                 // rows 12 and 7 selected, the text ends in "12,7)". With nothing selected, it
                 // ends in ")" alone.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("QUERY_PLACEHOLDER" + idList + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("QUERY_PLACEHOLDER" + idList + ")", new Hashtable());
                 MessageBox.Show("DONE_MESSAGE_PLACEHOLDER");
             }
         }
@@ -391,7 +391,7 @@ namespace ixvivia
                 // "select *,1" copies every products column in table order and adds a constant 1
                 // as one last column. productsMulti must therefore have the same columns in the
                 // same order plus one extra, or the insert fails.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert into productsMulti select *,1 from products where productId in (" + productIds + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("insert into productsMulti select *,1 from products where productId in (" + productIds + ")", new Hashtable());
             }
         }
 

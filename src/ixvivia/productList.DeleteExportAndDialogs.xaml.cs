@@ -286,7 +286,7 @@ namespace ixvivia
                     // The lookup key comes from ixviviaCategoryID but is matched against the
                     // trendyolCategoryID column. Each row runs one query.
                     param["trendyolCategoryID"] = row["ixviviaCategoryID"].ToString();
-                    categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT name FROM ixviviationCategories WHERE trendyolCategoryID = @trendyolCategoryID LIMIT 1", param);
+                    categorys = DatabaseCore.DatabaseBase.SelectTable("SELECT name FROM ixviviationCategories WHERE trendyolCategoryID = @trendyolCategoryID LIMIT 1", param);
 
                     if (categorys.Rows.Count > 0)
                     {

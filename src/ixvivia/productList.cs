@@ -1,6 +1,6 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Wpf;
 using NPOI.HSSF.UserModel;

@@ -96,7 +96,7 @@ namespace ixvivia
         {
             // Ordering by parent, then sort order, then id keeps sibling categories in a
             // repeatable order on every load.
-            categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable($@"SELECT c.lang_id, c.category_id, c.backup_category_id, c.name, c.parent_id, c.sort_order, c.active, c.visibility_channel, c.creation_date, u.name AS user_name, u.surname AS user_surname FROM categorys AS c LEFT JOIN users AS u ON u.user_id = c.user_id ORDER BY c.parent_id ASC, c.sort_order ASC, c.category_id ASC", new Hashtable());
+            categorys = DatabaseCore.DatabaseBase.SelectTable($@"SELECT c.lang_id, c.category_id, c.backup_category_id, c.name, c.parent_id, c.sort_order, c.active, c.visibility_channel, c.creation_date, u.name AS user_name, u.surname AS user_surname FROM categorys AS c LEFT JOIN users AS u ON u.user_id = c.user_id ORDER BY c.parent_id ASC, c.sort_order ASC, c.category_id ASC", new Hashtable());
             categoryColumn.DisplayMemberPath = "path";
             categoryColumn.SelectedValuePath = "categoryId";
             categoryColumn.ItemsSource = categorys.DefaultView;

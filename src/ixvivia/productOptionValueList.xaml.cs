@@ -633,7 +633,7 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kayıt seçiniz.");
                 return;
             }
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
             MessageBox.Show("Ürünler gönderim kuyruğuna eklendi.");
         }
 
@@ -878,7 +878,7 @@ namespace ixvivia
                 // hold a long.
                 if (genel.intConvert(form.lastCatalog) > 0)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, "product_option_value", (long)row["product_option_value_id"]);
+                    DatabaseCore.DatabaseBase.UpdateRow(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, "product_option_value", (long)row["product_option_value_id"]);
                     load_data();
                 }
             }

@@ -12,7 +12,7 @@ using System.Windows.Threading;
 using G8xy3WEmC3gcuu9BoWT7;
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace ixvivia;
 

@@ -263,7 +263,7 @@ namespace ixvivia
 
                     // One lookup runs per table row, keyed by that row's id. The result is kept in
                     // the categorys field, so it holds whatever the last row returned.
-                    categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ixvivia.Language.langClass.GetString("q_nkht8dn8jdg835nshgnqzhu39"), post1);
+                    categorys = DatabaseCore.DatabaseBase.SelectTable(ixvivia.Language.langClass.GetString("q_nkht8dn8jdg835nshgnqzhu39"), post1);
                     // When the lookup finds nothing, an empty string is stored instead of leaving
                     // the cell null. Every row then has a text value in the exported column.
                     if (categorys.Rows.Count > 0)

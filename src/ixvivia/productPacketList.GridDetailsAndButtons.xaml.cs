@@ -293,7 +293,7 @@ namespace ixvivia
                     if (child_obj.Name.ToString() == "viewRowImage")
                     {
                         Image img = (Image)child_obj;
-                        DataTable img_table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
+                        DataTable img_table = DatabaseCore.DatabaseBase.SelectTable("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
                         if (img_table.Rows.Count > 0)
                         {
                             // The "add_image" value is read as a local file path through image();
@@ -322,7 +322,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Runs one query per ScrollViewer child of the group, all keyed on the
                             // same row id.
-                            DataTable compatibles_table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
+                            DataTable compatibles_table = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
 
                             // On an empty result ItemsSource is left as it was, so a reused row
                             // container can still show an earlier product's data.
@@ -346,7 +346,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Options are found through the master table: every option_id linked
                             // to this product's ixvivia_id as master_id.
-                            DataTable options_table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")", new System.Collections.Hashtable());
+                            DataTable options_table = DatabaseCore.DatabaseBase.SelectTable("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")", new System.Collections.Hashtable());
 
                             if (options_table.Rows.Count > 0)
                             {

@@ -254,7 +254,7 @@ namespace ixvivia
                 // example becomes "5  ,7" and the IN list stays valid. With no rows selected the
                 // list is empty and the statement becomes "in ()".
                 selectedids = selectedids.Trim(new char[] { ',', ' ' });
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from productsPacket where CNvZrXxrTjw05pmIoLOP in (" + selectedids + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("delete from productsPacket where CNvZrXxrTjw05pmIoLOP in (" + selectedids + ")", new Hashtable());
 
             }
         }
@@ -346,13 +346,13 @@ namespace ixvivia
                 string sql = @"select * from OptionValue order by sort_order asc";
                 Hashtable hs1 = new Hashtable();
                 hs1["@id"] = p;
-                DataTable noOptDT = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hs1);
+                DataTable noOptDT = DatabaseCore.DatabaseBase.SelectTable(sql, hs1);
                 // The column name from settings is joined into the SQL text rather than passed as
                 // a parameter, because a parameter cannot name a column; only @id is bound.
                 string sql2 = @"SELECT J6ETU7S6xkSemsoF6xp9,zwCxxRUmjBkDlj4v6YBj,Kqx39lLvtT8tewdABaLk," + k + " from products where AoybMWGpjlcxBCuB5dZy  = @id and  " + k + " >=0";
                 Hashtable hs = new Hashtable();
                 hs["@id"] = p;
-                DataTable productsDT = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql2, hs);
+                DataTable productsDT = DatabaseCore.DatabaseBase.SelectTable(sql2, hs);
                 // One Hashtable is reused across the inner loop; option_value_id is cleared for each
                 // product so a value set for one product does not carry into the next insert.
                 Hashtable hash = new Hashtable();

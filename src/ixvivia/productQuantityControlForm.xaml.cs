@@ -30,7 +30,7 @@ namespace ixvivia
             string SQL = "SELECT * FROM \"site_products\" WHERE product_id=" + product_id.ToString() + " ORDER BY id DESC";
             Hashtable ht = new Hashtable();
             ht["product_id"] = product_id;
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(SQL, ht);
             dt_campaign.ItemsSource = dt.DefaultView;
 
         }
@@ -47,14 +47,14 @@ namespace ixvivia
 
             string product_ids = "";
             Hashtable ht = new Hashtable();
-            foreach (DataRow rs in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM \"site_products\" WHERE product_id=" + product_id.ToString() + " ORDER BY id DESC", ht).Rows)
+            foreach (DataRow rs in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM \"site_products\" WHERE product_id=" + product_id.ToString() + " ORDER BY id DESC", ht).Rows)
             {
                 // Each listing id is written as "_id," and the last comma is trimmed below, so two
                 // listings give "_5,_9".
                 product_ids += "_" + genel.longConvert(rs["site_product_id"].ToString()).ToString() + ",";
             }
             // Gallery listings are added to the same list, so both kinds are marked for re-sync.
-            foreach (DataRow rs in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM \"site_products_gallery\" WHERE product_id=" + product_id.ToString() + " ORDER BY id DESC", ht).Rows)
+            foreach (DataRow rs in DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM \"site_products_gallery\" WHERE product_id=" + product_id.ToString() + " ORDER BY id DESC", ht).Rows)
             {
                 product_ids += "_" + genel.longConvert(rs["site_product_id"].ToString()).ToString() + ",";
             }
@@ -76,7 +76,7 @@ namespace ixvivia
         /// </summary>
         private static void DB_run(Hashtable values, string db, long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "campaign", id);
+            DatabaseCore.DatabaseBase.UpdateRow(values, "campaign", id);
         }
 
 

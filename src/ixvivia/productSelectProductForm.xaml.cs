@@ -39,7 +39,7 @@ namespace ixvivia
         {
             Hashtable parametre = new Hashtable();
             parametre["keyword"] = "%" + searchParameterList["keyword"] + "%";
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id, name, model, tax_value FROM product WHERE name LIKE @keyword OR model LIKE @keyword", parametre);
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT id, name, model, tax_value FROM product WHERE name LIKE @keyword OR model LIKE @keyword", parametre);
         }
 
         private void DataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -69,7 +69,7 @@ namespace ixvivia
             searchParameterList2["product_id"] = product_id;
             // A count above zero means the product has variants; only then is the variant dialog
             // shown.
-            if (genel.longConvert(r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(pReturn, searchParameterList2).Rows[0][""].ToString()) > 0)
+            if (genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(pReturn, searchParameterList2).Rows[0][""].ToString()) > 0)
             {
                 PacketFormVaryantSelect d = new PacketFormVaryantSelect(product_id);
                 d.ShowDialog();
@@ -83,7 +83,7 @@ namespace ixvivia
                     Hashtable searchParameterList3 = new Hashtable();
                     searchParameterList3["product_option_value_id"] = product_option_value_id;
 
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("", searchParameterList3);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable("", searchParameterList3);
 
                     // If no row comes back, the filter rule stays empty.
                     if(dt.Rows.Count>0)

@@ -96,7 +96,7 @@ namespace ixvivia
                 Hashtable _param = new Hashtable();
                 _param["product_id"] = this.product_id;
                 _param["product_option_value_id"] = this.product_option_value_id;
-                DataTable dt_ = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(q_, _param);
+                DataTable dt_ = DatabaseCore.DatabaseBase.SelectTable(q_, _param);
                 if (dt_.Rows.Count > 0)
                 {
                     // The tax rate is a percentage turned into a multiplier: a kdv_id of 18 gives

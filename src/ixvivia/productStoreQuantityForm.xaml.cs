@@ -1,7 +1,7 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using G8xy3WEmC3gcuu9BoWT7;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System;
 using System.Collections;
 using System.Collections.Generic;

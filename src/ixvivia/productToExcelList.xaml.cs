@@ -78,7 +78,7 @@ namespace ixvivia
 
             if (a == "1")
             {
-                foreach (DataRow v in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT name FROM [SupplierVarible] WHERE SupplierType =1", new Hashtable()).Rows)
+                foreach (DataRow v in DatabaseCore.DatabaseBase.SelectTable("SELECT name FROM [SupplierVarible] WHERE SupplierType =1", new Hashtable()).Rows)
                 {
                     exp1 += "SELECT [" + v["name"].ToString().Replace(".", "") + "] =  replace(replace(ST." + v["name"].ToString().Replace(".", "") + ",'.',''),',','.')";
                 }
@@ -324,7 +324,7 @@ namespace ixvivia
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Prices AS VP ON VP.ProductID = VR.ID " +
                 exp2 + " WHERE ST.ID IN (" +
                 ids + ")";
-            dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sellect, new Hashtable());
+            dt = DatabaseCore.DatabaseBase.SelectTable(sellect, new Hashtable());
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 
@@ -336,7 +336,7 @@ namespace ixvivia
         public void refresh_excel_list(string supplier)
         {
             Hashtable parametre = new Hashtable();
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT *, " +
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT *, " +
                                               "(SELECT Name FROM Suppliers WHERE Suppliers.ID = adr_ProductExportSchemesMaster.SupplierID) SupplierName " +
                                               "FROM adr_ProductExportSchemesMaster WHERE SupplierType = " + supplier +
                                               " ORDER BY ID DESC", parametre);

@@ -21,7 +21,7 @@ namespace ixvivia
             string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Barkod_Control + " and x." + control_id;
             method_info.Add("id", id);
            
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query,method_info); 
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query,method_info); 
             if (dt.Rows.Count > 1)
             {
                 return true;
@@ -246,7 +246,7 @@ namespace ixvivia
                             method_info2.Add("category_id", category_id);
                            
                             
-                            DataTable dt2 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, method_info2);
+                            DataTable dt2 = DatabaseCore.DatabaseBase.SelectTable(sql, method_info2);
 
                             bool control = true;
                             if (dt2.Rows.Count > 0)

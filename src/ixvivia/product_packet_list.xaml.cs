@@ -141,7 +141,7 @@ namespace ixvivia
         /// </summary>
         void loaddefaultcategory()
         {
-            categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("Select * from categorys", new Hashtable());
+            categorys = DatabaseCore.DatabaseBase.SelectTable("Select * from categorys", new Hashtable());
 
             marketplace_combobox.DisplayMemberPath = "name";
             marketplace_combobox.SelectedValuePath = "id";

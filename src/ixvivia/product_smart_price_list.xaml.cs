@@ -674,7 +674,7 @@ namespace ixvivia
 
                 sql = sql.TrimEnd(new char[] { ',' });
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 
@@ -704,7 +704,7 @@ namespace ixvivia
                 // The session variable @smart_price is set to 1 before the updates and reset to
                 // null after them, in the same batch. Statements that run later on the connection
                 // then no longer see it.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set @smart_price=1;" + sql + " set @smart_price=null;", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("set @smart_price=1;" + sql + " set @smart_price=null;", new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 
@@ -731,7 +731,7 @@ namespace ixvivia
                 sql = sql.TrimEnd(new char[] { ',' });
 
                 // Same batch as enable, except that @smart_price is 0 for the updates.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("set @smart_price=0;" + sql + " set @smart_price=null;", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("set @smart_price=0;" + sql + " set @smart_price=null;", new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 

@@ -25,7 +25,7 @@ namespace ixvivia
         {
             Hashtable ht = new Hashtable();
             ht["katId"] = katId;
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("n11/category/select-node", ht);
+            return DatabaseCore.DatabaseBase.SelectTable("n11/category/select-node", ht);
         }
     }
 }

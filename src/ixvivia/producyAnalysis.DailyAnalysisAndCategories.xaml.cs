@@ -162,7 +162,7 @@ namespace ixvivia
                 hs["katId"] = n11_category_search.SelectedValue;
                 // Only the first row returned is used. Choosing the same category twice adds it to
                 // dt_sel twice.
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, hs);
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, hs);
                 if (dt.Rows.Count > 0)
                 {
                     DataRow dr = dt_sel.NewRow();
@@ -282,7 +282,7 @@ namespace ixvivia
             // n11_category_search, whatever the sender is.
             ht["v_catName"] = "%" + n11_category_search.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, ht);
             // SelectedValuePath is katId, so SelectedValue in the selection handlers is the
             // category id, not the display name.
             n11_category_search.ItemsSource = dt.DefaultView;
@@ -294,7 +294,7 @@ namespace ixvivia
         {
             string url = "test/n11-category";
             Hashtable ht = new Hashtable();
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(url, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(url, ht);
             n11_category_search.ItemsSource = dt.DefaultView;
             n11_category_search.DisplayMemberPath = "catName";
             n11_category_search.SelectedValuePath = "katId";
@@ -578,7 +578,7 @@ namespace ixvivia
                                 // That string fills the IN clause.
                                 string my_str = string.Join(",", sheetName);
                                 kt["v_prodId"] = jobj["ProductId"];
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from ProductsBySeller where ProductId in (" + my_str + ") and SellerId=@v_prodId", kt);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("select * from ProductsBySeller where ProductId in (" + my_str + ") and SellerId=@v_prodId", kt);
                                 // The item is shown only when the query returns at least one row.
                                 if (dt.Rows.Count > 0)
                                 {

@@ -375,7 +375,7 @@ namespace ixvivia
                 table.Add("amazon_autoprice_enable", 2);
                 table.Add("amazon_autoprice_enable_update_at", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(table, "product_result_id", genel.longConvert(rowview["product_result_id"].ToString()), "product_results");
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(table, "product_result_id", genel.longConvert(rowview["product_result_id"].ToString()), "product_results");
             }
         }
 
@@ -392,7 +392,7 @@ namespace ixvivia
             }
             ids = ids.TrimEnd(',');
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query + ids + ")", parameters);
+            DatabaseCore.DatabaseBase.ExecuteSql(query + ids + ")", parameters);
         }
 
         private void rekabet_list_hb_autoprice_enable_Click(object sender, RoutedEventArgs e)
@@ -508,7 +508,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(new Hashtable()
                                                       { { "rekabet_hb", 2 } }
                                                       , "product_result_id",
                                 genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
@@ -520,7 +520,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(new Hashtable()
                                                       { { "rekabet_n11", 2 } }
                                                       , "product_result_id",
                                 genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
@@ -532,7 +532,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(new Hashtable()
                                                       { { "rekabet_gg", 2 } }
                                                       , "product_result_id",
                                 genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
@@ -544,7 +544,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(new Hashtable()
                                                       { { "rekabet_trd", 2 } }
                                                       , "product_result_id",
                                 genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
@@ -556,7 +556,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(new Hashtable()
+                DatabaseCore.DatabaseBase.UpdateRowsByKey(new Hashtable()
                                                       { { "rekabet_amazon", 2 } }
                                                       , "product_result_id",
                                 genel.longConvert(rowview["product_result_id"].ToString()), "product_results"

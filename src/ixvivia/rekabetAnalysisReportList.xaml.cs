@@ -59,7 +59,7 @@ namespace ixvivia
             // dt is replaced by liste() straight after, so this brand query's result is never
             // shown.
             string query = "select * from brand";
-            dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, new Hashtable());
+            dt = DatabaseCore.DatabaseBase.SelectTable(query, new Hashtable());
             liste();
         }
 

@@ -59,7 +59,7 @@ namespace ixvivia
 
             // Each filter entry is handed to dbHelper.select with the same pattern for uk, ru and
             // en, so the result does not depend on the chosen display language.
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, filter);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, filter);
 
             dataGrid1.ItemsSource = dt.DefaultView;
         }

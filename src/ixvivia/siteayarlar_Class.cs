@@ -24,7 +24,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable _xml_all_list()
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM xml_import ORDER BY id ASC", new Hashtable());
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM xml_import ORDER BY id ASC", new Hashtable());
         }
 
         /// <summary>

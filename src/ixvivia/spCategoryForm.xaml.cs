@@ -139,7 +139,7 @@ namespace ixvivia
             Hashtable filter = new Hashtable();
             // Same escaping as the other search: quotes doubled, spaces turned into % wildcards.
             filter["name"] = " '%" + search_text.Text.Replace("'", "''").Replace(' ', '%') + "%' ";
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, filter);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, filter);
 
             dataGrid1.ItemsSource = dt.DefaultView;
         }
@@ -161,7 +161,7 @@ namespace ixvivia
         /// </summary>
         static DataTable getCategories(string path)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("sp_getCategories", new Hashtable() { ["path"] = path });
+            return DatabaseCore.DatabaseBase.SelectTable("sp_getCategories", new Hashtable() { ["path"] = path });
         }
     }
 }

@@ -93,7 +93,7 @@ namespace ixvivia
                    Hashtable filter=new Hashtable();
                     filter["product_id"] = productid;
 
-                    DataTable importFarkTrendyol1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM urun_import_hizli_trendyol1", filter);
+                    DataTable importFarkTrendyol1 = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM urun_import_hizli_trendyol1", filter);
 
 
                     // A product with no row in urun_import_hizli_trendyol1 is flagged tanimli = 0;

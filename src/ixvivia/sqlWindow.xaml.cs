@@ -47,7 +47,7 @@ namespace ixvivia
                 Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 // An empty Hashtable is passed because the query text carries no separate
                 // parameters.
-                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_text.Text, new Hashtable());
+                result = DatabaseCore.DatabaseBase.SelectTable(sql_text.Text, new Hashtable());
                 // Stores the total row count for the status bar; update_status also shows the
                 // current selection count.
                 all_data_count = result.Rows.Count;

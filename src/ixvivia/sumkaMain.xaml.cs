@@ -345,7 +345,7 @@ namespace ixvivia
                 }
                 sel_pids = sel_pids.TrimEnd(',');
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/sumka/" + sel_pids, new Hashtable());
+                DatabaseCore.DatabaseBase.SelectTable("magazaPanel/sumka/" + sel_pids, new Hashtable());
             }
 
         }
@@ -386,7 +386,7 @@ namespace ixvivia
                         { "id", genel.longConvert(drr["id"].ToString()) }
                     };
 
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("products_send_to_market", htl1).Rows.Count > 1)
+                    if (DatabaseCore.DatabaseBase.SelectTable("products_send_to_market", htl1).Rows.Count > 1)
                     {
                         resultht["send_sumka"] = 0;
 
@@ -396,7 +396,7 @@ namespace ixvivia
                         {
                             Hashtable resultht1 = new Hashtable();
                             resultht1["id"] = drr["id"].ToString();
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/send_to_sumka", resultht1);
+                            DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/send_to_sumka", resultht1);
                         }
                     }
                     else
@@ -408,7 +408,7 @@ namespace ixvivia
                         Hashtable resultht1 = new Hashtable();
                         resultht1["id"] = drr["id"].ToString();
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/send_to_sumka", resultht1);
+                        DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/send_to_sumka", resultht1);
                     }
                 }
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
@@ -442,7 +442,7 @@ namespace ixvivia
 
                     sumka.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
+                    DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 } 
                 sel_ids = sel_ids.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
+                DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
 
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
 
@@ -556,13 +556,13 @@ namespace ixvivia
                 DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable rows = new Hashtable();
                 rows["template"] = template["template"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/sumka_template/" + sel_ids, rows);
+                DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/sumka_template/" + sel_ids, rows);
                 sumka.sumkaProductsSync();
 
                 Hashtable sendRows = new Hashtable();
                 if (MessageBox.Show("Ürünler Sumkaya da gönderilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
+                    DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
                 }
                 MessageBox.Show("Mağaza şablonu uygulandı.");
             }
@@ -587,7 +587,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 }
                 sel_ids = sel_ids.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
+                DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
             }
             catch (Exception ex)
@@ -648,7 +648,7 @@ namespace ixvivia
 
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = drr["id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("magazaPanel/products/send_all_sumka", hashtable);
+                DatabaseCore.DatabaseBase.SelectTable("magazaPanel/products/send_all_sumka", hashtable);
             }
 
             MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");

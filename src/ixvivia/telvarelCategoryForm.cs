@@ -36,7 +36,7 @@ namespace ixvivia
 			// Spaces become wildcards, so "a b" turns into "%a%b%", matching both words in that
 			// order with anything between them.
 			databaseHash["searchtext"] = "%" + this.search_text.Text.Replace(' ', '%') + "%";
-			DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, databaseHash);
+			DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, databaseHash);
 			this.dataGrid1.ItemsSource = dt.DefaultView;
 		}
 

@@ -600,7 +600,7 @@ namespace ixvivia
                 }
                 yeniDeger = yeniDeger.TrimEnd(',');
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set telvarel_sync = 1 where id in (" + yeniDeger + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("update urunler set telvarel_sync = 1 where id in (" + yeniDeger + ")", new Hashtable());
             }
         }
         private void dt_product_telvarel_SendProduct_Click(object sender, RoutedEventArgs e)
@@ -623,8 +623,8 @@ namespace ixvivia
                 id = id.TrimEnd(',');
 
                 filtre1 = new System.Collections.Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set telvarel_send = 1 where id in (" + id + ")", filtre1);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler_options set telvarel_send = 1 where product_id in (" + id + ")", filtre1);
+                DatabaseCore.DatabaseBase.ExecuteSql("update urunler set telvarel_send = 1 where id in (" + id + ")", filtre1);
+                DatabaseCore.DatabaseBase.ExecuteSql("update urunler_options set telvarel_send = 1 where product_id in (" + id + ")", filtre1);
 
                 MessageBox.Show("Ürünler sorgused");
             }

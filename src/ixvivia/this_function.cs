@@ -17,7 +17,7 @@ namespace ixvivia
         public static DataTable getCategoryList(Hashtable ht)
         {
             string search = ht["search"] == null ? "" : ht["search"].ToString();
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM categories WHERE custom_name LIKE @search ORDER BY category_id", new Hashtable() { ["search"] = "%" + search + "%" });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM categories WHERE custom_name LIKE @search ORDER BY category_id", new Hashtable() { ["search"] = "%" + search + "%" });
         }
 
         /// <summary>
@@ -27,14 +27,14 @@ namespace ixvivia
         {
             if (category_id == 0)
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM categories ORDER BY custom_name", new Hashtable());
+                return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM categories ORDER BY custom_name", new Hashtable());
             }
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM categories WHERE parent_id = @parent_id ORDER BY custom_name", new Hashtable() { ["parent_id"] = category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM categories WHERE parent_id = @parent_id ORDER BY custom_name", new Hashtable() { ["parent_id"] = category_id });
         }
 
         public static void deleteCategory(long category_id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM categories WHERE category_id = @category_id", new Hashtable() { ["category_id"] = category_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM categories WHERE category_id = @category_id", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace ixvivia
         /// </summary>
         public static long updateCategory(Hashtable ht, long category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRowsByKey(ht, "category_id", category_id, "categories");
+            return DatabaseCore.DatabaseBase.UpdateRowsByKey(ht, "category_id", category_id, "categories");
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable getCategoryTemplate(string name)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM categories WHERE custom_name = @custom_name", new Hashtable() { ["custom_name"] = name });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM categories WHERE custom_name = @custom_name", new Hashtable() { ["custom_name"] = name });
         }
 
         public static void update_categories()

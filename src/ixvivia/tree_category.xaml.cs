@@ -32,7 +32,7 @@ namespace ixvivia
                 // The category id is read as parent_id and used as the checkbox key, and children
                 // are matched on ust_kategori_id.
                 var category_sql = "SELECT id parent_id,kategori_adi `name`,ust_kategori_id FROM category ORDER BY ust_kategori_id";
-                this.categorys = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(category_sql, new Hashtable());
+                this.categorys = DatabaseCore.DatabaseBase.SelectTable(category_sql, new Hashtable());
             }
             catch
             {

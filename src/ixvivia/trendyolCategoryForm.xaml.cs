@@ -37,7 +37,7 @@ namespace ixvivia
             // Spaces become SQL wildcards, so "a b" matches any path or name containing "a"
             // followed later by "b"; an empty box matches every undeleted category.
             ht.Add("@search", "" + this.search_text.Text.Replace(' ', '%') + "");
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
             this.dataGrid1.ItemsSource = dt.DefaultView;
         }

@@ -92,7 +92,7 @@ namespace ixvivia
             button15.IsEnabled = false;
             // The local listing table is emptied before trendyol.Fark runs, so the download
             // rebuilds it from scratch.
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from trendyol_urunler", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from trendyol_urunler", new Hashtable());
             trendyol.Fark(true, true, true);
         }
         private void Button_Click(object sender, RoutedEventArgs e)
@@ -105,7 +105,7 @@ namespace ixvivia
                 string sorgula = "update trendyol_urunler set genel_kontrol=@genel_kontrol where stok_kodu=@stok_kodu";
                 Hashtable iss = new Hashtable();
                 iss["@stok_kodu"] = dr["stok_kodu"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgula, iss);
+                DatabaseCore.DatabaseBase.SelectTable(sorgula, iss);
             }
 
 
@@ -358,7 +358,7 @@ namespace ixvivia
 
                             Hashtable ht_u = new Hashtable();
                             ht_u["@urun_id"] = urunkartiid;
-                            DataTable dt_s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from urunler_sonmanuel where urun_id=@urun_id", ht_u);
+                            DataTable dt_s = DatabaseCore.DatabaseBase.SelectTable("select * from urunler_sonmanuel where urun_id=@urun_id", ht_u);
 
                             if (dt_s.Rows.Count > 0)
                             {
@@ -410,7 +410,7 @@ namespace ixvivia
                                 string likesor = "select * from magaza_urunleri where urun_id=@urun_id";
                                 Hashtable qht = new Hashtable();
                                 qht["@urun_id"] = urunkartiid;
-                                DataTable _likeps = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(likesor, qht);
+                                DataTable _likeps = DatabaseCore.DatabaseBase.SelectTable(likesor, qht);
 
                                 Hashtable eht = new Hashtable();
                                 eht["@urun_id"] = urunkartiid;
@@ -441,7 +441,7 @@ namespace ixvivia
                                 string sorgula = "update trendyol_urunler set genel_kontrol=1 where stok_kodu=@stok_kodu";
                                 Hashtable upd = new Hashtable();
                                 upd["@stok_kodu"] = row["stok_kodu"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgula, upd);
+                                DatabaseCore.DatabaseBase.SelectTable(sorgula, upd);
 
                             }
                         }
@@ -455,7 +455,7 @@ namespace ixvivia
 
                             Hashtable ht_u = new Hashtable();
                             ht_u["@urun_id"] = like;
-                            DataTable dt_s = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from plasiyerler where id=23", ht_u);
+                            DataTable dt_s = DatabaseCore.DatabaseBase.SelectTable("select * from plasiyerler where id=23", ht_u);
 
                             if (dt_s.Rows.Count > 0)
                             {
@@ -490,7 +490,7 @@ namespace ixvivia
                                 string sorgula = "update trendyol_urunler set genel_kontrol=1 where stok_kodu=@stok_kodu";
                                 Hashtable upd = new Hashtable();
                                 upd["@stok_kodu"] = row["stok_kodu"].ToString();
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgula, upd);
+                                DatabaseCore.DatabaseBase.SelectTable(sorgula, upd);
 
                             }
 
@@ -522,7 +522,7 @@ namespace ixvivia
                         Hashtable upd = new Hashtable();
                         upd["@stok_kodu"] = jh["stok_kodu"].ToString();
                         upd["@change_t"] = jh["change_t"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgula, upd);
+                        DatabaseCore.DatabaseBase.SelectTable(sorgula, upd);
                     }
                 }
                 litsele();
@@ -568,7 +568,7 @@ namespace ixvivia
 
             // The grid binds to the DataView of a fresh table, so each reload replaces the earlier
             // rows and clears the selection.
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
             dataGrid1.ItemsSource = table.DefaultView;
 
         }
@@ -610,7 +610,7 @@ namespace ixvivia
                 }
                 string sorgu = "select " + plateformUrun.Item2 + ".* from " + plateformUrun.Item2 + " where plateform='trendyol' " + sql;
 
-                DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, ht);
+                DataTable table = DatabaseCore.DatabaseBase.SelectTable(sorgu, ht);
 
                 // Adds two computed columns that are not in the database. view_c holds the barcode
                 // overlap length and cy holds the stock-code overlap length with the selected
@@ -668,7 +668,7 @@ namespace ixvivia
                     Hashtable ht = new Hashtable();
                     string sorgusu = "select * from urun_resimleri where urun_id=@urun_id";
                     ht["@urun_id"] = test2["urun_id"].ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgusu, ht);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sorgusu, ht);
                     if (dt.Rows.Count > 0)
                     {
                         BitmapImage imager = genel.image(dt.Rows[0]["dosyaadi"].ToString());

@@ -819,7 +819,7 @@ namespace ixvivia
 
                 }
                 str = str.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0 WHERE product_id IN (" + str + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0 WHERE product_id IN (" + str + ")", new Hashtable());
             }
 
             
@@ -889,7 +889,7 @@ namespace ixvivia
                     string query = "SELECT * FROM product_trendyol_stock WHERE product_code = @product_code";
                     Hashtable query_params = new Hashtable();
                     query_params["@product_code"] = dr["product_code"].ToString();
-                    DataTable dt_stock_List = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, query_params);
+                    DataTable dt_stock_List = DatabaseCore.DatabaseBase.SelectTable(query, query_params);
 
                     if (dt_stock_List.Rows.Count > 0)
                     {
@@ -942,7 +942,7 @@ namespace ixvivia
                 string query = "UPDATE product_trendyol SET trendyol_id = '' WHERE product_id = @product_id";
                 Hashtable filter = new Hashtable() { };
                 filter["@product_id"] = genel.longConvert(row_dt_product_trendyol["product_id"].ToString());
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, filter);
+                DatabaseCore.DatabaseBase.SelectTable(query, filter);
             }
 
         }
@@ -994,7 +994,7 @@ namespace ixvivia
                 string query = "SELECT main_product_id FROM product_trendyol WHERE product_id = @product_id";
                 Hashtable ht = new Hashtable();
                 ht["@product_id"] = i["product_id"].ToString();
-                DataTable product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable product = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 if (product.Rows.Count > 0)
                 {
                     ids_list.Add(genel.longConvert(product.Rows[0]["main_product_id"].ToString()));
@@ -1014,7 +1014,7 @@ namespace ixvivia
                 string query = "SELECT main_product_id FROM product_trendyol WHERE product_id = @product_id";
                 Hashtable ht = new Hashtable();
                 ht["@product_id"] = i["product_id"].ToString();
-                DataTable product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable product = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 if (product.Rows.Count > 0)
                 {
                     ids_list.Add(genel.longConvert(product.Rows[0]["main_product_id"].ToString()));
@@ -1052,7 +1052,7 @@ namespace ixvivia
                 string query = "SELECT main_product_id FROM product_trendyol WHERE product_id = @product_id";
                 Hashtable ht = new Hashtable();
                 ht["@product_id"] = i["product_id"].ToString();
-                DataTable product = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+                DataTable product = DatabaseCore.DatabaseBase.SelectTable(query, ht);
                 if (product.Rows.Count > 0)
                 {
                     ids_list.Add(genel.longConvert(product.Rows[0]["main_product_id"].ToString()));
@@ -1129,7 +1129,7 @@ namespace ixvivia
 
             str = str.TrimEnd(',');
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET trendyol_status = 1 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET trendyol_status = 1 WHERE product_id IN (" + str + ")", new Hashtable());
 
         }
 
@@ -1146,7 +1146,7 @@ namespace ixvivia
 
             str = str.TrimEnd(',');
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET trendyol_status = 0 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET trendyol_status = 0 WHERE product_id IN (" + str + ")", new Hashtable());
         }
 
         /// <summary>
@@ -1167,7 +1167,7 @@ namespace ixvivia
 
             str = str.TrimEnd(',');
 
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET price_update = 1, quantity_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET price_update = 1, quantity_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
             System.Windows.MessageBox.Show("Fiyat ve stok güncellemesi açıldı.");
 
         }
@@ -1185,7 +1185,7 @@ namespace ixvivia
 
 
             str = str.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET price_update = 0, quantity_update = 0 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET price_update = 0, quantity_update = 0 WHERE product_id IN (" + str + ")", new Hashtable());
             System.Windows.MessageBox.Show("Fiyat ve stok güncellemesi kapatıldı.");
 
         }
@@ -1203,7 +1203,7 @@ namespace ixvivia
 
 
             str = str.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET quantity_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET quantity_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
 
         }
 
@@ -1220,7 +1220,7 @@ namespace ixvivia
 
 
             str = str.TrimEnd(',');
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE product_trendyol SET quantity_update = 0 WHERE product_id IN (" + str + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.SelectTable("UPDATE product_trendyol SET quantity_update = 0 WHERE product_id IN (" + str + ")", new Hashtable());
 
         }
 
@@ -1258,7 +1258,7 @@ namespace ixvivia
 
                     // Rows[0] throws if the product has no product_trendyol row; the exception
                     // then surfaces from the dispatcher, outside any handler here.
-                    DataRow prdr = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht).Rows[0];
+                    DataRow prdr = DatabaseCore.DatabaseBase.SelectTable(query, ht).Rows[0];
 
                     Hashtable filter = new Hashtable();
                     filter["urunBarkod"] = dr["barcode"].ToString();
@@ -1804,7 +1804,7 @@ namespace ixvivia
 
                 }
                 str = str.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0, full_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0, full_update = 1 WHERE product_id IN (" + str + ")", new Hashtable());
             }
         
     }
@@ -1866,8 +1866,8 @@ namespace ixvivia
                 store_params["@shipment_address_id"] = store["shipment_address_id"];
                 store_params["@returning_address_id"] = store["returning_address_id"];
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET cargo_company_id = @cargo_company_id, delivery_duration = @delivery_duration WHERE product_id IN (" + str + ")", store_params);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET shipment_address_id = @shipment_address_id, returning_address_id = @returning_address_id WHERE product_id IN (" + str + ")", store_params);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET cargo_company_id = @cargo_company_id, delivery_duration = @delivery_duration WHERE product_id IN (" + str + ")", store_params);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET shipment_address_id = @shipment_address_id, returning_address_id = @returning_address_id WHERE product_id IN (" + str + ")", store_params);
                 // Runs before the resend question, so the template is applied even when the user
                 // answers No.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L7ifPUMPyp();
@@ -1875,7 +1875,7 @@ namespace ixvivia
                 Hashtable status_params = new Hashtable();
                 if (System.Windows.MessageBox.Show("Seçili ürünler Trendyol'a yeniden gönderilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0 WHERE product_id IN (" + str + ")", status_params);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product_trendyol SET status = 0 WHERE product_id IN (" + str + ")", status_params);
                 }
 
                 System.Windows.MessageBox.Show("Mağaza şablonu uygulandı.");

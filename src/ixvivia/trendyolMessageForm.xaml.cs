@@ -41,7 +41,7 @@ namespace ixvivia
                 Hashtable ht = new Hashtable();
                 ht["@id"] = id;
 
-                foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht).Rows)
+                foreach (DataRow row in DatabaseCore.DatabaseBase.SelectTable(query, ht).Rows)
                 {
                     tb_questionSubject.Text = row["subject"].ToString();
                     tb_fullName.Text = row["fromName"].ToString();
@@ -110,7 +110,7 @@ namespace ixvivia
         /// </summary>
         private void setRead(Hashtable values, long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "sf_messages_data", id);
+            DatabaseCore.DatabaseBase.UpdateRow(values, "sf_messages_data", id);
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace ixvivia
         /// </summary>
         private void setAnswer(Hashtable values, long id)
         {
-            r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(values, "sf_messages_data", id);
+            DatabaseCore.DatabaseBase.UpdateRow(values, "sf_messages_data", id);
         }
 
         private void btn_template_Click(object sender, RoutedEventArgs e)

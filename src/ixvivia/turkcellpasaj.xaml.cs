@@ -456,7 +456,7 @@ namespace ixvivia
                 h_["product_id"] = genel.longConvert(item["product_id"].ToString());
                 // "> 1" means the product has more than one listing row, i.e. variants; a single
                 // row falls to the stock-code path.
-                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from product_turkcellpasaj where product_main_id  = @product_id", h_).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("select * from product_turkcellpasaj where product_main_id  = @product_id", h_).Rows.Count > 1)
                 {
                     h["turkcellpasaj_send"] = 0;
                     turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
@@ -679,7 +679,7 @@ namespace ixvivia
                     h["product_id"] = item["product_id"].ToString();
                     // Variants are found by parent_product_id equal to this product_id. The reused
                     // h carries only that key.
-                    foreach (DataRow variant in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from product_turkcellpasaj where parent_product_id = @product_id", h).Rows)
+                    foreach (DataRow variant in DatabaseCore.DatabaseBase.SelectTable("select * from product_turkcellpasaj where parent_product_id = @product_id", h).Rows)
                     {
                         if (genel.intConvert(variant["turkcellpasaj_id"].ToString()) > 0)
                         {

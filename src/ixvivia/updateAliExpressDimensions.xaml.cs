@@ -37,7 +37,7 @@ namespace ixvivia
                     ht["height"] = depth.Text;
                     ht["product_id"] = product_id;
                     // The text is passed unchanged, with no number check before the update.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE aliexpress_product SET length = @length, width = @width, height = @height WHERE product_id = @product_id", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE aliexpress_product SET length = @length, width = @width, height = @height WHERE product_id = @product_id", ht);
                 }
                 catch(Exception err)
                 {

@@ -27,7 +27,7 @@ namespace ixvivia
 
 
             // Kargo Türü DataSource
-            DataTable freight_types = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM aliexpress_freight_types", new Hashtable());
+            DataTable freight_types = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM aliexpress_freight_types", new Hashtable());
             // Both combo boxes show the "text" column and hand back the "value" column, so
             // SelectedValue is what gets written to the products row.
             aliexpress_freight_type.DisplayMemberPath = "text";
@@ -35,7 +35,7 @@ namespace ixvivia
             aliexpress_freight_type.ItemsSource = freight_types.DefaultView;
 
             // Servis Türü DataSource
-            DataTable service_types = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM aliexpress_service_types", new Hashtable());
+            DataTable service_types = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM aliexpress_service_types", new Hashtable());
             aliexpress_service_type.DisplayMemberPath = "text";
             aliexpress_service_type.SelectedValuePath = "value";
             aliexpress_service_type.ItemsSource = service_types.DefaultView;
@@ -56,7 +56,7 @@ namespace ixvivia
                     // Each product gets its own Hashtable and UPDATE. A failure on one id is
                     // recorded and the loop carries on with the next.
                     ht["id"] = pid;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_freight_type = @aliexpress_freight_type, aliexpress_service_type = @aliexpress_service_type WHERE id = @id", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_freight_type = @aliexpress_freight_type, aliexpress_service_type = @aliexpress_service_type WHERE id = @id", ht);
                 }
                 catch (Exception ee) { failed_ids.Add(pid); }
             }

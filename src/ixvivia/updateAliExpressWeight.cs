@@ -37,7 +37,7 @@ namespace ixvivia
                 ht["id"] = pid;
                 // Each id is updated on its own. An exception is swallowed and the loop moves on
                 // to the next id.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_weight = @aliexpress_weight WHERE id = @id", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_weight = @aliexpress_weight WHERE id = @id", ht);
                 }
                 catch (Exception ee) { }
             }

@@ -276,7 +276,7 @@ namespace ixvivia
                                     htirn["@p1"] = ozelliklerV.Rows[j]["attributeId"].ToString();
                                     htirn["@p2"] = ht["cavab"].ToString();
                                     htirn["@p5"] = aliexpressRu_category.Text;
-                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selectcommand, htirn);
+                                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(selectcommand, htirn);
                                     // When no stored value matches, valueId is left unset and the
                                     // row is saved with the text answer only.
                                     if (dt.Rows.Count > 0)
@@ -349,7 +349,7 @@ namespace ixvivia
                                     htirn["@p1"] = ozelliklerV.Rows[j]["attributeId"].ToString();
                                     htirn["@p2"] = ht["cavab"].ToString();
                                     htirn["@p5"] = aliexpressRu_category.Text;
-                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(selectcommand, htirn);
+                                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(selectcommand, htirn);
                                     if (dt.Rows.Count > 0)
                                     {
                                         ht["valueId"] = dt.Rows[0]["valueId"].ToString();

@@ -33,7 +33,7 @@ namespace ixvivia
                     Hashtable ht = new Hashtable();
                     ht["@trd_days"] = trd_days.Text;
                     ht["@id"] = id.ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET trd_days=@trd_days where id=@id", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET trd_days=@trd_days where id=@id", ht);
                 }
                 catch (Exception ex)
                 {

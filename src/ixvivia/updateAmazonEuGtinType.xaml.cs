@@ -56,7 +56,7 @@ namespace ixvivia
                     ht["@id"] = id.ToString();
 
                     // Exceptions from a single update are swallowed and the loop continues.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                 }
                 catch (Exception ex)
                 {

@@ -288,7 +288,7 @@ namespace ixvivia
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
-                                    DataTable b = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, ht);
+                                    DataTable b = DatabaseCore.DatabaseBase.SelectTable(sorgu, ht);
                                     if (b.Rows.Count > 0)
                                     {
                                         h["brand_eid"] = b.Rows[0]["brand_eid"].ToString();
@@ -355,7 +355,7 @@ namespace ixvivia
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
-                                    DataTable b = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, ht);
+                                    DataTable b = DatabaseCore.DatabaseBase.SelectTable(sorgu, ht);
                                     if (b.Rows.Count > 0)
                                     {
                                         h["brand_eid"] = b.Rows[0]["brand_eid"].ToString();

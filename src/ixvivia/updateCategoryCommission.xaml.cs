@@ -32,7 +32,7 @@ namespace ixvivia
                 {
                     // A failure for one id is swallowed and the loop moves on, so some rows can
                     // change while others do not, and the message below still shows.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set n11_category_commission=@commission"
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set n11_category_commission=@commission"
                     + " where id=" + i.ToString(), new Hashtable() { { "@commission", this.n11_commission.Text } });
                 }
                 catch (Exception)
@@ -53,7 +53,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set gg_category_commission=@commission"
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set gg_category_commission=@commission"
                     + " where id=" + i.ToString(), new Hashtable() { { "@commission", this.gg_commission.Text } });
                 }
                 catch (Exception)
@@ -72,7 +72,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set hb_category_commission=@commission"
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set hb_category_commission=@commission"
                     + " where id=" + i.ToString(), new Hashtable() { { "@commission", this.hb_commission.Text } });
                 }
                 catch (Exception)
@@ -91,7 +91,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set pttavm_category_commission=@commission"
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set pttavm_category_commission=@commission"
                     + " where id=" + i.ToString(), new Hashtable() { { "@commission", this.eptt_commission.Text } });
                 }
                 catch (Exception)
@@ -110,7 +110,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set trendyol_category_commission=@commission"
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set trendyol_category_commission=@commission"
                     + " where id=" + i.ToString(), new Hashtable() { { "@commission", this.trendyol_commission.Text } });
                 }
                 catch (Exception)

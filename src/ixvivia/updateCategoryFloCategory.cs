@@ -193,7 +193,7 @@ namespace ixvivia
                                 Hashtable nk = new Hashtable();
                                 nk[(string)"spec_key"] = dt.Rows[(int)sira]["spec_key"].ToString();
                                 nk[(string)"param_key"] = keys[(string)"keyword"].ToString();
-                                DataTable qdt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(q, nk);
+                                DataTable qdt = DatabaseCore.DatabaseBase.SelectTable(q, nk);
                                 if (qdt.Rows.Count > 0)
                                 {
                                     keys[(string)"spec_value_id"] = qdt.Rows[0]["param_value_key"].ToString();

@@ -29,7 +29,7 @@ namespace ixvivia
                 {
                     // The cost text is passed as a parameter without checking, so an empty or
                     // non-numeric box is sent to the database as it is.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update categories set shipment_cost=@shipment_cost where id=" + i.ToString(), new Hashtable() { { "@shipment_cost", this.shipment_cost.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("update categories set shipment_cost=@shipment_cost where id=" + i.ToString(), new Hashtable() { { "@shipment_cost", this.shipment_cost.Text } });
                 }
                 catch (Exception)
                 {

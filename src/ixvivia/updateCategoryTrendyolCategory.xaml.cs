@@ -227,7 +227,7 @@ namespace ixvivia
                             Hashtable ht = new Hashtable();
                             ht["@trendyol_category"] = dt.Rows[in_count]["category_name"].ToString();
                             ht["@accounts_id"] = spec["category_value"].ToString();
-                            DataTable answer = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, ht);
+                            DataTable answer = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                             if (answer.Rows.Count > 0)
                             {
                                 spec["app_id"] = answer.Rows[0]["accounts_id"].ToString();

@@ -283,7 +283,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bmFtZQ==")] = get_ciceksepeti_category_attribute.Rows[i]["name"].ToString();
                             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWU=")] = data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")].ToString();
-                            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                             if (dt.Rows.Count > 0)
                             {
                                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")] = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uVmFsdWVJZA==")].ToString();

@@ -38,7 +38,7 @@ namespace ixvivia
                     // The id is a long, so concatenating it yields only digits. The code is
                     // upper-cased with the en-US culture so that a lowercase "i" becomes "I"
                     // whatever the machine's culture is.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE urun SET ulke_kodu = @ulke_kodu WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@ulke_kodu", country_of_origin.Text.ToUpper(System.Globalization.CultureInfo.CreateSpecificCulture("en-US")) } }

@@ -21,7 +21,7 @@ namespace ixvivia
             // list. An empty list leaves the box blank, and an id with no row makes Rows[0] throw.
             foreach (long i in product_ids)
             {
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM produkty WHERE id_produktu=" + i.ToString(), new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM produkty WHERE id_produktu=" + i.ToString(), new Hashtable());
                 post_date.Text = Convert.ToDateTime(dt.Rows[0]["post_date"].ToString()).ToString("yyyy-MM-dd");
             }
         }

@@ -21,7 +21,7 @@ namespace ixvivia
             // missing product row throws here.
             foreach (long product_id in product_ids)
             {
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
                 evideapazaryeri_preparingday.Text = dt.Rows[0]["evideapazaryeri_preparingDay"].ToString();
             }
         }
@@ -34,7 +34,7 @@ namespace ixvivia
                 {
                     // The text is stored as typed, with no check that it is a whole number of
                     // days.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET evideapazaryeri_preparingDay = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_preparingday.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET evideapazaryeri_preparingDay = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_preparingday.Text } });
                 }
                 catch (System.Exception ex)
                 {

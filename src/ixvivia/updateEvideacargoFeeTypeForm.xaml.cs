@@ -21,7 +21,7 @@ namespace ixvivia
             // Rows[0] throws if a product ID has no row.
             foreach (long product_id in product_ids)
             {
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
                 evideapazaryeri_shipment_type_id.Text = dt.Rows[0]["evideapazaryeri_shipment_type_id"].ToString();
             }
         }
@@ -34,7 +34,7 @@ namespace ixvivia
                 {
                     // Only the value goes in as a parameter; the ID is a long, so concatenating it
                     // yields plain digits.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET evideapazaryeri_shipment_type_id = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_shipment_type_id.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET evideapazaryeri_shipment_type_id = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_shipment_type_id.Text } });
                 }
                 catch (System.Exception ex)
                 {

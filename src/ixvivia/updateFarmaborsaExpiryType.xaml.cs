@@ -35,7 +35,7 @@ namespace ixvivia {
             // the rest.
             foreach (long id in this.product_ids) {
                 try {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(@"UPDATE urunler set farmaborsa_miadTipi = " + (string)farmaborsa_miadTipi.SelectedValue + " WHERE id = " + id + ";", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql(@"UPDATE urunler set farmaborsa_miadTipi = " + (string)farmaborsa_miadTipi.SelectedValue + " WHERE id = " + id + ";", new Hashtable());
                 } catch (Exception x) {
                     Logging.LogHelper.writeLog(1, "product_update_farmaborsaMiadTipi_error", "", "catch: " + x.ToString());
                 }

@@ -20,7 +20,7 @@ namespace ixvivia {
             foreach (long id in this.product_ids) {
                 try {
                     // The box text is passed as given, with no parsing or range check here.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(@"UPDATE urunler set farmaborsa_maxAdet = @maxAdet WHERE id = " + id + ";", new Hashtable() { { "@maxAdet", farmaborsa_maxAdet.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql(@"UPDATE urunler set farmaborsa_maxAdet = @maxAdet WHERE id = " + id + ";", new Hashtable() { { "@maxAdet", farmaborsa_maxAdet.Text } });
                 } catch (Exception x) {
                     Logging.LogHelper.writeLog(1, "product_update_farmaborsaMaxAdet_error", "", "catch: " + x.ToString());
                 }

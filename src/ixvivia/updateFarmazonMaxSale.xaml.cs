@@ -36,7 +36,7 @@ namespace ixvivia
 
                    // The text is read through GetFloat, so a count like 3.5 is passed through
                    // rather than rejected.
-                   r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET sheet_max_order = '" + genel.floatConvert( this.farmazon_maxCount.Text).ToString() + "' WHERE id = '" + product_id.ToString() + "'", new Hashtable());
+                   DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET sheet_max_order = '" + genel.floatConvert( this.farmazon_maxCount.Text).ToString() + "' WHERE id = '" + product_id.ToString() + "'", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -49,7 +49,7 @@ namespace ixvivia
 
             if (MessageBoxResult.Yes == MessageBox.Show("Aktif ürün Listenizden Çıkarılsın mı ?","", MessageBoxButton.YesNo))
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET farmazon_allow = '0' WHERE id in(" + ids + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET farmazon_allow = '0' WHERE id in(" + ids + ")", new Hashtable());
             }
             
             if (failed)

@@ -46,14 +46,14 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=3 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 3;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(updateSQL, ht);
                     // This check always passes here because 0 already returned above.
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 1;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL2, ht2);
+                        DatabaseCore.DatabaseBase.ExecuteSql(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)
@@ -81,13 +81,13 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 1;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(updateSQL, ht);
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 1;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL2, ht2);
+                        DatabaseCore.DatabaseBase.ExecuteSql(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)

@@ -42,13 +42,13 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=0 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 0;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(updateSQL, ht);
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=0 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 0;
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateSQL2, ht2);
+                        DatabaseCore.DatabaseBase.ExecuteSql(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)

@@ -342,7 +342,7 @@ namespace ixvivia
                             pairs["key"] = tableX.Rows[i]["key"].ToString();
                             pairs["value_text"] = a1["feature_value_text"].ToString();
 
-                            DataTable text = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, pairs);
+                            DataTable text = DatabaseCore.DatabaseBase.SelectTable(query, pairs);
                             if (text.Rows.Count > 0)
                             {
                                 a1["feature_value_oid"] = text.Rows[0]["identifier"].ToString();
@@ -451,7 +451,7 @@ namespace ixvivia
                             pairs["key"] = tableX.Rows[i]["key"].ToString();
                             pairs["value_text"] = a1["feature_value_text"].ToString();
 
-                            DataTable text = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, pairs);
+                            DataTable text = DatabaseCore.DatabaseBase.SelectTable(query, pairs);
                             if (text.Rows.Count > 0)
                             {
                                 a1["feature_value_oid"] = text.Rows[0]["identifier"].ToString();

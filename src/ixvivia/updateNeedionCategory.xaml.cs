@@ -279,7 +279,7 @@ namespace ixvivia
                                     Hashtable atset = new Hashtable();
                                     atset["attribute_code"] = needion_category_spec.Rows[i]["attribute_code"].ToString();
                                     atset["attribute_val"] = item_hash["attribute_val"].ToString();
-                                    DataTable outatt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(attsql, atset);
+                                    DataTable outatt = DatabaseCore.DatabaseBase.SelectTable(attsql, atset);
                                     if (outatt.Rows.Count > 0)
                                     {
                                         item_hash["attribute_output_val"] = outatt.Rows[0]["attribute_output_val"].ToString();
@@ -353,7 +353,7 @@ namespace ixvivia
                                     Hashtable atset = new Hashtable();
                                     atset["attribute_code"] = needion_category_spec.Rows[i]["attribute_code"].ToString();
                                     atset["attribute_val"] = item_hash["attribute_val"].ToString();
-                                    DataTable outatt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(attsql, atset);
+                                    DataTable outatt = DatabaseCore.DatabaseBase.SelectTable(attsql, atset);
                                     if (outatt.Rows.Count > 0)
                                     {
                                         item_hash["attribute_output_val"] = outatt.Rows[0]["attribute_output_val"].ToString();

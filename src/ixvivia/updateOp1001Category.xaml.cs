@@ -219,7 +219,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@ozellik_id"] = dt3.Rows[j]["op1001_kategori_ozellik_id"].ToString();
                             parameters["@value"] = urunOzellik["op1001_spec_varyant_value"].ToString();
-                            DataTable sd = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                            DataTable sd = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                             if (sd.Rows.Count > 0)
                             {
                                 urunOzellik["op1001_spec_value_id_"] = sd.Rows[0][0].ToString();
@@ -281,7 +281,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@ozellik_id"] = dt3.Rows[j]["op1001_kategori_ozellik_id"].ToString();
                             parameters["@value"] = familyOzellik["op1001_spec_varyant_value"].ToString();
-                            DataTable sd = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                            DataTable sd = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                             if (sd.Rows.Count > 0)
                             {
                                 familyOzellik["op1001_spec_value_id_"] = sd.Rows[0][0].ToString();

@@ -24,7 +24,7 @@ namespace ixvivia
         {
             this.order_ids = order_ids;
             InitializeComponent();
-            DataTable sql = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+            DataTable sql = DatabaseCore.DatabaseBase.SelectTable(
                 "SELECT DISTINCT kargo AS name, kargo AS label FROM siparis WHERE kargo IS NOT NULL AND kargo <> '' ORDER BY kargo;",
                 new Hashtable());
 
@@ -40,7 +40,7 @@ namespace ixvivia
             // "n" can be appended. Items.Clear() must run before ItemsSource is set, because WPF
             // rejects Items changes once a source is bound.
             List<ComboBoxItemEx> fee_types = new List<ComboBoxItemEx>();
-            foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+            foreach (DataRow row in DatabaseCore.DatabaseBase.SelectTable(
                 "SELECT DISTINCT kargo_ucreti_odeme_tipi AS value FROM siparis WHERE kargo_ucreti_odeme_tipi IS NOT NULL AND kargo_ucreti_odeme_tipi <> '' AND kargo_ucreti_odeme_tipi <> @none ORDER BY kargo_ucreti_odeme_tipi;",
                 new Hashtable { { "@none", "n" } }).Rows)
             {
@@ -70,7 +70,7 @@ namespace ixvivia
                     // unchanged. This lets the company and the fee type be updated independently.
                     if (cargo_company.Text != "")
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                        DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE siparis SET kargo = @kargo WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@kargo", cargo_company.SelectedValue?.ToString() ?? "" } }
@@ -80,7 +80,7 @@ namespace ixvivia
                     // Choosing "None" writes "n" to the column rather than skipping the update.
                     if (cargo_fee_type.Text != "")
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                        DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE siparis SET kargo_ucreti_odeme_tipi = @kargo_ucreti_odeme_tipi WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@kargo_ucreti_odeme_tipi", cargo_fee_type.SelectedValue?.ToString() ?? "" } }

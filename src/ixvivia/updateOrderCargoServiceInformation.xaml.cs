@@ -45,7 +45,7 @@ namespace ixvivia
                 {
                     // If nothing is selected, SelectedValue is null and the column is set to an
                     // empty string instead of being left unchanged.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE siparis SET pttgonderitipi = @pttgonderitipi WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@pttgonderitipi", cargo_service_information.SelectedValue?.ToString() ?? "" } }

@@ -34,7 +34,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE siparis SET not1 = @not1 WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@not1", note.Text.ToString() } }

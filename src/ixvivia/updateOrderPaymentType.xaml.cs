@@ -24,7 +24,7 @@ namespace ixvivia
             payment_type.Items.Clear();
             // The items are rebuilt from the orders each time the dialog opens, using the
             // "value" column as the stored payment id.
-            DataTable sql = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+            DataTable sql = DatabaseCore.DatabaseBase.SelectTable(
                 "SELECT DISTINCT odemeid AS value, odemeid AS label FROM siparis WHERE odemeid IS NOT NULL AND odemeid <> '' ORDER BY odemeid;",
                 new Hashtable());
             foreach (DataRow row in sql.Rows)
@@ -44,7 +44,7 @@ namespace ixvivia
                 {
                     // With no selection the odemeid column receives an empty string, not null, for
                     // every selected order.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
                 }
                 catch (Exception ex)
                 {

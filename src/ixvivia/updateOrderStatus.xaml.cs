@@ -24,7 +24,7 @@ namespace ixvivia
             status.Items.Clear();
             // The statuses are the ones the orders already carry; the "value" column is what gets
             // written to durum, and "label" is only shown.
-            DataTable sql = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(
+            DataTable sql = DatabaseCore.DatabaseBase.SelectTable(
                 "SELECT DISTINCT durum AS value, durum AS label FROM siparis WHERE durum IS NOT NULL AND durum <> '' ORDER BY durum;",
                 new Hashtable());
             foreach (DataRow row in sql.Rows)
@@ -51,7 +51,7 @@ namespace ixvivia
                 {
                     // The id is concatenated as digits from a long, and the status is bound as a
                     // parameter. Nothing is written without a selection.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE siparis SET durum = @durum" +
                         " WHERE id = " +
                         id_order.ToString() +

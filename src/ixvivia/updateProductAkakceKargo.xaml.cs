@@ -34,16 +34,16 @@ namespace ixvivia
 				{
 					if (akakce_shipPrice.Text != "")
 					{
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product SET akakce_shipPrice = '" + akakce_shipPrice.Text.Replace("'", "''")  + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
+						DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product SET akakce_shipPrice = '" + akakce_shipPrice.Text.Replace("'", "''")  + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
 					}
 					if (akakce_dayOfDelivery.Text != "")
 					{
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product SET akakce_dayOfDelivery = '" + akakce_dayOfDelivery.Text.Replace("'", "''") + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
+						DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product SET akakce_dayOfDelivery = '" + akakce_dayOfDelivery.Text.Replace("'", "''") + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
 					}
 					
 					if (akakce_expressDeliveryTime.Text != "")
 					{
-						r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE product SET akakce_expressDeliveryTime = '" + akakce_expressDeliveryTime.Text.Replace("'", "''") + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
+						DatabaseCore.DatabaseBase.ExecuteSql("UPDATE product SET akakce_expressDeliveryTime = '" + akakce_expressDeliveryTime.Text.Replace("'", "''") + "' WHERE product_id = " + productid.ToString() + "", new Hashtable());
 					}
 					
 					

@@ -73,11 +73,11 @@ namespace ixvivia
                         {
                             // The lookup matches only esit and platform, not attribute_id, so the
                             // first existing row on that platform is the one updated.
-                            DataTable existing = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from urun_ozellik where esit=@esit and platform=@platform", values);
+                            DataTable existing = DatabaseCore.DatabaseBase.SelectTable("select * from urun_ozellik where esit=@esit and platform=@platform", values);
 
                             if (existing.Rows.Count == 0)
                             {
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "urun_ozellik");
+                                DatabaseCore.DatabaseBase.InsertRow(values, "urun_ozellik");
                             }
                             else
                             {
@@ -92,12 +92,12 @@ namespace ixvivia
 
                                 long esitOzellik = genel.longConvert(existing.Rows[0]["id"].ToString());
 
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(ht, "urun_ozellik", esitOzellik);
+                                DatabaseCore.DatabaseBase.UpdateRow(ht, "urun_ozellik", esitOzellik);
                             }
                         }
                         else
                         {
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(values, "urun_ozellik");
+                            DatabaseCore.DatabaseBase.InsertRow(values, "urun_ozellik");
                         }
 
                     }

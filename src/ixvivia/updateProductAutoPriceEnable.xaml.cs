@@ -42,7 +42,7 @@ namespace ixvivia
                 // on with the rest.
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_liste set n11_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun_liste set n11_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -69,7 +69,7 @@ namespace ixvivia
                 {
                     // Writes to the gittigidiyor_autoprice column. The match rule is the same as
                     // in n11_Click.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_liste set gittigidiyor_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun_liste set gittigidiyor_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -93,7 +93,7 @@ namespace ixvivia
                 {
                     // Writes to the hb_autoprice column. The match rule is the same as in
                     // n11_Click.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_liste set hb_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun_liste set hb_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -118,7 +118,7 @@ namespace ixvivia
                 {
                     // Writes to the trendyol_autoprice column. The match rule is the same as in
                     // n11_Click.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_liste set trendyol_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun_liste set trendyol_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -143,7 +143,7 @@ namespace ixvivia
                 {
                     // Writes to the amazon_autoprice column. The match rule is the same as in
                     // n11_Click.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun_liste set amazon_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun_liste set amazon_autoprice=" + deger + " where stok_kodu=(select stok_kodu from urun_detay where esit=" + i + " limit 1)", new Hashtable());
                 }
                 catch (Exception)
                 {

@@ -73,7 +73,7 @@ namespace ixvivia
                                 string analysisQuery = "select utun6 from urunlerimiz where keyfield=@keyfield";
                                 Hashtable analysisParameters = new Hashtable();
                                 analysisParameters["keyfield"] = row["urunlerimiz_keyfield"].ToString();
-                                DataTable analysisData = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(analysisQuery, analysisParameters);
+                                DataTable analysisData = DatabaseCore.DatabaseBase.SelectTable(analysisQuery, analysisParameters);
                                 foreach (DataRow row1 in analysisData.Rows)
                                 {
                                     GetProductAdditionalParameterMainInsertOrUpdate(markHashObject, genel.longConvert(row1["utun6"].ToString()));

@@ -33,7 +33,7 @@ namespace ixvivia
                 parameters["hb_video_link"] = hb_video_link.Text;
                 // Only the link is bound as a parameter; the id list is written into the SQL text
                 // itself.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set hb_video_link = @hb_video_link where id in ("+ response + ")", parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql("update urunler set hb_video_link = @hb_video_link where id in ("+ response + ")", parameters);
             }
             catch (Exception)
             {

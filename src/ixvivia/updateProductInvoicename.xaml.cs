@@ -33,7 +33,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set invoice_name=@invoice_name where id=" + id.ToString() + "",
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set invoice_name=@invoice_name where id=" + id.ToString() + "",
                         new Hashtable
                     {
                        { "invoice_name", invoice_name.Text }

@@ -63,13 +63,13 @@ namespace ixvivia
                     if (half_ids != "")
                     {
                         half_ids = half_ids.TrimEnd(',');
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set kdv_id=@kdv_id," + half_ids + " where id in (" + ids + ") or parent_id in (" + ids + ")", hs);
+                        DatabaseCore.DatabaseBase.ExecuteSql("update urunler set kdv_id=@kdv_id," + half_ids + " where id in (" + ids + ") or parent_id in (" + ids + ")", hs);
                     }
                 }
                 else
                 {
                     // Without currency fields, only the kdv_id column changes.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set kdv_id=@kdv_id where id in (" + ids + ")", hs);
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set kdv_id=@kdv_id where id in (" + ids + ")", hs);
                 }
                 MessageBox.Show("Ürünler güncellenmiştir.");
                 this.Close();

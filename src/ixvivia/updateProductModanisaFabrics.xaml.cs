@@ -132,7 +132,7 @@ namespace ixvivia
                     // far.
                     String dd = "DELETE FROM [modanisa_product_fabrics] WHERE modanisa_fabric_product_id = @pid";
                     rr["@pid"] = item;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(dd, rr);
+                    DatabaseCore.DatabaseBase.ExecuteSql(dd, rr);
 
                     // This check runs after the first product's delete, so a null control array
                     // leaves that product's fabrics deleted with nothing re-added.
@@ -158,7 +158,7 @@ namespace ixvivia
                             Hashtable param_fusional = new Hashtable();
                             param_fusional["@ref"] = DT_fabrics_options.Rows[c][0].ToString();
                             param_fusional["@value"] = a["modanisa_fabric_value"].ToString();
-                            DataTable getId = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu_fusional, param_fusional);
+                            DataTable getId = DatabaseCore.DatabaseBase.SelectTable(sorgu_fusional, param_fusional);
                             if (getId.Rows.Count > 0)
                             {
                                 a["modanisa_fabric_value_id"] = getId.Rows[0]["CardID"].ToString();
@@ -194,7 +194,7 @@ namespace ixvivia
                     Hashtable rr = new Hashtable();
                     String dd = "DELETE FROM [modanisa_product_fabrics] WHERE modanisa_fabric_product_id = @pid";
                     rr["@pid"] = item;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(dd, rr);
+                    DatabaseCore.DatabaseBase.ExecuteSql(dd, rr);
 
                     if (dynamicControls == null) { return; }
                     int c = 0;
@@ -211,7 +211,7 @@ namespace ixvivia
                             Hashtable param_fusional = new Hashtable();
                             param_fusional["@ref"] = DT_fabrics_options.Rows[c][0].ToString();
                             param_fusional["@value"] = a["modanisa_fabric_value"].ToString();
-                            DataTable getId = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu_fusional, param_fusional);
+                            DataTable getId = DatabaseCore.DatabaseBase.SelectTable(sorgu_fusional, param_fusional);
                             if (getId.Rows.Count > 0)
                             {
                                 a["modanisa_fabric_value_id"] = getId.Rows[0]["CardID"].ToString();

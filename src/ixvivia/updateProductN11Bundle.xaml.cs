@@ -34,7 +34,7 @@ namespace ixvivia
                 // closing message shows even if some rows were not changed.
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set n11_bundle=1 where id=" + id.ToString(), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set n11_bundle=1 where id=" + id.ToString(), new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -54,7 +54,7 @@ namespace ixvivia
             {
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set n11_bundle=0 where id=" + id.ToString(), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set n11_bundle=0 where id=" + id.ToString(), new Hashtable());
                 }
                 catch (Exception)
                 {

@@ -32,7 +32,7 @@ namespace ixvivia
                 {
                     // Single quotes are doubled so the typed value stays inside the SQL string
                     // literal.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set n11_preparingday='" + shipment_cost.Text.Replace("'", "''") +"' where id=" + id.ToString(), new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set n11_preparingday='" + shipment_cost.Text.Replace("'", "''") +"' where id=" + id.ToString(), new Hashtable());
                 }
                 catch (Exception)
                 {

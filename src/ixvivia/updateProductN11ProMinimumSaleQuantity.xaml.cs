@@ -36,7 +36,7 @@ namespace ixvivia
                     // The quantity goes in as a parameter; the product id is appended as text,
                     // which stays a plain number because it is a long.
                     string sql = "UPDATE stocks SET n11pro_minimumSaleQuantity= @n11pro_minimumSaleQuantity where product_id=" + item.ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, new Hashtable { { "@n11pro_minimumSaleQuantity", n11pro_minimumSaleQuantity.Text } });
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, new Hashtable { { "@n11pro_minimumSaleQuantity", n11pro_minimumSaleQuantity.Text } });
                     lorsalix.setAllSyncProduct(item, 0, "");
                 }
                 catch (Exception err) { }

@@ -36,7 +36,7 @@ namespace ixvivia
                 {
                     // The text is passed through genel.longConvert first, so the stored value is that
                     // number's string form rather than the raw input.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urunler set novadan_maxsale = '" + genel.longConvert(novadan_maxsale.Text).ToString() + "' where master_id in (select master_id from urunler where id='" + item.ToString() + "')", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urunler set novadan_maxsale = '" + genel.longConvert(novadan_maxsale.Text).ToString() + "' where master_id in (select master_id from urunler where id='" + item.ToString() + "')", new Hashtable());
                 }
                 catch (Exception)
                 {

@@ -42,7 +42,7 @@ namespace ixvivia
                 string sql = "update urunler set quantity2 =@quantity2 where id in (" + part + ")";
                 // The text goes through genel.longConvert before it is sent as the @quantity2
                 // parameter, so every selected row receives the same value.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, new Hashtable { { "quantity2", genel.longConvert(quantity2.Text) } });
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, new Hashtable { { "quantity2", genel.longConvert(quantity2.Text) } });
             }
             catch (Exception ex)
             {

@@ -43,7 +43,7 @@ namespace ixvivia
                     "`option_value`.`option_value_id` IN(" + ids_str + ")";
                 var qparams1 = new Hashtable();
                 qparams1["@sortOrder"] = genel.longConvert(sort_order.Text);
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql_, qparams1);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql_, qparams1);
             }
             catch(Exception exp)
             {

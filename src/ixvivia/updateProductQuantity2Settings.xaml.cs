@@ -37,7 +37,7 @@ namespace ixvivia
                     // Each product is updated separately and failures are swallowed, so a failed
                     // row is still added to ids_str and still takes part in the listing copy
                     // below.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE `product` SET `quantity2_enable` = " + enable_sql + " WHERE `product_id` = " + id.ToString(),
                         new Hashtable());
                 }
@@ -59,7 +59,7 @@ namespace ixvivia
                 // quantity2_enable above 0 are touched. The listing quantity becomes the sub code
                 // read as a signed number times quantity2, e.g. code "3" and quantity2 10 give 30;
                 // a non-numeric code converts to 0.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                DatabaseCore.DatabaseBase.ExecuteSql(
                 "UPDATE product_to_market X," + "\r\n" +
                 "(SELECT" + "\r\n" +
                 "pro.product_id AS MarketPRoductID," + "\r\n" +
@@ -125,7 +125,7 @@ namespace ixvivia
                     // The raw text is passed, so the database decides how an empty or non-numeric
                     // value is stored.
                     qparams1["@quantity2"] = quantity2.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                    DatabaseCore.DatabaseBase.ExecuteSql(
                         "UPDATE `product` SET `quantity2` = @quantity2 WHERE `product_id` = " + id.ToString(),
                         qparams1);
                 }
@@ -143,7 +143,7 @@ namespace ixvivia
                 // Same join as the flag update, so listings are only changed for products whose
                 // quantity2_enable is already above 0; here quantity2 is copied as is, with no
                 // multiplication by the code.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                DatabaseCore.DatabaseBase.ExecuteSql(
                   "UPDATE product_to_market X," + "\r\n" +
                   "(SELECT" + "\r\n" +
                   "pro.product_id AS MarketPRoductID," + "\r\n" +

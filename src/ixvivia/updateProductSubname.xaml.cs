@@ -31,7 +31,7 @@ namespace ixvivia
                 {
                     Hashtable parameters = new Hashtable();
                     parameters["sub_name"] = sub_name1.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE urunler SET sub_name=@sub_name WHERE id=" + product_id.ToString(), parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE urunler SET sub_name=@sub_name WHERE id=" + product_id.ToString(), parameters);
   
                 }
 
@@ -53,7 +53,7 @@ namespace ixvivia
             {
                 // This runs a SELECT through the update helper, so the rows it reads are not used
                 // here.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM urunler WHERE id IN(" + ProductsIds + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM urunler WHERE id IN(" + ProductsIds + ")", ht);
 
             }
 
@@ -70,7 +70,7 @@ namespace ixvivia
                 {
                     Hashtable parameters = new Hashtable();
                     parameters["sub_name"] = sub_name2.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE urunler SET sub_name=@sub_name WHERE id=" + product_id.ToString(), parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE urunler SET sub_name=@sub_name WHERE id=" + product_id.ToString(), parameters);
                 }
                 catch (Exception)
                 {
@@ -85,7 +85,7 @@ namespace ixvivia
             // SELECT below runs.
             if (MessageBoxResult.Yes == MessageBox.Show("ürün ismi toplu durum- seçili ürünün ürün adı(sadece ürün adı, tedarikçi ürün adı etkilenmez) üründeki textin başına eklenecektir çekilen ürün adı ürünün sana ürün adı olarak ekrana yansıyacaktır devam etmek istediğinize eminseniz evete basınız.", "", System.Windows.MessageBoxButton.YesNo))
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("SELECT * FROM urunler WHERE id IN(" + ProductsIds + ")",ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("SELECT * FROM urunler WHERE id IN(" + ProductsIds + ")",ht);
 
             }
 

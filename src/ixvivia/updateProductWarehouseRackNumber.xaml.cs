@@ -33,7 +33,7 @@ namespace ixvivia
                         queryHash["raf_numarasi"] = warehouse_rack_number.Text;
                         // toplu is set to 1 alongside the shelf number, and only for rows that
                         // actually get updated.
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE urunler SET raf_numarasi = @raf_numarasi,toplu = 1 WHERE id=" + product_id.ToString(), queryHash);
+                        DatabaseCore.DatabaseBase.ExecuteSql("UPDATE urunler SET raf_numarasi = @raf_numarasi,toplu = 1 WHERE id=" + product_id.ToString(), queryHash);
                     }
                 }
 

@@ -98,7 +98,7 @@ namespace ixvivia {
                 sql = "select * from product_wish_category where wish_category=@id limit 1";
             }
 
-            DataTable cmn = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, dt);
+            DataTable cmn = DatabaseCore.DatabaseBase.SelectTable(sql, dt);
             
             // If no row matches, the box is cleared and no fields are built.
             if (cmn.Rows.Count > 0)

@@ -46,7 +46,7 @@ namespace ixvivia
                     ht["aliexpress_shipping_lead_time"] = genel.intConvert(aliexpress_shipping_lead_time.Text);
                     ht["id"] = pid;
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_shipping_lead_time = @aliexpress_shipping_lead_time WHERE id = @id", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE products SET aliexpress_shipping_lead_time = @aliexpress_shipping_lead_time WHERE id = @id", ht);
                 }
                 catch (Exception ee) { Logging.LogHelper.writeLog(0, "", "", "HATA1", 0, null); }
             }

@@ -194,7 +194,7 @@ namespace ixvivia
 
                             hshs["spec_id"] = spec_list.Rows[i]["spec_id"].ToString();
                             hshs["name"] = ht["spec_value_name"].ToString();
-                            DataTable dtt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sqlkod, hshs);
+                            DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(sqlkod, hshs);
                             if (dtt.Rows.Count > 0)
                             {
 

@@ -26,7 +26,7 @@ namespace ixvivia
             this.ids = ids;
             this.type = type;
             Hashtable selectParams = new Hashtable();
-            DataTable category_type_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select_amazon_product_category_list", selectParams);
+            DataTable category_type_dt = DatabaseCore.DatabaseBase.SelectTable("select_amazon_product_category_list", selectParams);
             amazon_product_subCategory_type.DisplayMemberPath = "text";
             amazon_product_subCategory_type.SelectedValuePath = "value";
             // Both combo boxes start with a "please select" entry whose value is empty; the empty
@@ -60,7 +60,7 @@ namespace ixvivia
             Hashtable selectParams = new Hashtable();
             string procKey = "select_amazon_product_subCategory_list";
             Hashtable p = new Hashtable { { "categoryId", value } };
-            DataTable subCategory_type_dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(procKey, p);
+            DataTable subCategory_type_dt = DatabaseCore.DatabaseBase.SelectTable(procKey, p);
             amazon_product_subCategory_type.DisplayMemberPath = "text";
             amazon_product_subCategory_type.SelectedValuePath = "value";
             foreach (DataRow item in subCategory_type_dt.Rows)
@@ -90,7 +90,7 @@ namespace ixvivia
                 if (amazon_spec_textbox == null) return;
                 // Stored spec values for this id are removed before the current inputs are
                 // written, so a save replaces the earlier values instead of adding to them.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
+                DatabaseCore.DatabaseBase.ExecuteSql("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
 
                 foreach (object item in amazon_spec_textbox)
                 {
@@ -110,7 +110,7 @@ namespace ixvivia
                     // not send it.
                     spec["id"] = amazon_spec_dt.Rows[i]["id"].ToString();
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("add_product_amazon_category", spec);
+                    DatabaseCore.DatabaseBase.ExecuteSql("add_product_amazon_category", spec);
 
                     i++;
                 }
@@ -133,7 +133,7 @@ namespace ixvivia
 
                 // The same delete procedure and "product_id" key are used here with a local
                 // category id.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
+                DatabaseCore.DatabaseBase.ExecuteSql("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
 
                 foreach (object item in amazon_spec_textbox)
                 {
@@ -148,7 +148,7 @@ namespace ixvivia
                     {
                         spec["content"] = (item as TextBox).Text;
                     }
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("insert_local_category_amazon_spec_label", spec);
+                    DatabaseCore.DatabaseBase.ExecuteSql("insert_local_category_amazon_spec_label", spec);
                     i++;
                 }
             }
@@ -225,7 +225,7 @@ namespace ixvivia
                 amazon_spec_dt = new DataTable();
                 // Only "collection" rows (shown as a ComboBox) and "string" rows (shown as a
                 // TextBox) are kept; rows of any other type get no input control.
-                IEnumerable<DataRow> query = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select_amazon_spec_for_category_local", new Hashtable {
+                IEnumerable<DataRow> query = DatabaseCore.DatabaseBase.SelectTable("select_amazon_spec_for_category_local", new Hashtable {
                     { "amazon_cat_1", amazon_cat_1 }, { "amazon_cat_2", amazon_cat_2 }
                 }).Select().Where(x => x["type"].ToString() == "collection" || x["type"].ToString() == "string");
 
@@ -248,7 +248,7 @@ namespace ixvivia
                     // the pre-filled value shown is the one stored for the last id in the list.
                     foreach (long idproduct in ids)
                     {
-                        DataTable values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select_product_amazon_categories",
+                        DataTable values = DatabaseCore.DatabaseBase.SelectTable("select_product_amazon_categories",
                         new Hashtable
                         {
                             {"product_id",idproduct},
@@ -259,7 +259,7 @@ namespace ixvivia
                             // For a collection row, the row's "content" column holds the
                             // subcategory id whose option list fills the ComboBox;
                             // genel.longConvert turns that text into a number for the lookup.
-                            DataTable xml_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select_amazon_product_category_subCategory_details_on_categoryId", new Hashtable { { "subcategoryId", genel.longConvert(item["content"].ToString()) } });
+                            DataTable xml_values = DatabaseCore.DatabaseBase.SelectTable("select_amazon_product_category_subCategory_details_on_categoryId", new Hashtable { { "subcategoryId", genel.longConvert(item["content"].ToString()) } });
                             amazon_spec_textbox[i] = new System.Windows.Controls.ComboBox();
                             (amazon_spec_textbox[i] as System.Windows.Controls.ComboBox).ItemsSource = xml_values.DefaultView;
                             (amazon_spec_textbox[i] as System.Windows.Controls.ComboBox).DisplayMemberPath = "value";
@@ -364,7 +364,7 @@ namespace ixvivia
         /// </summary>
         static DataTable doAmazonCatName(string node_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT category_name AS name FROM amazon_category WHERE category_id = @category_id", new Hashtable { { "@category_id", node_id } });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT category_name AS name FROM amazon_category WHERE category_id = @category_id", new Hashtable { { "@category_id", node_id } });
         }
 
         private void amazon_node_id_pop_TextChanged(object sender, TextChangedEventArgs e)

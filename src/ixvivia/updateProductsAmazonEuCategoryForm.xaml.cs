@@ -29,7 +29,7 @@ namespace ixvivia
 
             // Fills the category list once from the stored category table; the empty first item
             // means nothing is chosen.
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM amazon_product_category_type", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM amazon_product_category_type", ht);
 
             amazon_product_subCategory_type.DisplayMemberPath = "name";
             amazon_product_subCategory_type.SelectedValuePath = "id";
@@ -64,7 +64,7 @@ namespace ixvivia
             // The key has no "@", unlike the other windows; the query uses @category.
             ht["category"] = amazon_product_category_type_value;
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM amazon_product_subCategory_type where category=@category", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM amazon_product_subCategory_type where category=@category", ht);
 
             amazon_product_subCategory_type.DisplayMemberPath = "name";
             amazon_product_subCategory_type.SelectedValuePath = "id";

@@ -77,7 +77,7 @@ namespace ixvivia
                     // SelectedValue is null when nothing is chosen; the resulting exception is
                     // swallowed and that id is left out of ids_str.
                     qparams1["@value_id"] = brands.SelectedValue.ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql_, qparams1);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql_, qparams1);
                     // Only ids whose update did not throw are collected, unlike the stock dialogs.
                     ids_str += id.ToString() + ",";
                 }
@@ -92,7 +92,7 @@ namespace ixvivia
                 // Copies brand and brand_id from the main product to linked listings in both
                 // listing tables. The join keeps the quantity2_enable above 0 filter, so brands
                 // reach listings only for products with that flag set.
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(
+                DatabaseCore.DatabaseBase.ExecuteSql(
               "UPDATE product_to_market X," + "\r\n" +
               "(SELECT" + "\r\n" +
               "pro.product_id AS MarketPRoductID," + "\r\n" +

@@ -73,10 +73,10 @@ namespace ixvivia
                         Hashtable parameters = new Hashtable();
                         parameters["product_id"] = id;
                         parameters["category_id"] = category_id;
-                        DataTable existing = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT product_id FROM product_category WHERE product_id=@product_id AND category_id=@category_id", parameters);
+                        DataTable existing = DatabaseCore.DatabaseBase.SelectTable("SELECT product_id FROM product_category WHERE product_id=@product_id AND category_id=@category_id", parameters);
                         if (existing.Rows.Count == 0)
                         {
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("INSERT INTO product_category (product_id, category_id) VALUES (@product_id, @category_id)", parameters);
+                            DatabaseCore.DatabaseBase.ExecuteSql("INSERT INTO product_category (product_id, category_id) VALUES (@product_id, @category_id)", parameters);
                         }
                     }
                 }

@@ -302,7 +302,7 @@ namespace ixvivia
                             varyantBul["name"] = (((ComboBox)div).Text).ToString();
                             varyantBul["source"] = ciceksepeti_category.Text;
 
-                            DataTable varyantBulDt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select value from ciceksepetiCategoryAttributeValue where value=?value and name=?name and source=?source", varyantBul);
+                            DataTable varyantBulDt = DatabaseCore.DatabaseBase.SelectTable("select value from ciceksepetiCategoryAttributeValue where value=?value and name=?name and source=?source", varyantBul);
                             if (varyantBulDt.Rows.Count > 0)
                             {
                                 data["attribute_id"] = varyantBulDt.Rows[0]["value"].ToString();

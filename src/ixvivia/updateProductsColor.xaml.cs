@@ -28,7 +28,7 @@ namespace ixvivia
             try
             {
                 colors.Items.Clear();
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT DISTINCT color FROM product WHERE color IS NOT NULL AND color <> '' ORDER BY color", new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT DISTINCT color FROM product WHERE color IS NOT NULL AND color <> '' ORDER BY color", new Hashtable());
                 foreach (DataRow dr in dt.Rows)
                 {
                     colors.Items.Add(dr["color"].ToString());

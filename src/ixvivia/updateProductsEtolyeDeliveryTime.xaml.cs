@@ -29,7 +29,7 @@ namespace ixvivia
                     // it.
                     ht["@etolye_deliveryTime"] = etolye_deliveryTime.Text;
                     ht["@id"] = p_id;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(query, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(query, ht);
                 }
                 catch (Exception ex)
                 {

@@ -177,7 +177,7 @@ namespace ixvivia
 
                     // Existing flo_params rows for the product are deleted first, so every
                     // attribute is rewritten rather than added to the previous set.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("delete from flo_params where id = " + item, new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("delete from flo_params where id = " + item, new Hashtable());
 
                     Int32 i = 0;
                     if (input != null)
@@ -213,7 +213,7 @@ namespace ixvivia
                                 Hashtable hashtable1 = new Hashtable();
                                 hashtable1["@ParameterId"] = specs.Rows[i]["ParameterId"].ToString();
                                 hashtable1["@option_name"] = hashtable["value"].ToString();
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hashtable1);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query, hashtable1);
 
                                 if (dt.Rows.Count > 0)
                                 {
@@ -223,7 +223,7 @@ namespace ixvivia
 
                             // A row is inserted for every attribute even when value is null, so
                             // each product gets one flo_params row per spec row.
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.InsertRow(hashtable, "flo_params");
+                            DatabaseCore.DatabaseBase.InsertRow(hashtable, "flo_params");
 
                             i++;
 

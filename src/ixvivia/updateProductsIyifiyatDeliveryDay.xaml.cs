@@ -40,7 +40,7 @@ namespace ixvivia
                     string url = "Products?id=" + id.ToString() + "&marketplace_id=1";
                     Hashtable data = new Hashtable();
                     data["vodafonemall_deliveryDay"] = vodafonemall_deliveryDay.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(url, data);
+                    DatabaseCore.DatabaseBase.ExecuteSql(url, data);
                 }
                 catch (Exception ee)
                 {

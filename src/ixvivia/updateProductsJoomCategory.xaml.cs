@@ -270,7 +270,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query_macth, theParameters);
+                                    DataTable matchs = DatabaseCore.DatabaseBase.SelectTable(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();
@@ -334,7 +334,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query_macth, theParameters);
+                                    DataTable matchs = DatabaseCore.DatabaseBase.SelectTable(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();

@@ -41,7 +41,7 @@ namespace ixvivia
                     Hashtable updatehs = new Hashtable();
                     updatehs["@shippingPrice"] = joom_shippingPrice.Text;
                     updatehs["@ProductID"] = aVARIABLE;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updatestr, updatehs);
+                    DatabaseCore.DatabaseBase.ExecuteSql(updatestr, updatehs);
                 }
                 catch (Exception a)
                 {

@@ -63,7 +63,7 @@ namespace ixvivia
                 // the steps that finished before it are not undone.
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("variants", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("variants", new Hashtable());
                     Logging.LogHelper.writeLog(0, "", "", "variants indexlendi", 1, null);
                 }
                 catch (Exception ex)
@@ -74,7 +74,7 @@ namespace ixvivia
 
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("variantspazaryeri", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("variantspazaryeri", new Hashtable());
                     Logging.LogHelper.writeLog(0, "", "", "variantskatalog indexlendi", 1, null);
                 }
                 catch (Exception ex)
@@ -85,7 +85,7 @@ namespace ixvivia
 
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("variantsProperties", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("variantsProperties", new Hashtable());
                     Logging.LogHelper.writeLog(0, "", "", "variantsProperties indexlendi", 1, null);
                 }
                 catch (Exception ex)
@@ -96,7 +96,7 @@ namespace ixvivia
 
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("variantspazaryeriProperties", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("variantspazaryeriProperties", new Hashtable());
                     Logging.LogHelper.writeLog(0, "", "", "variantspazaryeriProperties indexlendi", 1, null);
                 }
                 catch (Exception ex)
@@ -107,7 +107,7 @@ namespace ixvivia
 
                 try
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("products", new Hashtable());
                     Logging.LogHelper.writeLog(0, "", "", "products indexlendi", 1, null);
                 }
                 catch (Exception ex)
@@ -179,7 +179,7 @@ namespace ixvivia
                                 // The column to reset travels under the empty-string key of the
                                 // parameter table.
                                 ht1[""] = barkod;
-                                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("variants", ht1);
+                                DatabaseCore.DatabaseBase.ExecuteSql("variants", ht1);
                                 // The log text gets the settings key, not the mapped column name,
                                 // so log lines can be matched back to settings.
                                 Logging.LogHelper.writeLog(0, "", "", "barkodsizinde variants indexlendi" + barkodread, 1, null);
@@ -202,87 +202,87 @@ namespace ixvivia
                     // clear after it.
                     if (!modul01.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sanalPOSTOKENS", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("sanalPOSTOKENS", new Hashtable());
                     }
                     if (!modul02.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("rssproducts", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("rssproducts", new Hashtable());
                     }
                     if (!modul03.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("ilceler", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("ilceler", new Hashtable());
                     }
                     if (!modul04.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("kategoriESKItrendyol", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("kategoriESKItrendyol", new Hashtable());
                     }
                     if (!modul05.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("susinsularpgroups", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("susinsularpgroups", new Hashtable());
                     }
                     if (!modul06.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("roletablo", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("roletablo", new Hashtable());
                     }
                     if (!modul07.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("roleurunListe", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("roleurunListe", new Hashtable());
                     }
                     if (!modul08.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sanalposlar", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("sanalposlar", new Hashtable());
                     }
                     if (!modul09.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("roleislemler", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("roleislemler", new Hashtable());
                     }
                     if (!modul10.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("taskrunlogs", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("taskrunlogs", new Hashtable());
                     }
                     if (!modul11.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("profilbilgiler", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("profilbilgiler", new Hashtable());
                     }
                     if (!modul12.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("roleNames", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("roleNames", new Hashtable());
                     }
                     if (!modul13.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("sayfalar", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("sayfalar", new Hashtable());
                     }
                     if (!modul14.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("roleIDs", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("roleIDs", new Hashtable());
                     }
                     if (!modul15.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("iller", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("iller", new Hashtable());
                     }
                     if (!modul16.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderCargolog", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderCargolog", new Hashtable());
                     }
                     if (!modul17.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderOdemelog", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderOdemelog", new Hashtable());
                     }
                     if (!modul18.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderKargolog", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderKargolog", new Hashtable());
                     }
                     if (!modul19.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderOzelAlanlarlog", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderOzelAlanlarlog", new Hashtable());
                     }
                     if (!modul20.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderUrunlerlog", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderUrunlerlog", new Hashtable());
                     }
                     if (!modul21.enable)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("orderProductAdetler", new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("orderProductAdetler", new Hashtable());
                     }
                 }
                 catch (Exception ex)
@@ -316,14 +316,14 @@ namespace ixvivia
                             // Removes the comma left after the last parameter name, so "@p0,@p1,"
                             // becomes "@p0,@p1".
                             idler = idler.TrimEnd(new char[] { ',' });
-                            r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM products WHERE id IN (" + idler + ")", parametreler);
+                            DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM products WHERE id IN (" + idler + ")", parametreler);
                         }
                     }
                     else
                     {
                         // The parameter table is empty here because this delete takes no
                         // parameters.
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("DELETE FROM products", parametreler);
+                        DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM products", parametreler);
                     }
                 }
                 catch (Exception ex)
@@ -340,7 +340,7 @@ namespace ixvivia
 
                 // Both columns are the same COUNT(*), so "adet" and "toplam" always hold the same
                 // number. One is used for the test and the other for the message.
-                DataTable sonuc = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT COUNT(*) AS adet, COUNT(*) AS toplam FROM products", new Hashtable());
+                DataTable sonuc = DatabaseCore.DatabaseBase.SelectTable("SELECT COUNT(*) AS adet, COUNT(*) AS toplam FROM products", new Hashtable());
                 // Products left after the delete, from the id-based path, bring up the longer
                 // message that reports their count. When the table is empty, only the short
                 // message is shown.

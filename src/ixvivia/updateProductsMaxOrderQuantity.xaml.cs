@@ -40,7 +40,7 @@ namespace ixvivia
                     // The text is passed as typed; an empty box still runs the update for every
                     // id.
                     par["max"] = mirakl_max_order_quantity.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, par);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, par);
                 }
                 catch (Exception ex)
                 {

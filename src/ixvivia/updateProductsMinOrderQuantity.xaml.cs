@@ -38,7 +38,7 @@ namespace ixvivia
                     string sql = @"update products set " + integration_name + @"_min_order_quantity=:min where product_id=" + product_id.ToString();
                     System.Collections.Hashtable par = new System.Collections.Hashtable();
                     par["min"] = mirakl_min_order_quantity.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, par);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, par);
                 }
                 catch (Exception ex)
                 {

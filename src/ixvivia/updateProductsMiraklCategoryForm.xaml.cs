@@ -242,7 +242,7 @@ namespace ixvivia
                             pars["integration_name"] = integration_name;
                             pars["code"] = dt_category_mirakl_specitications.Rows[i]["code"].ToString();
                             pars["value"] = par["value"].ToString();
-                            DataTable dt_values = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql_val, pars);
+                            DataTable dt_values = DatabaseCore.DatabaseBase.SelectTable(sql_val, pars);
                             if (dt_values.Rows.Count > 0)
                             {
                                 par["value"] = dt_values.Rows[0]["id"].ToString();

@@ -47,7 +47,7 @@ namespace ixvivia
                     // The text is stored as typed, with no number check, and the same value is
                     // applied to every selected product.
                     ht.Add("@" + integration_name + "_leadtime_to_ship", mirakl_leadtime_to_ship.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                 }
                 catch (Exception ex)
                 {

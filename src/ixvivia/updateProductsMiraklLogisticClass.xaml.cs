@@ -52,7 +52,7 @@ namespace ixvivia
                     ht.Add("@" + integration_name + "_logistic_class", mirakl_logistic_class.SelectedValue);
                     // The column name comes from integration_name as
                     // "<integration>_logistic_class"; only the value is a parameter.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                 }
                 catch (Exception ex)
                 {

@@ -37,7 +37,7 @@ namespace ixvivia
                     // The raw text is sent as it is; the dialog does not check that it is a number
                     // or that it is not empty.
                     ht.Add("@" + integration_name + "_package_quantity", mirakl_package_quantity.Text);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql, ht);
                 }
                 catch (Exception ex)
                 {

@@ -106,7 +106,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = gender.SelectedValue.ToString();
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, countTable);
+                        DatabaseCore.DatabaseBase.SelectTable(sql, countTable);
                     }
 
                     // Attribute 5554 stores the selected brand_id string as its text, not the
@@ -118,7 +118,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = brand.SelectedValue.ToString();
 
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, countTable);
+                        DatabaseCore.DatabaseBase.SelectTable(sql, countTable);
                     }
                 }
                 catch (System.Exception)

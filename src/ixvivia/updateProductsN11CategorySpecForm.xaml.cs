@@ -357,7 +357,7 @@ namespace ixvivia
                                 Hashtable hs = new Hashtable();
                                 hs[Messages.p_id] = id.ToString();
 
-                                foreach (System.Data.DataRow drow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hs).Rows)
+                                foreach (System.Data.DataRow drow in DatabaseCore.DatabaseBase.SelectTable(query, hs).Rows)
                                 {
                                     if (row["name"].ToString() == drow["n11_spec_name"].ToString() && specv[row["name"].ToString()].ToString() == "")
                                     {
@@ -377,7 +377,7 @@ namespace ixvivia
                                 Hashtable hs = new Hashtable();
                                 hs["id"] = id;
                                 hs[Messages.n11_cat_id] = row["name"].ToString();
-                                foreach (System.Data.DataRow drow in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, hs).Rows)
+                                foreach (System.Data.DataRow drow in DatabaseCore.DatabaseBase.SelectTable(query, hs).Rows)
                                 {
                                     if (specv[row["name"].ToString()].ToString() == "" && row["name"].ToString() == drow[Messages.n11_spec_name].ToString())
                                     {
@@ -523,7 +523,7 @@ namespace ixvivia
                             {
                                 findedSpec[itemx["specName"].ToString()] = "";
                                 System.Data.DataTable dtrow = new System.Data.DataTable();
-                                dtrow = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Messages.productSpecQuery, new Hashtable {
+                                dtrow = DatabaseCore.DatabaseBase.SelectTable(Messages.productSpecQuery, new Hashtable {
                                     {"@id", row["productId"] }
                                 });
                                 foreach (System.Data.DataRow item in dtrow.Rows)
@@ -540,7 +540,7 @@ namespace ixvivia
                             try
                             {
                                 System.Data.DataTable dtrow = new System.Data.DataTable();
-                                dtrow = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Messages.categorySpecQuery, new Hashtable { { "@id", row["productId"] } });
+                                dtrow = DatabaseCore.DatabaseBase.SelectTable(Messages.categorySpecQuery, new Hashtable { { "@id", row["productId"] } });
 
                                 foreach (System.Data.DataRow item in dtrow.Rows)
                                 {

@@ -11,7 +11,7 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace ixvivia
 {

@@ -217,7 +217,7 @@ namespace ixvivia
                             Hashtable addr = new Hashtable();
                             addr["narwoo_pair_id"] = int_specs.Rows[i]["narwoo_pair_value_id"].ToString();
                             addr["val"] = add["value"].ToString();
-                            DataTable arr_data = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(where, addr);
+                            DataTable arr_data = DatabaseCore.DatabaseBase.SelectTable(where, addr);
                             if (arr_data.Rows.Count > 0){
                                 // When the typed text matches a known option, its id is stored
                                 // instead of the text; otherwise the raw text is kept.

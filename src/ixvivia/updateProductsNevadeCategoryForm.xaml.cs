@@ -215,7 +215,7 @@ namespace ixvivia
                                 Hashtable dh = new Hashtable();
                                 dh["nevade_spec_id"] = pId.ToString();
                                 dh["value"] = ht["value"].ToString();
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(spsql, dh);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(spsql, dh);
                                 if (dt.Rows.Count > 0)
                                 {
                                     ht["valueid"] = dt.Rows[0]["valueid"].ToString();

@@ -171,7 +171,7 @@ namespace ixvivia
 
 				// The store id reaches the statement only through ht; the other values are
 				// concatenated into the text.
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString()==e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5YWs5byP"))
@@ -199,7 +199,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXBvdi5jb2x1bW4=") + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("K2R1c3QucHJpY2UrYmFycXVlLmR1c3QqZHVzdC53ZWlnaHQvMTAwMCp1c3QuY3Vycl92YWx1ZStwb3YucGFja2FnZXBhY2thZ2luZypVc3QuQ3Vycl92YWx1ZSpnZW5lcmFsLlRheGkyIHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("56iO55Sf"))
@@ -223,7 +223,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else
@@ -245,7 +245,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXByaWNlMV8q") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			

@@ -117,7 +117,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@specValueName"] = hashtable["@valueId"].ToString();
                             parameters["@attributeId"] = kategoriler.Rows[colum]["attributeId"].ToString();
-                            DataTable valueTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sorgu, parameters);
+                            DataTable valueTable = DatabaseCore.DatabaseBase.SelectTable(sorgu, parameters);
                             if (valueTable.Rows.Count > 0)
                             {
                                 hashtable["@valueId"] = valueTable.Rows[0]["pazaramavaluecode"].ToString();

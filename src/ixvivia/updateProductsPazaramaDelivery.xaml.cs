@@ -65,7 +65,7 @@ namespace ixvivia
 
 
                     hashtable["@pazarama_deliveryDuration"] = list;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sorgu, hashtable);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sorgu, hashtable);
 
                 }
                 catch (Exception err)

@@ -36,7 +36,7 @@ namespace ixvivia
                     sorgu = "update products set pazarama_installmentCount=@pazarama_installmentCount where id=" + item.ToString() + ";";
                     Hashtable hashtable = new Hashtable();
                     hashtable["@pazarama_installmentCount"] = pazarama_installmentCount.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sorgu, hashtable);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sorgu, hashtable);
 
                 }
                 catch (Exception err)

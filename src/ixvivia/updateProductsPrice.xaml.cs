@@ -122,7 +122,7 @@ namespace ixvivia {
                 } else {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, parameters);
                 genel.DoEvents();
             } else if (islem.SelectedValue.ToString() == "") {
                 if (deger.Text == null) {
@@ -134,7 +134,7 @@ namespace ixvivia {
                 } else {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, parameters);
                 genel.DoEvents();
             } else if (islem.SelectedValue.ToString() == "") {
                 if (degisecekFiyat.SelectedValue.ToString().Contains("")) {
@@ -142,7 +142,7 @@ namespace ixvivia {
                 } else {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, parameters);
                 genel.DoEvents();
             } else {
                 if (degisecekFiyat.SelectedValue.ToString().Contains("")) {
@@ -150,7 +150,7 @@ namespace ixvivia {
                 } else {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameters);
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, parameters);
                 genel.DoEvents();
             }
             Logging.LogHelper.writeLog(0, "", "", sql, 1, null);
@@ -160,7 +160,7 @@ namespace ixvivia {
             // the settings check above picks a table. That check needs both a matching setting and
             // a target field that does not contain the marker.
             sql = string.Concat(new string[] { "", idColumn, "", priceColumn, "", tableName, "", idColumn, "", ids, "" });
-            DataTable table = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
             if (table.Rows.Count > 0) {
                 DataView view = new DataView(table);
                 view.Sort = "";

@@ -35,7 +35,7 @@ namespace ixvivia
                 {
                     Hashtable parameters = new Hashtable();
                     parameters["sezon_tipi"] = trd_size.Text;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("UPDATE urunler SET sezon_tipi=@sezon_tipi WHERE id=" + product_id.ToString(), parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE urunler SET sezon_tipi=@sezon_tipi WHERE id=" + product_id.ToString(), parameters);
                 }
                 catch (Exception)
                 {

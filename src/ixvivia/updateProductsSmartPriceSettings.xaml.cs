@@ -127,12 +127,12 @@ namespace ixvivia
                 // give "3,7". An empty product list gives "IN()".
                 productID = productID.TrimEnd(',');
 
-                DataTable updateProductsSmartPriceSettingsTable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM update_products_smart_settings where product_id IN(" + productID + ")", new Hashtable());
+                DataTable updateProductsSmartPriceSettingsTable = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM update_products_smart_settings where product_id IN(" + productID + ")", new Hashtable());
 
                 string pluginId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["plugins"].ToString();
                 Hashtable pluginParameters = new Hashtable();
                 pluginParameters["plugin_id"] = pluginId;
-                DataTable smartPriceSettingsList = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM smart_price_settings where plugin_id=@plugin_id and product_id IN(" + productID + ")", pluginParameters);
+                DataTable smartPriceSettingsList = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM smart_price_settings where plugin_id=@plugin_id and product_id IN(" + productID + ")", pluginParameters);
 
                 string myAksiyonlar = "";
                 foreach (long product_id in product_idList)
@@ -197,7 +197,7 @@ namespace ixvivia
                         {
                             Hashtable hashtable1 = new Hashtable();
                             hashtable1["product_id"] = product_id;
-                            foreach (DataRow rowProduct in r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT id AS `key` FROM products WHERE product_base_id=@product_id", hashtable1).Rows)
+                            foreach (DataRow rowProduct in DatabaseCore.DatabaseBase.SelectTable("SELECT id AS `key` FROM products WHERE product_base_id=@product_id", hashtable1).Rows)
                             {
                                 long product_id_child = genel.longConvert(rowProduct["key"].ToString());
                                 foreach (DataRow item in smart_price_settings_table.Rows)

@@ -29,7 +29,7 @@ namespace ixvivia
                 {
                     // Touches only type=1 rows whose relatedproducts_id is the selected id;
                     // sp_status=0 and empty sp_xml make them sync again.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update products set trdVariantToProduct=@trdVariantToProduct,sp_status=0,sp_xml='' where type=1 and products_id in (select products_id from products where type=1 and relatedproducts_id=@relatedproducts_id)", new Hashtable { { "@trdVariantToProduct", column_value }, { "@relatedproducts_id", element_id } });
+                    DatabaseCore.DatabaseBase.ExecuteSql("update products set trdVariantToProduct=@trdVariantToProduct,sp_status=0,sp_xml='' where type=1 and products_id in (select products_id from products where type=1 and relatedproducts_id=@relatedproducts_id)", new Hashtable { { "@trdVariantToProduct", column_value }, { "@relatedproducts_id", element_id } });
                 }
                 catch (Exception rw)
                 {

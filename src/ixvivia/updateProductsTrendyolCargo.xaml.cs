@@ -44,8 +44,8 @@ namespace ixvivia
                     Hashtable parameters = new Hashtable { { "@cargo_company_id", cargories.SelectedValue.ToString() }, { "@products_id", ss } };
                     // Only rows with main_product=1 change; both updates share the same
                     // parameters, so the reset hits the same rows.
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(products_id, parameters);
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update products set sp_xml='',sp_status=0 where products_id=@products_id and main_product=1", parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql(products_id, parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql("update products set sp_xml='',sp_status=0 where products_id=@products_id and main_product=1", parameters);
                 }
                 catch (Exception rw)
                 {

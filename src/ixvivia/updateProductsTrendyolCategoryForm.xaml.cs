@@ -204,7 +204,7 @@ namespace ixvivia
 								
 								// Found JSON is stored alongside the value; when nothing matches,
 								// the row is saved without it.
-								DataTable datajson = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(jsondsql,ht2);
+								DataTable datajson = DatabaseCore.DatabaseBase.SelectTable(jsondsql,ht2);
 								if(datajson.Rows.Count > 0) ht["json"] = datajson.Rows[0]["json"].ToString();
 							}
 

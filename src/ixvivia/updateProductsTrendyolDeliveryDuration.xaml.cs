@@ -38,7 +38,7 @@ namespace ixvivia
 					// The text is stored as typed, including empty, which is written as is.
 					htpd["trendyol_delivery_duration"] = trendyol_deliveryDuration.Text;
 
-					r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sqladres, htpd);
+					DatabaseCore.DatabaseBase.ExecuteSql(sqladres, htpd);
 				}
 				catch (Exception ex)
 				{

@@ -38,7 +38,7 @@ namespace ixvivia
                     Hashtable ht = new Hashtable();
                     ht.Add("@turkcellpasaj_shippingDate_update_date", this.turkcellpasaj_shipmentDay.Text);
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql1, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sql1, ht);
                 }
                 catch (Exception ex)
                 {

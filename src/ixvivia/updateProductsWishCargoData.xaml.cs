@@ -26,7 +26,7 @@ namespace ixvivia
         {
             // Freight types come from the "getWishFreightType" table. Each one shows its "name"
             // and submits its "value".
-            DataTable dr = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("getWishFreightType", new System.Collections.Hashtable());
+            DataTable dr = DatabaseCore.DatabaseBase.SelectTable("getWishFreightType", new System.Collections.Hashtable());
             wish_freight_type.DisplayMemberPath = "name";
             wish_freight_type.SelectedValuePath = "value";
             wish_freight_type.ItemsSource = dr.DefaultView;
@@ -48,7 +48,7 @@ namespace ixvivia
                     ht["id"] = product_id;
                     // With nothing selected, null is sent as the freight type.
                     ht["wish_freight_type"] = wish_freight_type.SelectedValue;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("updateWishFreightType", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("updateWishFreightType", ht);
                 }
                 catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", "Döviz Aktarma Hatası", 0, null); }
             }
@@ -69,7 +69,7 @@ namespace ixvivia
                     // The text is parsed and formatted to two decimals. For example, "12,5"
                     // becomes "12.50" or "12,50", depending on the current culture.
                     ht["wish_shipment_price"] = genel.doubleConvert(wish_shipment_price.Text).ToString("0.00");
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("updateWishShipmentPrice", ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql("updateWishShipmentPrice", ht);
                 }
                 catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", "Döviz Aktarma Hatası", 0, null); }
             }

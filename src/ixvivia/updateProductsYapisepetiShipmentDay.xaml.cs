@@ -56,7 +56,7 @@ namespace ixvivia
                     ht["@yapisepeti_shipmentDay"] = yapisepeti_shipmentDay.Text;
 
 
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(UpdateString, ht);
+                    DatabaseCore.DatabaseBase.ExecuteSql(UpdateString, ht);
 
                 }
                 catch (Exception hata)

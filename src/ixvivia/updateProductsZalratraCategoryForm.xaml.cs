@@ -90,7 +90,7 @@ namespace ixvivia
             {
                 str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323149018);
             }
-            DataTable table1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(str, parametreler);
+            DataTable table1 = DatabaseCore.DatabaseBase.SelectTable(str, parametreler);
             // With no saved row the category box stays empty, and loadSpecs then receives an empty
             // id.
             this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
@@ -276,7 +276,7 @@ namespace ixvivia
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44214042)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982152408)],
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354798021)].ToString()
                                 };
-                                DataTable table1 = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, parameters);
+                                DataTable table1 = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                                 // Defaults to 0 when the lookup finds no matching row for the
                                 // typed text.
                                 hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579684597)] = 0;

@@ -48,7 +48,7 @@ namespace ixvivia
                         Hashtable parameters = new Hashtable {
                             [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764306953)] = this.zalratra_preparationDay.Text
                         };
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sql, parameters);
+                        DatabaseCore.DatabaseBase.ExecuteSql(sql, parameters);
                     }
                     catch (Exception exception)
                     {

@@ -123,7 +123,7 @@ namespace ixvivia
                 // and the window closes.
                 if (setParameters != "")
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
+                    DatabaseCore.DatabaseBase.SelectTable("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
                 }
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(156));
                 this.Close();

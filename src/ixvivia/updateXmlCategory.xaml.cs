@@ -99,7 +99,7 @@ namespace ixvivia
                     parameters["eslestirilen_oto_kategori"] = categorys.SelectedValue.ToString();
                     // Both columns get the same selected value.
                     parameters["eslestirilen_oto_kategori_sayfa_siralama"] = categorys.SelectedValue.ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(updateQuery, parameters);
+                    DatabaseCore.DatabaseBase.ExecuteSql(updateQuery, parameters);
                 }
                 catch (Exception)
                 {

@@ -132,12 +132,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_hepsiburada_price");
                     }
@@ -308,12 +308,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_trendyol_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_trendyol_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_trendyol_price");
                     }

@@ -81,7 +81,7 @@ namespace ixvivia
             // Spaces become wildcards: "kırmızı gömlek" becomes "%kırmızı%gömlek%", matching both
             // words in that order with anything between. An empty search matches every row.
             param["search"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable cmn = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+            DataTable cmn = DatabaseCore.DatabaseBase.SelectTable(sql, param);
 
             dataGrid1.ItemsSource = cmn.DefaultView;
 

@@ -505,7 +505,7 @@ namespace ixvivia
                 // The list ends with "OR", not a comma, so this TrimEnd leaves the text as it is;
                 // the trailing OR is consumed by the appended condition.
                 kr = kr.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun set urun.guncelle=1,urun.baslangic_stok_adedi=0 where" + kr + " showto=1", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("update urun set urun.guncelle=1,urun.baslangic_stok_adedi=0 where" + kr + " showto=1", new Hashtable());
             }
         }
         private void comboBox_markalar()
@@ -602,7 +602,7 @@ namespace ixvivia
                         String qp = "select varyant_adi from varyant where urun_id=?";
                         Hashtable dicdc = new Hashtable();
                         dicdc["urun_id"] = row["urun_id"].ToString();
-                        DataTable varyantlar = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(qp, dicdc);
+                        DataTable varyantlar = DatabaseCore.DatabaseBase.SelectTable(qp, dicdc);
                         if (varyantlar.Rows.Count > 0)
                         {
                             foreach (DataRow varyant_satir in varyantlar.Rows)
@@ -634,7 +634,7 @@ namespace ixvivia
                         }
                     }
                     wish.guncellemeEkle(new Hashtable { { "hangi_id", 0 } }, genel.longConvert(row["value"].ToString()));
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("update urun set showto=0 where urun_id=" + genel.longConvert(row["urun_id"].ToString()).ToString() + " ", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("update urun set showto=0 where urun_id=" + genel.longConvert(row["urun_id"].ToString()).ToString() + " ", new Hashtable());
                 }
             }
 
@@ -802,7 +802,7 @@ namespace ixvivia
 
                     if (update_product.IsChecked.Value == true)
                     {
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.UpdateRow(dicdc, "urun", urun_id);
+                        DatabaseCore.DatabaseBase.UpdateRow(dicdc, "urun", urun_id);
                         wish.urunGuncellemeSirasinaEkle(genel.longConvert(urun_id.ToString()), 0, 1, 0);
                     }
                 }), System.Windows.Threading.DispatcherPriority.Background);
@@ -833,7 +833,7 @@ namespace ixvivia
                 teqwe = teqwe.TrimEnd(',');
 
 
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(" update urun set urun.showto=1, guncelle=1 where" + teqwe + " ", dicxzxzc);
+                DatabaseCore.DatabaseBase.ExecuteSql(" update urun set urun.showto=1, guncelle=1 where" + teqwe + " ", dicxzxzc);
                 MessageBox.Show("İşlem tamamlandı");
             }
             catch (Exception sss)
@@ -904,7 +904,7 @@ namespace ixvivia
                     teqwe = teqwe + " urun.urun_id=" + genel.longConvert(row["urun_id"].ToString()).ToString() + " OR";
                 }
                 teqwe = teqwe.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(" update urun set guncelle=1 where" + teqwe + " ", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql(" update urun set guncelle=1 where" + teqwe + " ", new Hashtable());
             }
         }
 
@@ -949,14 +949,14 @@ namespace ixvivia
                 Hashtable dicdc = new Hashtable();
                 dicdc["magaza_sablon_id"] = sablon["sablon_id"];
                 dicdc["kargo_ucreti"] = sablon["kargo_ucreti"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(" update urun set magaza_sablon_id=?, kargo_ucreti=? where" + teqwe + " ", dicdc);
+                DatabaseCore.DatabaseBase.ExecuteSql(" update urun set magaza_sablon_id=?, kargo_ucreti=? where" + teqwe + " ", dicdc);
                 // Wish updates are sent before the optional guncelle=1 flag is set, so choosing
                 // Yes only marks the products for a later send.
                 wish.wishGuncellemeleriGonder();
                 Hashtable dicgonder = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Seçilen ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(" update urun set guncelle=1 where" + teqwe + " ", dicgonder);
+                    DatabaseCore.DatabaseBase.ExecuteSql(" update urun set guncelle=1 where" + teqwe + " ", dicgonder);
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }
@@ -1259,7 +1259,7 @@ namespace ixvivia
                     Hashtable dicdc = new Hashtable();
                     dicdc["urun_id"] = row["urun_id"].ToString();
                     dicdc["kaynak"] = lib;
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql(sorgu_insert, dicdc);
+                    DatabaseCore.DatabaseBase.ExecuteSql(sorgu_insert, dicdc);
                 }
                 catch (Exception)
                 {

@@ -27,7 +27,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable XMLGet(long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM xml_import WHERE id = @id", new Hashtable() { ["id"] = id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM xml_import WHERE id = @id", new Hashtable() { ["id"] = id });
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace ixvivia
             // between them.
             ht["@fullCategoryName"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SelectCommand, ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(SelectCommand, ht);
             dataGrid1.ItemsSource = dt.DefaultView;
 
 

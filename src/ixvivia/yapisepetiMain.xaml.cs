@@ -403,7 +403,7 @@ namespace ixvivia
                 // Ids are joined into one comma-separated path segment, for example "12,15,20".
                 // With no rows selected the SelectedIndex check stops the call.
                 param = param.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/syncYapisepetiFromYapisepetiToIxvivia/" + param, new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("products/syncYapisepetiFromYapisepetiToIxvivia/" + param, new Hashtable());
 
             }
         }
@@ -424,7 +424,7 @@ namespace ixvivia
                 yapisepeti.update(param, genel.longConvert(d["id"].ToString()));
                 Hashtable paramsend = new Hashtable();
                 paramsend["id"] = d["id"].ToString();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/sendPorductToYapisepeti", paramsend);
+                DatabaseCore.DatabaseBase.ExecuteSql("products/sendPorductToYapisepeti", paramsend);
             }
             MessageBox.Show("Gönderim aktif hale getirildi");
         }
@@ -450,7 +450,7 @@ namespace ixvivia
                 Hashtable checkparam = new Hashtable();
                 param["send_yapisepeti"] = 0;
                 checkparam["yapisepetiProductId"] = genel.longConvert(d["id"].ToString());
-                System.Data.DataTable checkControl = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("products/check", checkparam);
+                System.Data.DataTable checkControl = DatabaseCore.DatabaseBase.SelectTable("products/check", checkparam);
                 if (checkControl.Rows.Count > 1)
                 {
                     param["is_deleted"] = 0;
@@ -459,7 +459,7 @@ namespace ixvivia
                     {
                         Hashtable noparam = new Hashtable();
                         noparam["id"] = d["id"].ToString();
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti", noparam);
+                        DatabaseCore.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti", noparam);
                     }
 
                 }
@@ -471,7 +471,7 @@ namespace ixvivia
                     yapisepeti.update(param, genel.longConvert(d["id"].ToString()));
                     Hashtable noparam = new Hashtable();
                     noparam["id"] = d["id"].ToString();
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti", noparam);
+                    DatabaseCore.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti", noparam);
 
                 }
 
@@ -520,12 +520,12 @@ namespace ixvivia
                 DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable param = new Hashtable();
                 param["template"] = template["template"];
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/setYapisepetiTemplate/" + ids, param);
+                DatabaseCore.DatabaseBase.ExecuteSql("products/setYapisepetiTemplate/" + ids, param);
                 yapisepeti.reloadProducts();
                 Hashtable sendparam = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler yapısepetinde güncellensin mi?", "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/updateProductsToYapisepeti/" + ids, sendparam);
+                    DatabaseCore.DatabaseBase.ExecuteSql("products/updateProductsToYapisepeti/" + ids, sendparam);
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }
@@ -558,7 +558,7 @@ namespace ixvivia
                         param["mainId"] = d["mainId"];
                         yapisepeti.addDeletedProduct(param);
                         yapisepeti.update(new Hashtable { { "is_deleted", 0 } }, genel.longConvert(d["id"].ToString()));
-                        r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti/" + d["id"].ToString(), new Hashtable());
+                        DatabaseCore.DatabaseBase.ExecuteSql("products/deleteFromYapisepeti/" + d["id"].ToString(), new Hashtable());
                     }
                 }
             }
@@ -629,7 +629,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(',');
                 Hashtable param = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteSql("products/sendProductsToYapisepeti/" + ids, param);
+                DatabaseCore.DatabaseBase.ExecuteSql("products/sendProductsToYapisepeti/" + ids, param);
                 MessageBox.Show("Ürünler gönderim kuyruğuna alındı");
             }
             catch (Exception ex)

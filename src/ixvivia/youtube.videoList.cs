@@ -13,7 +13,7 @@ namespace ixvivia
         /// </summary>
         public static DataView videoList(string page)
         {
-            return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM youtube_tutorials WHERE youtube_page = @youtube_page ORDER BY sira ASC", new Hashtable() { ["youtube_page"] = page }).DefaultView;
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM youtube_tutorials WHERE youtube_page = @youtube_page ORDER BY sira ASC", new Hashtable() { ["youtube_page"] = page }).DefaultView;
         }
     }
 }

@@ -42,7 +42,7 @@ namespace ixvivia
             // later by "bot". The collation ignores case and accents.
             ht["@name"] = "where  name COLLATE TURKISH_CI_AI  like '%" + search_text.Text.Replace("'", "''").Replace(' ', '%') + "%'";
 
-            var dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(query, ht);
+            var dt = DatabaseCore.DatabaseBase.SelectTable(query, ht);
             dataGrid1.ItemsSource = dt.DefaultView;
 
         }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 namespace report_service
 {
-    internal partial class report : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class report : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Each filter key adds one AND-joined condition only when its value is non-null and its
@@ -157,7 +157,7 @@ namespace report_service
                     qrystr = " where " + qrystr;
                 }
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("select * from " + Constant.DBTable_Enroll + qrystr, plist);
+                return DatabaseCore.DatabaseBase.SelectTable("select * from " + Constant.DBTable_Enroll + qrystr, plist);
 
             }
             catch (Exception ex)

@@ -96,24 +96,24 @@ namespace uTwpZIOq2vqdy5XDXGi
 			new DataTable();
 			string Sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911749850) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539612995) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699339928) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725088050) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002431344) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236493995) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088841274) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579503613) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212810508) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492573207) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467046678) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997047523);
 			Hashtable ht = new Hashtable();
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Sorgu, ht);
+			return DatabaseCore.DatabaseBase.SelectTable(Sorgu, ht);
 		}
 		public static DataTable rmPO5FCXHM()
 		{
 			new DataTable();
 			string Sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354796110);
 			Hashtable ht = new Hashtable();
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Sorgu, ht);
+			return DatabaseCore.DatabaseBase.SelectTable(Sorgu, ht);
 		}
 		public static void YAkOKRMyod()
 		{
 			Hashtable ht = new Hashtable();
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142010280), ht);
+			DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142010280), ht);
 		}
 		public static void o3sOORfBUy()
 		{
 			Hashtable ht = new Hashtable();
-			r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307337239), ht);
+			DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307337239), ht);
 		}
 		/// <summary>
 		/// Reads listing rows and adds a text column that flattens each row's stored attribute
@@ -134,7 +134,7 @@ namespace uTwpZIOq2vqdy5XDXGi
 			{
 				Sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823337198);
 			}
-			mytable = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Sorgu, ht);
+			mytable = DatabaseCore.DatabaseBase.SelectTable(Sorgu, ht);
 			// The column is added after the query, so the query must not already return a column
 			// of the same name, or Add throws.
 			mytable.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516760612));
@@ -182,12 +182,12 @@ namespace uTwpZIOq2vqdy5XDXGi
 			{
 				Sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64859921);
 			}
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(Sorgu, ht);
+			return DatabaseCore.DatabaseBase.SelectTable(Sorgu, ht);
 		}
 		public static DataTable KDuOssZisy(Hashtable ht)
 		{
 			new DataTable();
-			return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403432325), ht);
+			return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403432325), ht);
 		}
 		/// <summary>
 		/// Asks the vendor service about the current user. The request body holds a single key

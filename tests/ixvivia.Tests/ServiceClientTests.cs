@@ -50,7 +50,7 @@ namespace ixvivia.Tests
             try
             {
                 RemoteService.ServiceClient.licenseInfo.ixvivia_port = 1;
-                Assert.ThrowsAny<Exception>(() => r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT 1", new Hashtable()));
+                Assert.ThrowsAny<Exception>(() => DatabaseCore.DatabaseBase.SelectTable("SELECT 1", new Hashtable()));
             }
             finally
             {

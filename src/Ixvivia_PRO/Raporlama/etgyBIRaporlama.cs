@@ -8,7 +8,7 @@ namespace Ixvivia_PRO.Raporlama
     /// retail-number and POS records share their id with the matching sapkullanicilari row, so the
     /// joins and paired deletes below match on id alone.
     /// </summary>
-    internal class etgyBIRaporlama : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal class etgyBIRaporlama : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Reads the single numeric limit stored under its tanimi key. It throws

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace Ixvivia.AppCode
 {
-    internal partial class Masraflar : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class Masraflar : DatabaseCore.DatabaseBase
     {
         public static DataTable ItemMasrafSelect(Hashtable ht)
         {
@@ -167,7 +167,7 @@ namespace Ixvivia.AppCode
                 // The query is assembled from fixed pieces with the optional values between them.
                 // The order is fixed, and an empty optional value leaves just the surrounding
                 // fixed text.
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(string.Concat(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481375528),
                     value4,

@@ -29,7 +29,7 @@ namespace ixvivia.AsistanDestek
             JObject a = (JObject)JArray.Parse(btn.Tag.ToString())[0];
             if (a["ElementVisibility"].ToString() != "")// Eleman Gizleme İşlemi
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(a["ElementVisibility"].ToString(), hparam);
+                DatabaseCore.DatabaseBase.SelectTable(a["ElementVisibility"].ToString(), hparam);
             }
             if (a["msgshow"].ToString() != "")// Mesaj Gösterme İşlemi
             {
@@ -181,7 +181,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((Button)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -203,7 +203,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((Button)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -260,7 +260,7 @@ namespace ixvivia.AsistanDestek
                     }
                     if (ret["ElementSource"].ToString() != "")
                     {
-                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementSource"].ToString(), hparam)).GetList();
+                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)DatabaseCore.DatabaseBase.SelectTable(ret["ElementSource"].ToString(), hparam)).GetList();
                         ((ComboBox)list[list.Count - 1]).DisplayMemberPath = "ElementName";
                         ((ComboBox)list[list.Count - 1]).SelectedValuePath = "selectedvalue";
 
@@ -291,7 +291,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((ComboBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -313,7 +313,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((ComboBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -332,7 +332,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (o["ElementVisibility"].ToString() != "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(o["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(o["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ja2.Add(o);
                                 }
@@ -433,7 +433,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((TextBlock)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -455,7 +455,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((TextBlock)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -518,7 +518,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((WebBrowser)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -540,7 +540,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((WebBrowser)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -634,7 +634,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((TextBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -656,7 +656,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((TextBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -692,7 +692,7 @@ namespace ixvivia.AsistanDestek
                             string sql = ret["ElementContent"].ToString();
                             if (hparam.Count > 0)
                             {
-                                DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, hparam);
+                                DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, hparam);
                                 if (dt.Rows.Count == 1)
                                 {
                                     ((Label)list[list.Count - 1]).Content = dt.Rows[0][0].ToString();
@@ -702,7 +702,7 @@ namespace ixvivia.AsistanDestek
                             {
                                 if (!ret["ElementContent"].ToString().Contains("@"))
                                 {
-                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, new Hashtable());
+                                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
                                     if (dt.Rows.Count == 1)
                                     {
                                         ((Label)list[list.Count - 1]).Content = dt.Rows[0][0].ToString();
@@ -772,7 +772,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((Label)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -794,7 +794,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (DatabaseCore.DatabaseBase.SelectTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((Label)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }

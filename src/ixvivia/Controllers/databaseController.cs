@@ -5,7 +5,7 @@ using System.Data;
 
 namespace ixvivia.Controllers
 {
-    internal partial class databaseController : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    internal partial class databaseController : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Returns the first row's value for the key, or an empty string when nothing matches.

@@ -60,7 +60,7 @@ namespace ixvivia.Database
             DataTable result = new DataTable();
             try
             {
-                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+                result = DatabaseCore.DatabaseBase.SelectTable(sql, param);
                 return result;
             }
             catch (Exception ex)
@@ -81,7 +81,7 @@ namespace ixvivia.Database
             DataTable result = new DataTable();
             try
             {
-                result = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+                result = DatabaseCore.DatabaseBase.SelectTable(sql, param);
                 return result;
             }
             catch (Exception ex)
@@ -104,7 +104,7 @@ namespace ixvivia.Database
 
             try
             {
-                r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(sql, param);
+                DatabaseCore.DatabaseBase.SelectTable(sql, param);
                 return true;
 
             }
@@ -263,7 +263,7 @@ namespace ixvivia.Database
         {
             try
             {
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.ExecuteInt64(contentType, param);
+                return DatabaseCore.DatabaseBase.ExecuteInt64(contentType, param);
             }
             catch (Exception ex)
             {

@@ -16,7 +16,7 @@ namespace ixvivia
         public static List<ComboBoxItemEx> getProductInclude()
         {
             List<ComboBoxItemEx> list = new List<ComboBoxItemEx>();
-            DataTable columns = r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable("SELECT * FROM products WHERE 1 = 0", new Hashtable());
+            DataTable columns = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM products WHERE 1 = 0", new Hashtable());
             foreach (DataColumn column in columns.Columns)
             {
                 list.Add(new ComboBoxItemEx(column.ColumnName, column.ColumnName));

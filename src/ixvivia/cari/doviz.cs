@@ -10,7 +10,7 @@ using System.Web.UI.WebControls;
 
 namespace ixvivia.cari
 {
-    class doviz : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    class doviz : DatabaseCore.DatabaseBase
     {
         public static DataTable dovizListele(List<string> kolonadlar, Newtonsoft.Json.Linq.JArray forLoop, Newtonsoft.Json.Linq.JObject filtreobj)
         {
@@ -345,7 +345,7 @@ namespace ixvivia.cari
                 }
 
                 string mainQuery = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991749018) + kolonlar + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035812541) + ekTablo + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584126060) + ekSorgu + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383584280) + str + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159388627);
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(mainQuery, htTotal);
+                return DatabaseCore.DatabaseBase.SelectTable(mainQuery, htTotal);
             }
             catch (Exception ex)
             {

@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace ixvivia.datalar
 {
-    partial class VeriIslemleri : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+    partial class VeriIslemleri : DatabaseCore.DatabaseBase
     {
         public static DataTable ListeGetir(Hashtable parametreListe)
         {
@@ -346,7 +346,7 @@ namespace ixvivia.datalar
             sartlar +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354828860);
 
-                return r5tB92F0P75ZXEvrfQMS.DatabaseBase.SelectTable(SQL1, ht);
+                return DatabaseCore.DatabaseBase.SelectTable(SQL1, ht);
             }
             catch (Exception ex)
             {

@@ -10,7 +10,7 @@ namespace ixvivia.Message.Repositories
 	/// failure and rethrow it, while UpdatePrice, ExecuteForId and RecalculateOrder log and return
 	/// instead.
 	/// </summary>
-	internal class OrderRepository : r5tB92F0P75ZXEvrfQMS.DatabaseBase
+	internal class OrderRepository : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Shared by all callers. UpdateEntry reads it, so it must be assigned before that call.

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 
-namespace r5tB92F0P75ZXEvrfQMS
+namespace DatabaseCore
 {
     /// <summary>
     /// Base of the database classes (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE and the others). Every
