@@ -513,7 +513,7 @@ namespace ixvivia
             {
                 if (product_id == 0) return; // Если это новый товар , пропускем
 
-                if (fqkFXMNE5fs == null) return; // Если нет данных, то пропускаем
+                if (aliexpressRuSpecControls == null) return; // Если нет данных, то пропускаем
 
                 int n = 0;
 
@@ -521,41 +521,41 @@ namespace ixvivia
 
                 // Runs once for this product before the attribute rows are written.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HFv61VMRNa(product_id);
-                foreach (Object item in fqkFXMNE5fs)
+                foreach (Object item in aliexpressRuSpecControls)
                 {
 
                     values["product_id"] = product_id;
-                    // wcKFXLWmYca.Rows[n] describes the control at the same position in
-                    // fqkFXMNE5fs, so both lists must be built in the same order.
-                    values["aliexpressRu_values_atributes_id"] = wcKFXLWmYca.Rows[n]["aliexpressRu_values_atributes_id"].ToString();
-                    values["menu_name"] = wcKFXLWmYca.Rows[n]["menu_name"].ToString();
+                    // aliexpressRuSpecTable.Rows[n] describes the control at the same position in
+                    // aliexpressRuSpecControls, so both lists must be built in the same order.
+                    values["aliexpressRu_values_atributes_id"] = aliexpressRuSpecTable.Rows[n]["aliexpressRu_values_atributes_id"].ToString();
+                    values["menu_name"] = aliexpressRuSpecTable.Rows[n]["menu_name"].ToString();
 
                     // Для списка с комбо боксами
-                    if (wcKFXLWmYca.Rows[n]["type"].ToString() == "combobox")
+                    if (aliexpressRuSpecTable.Rows[n]["type"].ToString() == "combobox")
                     {
                         // The stored value is SelectedValue, not the displayed text.
                         values["aliexpressRu_value"] = (item as System.Windows.Controls.ComboBox).SelectedValue;
                     }
 
                     // Дополнительные списки комбобоксов
-                    if (wcKFXLWmYca.Rows[n]["type"].ToString() == "combobox_data")
+                    if (aliexpressRuSpecTable.Rows[n]["type"].ToString() == "combobox_data")
                     {
                         values["aliexpressRu_value"] = (item as System.Windows.Controls.ComboBox).SelectedValue;
                     }
 
-                    if (wcKFXLWmYca.Rows[n]["type"].ToString() == "checkbox")
+                    if (aliexpressRuSpecTable.Rows[n]["type"].ToString() == "checkbox")
                     {
                         // A nullable bool is stored as the value, taken straight from IsChecked.
                         values["aliexpressRu_value"] = (item as System.Windows.Controls.CheckBox).IsChecked;
                     }
 
-                    if (wcKFXLWmYca.Rows[n]["type"].ToString() == "String")
+                    if (aliexpressRuSpecTable.Rows[n]["type"].ToString() == "String")
                     {
                         values["aliexpressRu_value"] = ((item as System.Windows.Controls.TextBox).Text);
                     }
 
                     // Для остального текст бокса
-                    if (wcKFXLWmYca.Rows[n]["type"].ToString() == "textbox")
+                    if (aliexpressRuSpecTable.Rows[n]["type"].ToString() == "textbox")
                     {
                         values["aliexpressRu_value"] = ((item as System.Windows.Controls.TextBox).Text);
                     }

@@ -40,19 +40,19 @@ namespace ixvivia {
             // SelectionChanged bubbles up from combo boxes and lists inside the tab. The Source
             // check makes only a real tab switch load anything. The null check limits loading to
             // the first visit, and the empty-table check skips new products that have no row yet.
-            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && J7NFXq9qkWM == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && ciceksepetiSpecTable == null) {
                 ShowProps_ciceksepeti(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
             }
         }
 
         private void AliniyorTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && EikFX8t95Xd == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && aliniyorSpecTable == null) {
                 ShowProps_aliniyor(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
             }
         }
 
         private void AttributeTab3_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && Ov6FXag35Wq == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productRecord != null && productRecord.Rows.Count > 0 && narwooSpecTable == null) {
                 ShowProps_narwoo(genel.longConvert(productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
             }
         }

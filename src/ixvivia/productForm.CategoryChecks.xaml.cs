@@ -408,7 +408,7 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in LJhF3QqrMMI.Rows)
+                foreach (DataRow row in beymenSpecTable.Rows)
                 {
                     if (row["cat_specs_Mandatory"].ToString() == "1")
                     {
@@ -416,12 +416,12 @@ namespace ixvivia
                         // a ComboBox.
                         if (row["cat_specs_CustomValueType"].ToString() == "1")
                         {
-                            if ((rBaFXb3Hck1[sira] as TextBox).Text == "")
+                            if ((beymenSpecControls[sira] as TextBox).Text == "")
                             {
                                 durum = false;
                             }
                         }
-                        else if ((rBaFXb3Hck1[sira] as ComboBox).Text == "")
+                        else if ((beymenSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
@@ -449,19 +449,19 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in r1MF3JBTnGY.Rows)
+                foreach (DataRow row in idefixSpecTable.Rows)
                 {
                     if (row["cat_specs_mandatory"].ToString() == "1")
                     {
                         // Type "1" means a TextBox. Every other type is read as a ComboBox.
                         if (row["cat_specs_type"].ToString() == "1")
                         {
-                            if ((onWFXpHpS65[sira] as TextBox).Text == "")
+                            if ((idefixSpecControls[sira] as TextBox).Text == "")
                             {
                                 durum = false;
                             }
                         }
-                        else if ((onWFXpHpS65[sira] as ComboBox).Text == "")
+                        else if ((idefixSpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
@@ -491,11 +491,11 @@ namespace ixvivia
                 int sira = 0;
 
                 // With no spec table loaded there is nothing mandatory, and durum stays true.
-                if (jrkF3zRocqx != null)
+                if (op1001SpecTable != null)
                 {
-                    foreach (DataRow row in jrkF3zRocqx.Rows)
+                    foreach (DataRow row in op1001SpecTable.Rows)
                     {
-                        if (row["cat_specs_mandatory"].ToString() == "1" && (FFZFXCCfpX0[sira] as ComboBox).Text == "")
+                        if (row["cat_specs_mandatory"].ToString() == "1" && (op1001SpecControls[sira] as ComboBox).Text == "")
                         {
                             durum = false;
                         }
@@ -524,9 +524,9 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in EikFX8t95Xd.Rows)
+                foreach (DataRow row in aliniyorSpecTable.Rows)
                 {
-                    if (row["cat_specs_mandatory"].ToString() == "1" && nXyFX5hqBy9[sira].Text == "")
+                    if (row["cat_specs_mandatory"].ToString() == "1" && aliniyorSpecControls[sira].Text == "")
                     {
                         durum = false;
                     }
@@ -553,11 +553,11 @@ namespace ixvivia
                 }
 
                 int sira = 0;
-                foreach (DataRow row in Ov6FXag35Wq.Rows)
+                foreach (DataRow row in narwooSpecTable.Rows)
                 {
                     // Every row is checked here, mandatory or not. The check reads ToString() of
                     // the stored element itself, not a control's Text.
-                    if (Nm8FX7gLNAs[sira].ToString() == "")
+                    if (narwooSpecControls[sira].ToString() == "")
                     {
                         durum = false;
                     }
@@ -586,17 +586,17 @@ namespace ixvivia
                 int sira = 0;
 
                 // No spec table means no mandatory attributes to enforce.
-                if (YxAFXXnpw8K == null)
+                if (trendyolSpecTable == null)
                 {
                     return true;
                 }
 
-                foreach (DataRow row in YxAFXXnpw8K.Rows)
+                foreach (DataRow row in trendyolSpecTable.Rows)
                 {
                     // Only attributes that are mandatory and do not allow custom values are
                     // checked. The flag is compared with the string "False", which is how a .NET
                     // boolean prints. Rows where custom values are allowed pass even when empty.
-                    if (row["cat_specs_mandatory"].ToString() == "1" && row["cat_specs_allowCustom"].ToString() == "False" && (Q9VFX64Ki1S[sira] as ComboBox).Text == "")
+                    if (row["cat_specs_mandatory"].ToString() == "1" && row["cat_specs_allowCustom"].ToString() == "False" && (trendyolSpecControls[sira] as ComboBox).Text == "")
                     {
                         durum = false;
                     }
@@ -625,17 +625,17 @@ namespace ixvivia
                 // Specs are loaded on demand when the category table has rows but the spec table
                 // was never built. If the spec table is still null after this, the loop throws and
                 // the method returns true.
-                if (productRecord != null && productRecord.Rows.Count > 0 && BndFXZpi1UF == null)
+                if (productRecord != null && productRecord.Rows.Count > 0 && floSpecTable == null)
                 {
                     load_category_ion(genel.longConvert(flo_category.Text));
                 }
 
                 int sira = 0;
-                foreach (DataRow row in BndFXZpi1UF.Rows)
+                foreach (DataRow row in floSpecTable.Rows)
                 {
                     // This checks SelectedValue rather than Text. Text typed into the editable box
                     // that matches no list entry counts as empty.
-                    if (row["cat_specs_mandatory"].ToString() == "1" && (aktFXiluvoh[sira] as ComboBox).SelectedValue == null)
+                    if (row["cat_specs_mandatory"].ToString() == "1" && (floSpecControls[sira] as ComboBox).SelectedValue == null)
                     {
                         durum = false;
                     }

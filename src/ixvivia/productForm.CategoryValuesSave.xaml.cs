@@ -97,20 +97,20 @@ namespace ixvivia
                     return;
                 }
 
-                if (this.rBaFXb3Hck1 == null)
+                if (this.beymenSpecControls == null)
                 {
                     return;
                 }
                 int num = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteBeymenCategoryValues(id.ToString());
                 // Controls and rows are paired by position through num, as in SaveCategoryValues.
-                foreach (object obj2 in this.rBaFXb3Hck1)
+                foreach (object obj2 in this.beymenSpecControls)
                 {
                     Hashtable hashtable3 = new Hashtable();
                     hashtable3["StockID"] = id.ToString();
-                    hashtable3["ShopID"] = this.LJhF3QqrMMI.Rows[num]["ShopID"].ToString();
-                    hashtable3["MpID"] = this.LJhF3QqrMMI.Rows[num]["MarketPlaceID"].ToString();
-                    if (this.LJhF3QqrMMI.Rows[num]["Type"].ToString() == "0")
+                    hashtable3["ShopID"] = this.beymenSpecTable.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.beymenSpecTable.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.beymenSpecTable.Rows[num]["Type"].ToString() == "0")
                     {
                         hashtable3["Value"] = ((System.Windows.Controls.TextBox)obj2).Text;
                     }
@@ -123,7 +123,7 @@ namespace ixvivia
                     {
                         string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
-                        hashtable4["PlatformCategoryID"] = this.LJhF3QqrMMI.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryID"] = this.beymenSpecTable.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         // The currently shown Beymen category text is added to the parameters
                         // alongside the platform category values.
@@ -135,7 +135,7 @@ namespace ixvivia
                         }
                     }
 
-                    hashtable3["Type"] = this.LJhF3QqrMMI.Rows[num]["Type"].ToString();
+                    hashtable3["Type"] = this.beymenSpecTable.Rows[num]["Type"].ToString();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveBeymenCategoryValue(hashtable3);
                     num++;
                 }
@@ -160,19 +160,19 @@ namespace ixvivia
                     return;
                 }
 
-                if (this.onWFXpHpS65 == null)
+                if (this.idefixSpecControls == null)
                 {
                     return;
                 }
                 int num = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteIdefixCategoryValues(id.ToString());
-                foreach (object obj2 in this.onWFXpHpS65)
+                foreach (object obj2 in this.idefixSpecControls)
                 {
                     Hashtable hashtable3 = new Hashtable();
                     hashtable3["StockID"] = id.ToString();
-                    hashtable3["ShopID"] = this.r1MF3JBTnGY.Rows[num]["ShopID"].ToString();
-                    hashtable3["MpID"] = this.r1MF3JBTnGY.Rows[num]["MarketPlaceID"].ToString();
-                    if (this.r1MF3JBTnGY.Rows[num]["Type"].ToString() == "0")
+                    hashtable3["ShopID"] = this.idefixSpecTable.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.idefixSpecTable.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.idefixSpecTable.Rows[num]["Type"].ToString() == "0")
                     {
                         hashtable3["Value"] = ((TextBox)obj2).Text;
                     }
@@ -185,7 +185,7 @@ namespace ixvivia
                     {
                         string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
-                        hashtable4["PlatformCategoryID"] = this.r1MF3JBTnGY.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryID"] = this.idefixSpecTable.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         // The currently shown Idefix category text is added to the parameters.
                         hashtable4["MarketPlaceCategoryName"] = this.idefix_category.Text;
@@ -196,7 +196,7 @@ namespace ixvivia
                         }
                     }
 
-                    hashtable3["Type"] = this.r1MF3JBTnGY.Rows[num]["Type"].ToString();
+                    hashtable3["Type"] = this.idefixSpecTable.Rows[num]["Type"].ToString();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveIdefixCategoryValue(hashtable3);
                     num++;
                 }
@@ -351,7 +351,7 @@ namespace ixvivia
                     return;
                 }
 
-                if (this.FFZFXCCfpX0 == null)
+                if (this.op1001SpecControls == null)
                 {
                     return;
                 }
@@ -359,19 +359,19 @@ namespace ixvivia
                 // The delete runs before the loop, so a failure inside the loop leaves only part
                 // of the values saved.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteComboCategoryValues(id.ToString());
-                foreach (object obj2 in this.FFZFXCCfpX0)
+                foreach (object obj2 in this.op1001SpecControls)
                 {
                     Hashtable hashtable3 = new Hashtable();
                     hashtable3["StockID"] = id.ToString();
-                    hashtable3["ShopID"] = this.jrkF3zRocqx.Rows[num]["ShopID"].ToString();
-                    hashtable3["MpID"] = this.jrkF3zRocqx.Rows[num]["MarketPlaceID"].ToString();
+                    hashtable3["ShopID"] = this.op1001SpecTable.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.op1001SpecTable.Rows[num]["MarketPlaceID"].ToString();
                     hashtable3["Value"] = ((ComboBox)obj2).Text;
 
                     if (hashtable3["Value"] != null)
                     {
                         string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
-                        hashtable4["PlatformCategoryID"] = this.jrkF3zRocqx.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryID"] = this.op1001SpecTable.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
                         DataTable dataTable2 = DatabaseCore.DatabaseBase.SelectTable(query, hashtable4);
                         if (dataTable2.Rows.Count > 0)
@@ -382,7 +382,7 @@ namespace ixvivia
 
                     // Type is still copied from the row even though the control is always read as
                     // a combo.
-                    hashtable3["Type"] = this.jrkF3zRocqx.Rows[num]["Type"].ToString();
+                    hashtable3["Type"] = this.op1001SpecTable.Rows[num]["Type"].ToString();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveComboCategoryValue(hashtable3);
                     num++;
                 }

@@ -36,7 +36,7 @@ namespace ixvivia
 
                 // The attribute table is kept in a field, so it outlives this call alongside the
                 // control arrays built from it.
-                this.J7NFXq9qkWM = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eXGgzP6vqM(categoryId);
+                this.ciceksepetiSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eXGgzP6vqM(categoryId);
                 DataTable personalOptions = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mN2SqHt9oL(categoryId);
                 // The option table is bound through its DefaultView, so the drop-down shows the
                 // table's rows in view order.
@@ -45,17 +45,17 @@ namespace ixvivia
                 // Both arrays are sized to the attribute row count, and the same index fills each
                 // one. Labels are created for every row, but controls only for rows that pass line
                 // 42.
-                this.g7SFXc3HrFj = new object[this.J7NFXq9qkWM.Rows.Count];
-                this.bT4FXSKLoIp = new System.Windows.Controls.Label[this.J7NFXq9qkWM.Rows.Count];
+                this.ciceksepetiSpecControls = new object[this.ciceksepetiSpecTable.Rows.Count];
+                this.ciceksepetiSpecLabels = new System.Windows.Controls.Label[this.ciceksepetiSpecTable.Rows.Count];
                 int index = 0;
-                foreach (System.Data.DataRow attributeRow in this.J7NFXq9qkWM.Rows)
+                foreach (System.Data.DataRow attributeRow in this.ciceksepetiSpecTable.Rows)
                 {
                     DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPriceListById(this.id, attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230486920)].ToString(), genel.longConvert(attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116274169)].ToString()));
                     // Only rows that pass this check get a ComboBox. For the others the slot in
-                    // g7SFXc3HrFj stays null and the layout loop at line 80 skips it.
+                    // ciceksepetiSpecControls stays null and the layout loop at line 80 skips it.
                     if (attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579704987)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289889386))
                     {
-                        this.g7SFXc3HrFj[index] = new System.Windows.Controls.ComboBox();
+                        this.ciceksepetiSpecControls[index] = new System.Windows.Controls.ComboBox();
                         string savedValue = "";
                         // With no saved row the saved value stays empty. It is still passed to the
                         // option query along with the 1000 limit.
@@ -64,37 +64,37 @@ namespace ixvivia
                             savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764894613)].ToString();
                         }
 
-                        ((ComboBox)this.g7SFXc3HrFj[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953500096)].ToString(), savedValue, 1000).DefaultView;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).IsTextSearchEnabled = false;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583954610)].ToString();
-                        ((ComboBox)this.g7SFXc3HrFj[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.peKFlr1C7OX));
-                        ((ComboBox)this.g7SFXc3HrFj[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589543387);
-                        ((ComboBox)this.g7SFXc3HrFj[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388280695);
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953500096)].ToString(), savedValue, 1000).DefaultView;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).IsTextSearchEnabled = false;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583954610)].ToString();
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.ciceksepeti_comboBox_TextChanged));
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589543387);
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388280695);
                         // SelectedValuePath is set just above, so the saved value is matched
                         // against the right column. Setting SelectedValue before the path exists
                         // would select nothing. The check only runs when a saved row exists, so an
                         // unsaved attribute opens with no selection.
                         if (savedValues.Rows.Count > 0 && savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25751897)] != (object)"")
                         {
-                            ((ComboBox)this.g7SFXc3HrFj[index]).SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458755711)];
+                            ((ComboBox)this.ciceksepetiSpecControls[index]).SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458755711)];
                         }
 
-                        ((ComboBox)this.g7SFXc3HrFj[index]).IsEditable = true;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).Width = 200.0;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).Height = 23.0;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)this.g7SFXc3HrFj[index]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).IsEditable = true;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).Width = 200.0;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).Height = 23.0;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
-                    this.bT4FXSKLoIp[index] = new System.Windows.Controls.Label();
+                    this.ciceksepetiSpecLabels[index] = new System.Windows.Controls.Label();
                     // The label text is the attribute text plus up to three suffixes, each added
                     // only when its row field equals the compared string, otherwise an empty
                     // string. When no condition holds, the label is just the attribute text.
-                    this.bT4FXSKLoIp[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString() + (attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850490377)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789607189) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155464774) : "") + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818871321)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764548309) && attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742610859)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356200581)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378842966) : "") + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796491717)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38093418)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161504967) : "");
-                    this.bT4FXSKLoIp[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    this.bT4FXSKLoIp[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    this.bT4FXSKLoIp[index].Width = 350.0;
-                    this.bT4FXSKLoIp[index].Height = 27.0;
+                    this.ciceksepetiSpecLabels[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString() + (attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850490377)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789607189) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155464774) : "") + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818871321)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764548309) && attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742610859)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356200581)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378842966) : "") + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796491717)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38093418)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161504967) : "");
+                    this.ciceksepetiSpecLabels[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    this.ciceksepetiSpecLabels[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    this.ciceksepetiSpecLabels[index].Width = 350.0;
+                    this.ciceksepetiSpecLabels[index].Height = 27.0;
                     index++;
                 }
 
@@ -105,11 +105,11 @@ namespace ixvivia
                 // The panel is cleared before being refilled, so a second load for another
                 // category replaces the old controls instead of appending to them.
                 this.stac_ciceksepeti_spec.Children.Clear();
-                foreach (object control in this.g7SFXc3HrFj)
+                foreach (object control in this.ciceksepetiSpecControls)
                 {
                     if (control != null)
                     {
-                        this.stac_ciceksepeti_spec.Children.Add(this.bT4FXSKLoIp[labelIndex]);
+                        this.stac_ciceksepeti_spec.Children.Add(this.ciceksepetiSpecLabels[labelIndex]);
                         // The control is matched by its runtime type name, so a subclass of
                         // ComboBox would not match and would not be added.
                         if (control.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25643692))
@@ -149,58 +149,58 @@ namespace ixvivia
         {
             try
             {
-                this.EikFX8t95Xd = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
+                this.aliniyorSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
                 // This array is typed as ComboBox, unlike the object arrays in the other two
                 // builders.
-                this.nXyFX5hqBy9 = new System.Windows.Controls.ComboBox[this.EikFX8t95Xd.Rows.Count];
-                this.UylFXPr09oF = new System.Windows.Controls.Label[this.EikFX8t95Xd.Rows.Count];
+                this.aliniyorSpecControls = new System.Windows.Controls.ComboBox[this.aliniyorSpecTable.Rows.Count];
+                this.aliniyorSpecLabels = new System.Windows.Controls.Label[this.aliniyorSpecTable.Rows.Count];
                 int index = 0;
-                foreach (System.Data.DataRow attributeRow in this.EikFX8t95Xd.Rows)
+                foreach (System.Data.DataRow attributeRow in this.aliniyorSpecTable.Rows)
                 {
                     DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vnmipNVvoI(this.id, attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934978067)].ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142199298)].ToString());
-                    this.nXyFX5hqBy9[index] = new System.Windows.Controls.ComboBox();
+                    this.aliniyorSpecControls[index] = new System.Windows.Controls.ComboBox();
                     string savedValue = "";
                     if (savedValues.Rows.Count != 0)
                     {
                         savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26976956)].ToString();
                     }
 
-                    this.nXyFX5hqBy9[index].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString(), savedValue, 1000).DefaultView;
-                    this.nXyFX5hqBy9[index].IsTextSearchEnabled = false;
-                    this.nXyFX5hqBy9[index].DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString();
-                    this.nXyFX5hqBy9[index].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.aliniyor_comboBox_TextChanged));
-                    this.nXyFX5hqBy9[index].DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194247213);
-                    this.nXyFX5hqBy9[index].SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033);
+                    this.aliniyorSpecControls[index].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString(), savedValue, 1000).DefaultView;
+                    this.aliniyorSpecControls[index].IsTextSearchEnabled = false;
+                    this.aliniyorSpecControls[index].DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString();
+                    this.aliniyorSpecControls[index].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.aliniyor_comboBox_TextChanged));
+                    this.aliniyorSpecControls[index].DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194247213);
+                    this.aliniyorSpecControls[index].SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033);
                     // Same order as in the first builder: the value path comes first, then the
                     // saved value is pushed in as SelectedValue.
                     if (savedValues.Rows.Count > 0 && savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144869986)] != (object)"")
                     {
-                        this.nXyFX5hqBy9[index].SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307656161)];
+                        this.aliniyorSpecControls[index].SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307656161)];
                     }
 
-                    this.nXyFX5hqBy9[index].IsEditable = true;
-                    this.nXyFX5hqBy9[index].Width = 200.0;
-                    this.nXyFX5hqBy9[index].Height = 23.0;
-                    this.nXyFX5hqBy9[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    this.nXyFX5hqBy9[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    this.UylFXPr09oF[index] = new System.Windows.Controls.Label();
+                    this.aliniyorSpecControls[index].IsEditable = true;
+                    this.aliniyorSpecControls[index].Width = 200.0;
+                    this.aliniyorSpecControls[index].Height = 23.0;
+                    this.aliniyorSpecControls[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    this.aliniyorSpecControls[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    this.aliniyorSpecLabels[index] = new System.Windows.Controls.Label();
                     // The label is the display field plus one optional suffix, added only when the
                     // compared field matches.
-                    this.UylFXPr09oF[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589543387)].ToString() + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013566703)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536602216)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864201634) : "");
-                    this.UylFXPr09oF[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    this.UylFXPr09oF[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    this.UylFXPr09oF[index].Width = 350.0;
-                    this.UylFXPr09oF[index].Height = 27.0;
+                    this.aliniyorSpecLabels[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589543387)].ToString() + ((attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013566703)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536602216)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864201634) : "");
+                    this.aliniyorSpecLabels[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    this.aliniyorSpecLabels[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    this.aliniyorSpecLabels[index].Width = 350.0;
+                    this.aliniyorSpecLabels[index].Height = 27.0;
                     index++;
                 }
 
                 int labelIndex = 0;
                 this.stac_aliniyor_spec.Children.Clear();
-                foreach (object control in this.nXyFX5hqBy9)
+                foreach (object control in this.aliniyorSpecControls)
                 {
                     if (control != null)
                     {
-                        this.stac_aliniyor_spec.Children.Add(this.UylFXPr09oF[labelIndex]);
+                        this.stac_aliniyor_spec.Children.Add(this.aliniyorSpecLabels[labelIndex]);
                         // Every slot holds a ComboBox, so the TextBox branch below never matches
                         // for controls built in this method.
                         if (control.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983709488))
@@ -234,47 +234,47 @@ namespace ixvivia
         {
             try
             {
-                this.Ov6FXag35Wq = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
+                this.narwooSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
                 // This is an object array, but every slot gets a ComboBox in the loop below.
-                this.Nm8FX7gLNAs = new object[this.Ov6FXag35Wq.Rows.Count];
-                this.NCSFXfwXxPa = new System.Windows.Controls.Label[this.Ov6FXag35Wq.Rows.Count];
+                this.narwooSpecControls = new object[this.narwooSpecTable.Rows.Count];
+                this.narwooSpecLabels = new System.Windows.Controls.Label[this.narwooSpecTable.Rows.Count];
                 int index = 0;
-                foreach (System.Data.DataRow attributeRow in this.Ov6FXag35Wq.Rows)
+                foreach (System.Data.DataRow attributeRow in this.narwooSpecTable.Rows)
                 {
                     DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GW3icSkgqo(this.id, attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625573682)].ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665811104)].ToString());
-                    this.Nm8FX7gLNAs[index] = new System.Windows.Controls.ComboBox();
+                    this.narwooSpecControls[index] = new System.Windows.Controls.ComboBox();
                     string savedValue = "";
                     if (savedValues.Rows.Count != 0)
                     {
                         savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302280055)].ToString();
                     }
 
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)].ToString(), savedValue, 1000).DefaultView;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).IsTextSearchEnabled = false;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590483)].ToString();
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.narwoo_comboBox_TextChanged));
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926138431);
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981933888);
+                    ((ComboBox)this.narwooSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)].ToString(), savedValue, 1000).DefaultView;
+                    ((ComboBox)this.narwooSpecControls[index]).IsTextSearchEnabled = false;
+                    ((ComboBox)this.narwooSpecControls[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590483)].ToString();
+                    ((ComboBox)this.narwooSpecControls[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.narwoo_comboBox_TextChanged));
+                    ((ComboBox)this.narwooSpecControls[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926138431);
+                    ((ComboBox)this.narwooSpecControls[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981933888);
                     // Same order again: the path is set first, and the selection is applied only
                     // when a saved row came back.
                     if (savedValues.Rows.Count > 0 && savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600566858)] != (object)"")
                     {
-                        ((ComboBox)this.Nm8FX7gLNAs[index]).SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080488979)];
+                        ((ComboBox)this.narwooSpecControls[index]).SelectedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080488979)];
                     }
 
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).IsEditable = true;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).Width = 200.0;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).Height = 23.0;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    this.NCSFXfwXxPa[index] = new System.Windows.Controls.Label();
+                    ((ComboBox)this.narwooSpecControls[index]).IsEditable = true;
+                    ((ComboBox)this.narwooSpecControls[index]).Width = 200.0;
+                    ((ComboBox)this.narwooSpecControls[index]).Height = 23.0;
+                    ((ComboBox)this.narwooSpecControls[index]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)this.narwooSpecControls[index]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    this.narwooSpecLabels[index] = new System.Windows.Controls.Label();
                     // The raw cell object is assigned here without ToString, so WPF renders
                     // whatever the cell holds, including DBNull.
-                    this.NCSFXfwXxPa[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)];
-                    this.NCSFXfwXxPa[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    this.NCSFXfwXxPa[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    this.NCSFXfwXxPa[index].Width = 350.0;
-                    this.NCSFXfwXxPa[index].Height = 27.0;
+                    this.narwooSpecLabels[index].Content = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)];
+                    this.narwooSpecLabels[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    this.narwooSpecLabels[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    this.narwooSpecLabels[index].Width = 350.0;
+                    this.narwooSpecLabels[index].Height = 27.0;
                     index++;
                 }
 
@@ -282,11 +282,11 @@ namespace ixvivia
                 // This panel is cleared before refilling, so repeated loads do not duplicate
                 // entries.
                 this.stac_narwoo_spec.Children.Clear();
-                foreach (object control in this.Nm8FX7gLNAs)
+                foreach (object control in this.narwooSpecControls)
                 {
                     if (control != null)
                     {
-                        this.stac_narwoo_spec.Children.Add(this.NCSFXfwXxPa[labelIndex]);
+                        this.stac_narwoo_spec.Children.Add(this.narwooSpecLabels[labelIndex]);
                         if (control.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235118707))
                         {
                             this.stac_narwoo_spec.Children.Add((ComboBox)control);

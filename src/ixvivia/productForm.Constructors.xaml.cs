@@ -67,7 +67,7 @@ namespace ixvivia
             bImagesEmpty = true;
             helperDefinesDT = new DataTable();
             kervanCookies = new List<string>();
-            VfOF1QX2Cma = new List<MiraklProductForm>();
+            miraklProductForms = new List<MiraklProductForm>();
             bAmazonTrConfirmFromCategory = true;
             // These three assignments override the true defaults set just above with the caller's
             // choice.
@@ -158,7 +158,7 @@ namespace ixvivia
             bImagesEmpty = true;
             helperDefinesDT = new DataTable();
             kervanCookies = new List<string>();
-            VfOF1QX2Cma = new List<MiraklProductForm>();
+            miraklProductForms = new List<MiraklProductForm>();
             bAmazonTrConfirmFromCategory = true;
             Hashtable ht = new Hashtable();
             ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413812), id);

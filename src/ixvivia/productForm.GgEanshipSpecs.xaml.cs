@@ -28,15 +28,15 @@ namespace ixvivia
                  // later layout loop relies on that pairing.
                  ggSpecControls = new object[category.Count];
                 ggSpecLabels = new Label[category.Count];
-                ssOFXubbOoZ = new int[category.Count];
-                 pfoFXVjGRJV= new int[category.Count];
+                ggSpecDisplayable = new int[category.Count];
+                 ggSpecSelectable= new int[category.Count];
                 int i = 0;
                 foreach (JToken property in category)
                 {
                     // Per-attribute flags are stored at the same index as the control. The combo
                     // box's Tag carries that index, so handlers can find them.
-                    ssOFXubbOoZ[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["displayable"].ToString());
-                    pfoFXVjGRJV[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["selectable"].ToString());
+                    ggSpecDisplayable[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["displayable"].ToString());
+                    ggSpecSelectable[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["selectable"].ToString());
                     // Saved values for this product and attribute. An empty table leaves each
                     // control unfilled rather than failing.
                     DataTable dt_filter = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DtProductsValuesUrunId(id, ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString());

@@ -104,7 +104,7 @@ namespace ixvivia
         /// Ciceksepeti attribute combo (built by ShowProps_ciceksepeti): searches the attribute's values for the typed
         /// text, in the style of the other marketplaces' spec combos.
         /// </summary>
-        private void peKFlr1C7OX(object a, TextChangedEventArgs c)
+        private void ciceksepeti_comboBox_TextChanged(object a, TextChangedEventArgs c)
         {
             ComboBox comboBox = (ComboBox)a;
             object dataContext = comboBox.DataContext;
@@ -121,7 +121,7 @@ namespace ixvivia
         /// N11 attribute combo (LoadN11Specs, createN11Specs): searches the attribute's values for the typed
         /// text with the reader the loader fills it from.
         /// </summary>
-        private void fE8Fl4ca77M(object a, TextChangedEventArgs c)
+        private void n11_comboBox_TextChanged(object a, TextChangedEventArgs c)
         {
             ComboBox comboBox = (ComboBox)a;
             object dataContext = comboBox.DataContext;

@@ -12,7 +12,7 @@ namespace ixvivia {
         /// </summary>
         private void saveMirakl(long product_id) {
 
-            foreach (MiraklProductForm mirack in VfOF1QX2Cma) {
+            foreach (MiraklProductForm mirack in miraklProductForms) {
                 mirack.Save(id);
                 mirack.saveMiraklSpec(id);
             }

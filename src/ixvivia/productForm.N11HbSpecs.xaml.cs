@@ -54,7 +54,7 @@ namespace ixvivia
 
                         (n11CategorySpecControls[d] as ComboBox).IsTextSearchEnabled = false;
                         (n11CategorySpecControls[d] as ComboBox).DataContext = c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226786)].ToString();
-                        (n11CategorySpecControls[d] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
+                        (n11CategorySpecControls[d] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(n11_comboBox_TextChanged));
                         (n11CategorySpecControls[d] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742315579);
                         (n11CategorySpecControls[d] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796850597);
 

@@ -427,7 +427,7 @@ namespace ixvivia
                     (n11CategorySpecControls[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(category_id.ToString(), item["name"].ToString(), search_text, 1000).DefaultView;
                     (n11CategorySpecControls[i] as ComboBox).IsTextSearchEnabled = false;
                     (n11CategorySpecControls[i] as ComboBox).DataContext = item["name"].ToString();
-                    (n11CategorySpecControls[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
+                    (n11CategorySpecControls[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(n11_comboBox_TextChanged));
                     (n11CategorySpecControls[i] as ComboBox).DisplayMemberPath = "name";
                     (n11CategorySpecControls[i] as ComboBox).SelectedValuePath = "name";
 

@@ -78,7 +78,7 @@ namespace ixvivia
         }
         /// <summary>
         /// Same delete-then-insert pattern as the option-value save, but for option mappings. Row i
-        /// of n32FX0FLvxe pairs with the i-th control in kiBFXy7l615.
+        /// of marketplaceOptionTable pairs with the i-th control in marketplaceOptionControls.
         /// </summary>
         private void O0yFSdEEFNq(long productId)
         {
@@ -88,7 +88,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                if (kiBFXy7l615 == null)
+                if (marketplaceOptionControls == null)
                 {
                     return;
                 }
@@ -98,16 +98,16 @@ namespace ixvivia
                 // Clears every stored option mapping for the product before re-adding from the
                 // current controls.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_marketplace_option(productId);
-                foreach (var item in kiBFXy7l615)
+                foreach (var item in marketplaceOptionControls)
                 {
                     db["product_id"] = productId;
-                    db["marketplace"] = n32FX0FLvxe.Rows[i]["store"].ToString();
-                    db["option_id"] = n32FX0FLvxe.Rows[i]["option_id"].ToString();
-                    if (n32FX0FLvxe.Rows[i]["item_type"].ToString() == "combobox")
+                    db["marketplace"] = marketplaceOptionTable.Rows[i]["store"].ToString();
+                    db["option_id"] = marketplaceOptionTable.Rows[i]["option_id"].ToString();
+                    if (marketplaceOptionTable.Rows[i]["item_type"].ToString() == "combobox")
                     {
                         db["marketplace_option_id"] = (item as ComboBox).SelectedValue;
                     }
-                    if (n32FX0FLvxe.Rows[i]["item_type"].ToString() == "textbox")
+                    if (marketplaceOptionTable.Rows[i]["item_type"].ToString() == "textbox")
                     {
                         db["marketplace_option_id"] = (item as TextBox).Text;
                     }

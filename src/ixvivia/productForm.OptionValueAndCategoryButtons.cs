@@ -254,7 +254,7 @@ namespace ixvivia
           (n11SpecCombos[index1] as ComboBox).ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11AttributeValues(categoryId.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683385360)].ToString(), str, 1000).DefaultView;
           (n11SpecCombos[index1] as ComboBox).IsTextSearchEnabled = false;
           (n11SpecCombos[index1] as ComboBox).DataContext = (object) row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340056617)].ToString();
-          (n11SpecCombos[index1] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.fE8Fl4ca77M));
+          (n11SpecCombos[index1] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.n11_comboBox_TextChanged));
           (n11SpecCombos[index1] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441);
           (n11SpecCombos[index1] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429789);
           if (product_n11_assignment.Rows.Count > 0 && product_n11_assignment.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1254557433 - -300956679) ^ -953259608)] != (object) "") {

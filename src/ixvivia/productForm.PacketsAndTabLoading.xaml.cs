@@ -93,7 +93,7 @@ namespace ixvivia
             {
                 // The IsSelected guard works as in the general tab: the spec data is fetched only
                 // when this tab is the one selected.
-                if (productRecord != null && productRecord.Rows.Count > 0 && kiBFXy7l615 == null && tab_rozetka_spec.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && marketplaceOptionControls == null && tab_rozetka_spec.IsSelected)
                 {
                     get_rozetka_spec(productRecord.Rows[0]["id"].ToString());
 
@@ -107,7 +107,7 @@ namespace ixvivia
 
             if (e.Source is TabControl)
             {
-                if (productRecord != null && productRecord.Rows.Count > 0 && fqkFXMNE5fs == null && tab_bamilo_spec.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && aliexpressRuSpecControls == null && tab_bamilo_spec.IsSelected)
                 {
                     get_bamilo_spec(genel.longConvert(productRecord.Rows[0]["id"].ToString()));
 

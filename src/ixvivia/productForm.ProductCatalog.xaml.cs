@@ -348,7 +348,7 @@ namespace ixvivia
         {
             // As above, inner selection changes are ignored. The op1001 grid is rebuilt from the
             // category text box.
-            if (e.Source is TabControl && productRecord != null && productRecord.Rows.Count > 0 && jrkF3zRocqx == null)
+            if (e.Source is TabControl && productRecord != null && productRecord.Rows.Count > 0 && op1001SpecTable == null)
             {
                 load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
             }

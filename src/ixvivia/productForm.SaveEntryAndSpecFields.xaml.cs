@@ -231,8 +231,8 @@ namespace ixvivia
 				this.ggSpecControls = new object[this.ggSpecTable.Rows.Count];
 				this.ggSpecLabels = new Label[this.ggSpecTable.Rows.Count];
 				this.nX6FXDQRkHB = new int[this.ggSpecTable.Rows.Count];
-				this.ssOFXubbOoZ = new int[this.ggSpecTable.Rows.Count];
-				this.pfoFXVjGRJV = new int[this.ggSpecTable.Rows.Count];
+				this.ggSpecDisplayable = new int[this.ggSpecTable.Rows.Count];
+				this.ggSpecSelectable = new int[this.ggSpecTable.Rows.Count];
 				int num = 0;
 				foreach (object obj in this.ggSpecTable.Rows)
 				{
@@ -240,8 +240,8 @@ namespace ixvivia
 					// The three int arrays keep per-field numbers from the definition row, stored
 					// at the same index as the control that holds the value.
 					this.nX6FXDQRkHB[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864162836)].ToString());
-					this.ssOFXubbOoZ[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788940382)].ToString());
-					this.pfoFXVjGRJV[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613875603)].ToString());
+					this.ggSpecDisplayable[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788940382)].ToString());
+					this.ggSpecSelectable[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613875603)].ToString());
 					// The values already saved for this product and field. Each branch below reads
 					// only row 0 of this table and leaves the control empty when it has no rows.
 					DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUQim5JPg5(this.id, dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614158859)].ToString());

@@ -668,7 +668,7 @@ namespace ixvivia
                 }
                 // Each listed integration adds its own flag. Two entries with the same integration
                 // name would add the same key twice and make Add throw.
-                foreach (MiraklProductForm _miraklForm in VfOF1QX2Cma)
+                foreach (MiraklProductForm _miraklForm in miraklProductForms)
                 {
                     if (_miraklForm.integration_name == "teknosa")
                     {

@@ -148,41 +148,41 @@ namespace ixvivia
                 {
                     return;
                 }
-                this.BndFXZpi1UF = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
-                this.aktFXiluvoh = new object[this.BndFXZpi1UF.Rows.Count];
-                this.labels11 = new Label[this.BndFXZpi1UF.Rows.Count];
+                this.floSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
+                this.floSpecControls = new object[this.floSpecTable.Rows.Count];
+                this.labels11 = new Label[this.floSpecTable.Rows.Count];
                 int index = 0;
-                foreach (DataRow dr in this.BndFXZpi1UF.Rows)
+                foreach (DataRow dr in this.floSpecTable.Rows)
                 {
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301831799)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035565081))
                     {
                         DataTable dt = flo.getFloMatch(this.id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
-                        this.aktFXiluvoh[index] = new TextBox();
+                        this.floSpecControls[index] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
-                            (this.aktFXiluvoh[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602185558)].ToString();
+                            (this.floSpecControls[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602185558)].ToString();
                         }
-                        (this.aktFXiluvoh[index] as TextBox).Width = 200;
-                        (this.aktFXiluvoh[index] as TextBox).Height = 25;
-                        (this.aktFXiluvoh[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (this.aktFXiluvoh[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (this.floSpecControls[index] as TextBox).Width = 200;
+                        (this.floSpecControls[index] as TextBox).Height = 25;
+                        (this.floSpecControls[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (this.floSpecControls[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
                         DataTable dt1 = flo.getFloMatch(this.id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
-                        this.aktFXiluvoh[index] = new ComboBox();
-                        (this.aktFXiluvoh[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
-                        (this.aktFXiluvoh[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
-                        (this.aktFXiluvoh[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
+                        this.floSpecControls[index] = new ComboBox();
+                        (this.floSpecControls[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
+                        (this.floSpecControls[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
+                        (this.floSpecControls[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
                         if (dt1.Rows.Count > 0 && dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310312246)].ToString() != "")
                         {
-                            (this.aktFXiluvoh[index] as ComboBox).SelectedValue = dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255396)];
+                            (this.floSpecControls[index] as ComboBox).SelectedValue = dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255396)];
                         }
-                        (this.aktFXiluvoh[index] as ComboBox).IsEditable = true;
-                        (this.aktFXiluvoh[index] as ComboBox).Width = 200;
-                        (this.aktFXiluvoh[index] as ComboBox).Height = 23;
-                        (this.aktFXiluvoh[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (this.aktFXiluvoh[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                        (this.floSpecControls[index] as ComboBox).IsEditable = true;
+                        (this.floSpecControls[index] as ComboBox).Width = 200;
+                        (this.floSpecControls[index] as ComboBox).Height = 23;
+                        (this.floSpecControls[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (this.floSpecControls[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     this.labels11[index] = new Label();
                     this.labels11[index].Content = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257792)]?.ToString() + (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953599524)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39642478) : "");
@@ -194,12 +194,12 @@ namespace ixvivia
                 }
 
                 this.stac_flo_spec.Children.Clear();
-                for (int i = 0; i < this.aktFXiluvoh.Length; i++)
+                for (int i = 0; i < this.floSpecControls.Length; i++)
                 {
-                    if (this.aktFXiluvoh[i] == null)
+                    if (this.floSpecControls[i] == null)
                         continue;
                     this.stac_flo_spec.Children.Add(this.labels11[i]);
-                    this.stac_flo_spec.Children.Add((UIElement)this.aktFXiluvoh[i]);
+                    this.stac_flo_spec.Children.Add((UIElement)this.floSpecControls[i]);
                 }
             }
             catch (Exception ex)

@@ -85,13 +85,13 @@ namespace ixvivia
 
                 // Tag is parsed as an index; the dependent combos are reloaded only when the value
                 // stored at that index is positive.
-                if (pfoFXVjGRJV[genel.intConvert(cmb.Tag.ToString())] > 0)
+                if (ggSpecSelectable[genel.intConvert(cmb.Tag.ToString())] > 0)
                 {
                     for (int i = 0; i < ggSpecControls.Length; i++)
                     {
                         // A combo is refilled only if its entry matches that value, a selection
                         // exists and the slot holds a ComboBox.
-                        if (ssOFXubbOoZ[i] == pfoFXVjGRJV[genel.intConvert(cmb.Tag.ToString())] && cmb.SelectedItem != null && ggSpecControls[i] != null && ggSpecControls[i].GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        if (ggSpecDisplayable[i] == ggSpecSelectable[genel.intConvert(cmb.Tag.ToString())] && cmb.SelectedItem != null && ggSpecControls[i] != null && ggSpecControls[i].GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             int category_id = genel.intConvert(((DataRowView)cmb.SelectedItem)["id"].ToString());
 

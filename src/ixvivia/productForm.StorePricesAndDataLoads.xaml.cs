@@ -35,7 +35,7 @@ namespace ixvivia
         /// </summary>
         void mirakl_dataLoad()
         {
-            foreach (MiraklProductForm miraklAPI in VfOF1QX2Cma)
+            foreach (MiraklProductForm miraklAPI in miraklProductForms)
             {
                 miraklAPI.Load(id, SonuclarRow, productRecord);
             }

@@ -17,8 +17,8 @@ namespace ixvivia
         #region "Fiyat"
         /// <summary>
         /// Rewrites this product's variant rows: the stored variants are deleted, each entry of
-        /// E4xFXjQmthd is inserted, then one more row goes in for each g7SFXc3HrFj combo box,
-        /// taking its other values from the J7NFXq9qkWM row at the same position.
+        /// E4xFXjQmthd is inserted, then one more row goes in for each ciceksepetiSpecControls combo box,
+        /// taking its other values from the ciceksepetiSpecTable row at the same position.
         /// </summary>
         private void saveProductVariants()
         {
@@ -27,7 +27,7 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                if (g7SFXc3HrFj == null)
+                if (ciceksepetiSpecControls == null)
                     return;
 
                 int rowCount = 0;
@@ -54,15 +54,15 @@ namespace ixvivia
                     );
                 }
 
-                // Combo boxes and J7NFXq9qkWM rows are paired by position only, so the list must
+                // Combo boxes and ciceksepetiSpecTable rows are paired by position only, so the list must
                 // be built in row order and must not hold more entries than the table has rows, or
                 // the row lookup throws and the remaining combos are skipped.
-                foreach (object comb in g7SFXc3HrFj)
+                foreach (object comb in ciceksepetiSpecControls)
                 {
                     Hashtable combData = new Hashtable();
                     combData["product_id"] = id.ToString();
-                    combData["variant_id"] = J7NFXq9qkWM.Rows[rowCount]["id"].ToString();
-                    combData["variant_name"] = J7NFXq9qkWM.Rows[rowCount]["option1"].ToString();
+                    combData["variant_id"] = ciceksepetiSpecTable.Rows[rowCount]["id"].ToString();
+                    combData["variant_name"] = ciceksepetiSpecTable.Rows[rowCount]["option1"].ToString();
                     combData["barkod"] = (comb as ComboBox).Text;
 
                     // ComboBox.Text is never null for a ComboBox, so this lookup runs for every
@@ -71,7 +71,7 @@ namespace ixvivia
                     {
                         string existCheck = @"select amazonf_id from amazonfbaproductvariants where variant_id = :variant_id and variant_name = :variant_name and category = :category";
                         Hashtable checkHash = new Hashtable();
-                        checkHash["variant_name"] = J7NFXq9qkWM.Rows[rowCount]["variant_name"].ToString();
+                        checkHash["variant_name"] = ciceksepetiSpecTable.Rows[rowCount]["variant_name"].ToString();
                         // The chosen barcode is bound to the variant_id parameter, so a stored
                         // variant is matched by barcode, variant name and the category in
                         // mizu_category.
@@ -88,8 +88,8 @@ namespace ixvivia
 
                     // Reads inventory_policy and sku here, where the first loop writes fixed
                     // "deny" and "0" instead.
-                    combData["allow_backorder"] = J7NFXq9qkWM.Rows[rowCount]["inventory_policy"].ToString();
-                    combData["stock_code"] = J7NFXq9qkWM.Rows[rowCount]["sku"].ToString();
+                    combData["allow_backorder"] = ciceksepetiSpecTable.Rows[rowCount]["inventory_policy"].ToString();
+                    combData["stock_code"] = ciceksepetiSpecTable.Rows[rowCount]["sku"].ToString();
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductVariant(combData);
                     rowCount++;
@@ -102,8 +102,8 @@ namespace ixvivia
         #endregion
         #region "Stok"
         /// <summary>
-        /// Same replace-then-insert pattern as saveProductVariants, pairing nXyFX5hqBy9 combo boxes
-        /// with EikFX8t95Xd rows by index; here the category for the lookup comes from each row
+        /// Same replace-then-insert pattern as saveProductVariants, pairing aliniyorSpecControls combo boxes
+        /// with aliniyorSpecTable rows by index; here the category for the lookup comes from each row
         /// rather than from a form field.
         /// </summary>
         private void saveAmazonProductVariants()
@@ -113,27 +113,27 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                if (nXyFX5hqBy9 == null)
+                if (aliniyorSpecControls == null)
                     return;
 
                 int rowCount = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteAmazonProductVariants(id.ToString());
-                foreach (object comb in nXyFX5hqBy9)
+                foreach (object comb in aliniyorSpecControls)
                 {
                     Hashtable combData = new Hashtable();
                     combData["product_id"] = id.ToString();
-                    combData["variant_id"] = EikFX8t95Xd.Rows[rowCount]["id"].ToString();
-                    combData["variant_name"] = EikFX8t95Xd.Rows[rowCount]["variant_name"].ToString();
+                    combData["variant_id"] = aliniyorSpecTable.Rows[rowCount]["id"].ToString();
+                    combData["variant_name"] = aliniyorSpecTable.Rows[rowCount]["variant_name"].ToString();
                     combData["barkod"] = (comb as ComboBox).Text;
 
                     if (combData["barkod"] != null)
                     {
                         string existCheck = @"select amazonf_id from amazonproductvariants where variant_id = :variant_id and variant_name = :variant_name and category = :category";
                         Hashtable checkHash = new Hashtable();
-                        checkHash["variant_name"] = EikFX8t95Xd.Rows[rowCount]["variant_name"].ToString();
+                        checkHash["variant_name"] = aliniyorSpecTable.Rows[rowCount]["variant_name"].ToString();
                         checkHash["variant_id"] = combData["barkod"].ToString();
-                        checkHash["category"] = EikFX8t95Xd.Rows[rowCount]["category"].ToString();
+                        checkHash["category"] = aliniyorSpecTable.Rows[rowCount]["category"].ToString();
                         DataTable existCheckData = DatabaseCore.DatabaseBase.SelectTable(existCheck, checkHash);
                         if (existCheckData.Rows.Count > 0)
                         {
@@ -141,7 +141,7 @@ namespace ixvivia
                         }
                     }
 
-                    combData["allow_backorder"] = EikFX8t95Xd.Rows[rowCount]["allow_backorder"].ToString();
+                    combData["allow_backorder"] = aliniyorSpecTable.Rows[rowCount]["allow_backorder"].ToString();
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertAmazonProductVariant(combData);
                     rowCount++;
@@ -373,7 +373,7 @@ namespace ixvivia
         #endregion
 
         /// <summary>
-        /// Replaces the stored variant matches, pairing Nm8FX7gLNAs combo boxes with Ov6FXag35Wq
+        /// Replaces the stored variant matches, pairing narwooSpecControls combo boxes with narwooSpecTable
         /// rows by index.
         /// </summary>
         private void saveVariantMatches()
@@ -383,19 +383,19 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                if (Nm8FX7gLNAs == null)
+                if (narwooSpecControls == null)
                     return;
 
                 int rowCount = 0;
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteVariantMatches(id.ToString());
-                foreach (object comb in Nm8FX7gLNAs)
+                foreach (object comb in narwooSpecControls)
                 {
                     Hashtable combData = new Hashtable();
                     combData["product_id"] = id.ToString();
-                    combData["variant_id"] = Ov6FXag35Wq.Rows[rowCount]["id"].ToString();
-                    combData["variant_name"] = Ov6FXag35Wq.Rows[rowCount]["variant_name"].ToString();
-                    combData["variant_value"] = Ov6FXag35Wq.Rows[rowCount]["variant_value"].ToString();
+                    combData["variant_id"] = narwooSpecTable.Rows[rowCount]["id"].ToString();
+                    combData["variant_name"] = narwooSpecTable.Rows[rowCount]["variant_name"].ToString();
+                    combData["variant_value"] = narwooSpecTable.Rows[rowCount]["variant_value"].ToString();
                     combData["barkod"] = (comb as ComboBox).Text;
 
                     if (combData["barkod"] != null)
@@ -404,7 +404,7 @@ namespace ixvivia
                         // product whose variant uses the same name and barcode gets the same pid.
                         string existCheck = @"select pid from variantmatches where variant_name = :variant_name and barkod = :barkod";
                         Hashtable checkHash = new Hashtable();
-                        checkHash["variant_name"] = Ov6FXag35Wq.Rows[rowCount]["variant_name"].ToString();
+                        checkHash["variant_name"] = narwooSpecTable.Rows[rowCount]["variant_name"].ToString();
                         checkHash["barkod"] = combData["barkod"].ToString();
                         DataTable existCheckData = DatabaseCore.DatabaseBase.SelectTable(existCheck, checkHash);
                         if (existCheckData.Rows.Count > 0)

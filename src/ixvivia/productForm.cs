@@ -1324,7 +1324,7 @@ namespace ixvivia
                             ) == null
                         )
                     {
-                        // The form is kept in VfOF1QX2Cma as well as placed in the tab, so it can be
+                        // The form is kept in miraklProductForms as well as placed in the tab, so it can be
                         // reached later through that list. It is created and added only together
                         // with a new tab.
                         MiraklProductForm form = 
@@ -1332,7 +1332,7 @@ namespace ixvivia
                                 item.integration_name, 
                                 true
                                 );
-                        VfOF1QX2Cma.Add(
+                        miraklProductForms.Add(
                             form
                             );
                         TabItem tb = 

@@ -531,8 +531,8 @@ namespace ixvivia.Tests
             specs.Rows.Add("1", "1");
             object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
             box.GetType().GetProperty("Text").SetValue(box, "");
-            type.GetField("r1MF3JBTnGY", Own).SetValue(form, specs);
-            type.GetField("onWFXpHpS65", Own).SetValue(form, new object[] { box });
+            type.GetField("idefixSpecTable", Own).SetValue(form, specs);
+            type.GetField("idefixSpecControls", Own).SetValue(form, new object[] { box });
             System.Reflection.MethodInfo checks = type.GetMethod("allCategoryControlsPass", Own);
             idefix.start();
             try
@@ -559,7 +559,7 @@ namespace ixvivia.Tests
                 set("shipment_cost", "Text", "12.5");
                 set("c_status", "SelectedValue", "Aktif");
                 set("product_type", "SelectedValue", "Fiziksel Ürün");
-                type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+                type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
                 type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
                 type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
 
@@ -600,7 +600,7 @@ namespace ixvivia.Tests
             set("product_type", "SelectedValue", "Fiziksel Ürün");
             set("critical_price", "Text", "");
             set("smart_price_enable", "IsChecked", true);
-            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
             type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
             type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
@@ -688,7 +688,7 @@ namespace ixvivia.Tests
             string product = "[{\"id\":5,\"kdv\":18,\"trendyol_autoprice_enable\":\"false\",\"CASE WHEN update_price_quantity !=0\":\"false\"}]";
             typeof(productForm).GetField("id").SetValue(form, 5L);
             type.GetField("productRecord", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
-            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
             type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
             type.GetField("SJpF1yiYcGZ", Own).SetValue(form, new System.Data.DataTable());
             set("quantity2_enable", "IsChecked", true);
