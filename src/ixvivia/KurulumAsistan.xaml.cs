@@ -238,10 +238,10 @@ namespace ixvivia
         page = 1L;
       }
 
-      // Keeps mlCjIAxGp0p at least as large as the current page.
-      if (page > mlCjIAxGp0p)
+      // Keeps highestPage at least as large as the current page.
+      if (page > highestPage)
       {
-        mlCjIAxGp0p = page;
+        highestPage = page;
       }
 
       I9LjWbd9jv2();

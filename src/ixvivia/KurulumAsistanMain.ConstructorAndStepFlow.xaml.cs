@@ -266,35 +266,35 @@ namespace ixvivia
             // otherwise a stale choice picks the step.
             asistan_kurulum_fillQuestion();
 
-            if (qwxjIMo3rZP)
+            if (erpStepEnabled)
             {
                 asistan_kurulum_erp.Visibility = Visibility.Visible;
                 asistan_kurulum_erp.IsSelected = true;
                 return;
             }
 
-            if (u7BjIRdcXVh)
+            if (eCommerceStepEnabled)
             {
                 asistan_kurulum_eticaret.Visibility = Visibility.Visible;
                 asistan_kurulum_eticaret.IsSelected = true;
                 return;
             }
 
-            if (atSjI4iUwRV)
+            if (marketplaceStepEnabled)
             {
                 asistan_kurulum_market_place.Visibility = Visibility.Visible;
                 asistan_kurulum_market_place.IsSelected = true;
                 return;
             }
 
-            if (H2ljIxfNX0R)
+            if (cargoStepEnabled)
             {
                 asistan_kurulum_cargo.Visibility = Visibility.Visible;
                 asistan_kurulum_cargo.IsSelected = true;
                 return;
             }
 
-            if (C7AjIn2Sh2A)
+            if (eArchiveStepEnabled)
             {
                 asistan_kurulum_efatura.Visibility = Visibility.Visible;
                 asistan_kurulum_efatura.IsSelected = true;
@@ -344,7 +344,7 @@ namespace ixvivia
                 // Each marketplace option is shown only when both its flag and the "PS_5" setting
                 // are true. The setting is compared as the string "True", so a missing key throws
                 // and any other casing hides the option.
-                if (ps3jwKTcZk0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
+                if (n11TabEnabled && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_n11.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -352,7 +352,7 @@ namespace ixvivia
                 {
                     radioButton_n11.Visibility = System.Windows.Visibility.Collapsed;
                 }
-                if (i6vjwOSCtAI && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
+                if (ggTabEnabled && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_gg.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -360,7 +360,7 @@ namespace ixvivia
                 {
                     radioButton_gg.Visibility = System.Windows.Visibility.Collapsed;
                 }
-                if (uVgjwY2TwbD && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
+                if (trendyolTabEnabled && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_trendyol.Visibility = System.Windows.Visibility.Visible;
                 }

@@ -235,10 +235,10 @@ namespace ixvivia
                 button2.Background = Brushes.Red;
                 asistanKurulumProCheck();
             }
-            if (n11.GetCurrentStatus() >= 99 && VyUjw6ZgjLr)
+            if (n11.GetCurrentStatus() >= 99 && n11CategoryImportRunning)
             {
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
-                VyUjw6ZgjLr = false;
+                n11CategoryImportRunning = false;
                 LoadMarketplaceSummary();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
@@ -253,9 +253,9 @@ namespace ixvivia
                 asistanKurulumProCheck();
 
             }
-            if (n11.GetCurrentStatus() == -1 && VyUjw6ZgjLr)
+            if (n11.GetCurrentStatus() == -1 && n11CategoryImportRunning)
             {
-                VyUjw6ZgjLr = false;
+                n11CategoryImportRunning = false;
                 MessageBox.Show("N11 Kurulumunda Hata Oluştu. Lütfen Tekrar Deneyiniz.");
                 button1.IsEnabled = true;
                 button1.Background = Brushes.Lime;
@@ -265,9 +265,9 @@ namespace ixvivia
                 button2.Background = Brushes.Red;
                 asistanKurulumProCheck();
             }
-            if (gg.GetCurrentStatus() >= 99 && iiZjw1AaroH)
+            if (gg.GetCurrentStatus() >= 99 && ggCategoryImportRunning)
             {
-                iiZjw1AaroH = false;
+                ggCategoryImportRunning = false;
                 LoadMarketplaceSummary();
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 button1.IsEnabled = true;
@@ -280,9 +280,9 @@ namespace ixvivia
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c1sfcAPUIu();
                 asistanKurulumProCheck();
             }
-            if (gg.GetCurrentStatus() == -1 && iiZjw1AaroH)
+            if (gg.GetCurrentStatus() == -1 && ggCategoryImportRunning)
             {
-                iiZjw1AaroH = false;
+                ggCategoryImportRunning = false;
                 MessageBox.Show("GG Kurulumunda Hata Oluştu. Lütfen Tekrar Deneyiniz.");
                 button1.IsEnabled = true;
                 button1.Background = Brushes.Lime;

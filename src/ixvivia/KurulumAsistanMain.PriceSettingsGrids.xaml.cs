@@ -242,19 +242,19 @@ namespace ixvivia
         /// </summary>
         private void UcsjIPpXrgn(object a, RoutedEventArgs c)
         {
-            if (this.atSjI4iUwRV)
+            if (this.marketplaceStepEnabled)
             {
                 this.asistan_kurulum_market_place.Visibility = Visibility.Visible;
                 this.asistan_kurulum_market_place.IsSelected = true;
                 return;
             }
-            if (this.H2ljIxfNX0R)
+            if (this.cargoStepEnabled)
             {
                 this.asistan_kurulum_cargo.Visibility = Visibility.Visible;
                 this.asistan_kurulum_cargo.IsSelected = true;
                 return;
             }
-            if (this.C7AjIn2Sh2A)
+            if (this.eArchiveStepEnabled)
             {
                 this.asistan_kurulum_efatura.Visibility = Visibility.Visible;
                 this.asistan_kurulum_efatura.IsSelected = true;

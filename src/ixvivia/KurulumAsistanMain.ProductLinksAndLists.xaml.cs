@@ -136,7 +136,7 @@ namespace ixvivia
                 }
             }
             // Stored before updateStatusKaynak so that method sees the current count.
-            Y5Ajw8Mugof = kaynak_dataGrid.SelectedItems.Count;
+            selectedSourceCount = kaynak_dataGrid.SelectedItems.Count;
 			
             updateStatusKaynak();
         }

@@ -25,23 +25,23 @@ namespace ixvivia
 
 			// Sayı Girdiysek göster
 			if (ppage_box.Text != "")
-				RYEjIJEUbJD = genel.longConvert(ppage_box.Text.ToString());
+				productSearchPage = genel.longConvert(ppage_box.Text.ToString());
 			else
 			{
 				// An empty page box means page 1, and the box is filled in so the screen matches
 				// the page actually searched.
-				RYEjIJEUbJD = 1;
+				productSearchPage = 1;
 				ppage_box.Text = "1";
 			}
 
 			// Sayfa Sayısında aşım varsa
-			if (RYEjIJEUbJD < 1)
-				RYEjIJEUbJD = 1;
+			if (productSearchPage < 1)
+				productSearchPage = 1;
 
-			// Keeps XZVjIzIIVOv at least as large as the requested page, so asking for a page
+			// Keeps productSearchMaxPage at least as large as the requested page, so asking for a page
 			// beyond it raises it rather than clamping the page down.
-			if (RYEjIJEUbJD > XZVjIzIIVOv)
-				XZVjIzIIVOv = RYEjIJEUbJD;
+			if (productSearchPage > productSearchMaxPage)
+				productSearchMaxPage = productSearchPage;
 
 			// Ürün arama fonksiyonu
 			Hashtable product_search_list = new Hashtable();
@@ -55,7 +55,7 @@ namespace ixvivia
 			product_search_list["currencyType"] = currencyType.SelectedValue;
 			product_search_list["brandId"] = brands.SelectedValue;
 			product_search_list["limit"] = pP7jwqo121x;
-			product_search_list["page"] = RYEjIJEUbJD;
+			product_search_list["page"] = productSearchPage;
 
 			if (filter_picture_error.IsChecked == true)
 				product_search_list["hata_resim"] = 1;
@@ -133,7 +133,7 @@ namespace ixvivia
 		// Durum çubuğunu güncelleyen fonksiyon
 		private void updateStatusText()
 		{
-			statusText.Text = "Gösterilen ürün sayısı: " + product_dataGrid.Items.Count.ToString() + ", Seçili ürün sayısı: " + tJvjwjTfajS.ToString();
+			statusText.Text = "Gösterilen ürün sayısı: " + product_dataGrid.Items.Count.ToString() + ", Seçili ürün sayısı: " + productSelectedCount.ToString();
 		}
 
 		// Ürün bağlantılarını açan kısım
@@ -283,7 +283,7 @@ namespace ixvivia
 		{
 			// The selected count is stored so updateStatusText can show it next to the visible row
 			// count.
-			tJvjwjTfajS = product_dataGrid.SelectedItems.Count;
+			productSelectedCount = product_dataGrid.SelectedItems.Count;
 			updateStatusText();
 		}
 
@@ -357,27 +357,27 @@ namespace ixvivia
 		{
 			// The count is cached once non-zero; while the table is empty the query runs on every
 			// call.
-			if (pIljwFBWQLb == 0)
+			if (sourceProductCount == 0)
 			{
 				Hashtable product_search_list = new Hashtable();
 
 				string countQuery = "SELECT COUNT(*) FROM products";
-				pIljwFBWQLb = genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(countQuery, product_search_list).Rows[0][0].ToString());
+				sourceProductCount = genel.longConvert(DatabaseCore.DatabaseBase.SelectTable(countQuery, product_search_list).Rows[0][0].ToString());
 			}
-			statusKaynak.Text = "Kaynak: " + pIljwFBWQLb.ToString() + ", Selected: " + Y5Ajw8Mugof.ToString();
+			statusKaynak.Text = "Kaynak: " + sourceProductCount.ToString() + ", Selected: " + selectedSourceCount.ToString();
 		}
 
 		private void updateStatusTemp()
 		{
 			// Cached the same way: the query repeats only while the total is still zero.
-			if (mByjw2XLbs0 == 0)
+			if (tempColumnTotal == 0)
 			{
 				string sizeQuery = "SELECT CONCAT(db_name, ' = ', COUNT(1)) AS boyut,count(1) as total FROM information_schema.columns WHERE table_schema = database() GROUP BY table_schema,db_name";
 				DataTable inf = DatabaseCore.DatabaseBase.SelectTable(sizeQuery, new Hashtable());
 
 				long total = 0;
 
-				// Each row adds its column count to the total and its text to ru5jwbejbS9; rows
+				// Each row adds its column count to the total and its text to tempDbSizeText; rows
 				// with totals 3 and 5 give 8.
 				foreach (DataRow recordInfo in inf.Rows)
 				{
@@ -386,12 +386,12 @@ namespace ixvivia
 					total += genel.longConvert(recordInfo["TOTAL"].ToString());
 					// The text is appended, never reset here, and starts with ", " because the
 					// separator precedes each entry.
-					ru5jwbejbS9 = ru5jwbejbS9 + ", " + recordInfo["BOYUT"].ToString() + " = " + recordInfo["TOTAL"].ToString();
+					tempDbSizeText = tempDbSizeText + ", " + recordInfo["BOYUT"].ToString() + " = " + recordInfo["TOTAL"].ToString();
 				}
 
-				mByjw2XLbs0 = total;
+				tempColumnTotal = total;
 			}
-			statusTemp.Text = "Depolama - " + mByjw2XLbs0.ToString() + ", Temp DB Boyutu - " + ru5jwbejbS9 + ", Anlık: " + jN0jwEqZUcI.ToString();
+			statusTemp.Text = "Depolama - " + tempColumnTotal.ToString() + ", Temp DB Boyutu - " + tempDbSizeText + ", Anlık: " + selectedTempCount.ToString();
 		}
 	}
 }

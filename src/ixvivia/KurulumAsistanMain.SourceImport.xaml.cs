@@ -59,7 +59,7 @@ namespace ixvivia
                 {
                     // This flag is what button3_Click checks to confirm the transfer step was run,
                     // so it is set as soon as the user confirms.
-                    a3CjwSuxcZd = true;
+                    transferStarted = true;
 
                     genel.MsSqlConnect();
 
@@ -81,7 +81,7 @@ namespace ixvivia
                         // runs against the fresh list.
                         n11.n11CategoryListCreate();
                         textBlock1.Text = "n11 Kategoriler Getiriliyor...";
-                        VyUjw6ZgjLr = true;
+                        n11CategoryImportRunning = true;
                         n11.n11GetCategories(true);
                     }
                     if (radioButton_trendyol.IsChecked == true)
@@ -121,7 +121,7 @@ namespace ixvivia
                         button2.IsEnabled = false;
                         gg.ggCategoryListCreate();
                         textBlock1.Text = "Ggs Kategoriler Getiriliyor...";
-                        iiZjw1AaroH = true;
+                        ggCategoryImportRunning = true;
                         gg.ggGetCategories(true);
                     }
                     if (radioButton_excel.IsChecked == true)
@@ -325,7 +325,7 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
                 MessageBox.Show("Lütfen import şeklini değiştirmeyiniz");
                 return;
             }
-            if (radioButton_none.IsChecked == false && !a3CjwSuxcZd)
+            if (radioButton_none.IsChecked == false && !transferStarted)
             {
                 MessageBox.Show("Lütfen Kurulum Eşleme İşleminin Aktarım Kısmını Çalıştırın !");
                 return;

@@ -17,24 +17,24 @@ namespace ixvivia
 				// the current tab selected.
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819403781));
 			}
-			else if (u7BjIRdcXVh)
+			else if (eCommerceStepEnabled)
 			{
 				// The tab has to be made visible before it is selected. Otherwise the user could
 				// not see the step the wizard has switched to.
 				asistan_kurulum_eticaret.Visibility = Visibility.Visible;
 				asistan_kurulum_eticaret.IsSelected = true;
 			}
-			else if (atSjI4iUwRV)
+			else if (marketplaceStepEnabled)
 			{
 				asistan_kurulum_market_place.Visibility = Visibility.Visible;
 				asistan_kurulum_market_place.IsSelected = true;
 			}
-			else if (H2ljIxfNX0R)
+			else if (cargoStepEnabled)
 			{
 				asistan_kurulum_cargo.Visibility = Visibility.Visible;
 				asistan_kurulum_cargo.IsSelected = true;
 			}
-			else if (C7AjIn2Sh2A)
+			else if (eArchiveStepEnabled)
 			{
 				asistan_kurulum_efatura.Visibility = Visibility.Visible;
 				asistan_kurulum_efatura.IsSelected = true;
@@ -53,24 +53,24 @@ namespace ixvivia
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193814757));
 			}
-			else if (omBjIhMeqqb)
+			else if (erpListsLoaded)
 			{
 				asistan_kurulum_platform.Visibility = Visibility.Visible;
 				asistan_kurulum_platform.IsSelected = true;
 				e6VjISfPLyy();
 				OrhjIg7Wv6X();
 			}
-			else if (atSjI4iUwRV)
+			else if (marketplaceStepEnabled)
 			{
 				asistan_kurulum_market_place.Visibility = Visibility.Visible;
 				asistan_kurulum_market_place.IsSelected = true;
 			}
-			else if (H2ljIxfNX0R)
+			else if (cargoStepEnabled)
 			{
 				asistan_kurulum_cargo.Visibility = Visibility.Visible;
 				asistan_kurulum_cargo.IsSelected = true;
 			}
-			else if (C7AjIn2Sh2A)
+			else if (eArchiveStepEnabled)
 			{
 				asistan_kurulum_efatura.Visibility = Visibility.Visible;
 				asistan_kurulum_efatura.IsSelected = true;
@@ -86,7 +86,7 @@ namespace ixvivia
 		{
 			// This check is separate from the chain below and returns on its own. A missing choice
 			// here stops the step before any other marketplace is looked at.
-			if (ps3jwKTcZk0)
+			if (n11TabEnabled)
 			{
 				if (!radioButton1PS2.IsChecked.GetValueOrDefault(true) && !radioButton2PS2.IsChecked.GetValueOrDefault(true))
 				{
@@ -100,27 +100,27 @@ namespace ixvivia
 			// Each marketplace is checked only when its flag is set. Because these are else-if
 			// branches, only the first incomplete marketplace is reported per click, and
 			// navigation happens only when every enabled one has a choice.
-			if (i6vjwOSCtAI && !radioButton1PS18.IsChecked.GetValueOrDefault(true) && !radioButton2PS18.IsChecked.GetValueOrDefault(true))
+			if (ggTabEnabled && !radioButton1PS18.IsChecked.GetValueOrDefault(true) && !radioButton2PS18.IsChecked.GetValueOrDefault(true))
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124637218));
 				asistan_kurulum_tab_gg.IsSelected = true;
 			}
-			else if (uVgjwY2TwbD && !radioButton1TrdPS2.IsChecked.GetValueOrDefault(true) && !radioButton2TrdPS2.IsChecked.GetValueOrDefault(true))
+			else if (trendyolTabEnabled && !radioButton1TrdPS2.IsChecked.GetValueOrDefault(true) && !radioButton2TrdPS2.IsChecked.GetValueOrDefault(true))
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700213772));
 				asistan_kurulum_tab_trendyol.IsSelected = true;
 			}
-			else if (CfjjwlTvqRD && !radioButton1PS21.IsChecked.GetValueOrDefault(true) && !radioButton3PS21.IsChecked.GetValueOrDefault(true))
+			else if (hepsiburadaTabEnabled && !radioButton1PS21.IsChecked.GetValueOrDefault(true) && !radioButton3PS21.IsChecked.GetValueOrDefault(true))
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621089749));
 				asistan_kurulum_tab_hepsiburada.IsSelected = true;
 			}
-			else if (H2ljIxfNX0R)
+			else if (cargoStepEnabled)
 			{
 				asistan_kurulum_cargo.Visibility = Visibility.Visible;
 				asistan_kurulum_cargo.IsSelected = true;
 			}
-			else if (C7AjIn2Sh2A)
+			else if (eArchiveStepEnabled)
 			{
 				asistan_kurulum_efatura.Visibility = Visibility.Visible;
 				asistan_kurulum_efatura.IsSelected = true;
@@ -138,7 +138,7 @@ namespace ixvivia
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290081076));
 			}
-			else if (C7AjIn2Sh2A)
+			else if (eArchiveStepEnabled)
 			{
 				asistan_kurulum_efatura.Visibility = Visibility.Visible;
 				asistan_kurulum_efatura.IsSelected = true;

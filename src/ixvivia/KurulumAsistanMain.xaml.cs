@@ -55,15 +55,15 @@ namespace ixvivia
             
             JArray Gerp_list;
             JArray G360_list;
-            bool qwxjIMo3rZP;
-            bool atSjI4iUwRV;
-            bool C7AjIn2Sh2A;
-            bool u7BjIRdcXVh;
-            bool H2ljIxfNX0R;
-            bool omBjIhMeqqb;
+            bool erpStepEnabled;
+            bool marketplaceStepEnabled;
+            bool eArchiveStepEnabled;
+            bool eCommerceStepEnabled;
+            bool cargoStepEnabled;
+            bool erpListsLoaded;
             int questionCursor;
             long page;
-            long mlCjIAxGp0p;
+            long highestPage;
             long PV9jI0l9TBM;
             long rafAdetLimit;
             long YhtjIrxUwav;
@@ -71,15 +71,15 @@ namespace ixvivia
             long yrIjIUTFhfi;
             long bwnjITQWeiC;
             long PftjIQxnEHb;
-            long RYEjIJEUbJD;
-            long XZVjIzIIVOv;
+            long productSearchPage;
+            long productSearchMaxPage;
             long pP7jwqo121x;
-            long tJvjwjTfajS;
-            long Y5Ajw8Mugof;
-            long pIljwFBWQLb;
-            long jN0jwEqZUcI;
-            long mByjw2XLbs0;
-            string ru5jwbejbS9;
+            long productSelectedCount;
+            long selectedSourceCount;
+            long sourceProductCount;
+            long selectedTempCount;
+            long tempColumnTotal;
+            string tempDbSizeText;
 			/// <summary>
 			/// Relative path, so it resolves against the process's current working directory rather
 			/// than the application folder.
@@ -94,20 +94,20 @@ namespace ixvivia
             bool V77jwCm9aHO;
             DataTable productSearchResults;
             JObject n11SetupSettings;
-            bool ps3jwKTcZk0;
-            bool i6vjwOSCtAI;
-            bool CfjjwlTvqRD;
-            bool uVgjwY2TwbD;
+            bool n11TabEnabled;
+            bool ggTabEnabled;
+            bool hepsiburadaTabEnabled;
+            bool trendyolTabEnabled;
             double hsnjwsgKWJG;
             bool KWgjwgBU44q;
-            bool a3CjwSuxcZd;
+            bool transferStarted;
             bool trendyolSetupRunning;
             bool hbSetupRunning;
             bool n11SetupRunning;
             bool ggSetupRunning;
             bool ciceksepetiSetupRunning;
-            bool VyUjw6ZgjLr;
-            bool iiZjw1AaroH;
+            bool n11CategoryImportRunning;
+            bool ggCategoryImportRunning;
             bool vajjwZt0LEA;
             System.Windows.Controls.DataGrid S1sjItGknVX;
             System.Windows.Controls.Label MkcjIVRbynT;

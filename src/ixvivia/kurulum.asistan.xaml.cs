@@ -399,7 +399,7 @@ namespace ixvivia
         }
         // Records the selection count and calls the follow-up for every change, including when the
         // selection becomes empty or holds several rows.
-        jN0jwEqZUcI = dataGridTemp.SelectedItems.Count;
+        selectedTempCount = dataGridTemp.SelectedItems.Count;
         updateStatusTemp();
     }
   }

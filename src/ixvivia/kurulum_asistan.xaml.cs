@@ -81,7 +81,7 @@ namespace ixvivia
                     // This is reset on every match, so the first enabled entry ends up selected.
                     // The flag below is set only when at least one entry is enabled.
                     erp_combo.SelectedIndex = 0;
-                    qwxjIMo3rZP = true;
+                    erpStepEnabled = true;
                 }
             }
             // This follows the same rule as ERP: the section must exist, and only "1" entries are
@@ -92,7 +92,7 @@ namespace ixvivia
                 {
                     earsiv_combo.Items.Add(prop.Name);
                     earsiv_combo.SelectedIndex = 0;
-                    C7AjIn2Sh2A = true;
+                    eArchiveStepEnabled = true;
                 }
             }
             // Marketplaces fill no combo box. They only set flags, which later decide which tabs
@@ -101,24 +101,24 @@ namespace ixvivia
             {
                 if (prop.Value.ToString() == "1")
                 {
-                    atSjI4iUwRV = true;
+                    marketplaceStepEnabled = true;
                     // Names must match exactly. An enabled entry with any other name sets only the
                     // general marketplace flag.
                     if (prop.Name == "kurulum_asistani_N11" && prop.Value.ToString() == "1")
                     {
-                        ps3jwKTcZk0 = true;
+                        n11TabEnabled = true;
                     }
                     if (prop.Name == "kurulum_asistani_GittiGidiyor" && prop.Value.ToString() == "1")
                     {
-                        i6vjwOSCtAI = true;
+                        ggTabEnabled = true;
                     }
                     if (prop.Name == "kurulum_asistani_Trendyol" && prop.Value.ToString() == "1")
                     {
-                        uVgjwY2TwbD = true;
+                        trendyolTabEnabled = true;
                     }
                     if (prop.Name == "kurulum_asistani_Hepsiburada" && prop.Value.ToString() == "1")
                     {
-                        CfjjwlTvqRD = true;
+                        hepsiburadaTabEnabled = true;
                     }
                 }
             }
@@ -130,7 +130,7 @@ namespace ixvivia
                 {
                     cargo_combo.Items.Add(prop.Name);
                     cargo_combo.SelectedIndex = 0;
-                    H2ljIxfNX0R = true;
+                    cargoStepEnabled = true;
                 }
             }
             // E-commerce follows the same pattern, and the "eTicaret" section must exist.
@@ -140,7 +140,7 @@ namespace ixvivia
                 {
                     eticaret_combo.Items.Add(prop.Name);
                     eticaret_combo.SelectedIndex = 0;
-                    u7BjIRdcXVh = true;
+                    eCommerceStepEnabled = true;
                 }
             }
         }
@@ -148,25 +148,25 @@ namespace ixvivia
         {
             // Each marketplace tab is shown only if its flag was set from the config during
             // loading.
-            asistan_kurulum_tab_n11.Visibility = ps3jwKTcZk0 ? Visibility.Visible : Visibility.Collapsed;
-            asistan_kurulum_tab_gg.Visibility = i6vjwOSCtAI ? Visibility.Visible : Visibility.Collapsed;
-            asistan_kurulum_tab_trendyol.Visibility = uVgjwY2TwbD ? Visibility.Visible : Visibility.Collapsed;
-            asistan_kurulum_tab_hepsiburada.Visibility = CfjjwlTvqRD ? Visibility.Visible : Visibility.Collapsed;
+            asistan_kurulum_tab_n11.Visibility = n11TabEnabled ? Visibility.Visible : Visibility.Collapsed;
+            asistan_kurulum_tab_gg.Visibility = ggTabEnabled ? Visibility.Visible : Visibility.Collapsed;
+            asistan_kurulum_tab_trendyol.Visibility = trendyolTabEnabled ? Visibility.Visible : Visibility.Collapsed;
+            asistan_kurulum_tab_hepsiburada.Visibility = hepsiburadaTabEnabled ? Visibility.Visible : Visibility.Collapsed;
             // Selection priority is N11, then GittiGidiyor, then Trendyol, then Hepsiburada. The
             // first visible tab wins. If none is enabled, no tab is selected here.
-            if (ps3jwKTcZk0)
+            if (n11TabEnabled)
             {
                 asistan_kurulum_tab_n11.IsSelected = true;
             }
-            else if (i6vjwOSCtAI)
+            else if (ggTabEnabled)
             {
                 asistan_kurulum_tab_gg.IsSelected = true;
             }
-            else if (uVgjwY2TwbD)
+            else if (trendyolTabEnabled)
             {
                 asistan_kurulum_tab_trendyol.IsSelected = true;
             }
-            else if (CfjjwlTvqRD)
+            else if (hepsiburadaTabEnabled)
             {
                 asistan_kurulum_tab_hepsiburada.IsSelected = true;
             }
@@ -196,7 +196,7 @@ namespace ixvivia
                 VPXjwdw1kuO.DisplayMemberPath = "Caption";
                 VPXjwdw1kuO.SelectedValuePath = "valuec";
                 VPXjwdw1kuO.ItemsSource = yeni_urun_buy_curr_type;
-                omBjIhMeqqb = true;
+                erpListsLoaded = true;
                 // This fetches the VAT list a second time, so this box gets its own list instance
                 // and does not share the one above.
                 var genel_buying_price_data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetVatListFill();
