@@ -220,7 +220,7 @@ namespace FileArchiving
 				OnProgressChanged(100L);
 				// The file must be closed before the following steps open it by path.
 				fileStream.Dispose();
-				ixvivia.genel.PjIJJqZ9Po(ixvivia.genel.path + fileName, ixvivia.genel.path + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572325384) + fileName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845841417), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1011403723));
+				ixvivia.genel.DecryptFile(ixvivia.genel.path + fileName, ixvivia.genel.path + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572325384) + fileName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845841417), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1011403723));
 				ixvivia.genel.DosyayaAc(ixvivia.genel.path + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699642466) + fileName, ixvivia.genel.path + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355301425) + fileName.Replace(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157123018), ""));
 				// Intermediates are removed only after both follow-up steps return; if either
 				// throws, they stay on disk.

@@ -23,7 +23,7 @@ namespace ixvivia {
         /// ComboBox or TextBox per attribute row, prefilled with the saved value for this product
         /// id. Does nothing when rozetka is disabled.
         /// </summary>
-        private void BcEj4Q1bLaQ(string categoryId) {
+        private void LoadRozetkaSpecs(string categoryId) {
             try {
                 if(rozetka.enable == false)
                     return;
@@ -323,7 +323,7 @@ namespace ixvivia {
         }
 
         /// <summary>
-        /// After the rozetka picker closes, its lastCategory is copied in and BcEj4Q1bLaQ rebuilds
+        /// After the rozetka picker closes, its lastCategory is copied in and LoadRozetkaSpecs rebuilds
         /// the attribute panel.
         /// </summary>
         private void RHEjnsr0qrH(object a, RoutedEventArgs b) {
@@ -332,7 +332,7 @@ namespace ixvivia {
                 form.ShowDialog();
 
                 rozetka_category.Text = form.lastCategory;
-                this.BcEj4Q1bLaQ(this.rozetka_category.Text);
+                this.LoadRozetkaSpecs(this.rozetka_category.Text);
 
             } catch(Exception hata2) {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682829544) + hata2.ToString());
@@ -340,7 +340,7 @@ namespace ixvivia {
         }
 
         private void sAujngRJHZd(object a, SelectionChangedEventArgs b) {
-            this.BcEj4Q1bLaQ(this.rozetka_category.Text);
+            this.LoadRozetkaSpecs(this.rozetka_category.Text);
         }
     }
 }

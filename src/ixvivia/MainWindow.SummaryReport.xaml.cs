@@ -494,7 +494,7 @@ namespace ixvivia
 					foreach (System.Data.DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCountries(true).Rows)
 					{
 						jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222298)] = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(606472)].ToString());
-						KDJjCK4Rn9M = genel.uxtQTkdXy1(jObject, text);
+						KDJjCK4Rn9M = genel.apiConnArray(jObject, text);
 						if (System.Linq.Enumerable.Count(KDJjCK4Rn9M) > 0)
 						{
 							break;
@@ -522,7 +522,7 @@ namespace ixvivia
 				// Fetched once and kept. An empty result is fetched again on the next click.
 				if (eD8jCOSKN90.Count == 0)
 				{
-					eD8jCOSKN90 = genel.uxtQTkdXy1(jObject, text);
+					eD8jCOSKN90 = genel.apiConnArray(jObject, text);
 				}
 				gridAnalysis.ItemsSource = null;
 				gridAnalysis.ItemsSource = eD8jCOSKN90;

@@ -43,7 +43,7 @@ namespace ixvivia
             // it was. Removing every form therefore does not clear the saved settings.
             if (array.Count > 0)
             {
-                kCdFoEboKXS["mirakl_settings"] = array.ToString();
+                marketplaceSettings["mirakl_settings"] = array.ToString();
             }
             
         }
@@ -273,12 +273,12 @@ namespace ixvivia
         /// </summary>
         private string aliexpressApiCall(string api, string json, JObject sdk_parametres)
         {
-            var secret = kCdFoEboKXS["aliexpress_secretkey"].ToString();
+            var secret = marketplaceSettings["aliexpress_secretkey"].ToString();
 
             Dictionary<string, string> paras = new Dictionary<string, string>();
-            paras["app_key"] = kCdFoEboKXS["aliexpress_apikey"].ToString();
+            paras["app_key"] = marketplaceSettings["aliexpress_apikey"].ToString();
             paras["method"] = api;
-            paras["session"] = kCdFoEboKXS["aliexpress_token"].ToString();
+            paras["session"] = marketplaceSettings["aliexpress_token"].ToString();
             // The timestamp is formatted in UTC with a fixed pattern. It is part of the signed
             // string, so any change to its format must match what the server expects.
             paras["timestamp"] = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss");

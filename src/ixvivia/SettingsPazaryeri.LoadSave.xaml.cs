@@ -11,7 +11,7 @@ namespace ixvivia
         /// <summary>
         /// The settings table handed in by load; every piece of this panel reads and writes it.
         /// </summary>
-        private Hashtable kCdFoEboKXS;
+        private Hashtable marketplaceSettings;
 
         /// <summary>
         /// Keeps the table, fills each control named after a settings key from that key, builds
@@ -19,7 +19,7 @@ namespace ixvivia
         /// </summary>
         public void load(Hashtable usettings)
         {
-            this.kCdFoEboKXS = usettings;
+            this.marketplaceSettings = usettings;
 
             genel.settingsToControls(this, usettings);
 
@@ -44,20 +44,20 @@ namespace ixvivia
         /// </summary>
         public Hashtable save()
         {
-            genel.controlsToSettings(this, kCdFoEboKXS);
+            genel.controlsToSettings(this, marketplaceSettings);
 
-            kCdFoEboKXS["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.nStatus>().Where(x => x.sstatus).Select(x => x.svalue));
-            kCdFoEboKXS["beymen_order_status"] = string.Join(",", beymen_order_status.Items.Cast<beymen.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
-            kCdFoEboKXS["needion_order_status"] = string.Join(",", needion_order_status.Items.Cast<needion.OrderStatus>().Where(x => x.sstatus).Select(x => x._Id()));
-            kCdFoEboKXS["idefix_order_status"] = string.Join(",", idefix_order_status.Items.Cast<idefix.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
-            kCdFoEboKXS["amazon_order_status"] = string.Join(",", amazon_order_status.Items.Cast<amazon.OrderStatus>().Where(x => x.sstatus).Select(x => x.sId()));
-            kCdFoEboKXS["etolye_order_status"] = string.Join(",", etolye_order_status.Items.Cast<etolye.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
-            kCdFoEboKXS["vodafonemall_order_status"] = string.Join(",", vodafonemall_order_status.Items.Cast<vodafonemall.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
-            kCdFoEboKXS["telvarel_order_status"] = string.Join(",", telvarel_order_status.Items.Cast<telvarel.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
-            kCdFoEboKXS["aliexpress_order_status"] = string.Join(",", aliexpress_order_status.Items.Cast<aliexpress.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusId()));
+            marketplaceSettings["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.nStatus>().Where(x => x.sstatus).Select(x => x.svalue));
+            marketplaceSettings["beymen_order_status"] = string.Join(",", beymen_order_status.Items.Cast<beymen.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
+            marketplaceSettings["needion_order_status"] = string.Join(",", needion_order_status.Items.Cast<needion.OrderStatus>().Where(x => x.sstatus).Select(x => x._Id()));
+            marketplaceSettings["idefix_order_status"] = string.Join(",", idefix_order_status.Items.Cast<idefix.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            marketplaceSettings["amazon_order_status"] = string.Join(",", amazon_order_status.Items.Cast<amazon.OrderStatus>().Where(x => x.sstatus).Select(x => x.sId()));
+            marketplaceSettings["etolye_order_status"] = string.Join(",", etolye_order_status.Items.Cast<etolye.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            marketplaceSettings["vodafonemall_order_status"] = string.Join(",", vodafonemall_order_status.Items.Cast<vodafonemall.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            marketplaceSettings["telvarel_order_status"] = string.Join(",", telvarel_order_status.Items.Cast<telvarel.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            marketplaceSettings["aliexpress_order_status"] = string.Join(",", aliexpress_order_status.Items.Cast<aliexpress.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusId()));
 
             miraklSettingsSave();
-            return kCdFoEboKXS;
+            return marketplaceSettings;
         }
     }
 }

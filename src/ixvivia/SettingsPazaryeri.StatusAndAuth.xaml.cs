@@ -95,7 +95,7 @@ namespace ixvivia
                 {
                     // The saved value is split again for each status. An empty setting gives one
                     // empty entry, which matches only a status with an empty id.
-                    foreach (string y in kCdFoEboKXS["novadan_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["novadan_order_status"].ToString().Split(','))
                     {
                         if (y == x.svalue)
                         {
@@ -124,7 +124,7 @@ namespace ixvivia
                 beymen_order_status.ItemsSource = listCollect;
                 foreach (beymen.OrderStatus x in beymen_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["beymen_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["beymen_order_status"].ToString().Split(','))
                     {
                         if (y == x.status_id())
                         {
@@ -151,7 +151,7 @@ namespace ixvivia
                 needion_order_status.ItemsSource = listCollect;
                 foreach (needion.OrderStatus x in needion_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["needion_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["needion_order_status"].ToString().Split(','))
                     {
                         if (y == x._Id())
                         {
@@ -178,7 +178,7 @@ namespace ixvivia
                 idefix_order_status.ItemsSource = listCollect;
                 foreach (idefix.OrderStatus x in idefix_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["idefix_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["idefix_order_status"].ToString().Split(','))
                     {
                         if (y == x.statusid())
                         {
@@ -205,7 +205,7 @@ namespace ixvivia
                 amazon_order_status.ItemsSource = listCollect;
                 foreach (amazon.OrderStatus x in amazon_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["amazon_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["amazon_order_status"].ToString().Split(','))
                     {
                         if (y == x.sId())
                         {
@@ -232,7 +232,7 @@ namespace ixvivia
                 etolye_order_status.ItemsSource = listCollect;
                 foreach (etolye.OrderStatus x in etolye_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["etolye_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["etolye_order_status"].ToString().Split(','))
                     {
                         if (y == x.statusid())
                         {
@@ -259,7 +259,7 @@ namespace ixvivia
                 vodafonemall_order_status.ItemsSource = listCollect;
                 foreach (vodafonemall.OrderStatus x in vodafonemall_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["vodafonemall_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["vodafonemall_order_status"].ToString().Split(','))
                     {
                         if (y == x.statusid())
                         {
@@ -286,7 +286,7 @@ namespace ixvivia
                 telvarel_order_status.ItemsSource = listCollect;
                 foreach (telvarel.OrderStatus x in telvarel_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["telvarel_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["telvarel_order_status"].ToString().Split(','))
                     {
                         if (y == x.statusid())
                         {
@@ -313,7 +313,7 @@ namespace ixvivia
                 aliexpress_order_status.ItemsSource = listCollect;
                 foreach (aliexpress.OrderStatus x in aliexpress_order_status.Items)
                 {
-                    foreach (string y in kCdFoEboKXS["aliexpress_order_status"].ToString().Split(','))
+                    foreach (string y in marketplaceSettings["aliexpress_order_status"].ToString().Split(','))
                     {
                         if (y == x.statusId())
                         {
@@ -349,7 +349,7 @@ namespace ixvivia
                 // Only the trailing separator is removed; with no rows the saved value becomes an
                 // empty string.
                 ss = ss.TrimEnd(';');
-                kCdFoEboKXS["eptt_wharehouses"] = ss;
+                marketplaceSettings["eptt_wharehouses"] = ss;
                 bind_eptt_combo();
             }
             catch (Exception)
@@ -370,7 +370,7 @@ namespace ixvivia
                 liscbi.Clear();
                 // An entry without a second field, such as the one an empty saved string gives,
                 // is skipped.
-                foreach (string salesChannel in kCdFoEboKXS["eptt_wharehouses"].ToString().Split(';'))
+                foreach (string salesChannel in marketplaceSettings["eptt_wharehouses"].ToString().Split(';'))
                 {
                     string[] a = salesChannel.Split(',');
                     if (a.Length < 2) continue;
@@ -379,7 +379,7 @@ namespace ixvivia
                 eptt_order_default_warehouse.ItemsSource = liscbi;
                 // The selection is matched as a string against the combo values, so the saved
                 // default must equal a warehouse id exactly.
-                eptt_order_default_warehouse.SelectedValue = kCdFoEboKXS["eptt_order_default_warehouse"].ToString();
+                eptt_order_default_warehouse.SelectedValue = marketplaceSettings["eptt_order_default_warehouse"].ToString();
             }
             catch (Exception)
             {

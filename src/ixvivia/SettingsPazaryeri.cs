@@ -12,7 +12,7 @@ namespace ixvivia
     {
         public void miraklSettingsLoad()
         {
-            List<miraklSettings> integrations = JsonConvert.DeserializeObject<List<miraklSettings>>(kCdFoEboKXS["mirakl_settings"].ToString()); /* Ayarlar açıldığında formlara datayı atıyoruz */
+            List<miraklSettings> integrations = JsonConvert.DeserializeObject<List<miraklSettings>>(marketplaceSettings["mirakl_settings"].ToString()); /* Ayarlar açıldığında formlara datayı atıyoruz */
 
             foreach (miraklSettingForm element in miraklSettingList)
             {
@@ -34,7 +34,7 @@ namespace ixvivia
         /// </summary>
         public void miraklSettingsPageLoad()
         {
-            List<miraklSettings> integrations = JsonConvert.DeserializeObject<List<miraklSettings>>(kCdFoEboKXS["mirakl_settings"].ToString());
+            List<miraklSettings> integrations = JsonConvert.DeserializeObject<List<miraklSettings>>(marketplaceSettings["mirakl_settings"].ToString());
 
             foreach (miraklSettings mi in integrations)
             {

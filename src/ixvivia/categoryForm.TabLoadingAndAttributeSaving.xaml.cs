@@ -37,7 +37,7 @@ namespace ixvivia {
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300700027)) && (this.specControls6 == null)) {
-                    this.BcEj4Q1bLaQ(this.rozetka_category.Text);
+                    this.LoadRozetkaSpecs(this.rozetka_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060740838)) && (this.specControls7 == null)) {

@@ -123,7 +123,7 @@ namespace ixvivia
         /// <summary>
         /// Sends a request to the selected account's service and reads the reply as a JSON list.
         /// </summary>
-        public static JArray uxtQTkdXy1(JObject data, string serviceName)
+        public static JArray apiConnArray(JObject data, string serviceName)
         {
             return JArray.Parse(RemoteService.ServiceClient.Execute(serviceName, data));
         }
@@ -615,7 +615,7 @@ namespace ixvivia
         /// Decrypts a file that was encrypted with the Encrypt rule (AES-256-CBC, PKCS7; key
         /// and IV from the texts) into a new file, replacing it when it exists.
         /// </summary>
-        public static void PjIJJqZ9Po(string kaynakDosya, string hedefDosya, string anahtar, string vektor)
+        public static void DecryptFile(string kaynakDosya, string hedefDosya, string anahtar, string vektor)
         {
             using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
             {

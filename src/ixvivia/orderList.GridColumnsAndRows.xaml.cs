@@ -275,7 +275,7 @@ namespace ixvivia
         private void dataGrid1_LoadingRowDetails(object sender, DataGridRowDetailsEventArgs e)
         {
             // Row details are filled only while this flag is set.
-            if (cI28pLnglg3)
+            if (expanderClicked)
             {
                 foreach (FrameworkElement fe in (e.DetailsElement as DockPanel).Children)
                 {

@@ -343,11 +343,11 @@ namespace ixvivia
 
         /// <summary>
         /// Walks up the visual tree from the clicked element to the DataGridRow that contains it,
-        /// toggles that row's details and selects the row. cI28pLnglg3 is set before the walk.
+        /// toggles that row's details and selects the row. expanderClicked is set before the walk.
         /// </summary>
         private void expander_Click(object sender, RoutedEventArgs e)
         {
-            cI28pLnglg3 = true;
+            expanderClicked = true;
             var item = sender as Visual;
             // If no DataGridRow ancestor exists, the loop ends at the root with no change.
             while (item != null)
@@ -368,7 +368,7 @@ namespace ixvivia
             }
         }
         /// <summary>
-        /// Same row-details toggle as expander_Click, but it leaves the selection and cI28pLnglg3
+        /// Same row-details toggle as expander_Click, but it leaves the selection and expanderClicked
         /// untouched.
         /// </summary>
         private void expander_Click2(object sender, RoutedEventArgs e)

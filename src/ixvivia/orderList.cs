@@ -52,7 +52,7 @@ namespace ixvivia
         /// <summary>
         /// Set by expander_Click; row details are filled only while it is set.
         /// </summary>
-        private bool cI28pLnglg3;
+        private bool expanderClicked;
 
         public orderList()
         {

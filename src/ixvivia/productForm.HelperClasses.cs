@@ -19,15 +19,15 @@ namespace ixvivia
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
 
-            public productForm FvbEhBDrvi1;
+            public productForm ownerForm;
 
-            public DataRow P8dEhk2Aoat;
+            public DataRow checkedVariantRow;
 
-            public bool GRLEh3SAtWj;
+            public bool checksPassed;
 
             /// <summary>
-            /// Raises a warning dialog for each check that fails and clears GRLEh3SAtWj; only if it
-            /// is still true afterwards is the entry added to FvbEhBDrvi1.pC2F1TtKhv8. Every check
+            /// Raises a warning dialog for each check that fails and clears checksPassed; only if it
+            /// is still true afterwards is the entry added to ownerForm.variantKeysToSave. Every check
             /// runs, so several dialogs can appear one after another.
             /// </summary>
             internal void Check()
@@ -35,14 +35,14 @@ namespace ixvivia
                 // Reads the stored record for this entry. All later checks index Rows[0] of this
                 // table without a row count check, so an empty result throws before any warning is
                 // shown.
-                DataTable current = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetById6(P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498)].ToString());
+                DataTable current = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetById6(checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498)].ToString());
                 // The supplier checks run only when the entry has a non-empty value in this field
                 // and the status box holds the expected text.
-                if (P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39605534)].ToString() != "" && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729784291))
+                if (checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39605534)].ToString() != "" && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729784291))
                 {
                     Hashtable requirements = new Hashtable();
-                    requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702166122)] = P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534966548)].ToString();
-                    requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796820269)] = FvbEhBDrvi1.l_supplier.Content.ToString();
+                    requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702166122)] = checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534966548)].ToString();
+                    requirements[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796820269)] = ownerForm.l_supplier.Content.ToString();
                     // Rows[0] of this result is read without a row count check, so the query is
                     // expected to always return one row.
                     DataTable supplierCheck = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457723483), requirements);
@@ -65,71 +65,71 @@ namespace ixvivia
                         warning.ShowDialog();
                         // Clearing the flag keeps this entry out of the list at the end of Check;
                         // the dialogs themselves do not stop the later checks.
-                        GRLEh3SAtWj = false;
+                        checksPassed = false;
                     }
                 }
                 // Warns only when the stored value is non-empty and differs from the entry, so an
                 // empty stored value never raises this warning.
                 if (current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927731044)].ToString() != ""
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81532815)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105493338)].ToString()
-                    && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80273736))
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81532815)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105493338)].ToString()
+                    && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80273736))
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602158224));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
                 if (current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702164988)].ToString() != ""
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212818966)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715023881)].ToString()
-                    && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536426888))
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212818966)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715023881)].ToString()
+                    && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536426888))
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 726425849));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
                 // This check and the next two apply only when ck_send_hb is checked, in addition
                 // to the same non-empty, differs and status conditions as above.
-                if (FvbEhBDrvi1.ck_send_hb.IsChecked == true
+                if (ownerForm.ck_send_hb.IsChecked == true
                     && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023199)].ToString() != ""
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269751884)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541038304)].ToString()
-                    && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381331387))
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269751884)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541038304)].ToString()
+                    && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381331387))
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568526260));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
-                if (FvbEhBDrvi1.ck_send_hb.IsChecked == true
+                if (ownerForm.ck_send_hb.IsChecked == true
                     && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301861415)].ToString() != ""
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214752449)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953578760)].ToString()
-                    && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643458816))
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214752449)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953578760)].ToString()
+                    && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643458816))
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910114418));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
-                if (FvbEhBDrvi1.ck_send_hb.IsChecked == true
+                if (ownerForm.ck_send_hb.IsChecked == true
                     && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740394271)].ToString() != ""
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765049119)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602029024)].ToString()
-                    && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1740820557))
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765049119)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602029024)].ToString()
+                    && ownerForm.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1740820557))
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476459780));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
                 // Unlike the checks above, this one does not look at the status box; it depends
                 // only on two stored fields holding set values and a third differing from the
                 // entry.
                 if (current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212475922)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847772435)
                     && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25285853)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96971149)
-                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864163752)].ToString() != P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847740257)].ToString())
+                    && current.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864163752)].ToString() != checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847740257)].ToString())
                 {
                     Asistan warning = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1787786894));
                     warning.ShowDialog();
-                    GRLEh3SAtWj = false;
+                    checksPassed = false;
                 }
                 // Reached only when no dialog cleared the flag during this call.
-                if (GRLEh3SAtWj)
+                if (checksPassed)
                 {
-                    FvbEhBDrvi1.pC2F1TtKhv8.Add(P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035492129)].ToString());
+                    ownerForm.variantKeysToSave.Add(checkedVariantRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035492129)].ToString());
                 }
             }
         }

@@ -240,7 +240,7 @@ namespace ixvivia
         private bool optionsLocked;
         private bool VW8F1mLLlTt;
         private System.Data.DataTable ACFF1USVge9;
-        private System.Collections.Generic.List<string> pC2F1TtKhv8;
+        private System.Collections.Generic.List<string> variantKeysToSave;
         private System.Collections.Generic.List<MiraklProductForm> miraklProductForms;
         private bool flag28;
     }

@@ -11,20 +11,20 @@ namespace ixvivia
     public partial class productForm
     {
         /// <summary>
-        /// Saves each variant row whose column-15 key is in pC2F1TtKhv8, then empties that set. It
+        /// Saves each variant row whose column-15 key is in variantKeysToSave, then empties that set. It
         /// always returns true, including when nothing is selected.
         /// </summary>
         private bool setVariantInformation()
         {
             // With no selected variants there is nothing to write, and the set is left as it is.
-            if (pC2F1TtKhv8.Count() == 0)
+            if (variantKeysToSave.Count() == 0)
             {
                 return true;
             }
 
             foreach (DataRow variantRow in ACFF1USVge9.Rows)
             {
-                if (pC2F1TtKhv8.Contains(variantRow[15].ToString()))
+                if (variantKeysToSave.Contains(variantRow[15].ToString()))
                 {
                     Hashtable nVariant = new Hashtable();
                     // Read once per variant from the form's VAT box; it is zeroed below when
@@ -201,7 +201,7 @@ namespace ixvivia
 
             // Cleared only after every selected row is saved, so an exception partway through
             // leaves the selection in place.
-            pC2F1TtKhv8.Clear();
+            variantKeysToSave.Clear();
             return true;
         }
     }

@@ -763,7 +763,7 @@ namespace ixvivia.Tests
             variants.Rows.Add(variant);
             typeof(productForm).GetField("id").SetValue(form, 5L);
             type.GetField("ACFF1USVge9", Own).SetValue(form, variants);
-            type.GetField("pC2F1TtKhv8", Own).SetValue(form, new System.Collections.Generic.List<string> { "3" });
+            type.GetField("variantKeysToSave", Own).SetValue(form, new System.Collections.Generic.List<string> { "3" });
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             agent.Server.Answers["execFunc:getAllMPSetting"] = "{\"data\":[{\"default_std\":\"price\",\"multi_price\":\"0\"}]}";
             agent.Server.Answers["execFunc:getVariantProducts"] = "{\"data\":[{\"expDateSync\":\"\",\"expDateValue\":\"\"}]}";
