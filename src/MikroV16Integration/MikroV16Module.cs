@@ -13,35 +13,35 @@ namespace MikroV16Integration
     {
         public static bool enable;
 
-        public class sBoX2gEBR5WEkHEV8M2T
+        public class MikroV16PriceSetting
         {
         }
 
-        public class CPfQiOEP6tNCf5s3vjaI
+        public class MikroV16OrderSupplierSetting
         {
         }
 
-        public class aUwHHTEPRgpo32xeA6SY
+        public class MikroV16OrderTaxIdSetting
         {
         }
 
-        public class WZxSF3EPrJnrLZGpiRg8
+        public class MikroV16SupplierSetting
         {
         }
 
-        public class E9P6rJEBXGXnLGI7UPaN
+        public class MikroV16CariMuhSetting
         {
         }
 
-        public class epT6dSEBsyuTn46KTitg
+        public class MikroV16TaxIdSetting
         {
         }
 
-        public class jw6kbYEBzTWafPH9ByVS
+        public class MikroV16ProductQuantityStoreSetting
         {
         }
 
-        public class Flv9j3EBwFwbf06G3VsZ
+        public class MikroV16ProductCompatiblesSetting
         {
         }
 
@@ -58,7 +58,7 @@ namespace MikroV16Integration
         /// <summary>
         /// Sends the product packet with the given id to Mikro v16 through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int axtnmXbRkq(long a)
+        public static int SendMikroV16Packet(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("mikrov16_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -66,22 +66,22 @@ namespace MikroV16Integration
         /// <summary>
         /// Starts the transfer to Mikro v16 on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void Na6nrrTxHB()
+        public static void RunMikroV16Transfer()
         {
             ServiceClient.call("mikrov16_transfer", null, 400000);
         }
 
-        public static bool J5FnUglWbj()
+        public static bool ConnectMikroV16()
         {
             return JsonConvert.DeserializeObject<bool>(ServiceClient.call("mikrov16_connect", null, 400000)["result"].ToString());
         }
 
-        public static DataTable HqEnQfx1ok()
+        public static DataTable GetMikroV16Depots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("mikrov16_depots", null, 400000)["result"].ToString());
         }
 
-        public static DataTable yRbnT7gahQ()
+        public static DataTable GetMikroV16PriceLists()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("mikrov16_price_lists", null, 400000)["result"].ToString());
         }

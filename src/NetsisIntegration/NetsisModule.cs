@@ -11,7 +11,7 @@ namespace NetsisIntegration
     internal static class NetsisModule
     {
         /// <summary>
-        /// Shared process-wide flag that starts as false. Only start and bNORRhUEct change it in
+        /// Shared process-wide flag that starts as false. Only start and StopNetsis change it in
         /// this class, and nothing here synchronizes access, so concurrent readers can see either
         /// value.
         /// </summary>
@@ -203,7 +203,7 @@ namespace NetsisIntegration
         }
 
         /// <summary>
-        /// Sets the shared flag. It is not reference-counted, so a single bNORRhUEct call clears it
+        /// Sets the shared flag. It is not reference-counted, so a single StopNetsis call clears it
         /// no matter how many times start was called.
         /// </summary>
         public static void start()
@@ -215,7 +215,7 @@ namespace NetsisIntegration
         /// Clears the shared flag, which is the counterpart of start. Calling it while the flag is
         /// already false has no effect.
         /// </summary>
-        public static void bNORRhUEct()
+        public static void StopNetsis()
         {
             enable = false;
         }
@@ -226,7 +226,7 @@ namespace NetsisIntegration
         /// JSON into an int. Text that is not a JSON integer, or that falls outside the int range,
         /// makes JsonConvert throw, and nothing here catches it, so the caller sees the exception.
         /// </summary>
-        public static int J4qRxZ38Oc(long value)
+        public static int SendNetsisPacket(long value)
         {
             return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1740698251), new object[1] { value }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871034015)].ToString());
         }
@@ -235,7 +235,7 @@ namespace NetsisIntegration
         /// Fire-and-forget remote call with no arguments (null) and the same timeout argument. Its
         /// reply is discarded, so only side effects on the remote side matter.
         /// </summary>
-        public static void A3URh47ci2()
+        public static void RunNetsisTransfer()
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789640735), null, 400000);
         }
@@ -245,7 +245,7 @@ namespace NetsisIntegration
         /// bool. Any text that is not a valid JSON boolean throws from JsonConvert, and nothing
         /// here catches it.
         /// </summary>
-        public static bool ll3RotZttQ()
+        public static bool CheckNetsisConnection()
         {
             return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491114959), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013938877)].ToString());
         }
@@ -254,7 +254,7 @@ namespace NetsisIntegration
         /// empty strings rather than null, so reading them right after construction never yields
         /// null. They can still become null if a caller assigns null.
         /// </summary>
-        public class lLDW8OE6EqANiN2ygp1d
+        public class NetsisOrderSupplierSetting
         {
             private string _supplier;
 
@@ -316,7 +316,7 @@ namespace NetsisIntegration
             /// The helper call runs before the fields are set. The fields are then reset to empty
             /// strings whatever that call did.
             /// </summary>
-            public lLDW8OE6EqANiN2ygp1d()
+            public NetsisOrderSupplierSetting()
             {
                 G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
                 _supplier = "";
@@ -329,7 +329,7 @@ namespace NetsisIntegration
             /// Runs once, before the first instance of this type is created or its static members
             /// are used.
             /// </summary>
-            static lLDW8OE6EqANiN2ygp1d()
+            static NetsisOrderSupplierSetting()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
@@ -338,7 +338,7 @@ namespace NetsisIntegration
         /// Mapping record that ties a supplier to one fixed code. Both properties start as empty
         /// strings rather than null.
         /// </summary>
-        public class dXX7ieE6SOOrsuOdnA9Y
+        public class NetsisCariSupplierSetting
         {
             private string _supplier;
 
@@ -371,7 +371,7 @@ namespace NetsisIntegration
             /// <summary>
             /// The helper call comes first, and then both fields are set to empty strings.
             /// </summary>
-            public dXX7ieE6SOOrsuOdnA9Y()
+            public NetsisCariSupplierSetting()
             {
                 G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
                 _supplier = "";
@@ -381,7 +381,7 @@ namespace NetsisIntegration
             /// <summary>
             /// Runs once, before this type is first used.
             /// </summary>
-            static dXX7ieE6SOOrsuOdnA9Y()
+            static NetsisCariSupplierSetting()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
@@ -391,7 +391,7 @@ namespace NetsisIntegration
         /// 5. Every property starts as an empty string, so code that concatenates or compares them
         /// right after construction does not meet null.
         /// </summary>
-        public class Ei1ILTE61Y3LZJTh7bO5
+        public class NetsisCariSetting
         {
             private string _supplier;
 
@@ -523,7 +523,7 @@ namespace NetsisIntegration
             /// All nine fields are set to empty strings after the helper call, so a fresh record
             /// has no null members.
             /// </summary>
-            public Ei1ILTE61Y3LZJTh7bO5()
+            public NetsisCariSetting()
             {
                 G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
                 _supplier = "";
@@ -540,7 +540,7 @@ namespace NetsisIntegration
             /// <summary>
             /// Runs once, before this type is first used.
             /// </summary>
-            static Ei1ILTE61Y3LZJTh7bO5()
+            static NetsisCariSetting()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
@@ -550,7 +550,7 @@ namespace NetsisIntegration
         /// ixviviaStoreId is a plain int and so is 0 until assigned, which callers cannot tell
         /// apart from a real store id of 0.
         /// </summary>
-        public class mPSRcEE6AWsOS5QIr7cM
+        public class NetsisPriceSetting
         {
             private string _ixviviaPrice;
 
@@ -627,7 +627,7 @@ namespace NetsisIntegration
             /// non-empty default from the lookup. A new record therefore already carries a formula
             /// even if no price field is set.
             /// </summary>
-            public mPSRcEE6AWsOS5QIr7cM()
+            public NetsisPriceSetting()
             {
                 G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
                 _ixviviaPrice = "";
@@ -639,7 +639,7 @@ namespace NetsisIntegration
             /// <summary>
             /// Runs once, before this type is first used.
             /// </summary>
-            static mPSRcEE6AWsOS5QIr7cM()
+            static NetsisPriceSetting()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
@@ -648,7 +648,7 @@ namespace NetsisIntegration
         /// Option-price mapping record. It follows the same pattern as the price record above but
         /// has a single store-side price field. ixviviaStoreId also defaults to 0 until assigned.
         /// </summary>
-        public class tXjECrE1bwHaRBBxuxfT
+        public class NetsisOptionPriceSetting
         {
             private string _ixviviaOptionPrice;
 
@@ -710,7 +710,7 @@ namespace NetsisIntegration
             /// The price fields start empty, and netsisFormul starts with its own looked-up default
             /// text, which is a different lookup from the one in the record above.
             /// </summary>
-            public tXjECrE1bwHaRBBxuxfT()
+            public NetsisOptionPriceSetting()
             {
                 G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
                 _ixviviaOptionPrice = "";
@@ -721,7 +721,7 @@ namespace NetsisIntegration
             /// <summary>
             /// Runs once, before this type is first used.
             /// </summary>
-            static tXjECrE1bwHaRBBxuxfT()
+            static NetsisOptionPriceSetting()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }

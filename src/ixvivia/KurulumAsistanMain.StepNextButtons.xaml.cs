@@ -284,7 +284,7 @@ namespace ixvivia
 			}
 			if (MikroV16Integration.MikroV16Module.enable)
 			{
-				MikroV16Integration.MikroV16Module.Na6nrrTxHB();
+				MikroV16Integration.MikroV16Module.RunMikroV16Transfer();
 			}
 			if (LogoGoIntegration.MappingOptions.enable)
 			{
@@ -292,7 +292,7 @@ namespace ixvivia
 			}
 			if (NetsisIntegration.NetsisModule.enable)
 			{
-				NetsisIntegration.NetsisModule.A3URh47ci2();
+				NetsisIntegration.NetsisModule.RunNetsisTransfer();
 			}
 			if (DataHelper.NebimHelper.enable)
 			{

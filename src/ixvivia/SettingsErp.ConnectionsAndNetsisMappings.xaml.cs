@@ -416,7 +416,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisSiparisSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			netsis_siparis_supplier_settings.Add(new lLDW8OE6EqANiN2ygp1d());
+			netsis_siparis_supplier_settings.Add(new NetsisOrderSupplierSetting());
 			RefreshNetsisSiparisSupplierList();
 		}
 
@@ -425,7 +425,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisSiparisSupplierRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (lLDW8OE6EqANiN2ygp1d value in netsis_siparis_supplier_settings_list.SelectedItems)
+			foreach (NetsisOrderSupplierSetting value in netsis_siparis_supplier_settings_list.SelectedItems)
 			{
 				netsis_siparis_supplier_settings.Remove(value);
 			}
@@ -437,7 +437,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			netsis_cari_supplier_settings.Add(new dXX7ieE6SOOrsuOdnA9Y());
+			netsis_cari_supplier_settings.Add(new NetsisCariSupplierSetting());
 			RefreshNetsisCariSupplierList();
 		}
 
@@ -446,7 +446,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariSupplierRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (dXX7ieE6SOOrsuOdnA9Y value in netsis_cari_supplier_settings_list.SelectedItems)
+			foreach (NetsisCariSupplierSetting value in netsis_cari_supplier_settings_list.SelectedItems)
 			{
 				netsis_cari_supplier_settings.Remove(value);
 			}
@@ -458,7 +458,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariAdd_Click(object a, RoutedEventArgs c)
 		{
-			netsis_cari_settings.Add(new Ei1ILTE61Y3LZJTh7bO5());
+			netsis_cari_settings.Add(new NetsisCariSetting());
 			RefreshNetsisCariList();
 		}
 
@@ -467,7 +467,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (Ei1ILTE61Y3LZJTh7bO5 value in netsis_cari_settings_list.SelectedItems)
+			foreach (NetsisCariSetting value in netsis_cari_settings_list.SelectedItems)
 			{
 				netsis_cari_settings.Remove(value);
 			}
@@ -479,7 +479,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisPriceAdd_Click(object a, RoutedEventArgs c)
 		{
-			netsis_price_settings.Add(new mPSRcEE6AWsOS5QIr7cM());
+			netsis_price_settings.Add(new NetsisPriceSetting());
 			RefreshNetsisPriceList();
 		}
 
@@ -488,7 +488,7 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisPriceRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (mPSRcEE6AWsOS5QIr7cM value in netsis_price_settings_list.SelectedItems)
+			foreach (NetsisPriceSetting value in netsis_price_settings_list.SelectedItems)
 			{
 				netsis_price_settings.Remove(value);
 			}

@@ -108,7 +108,7 @@ namespace ixvivia
 
         void LoadNetsisPriceSettings()
         {
-            netsis_price_settings = JsonConvert.DeserializeObject<List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM>>(settingsTable["netsis_price_settings"].ToString());
+            netsis_price_settings = JsonConvert.DeserializeObject<List<NetsisIntegration.NetsisModule.NetsisPriceSetting>>(settingsTable["netsis_price_settings"].ToString());
             RefreshNetsisPriceList();
         }
 

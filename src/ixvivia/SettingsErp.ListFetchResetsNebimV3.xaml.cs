@@ -310,10 +310,10 @@ namespace ixvivia
 		/// </summary>
 		private void v4AF9Ythd6Z(object sender, RoutedEventArgs e)
 		{
-			if (MikroV16Module.J5FnUglWbj())
+			if (MikroV16Module.ConnectMikroV16())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323004868));
-				DataTable dataTable = MikroV16Module.HqEnQfx1ok();
+				DataTable dataTable = MikroV16Module.GetMikroV16Depots();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1304330693);
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -326,7 +326,7 @@ namespace ixvivia
 				// The two lists are both stored before either refresh runs. The refreshes are then
 				// called in the reverse order: warehouses first, then prices.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156321992)] = firstEntries;
-				DataTable dataTable2 = MikroV16Module.yRbnT7gahQ();
+				DataTable dataTable2 = MikroV16Module.GetMikroV16PriceLists();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999918962);
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{

@@ -314,13 +314,13 @@ namespace ixvivia
 
         private void AddMikroV16PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            mikrov16_price_settings.Add(new sBoX2gEBR5WEkHEV8M2T());
+            mikrov16_price_settings.Add(new MikroV16PriceSetting());
             RefreshMikroV16PriceList();
         }
 
         private void RemoveMikroV16PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (sBoX2gEBR5WEkHEV8M2T item in mikrov16_price_settings_list.SelectedItems)
+            foreach (MikroV16PriceSetting item in mikrov16_price_settings_list.SelectedItems)
             {
                 mikrov16_price_settings.Remove(item);
             }
@@ -681,7 +681,7 @@ namespace ixvivia
         /// </summary>
         private void AddMikroV16OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            mikrov16_siparis_supplier_settings.Add(new CPfQiOEP6tNCf5s3vjaI());
+            mikrov16_siparis_supplier_settings.Add(new MikroV16OrderSupplierSetting());
             RefreshMikroV16SiparisSupplierList();
         }
 
@@ -690,7 +690,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveMikroV16OrderTaxIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (aUwHHTEPRgpo32xeA6SY item in mikrov16_siparis_tax_id_settings_list.SelectedItems)
+            foreach (MikroV16OrderTaxIdSetting item in mikrov16_siparis_tax_id_settings_list.SelectedItems)
             {
                 mikrov16_siparis_tax_id_settings.Remove(item);
             }
@@ -699,17 +699,17 @@ namespace ixvivia
 
         private void AddMikroV16OrderTaxIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            mikrov16_siparis_tax_id_settings.Add(new aUwHHTEPRgpo32xeA6SY());
+            mikrov16_siparis_tax_id_settings.Add(new MikroV16OrderTaxIdSetting());
             RefreshMikroV16SiparisTaxIdList();
         }
 
         /// <summary>
         /// Reads mikrov16_siparis_supplier_settings_list and casts each selected item to
-        /// CPfQiOEP6tNCf5s3vjaI.
+        /// MikroV16OrderSupplierSetting.
         /// </summary>
         private void RemoveMikroV16OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (CPfQiOEP6tNCf5s3vjaI item in mikrov16_siparis_supplier_settings_list.SelectedItems)
+            foreach (MikroV16OrderSupplierSetting item in mikrov16_siparis_supplier_settings_list.SelectedItems)
             {
                 mikrov16_siparis_supplier_settings.Remove(item);
             }
@@ -737,17 +737,17 @@ namespace ixvivia
         /// </summary>
         private void AddMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            settingsList42.Add(new WZxSF3EPrJnrLZGpiRg8());
+            settingsList42.Add(new MikroV16SupplierSetting());
             rKEFDKaV78R();
         }
 
         /// <summary>
         /// Reads the same list as RemoveMikroV16OrderSupplierSetting_Click but casts to
-        /// WZxSF3EPrJnrLZGpiRg8. Selected items must be of this type, or the cast throws.
+        /// MikroV16SupplierSetting. Selected items must be of this type, or the cast throws.
         /// </summary>
         private void RemoveMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (WZxSF3EPrJnrLZGpiRg8 item in mikrov16_supplier_settings_list.SelectedItems)
+            foreach (MikroV16SupplierSetting item in mikrov16_supplier_settings_list.SelectedItems)
             {
                 settingsList42.Remove(item);
             }
@@ -792,13 +792,13 @@ namespace ixvivia
 
         private void AddMikroV16CariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            mikrov16_cari_muh_settings.Add(new E9P6rJEBXGXnLGI7UPaN());
+            mikrov16_cari_muh_settings.Add(new MikroV16CariMuhSetting());
             RefreshMikroV16CariMuhList();
         }
 
         private void RemoveMikroV16CariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (E9P6rJEBXGXnLGI7UPaN item in mikrov16_cari_muh_settings_list.SelectedItems)
+            foreach (MikroV16CariMuhSetting item in mikrov16_cari_muh_settings_list.SelectedItems)
             {
                 mikrov16_cari_muh_settings.Remove(item);
             }

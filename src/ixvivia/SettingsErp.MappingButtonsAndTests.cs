@@ -46,7 +46,7 @@ namespace ixvivia
 
 		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg item in mikrov16_tax_id_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.MikroV16TaxIdSetting item in mikrov16_tax_id_settings_list.SelectedItems)
 			{
 				mikrov16_tax_id_settings.Remove(item);
 			}
@@ -55,13 +55,13 @@ namespace ixvivia
 
 		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_tax_id_settings.Add(new MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg());
+			mikrov16_tax_id_settings.Add(new MikroV16Integration.MikroV16Module.MikroV16TaxIdSetting());
 			RefreshMikroV16TaxIdList();
 		}
 
 		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS item in mikrov16_product_quantity_store_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting item in mikrov16_product_quantity_store_settings_list.SelectedItems)
 			{
 				mikrov16_product_quantity_store_settings.Remove(item);
 			}
@@ -70,7 +70,7 @@ namespace ixvivia
 
 		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_product_quantity_store_settings.Add(new MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS());
+			mikrov16_product_quantity_store_settings.Add(new MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting());
 			RefreshMikroV16ProductQuantityStoreList();
 		}
 
@@ -106,7 +106,7 @@ namespace ixvivia
 
 		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ item in mikrov16_product_compatibles_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting item in mikrov16_product_compatibles_settings_list.SelectedItems)
 			{
 				mikrov16_product_compatibles_settings.Remove(item);
 			}
@@ -115,7 +115,7 @@ namespace ixvivia
 
 		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_product_compatibles_settings.Add(new MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ());
+			mikrov16_product_compatibles_settings.Add(new MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting());
 			RefreshMikroV16ProductCompatiblesList();
 		}
 
@@ -316,13 +316,13 @@ namespace ixvivia
 
 		private void AddNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			netsisOptionPriceSettings.Add(new NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM());
+			netsisOptionPriceSettings.Add(new NetsisIntegration.NetsisModule.NetsisPriceSetting());
 			RefreshNetsisOptionPriceSettingsList();
 		}
 
 		private void RemoveNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM item in netsis_option_price_settings_list.SelectedItems)
+			foreach (NetsisIntegration.NetsisModule.NetsisPriceSetting item in netsis_option_price_settings_list.SelectedItems)
 			{
 				netsisOptionPriceSettings.Remove(item);
 			}
@@ -382,7 +382,7 @@ namespace ixvivia
 
 		private void TestNetsisConnection_Click(object sender, RoutedEventArgs e)
 		{
-			if (NetsisIntegration.NetsisModule.ll3RotZttQ())
+			if (NetsisIntegration.NetsisModule.CheckNetsisConnection())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123055320));
 			}

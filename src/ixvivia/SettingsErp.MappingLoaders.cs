@@ -40,7 +40,7 @@ namespace ixvivia
         /// matching refresh method. The field is assigned before the refresh call, so the refresh
         /// always sees the new list.
         /// </summary>
-        private void LoadNetsisCariSettings() { netsis_cari_settings = JsonConvert.DeserializeObject<List<NetsisIntegration.NetsisModule.Ei1ILTE61Y3LZJTh7bO5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); RefreshNetsisCariList(); }
+        private void LoadNetsisCariSettings() { netsis_cari_settings = JsonConvert.DeserializeObject<List<NetsisIntegration.NetsisModule.NetsisCariSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); RefreshNetsisCariList(); }
         /// <summary>
         /// If the stored text is the JSON literal null, DeserializeObject returns null and the
         /// field becomes null. The refresh method is still called, so it must tolerate a null list.
@@ -94,7 +94,7 @@ namespace ixvivia
         /// held before is dropped once the refresh rebinds.
         /// </summary>
         private void LoadExpresPriceSettings() { expres_price_settings = JsonConvert.DeserializeObject<List<ExpresIntegration.ExpresModule.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); RefreshExpresPriceList(); }
-        private void LoadMikrov16PriceSettings() { mikrov16_price_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.sBoX2gEBR5WEkHEV8M2T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); RefreshMikroV16PriceList(); }
+        private void LoadMikrov16PriceSettings() { mikrov16_price_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16PriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); RefreshMikroV16PriceList(); }
         private void LoadMikrov14PriceSettings() { mikrov14_price_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); RefreshMikroV14PriceList(); }
         private void LoadNetsimPriceSettings() { netsim_price_settings = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); RefreshNetsimPriceList(); }
         /// <summary>
@@ -126,9 +126,9 @@ namespace ixvivia
         /// The MikroV16Integration loaders are interleaved with other groups. Each method is
         /// self-contained, so they can be called in any order without depending on one another.
         /// </summary>
-        private void LoadMikrov16SiparisSupplierSettings() { mikrov16_siparis_supplier_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.CPfQiOEP6tNCf5s3vjaI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); RefreshMikroV16SiparisSupplierList(); }
-        private void LoadMikrov16SiparisTaxIdSettings() { mikrov16_siparis_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.aUwHHTEPRgpo32xeA6SY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); RefreshMikroV16SiparisTaxIdList(); }
-        private void qMWFfW7Y2om() { settingsList42 = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.WZxSF3EPrJnrLZGpiRg8>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
+        private void LoadMikrov16SiparisSupplierSettings() { mikrov16_siparis_supplier_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16OrderSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); RefreshMikroV16SiparisSupplierList(); }
+        private void LoadMikrov16SiparisTaxIdSettings() { mikrov16_siparis_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16OrderTaxIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); RefreshMikroV16SiparisTaxIdList(); }
+        private void qMWFfW7Y2om() { settingsList42 = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
         /// <summary>
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.
@@ -136,7 +136,7 @@ namespace ixvivia
         private void LoadMikrov14SiparisSupplierSettings() { mikrov14_siparis_supplier_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierProject>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); RefreshMikroV14SiparisSupplierList(); }
         private void LoadMikroCariSettings() { mikro_cari_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierRegion>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); RefreshMikroCariList(); }
         private void LoadMikroCariMuhSettings() { mikro_cari_muh_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); RefreshMikroCariMuhList(); }
-        private void LoadMikrov16CariMuhSettings() { mikrov16_cari_muh_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); RefreshMikroV16CariMuhList(); }
+        private void LoadMikrov16CariMuhSettings() { mikrov16_cari_muh_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16CariMuhSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); RefreshMikroV16CariMuhList(); }
         private void LoadMikrov15TaxIdSettings() { mikrov15_tax_id_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); RefreshMikroV15TaxIdList(); }
         private void LoadMikrov14TaxIdSettings() { mikrov14_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); RefreshMikroV14TaxIdList(); }
         /// <summary>
@@ -146,9 +146,9 @@ namespace ixvivia
         /// </summary>
         private void LoadUyumsoftTaxIdSettings() { uyumsoft_tax_id_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); RefreshUyumsoftTaxIdList(); }
         private void LoadUyumsoftDescriptionSettings() { uyumsoft_description_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); RefreshUyumsoftDescriptionList(); }
-        private void LoadMikrov16TaxIdSettings() { mikrov16_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); RefreshMikroV16TaxIdList(); }
-        private void LoadMikrov16ProductQuantityStoreSettings() { mikrov16_product_quantity_store_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); RefreshMikroV16ProductQuantityStoreList(); }
-        private void LoadMikrov16ProductCompatiblesSettings() { mikrov16_product_compatibles_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); RefreshMikroV16ProductCompatiblesList(); }
+        private void LoadMikrov16TaxIdSettings() { mikrov16_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16TaxIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); RefreshMikroV16TaxIdList(); }
+        private void LoadMikrov16ProductQuantityStoreSettings() { mikrov16_product_quantity_store_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); RefreshMikroV16ProductQuantityStoreList(); }
+        private void LoadMikrov16ProductCompatiblesSettings() { mikrov16_product_compatibles_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); RefreshMikroV16ProductCompatiblesList(); }
         /// <summary>
         /// The WolvoxIntegration group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.

@@ -20,13 +20,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<ExpresIntegration.ExpresModule.vsfIJNEYCoHZlE8oqQa0> expres_price_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.lLDW8OE6EqANiN2ygp1d> netsis_siparis_supplier_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisOrderSupplierSetting> netsis_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.dXX7ieE6SOOrsuOdnA9Y> netsis_cari_supplier_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisCariSupplierSetting> netsis_cari_supplier_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.Ei1ILTE61Y3LZJTh7bO5> netsis_cari_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisCariSetting> netsis_cari_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.tXjECrE1bwHaRBBxuxfT> settingsList8;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisOptionPriceSetting> settingsList8;
 
         private System.Collections.Generic.List<VegawinIntegration.IntegrationOptions.SupplierMapping> vegawin_cari_code_settings;
 
@@ -68,7 +68,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasut_price_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.sBoX2gEBR5WEkHEV8M2T> mikrov16_price_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16PriceSetting> mikrov16_price_settings;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> mikrov14_price_settings;
 
@@ -104,11 +104,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<VegawinIntegration.IntegrationOptions.PaymentSetting> vegawin_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.CPfQiOEP6tNCf5s3vjaI> mikrov16_siparis_supplier_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16OrderSupplierSetting> mikrov16_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.aUwHHTEPRgpo32xeA6SY> mikrov16_siparis_tax_id_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16OrderTaxIdSetting> mikrov16_siparis_tax_id_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.WZxSF3EPrJnrLZGpiRg8> settingsList42;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting> settingsList42;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> mikrov14_siparis_supplier_settings;
 
@@ -116,21 +116,21 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierAccount> mikro_cari_muh_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.E9P6rJEBXGXnLGI7UPaN> mikrov16_cari_muh_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16CariMuhSetting> mikrov16_cari_muh_settings;
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> mikrov15_tax_id_settings;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.TaxMapping> mikrov14_tax_id_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg> mikrov16_tax_id_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16TaxIdSetting> mikrov16_tax_id_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS> mikrov16_product_quantity_store_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting> mikrov16_product_quantity_store_settings;
 
         private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK> uyumsoft_tax_id_settings;
 
         private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy> uyumsoft_description_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ> mikrov16_product_compatibles_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting> mikrov16_product_compatibles_settings;
 
         private System.Collections.Generic.List<DataHelper.NebimHelper.NebimClassMapping> nebim_order_settings;
 
@@ -184,7 +184,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<SentezIntegration.SentezModule.IVXgaJEZjgnp0Ykiv16T> sentez_order_onek_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM> netsis_price_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisPriceSetting> netsis_price_settings;
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> mikroPriceSettings;
 
@@ -214,7 +214,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Korgun.KorgunIntegration.OrderFieldMapping> korgun_siparisAlan_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM> netsisOptionPriceSettings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisPriceSetting> netsisOptionPriceSettings;
 
         private System.Collections.Hashtable settingsTable;
 

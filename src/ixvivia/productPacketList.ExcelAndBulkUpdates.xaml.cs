@@ -83,9 +83,9 @@ namespace ixvivia
                 { sonuc++; }
                 if (MikroV14.MikroV14Javascript.enable && MikroV14.MikroV14Javascript.QueryByOrderId(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (MikroV16Integration.MikroV16Module.enable && MikroV16Integration.MikroV16Module.axtnmXbRkq(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (MikroV16Integration.MikroV16Module.enable && MikroV16Integration.MikroV16Module.SendMikroV16Packet(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (NetsisIntegration.NetsisModule.enable && NetsisIntegration.NetsisModule.J4qRxZ38Oc(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (NetsisIntegration.NetsisModule.enable && NetsisIntegration.NetsisModule.SendNetsisPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (VegawinIntegration.IntegrationOptions.enable && VegawinIntegration.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }

@@ -60,7 +60,7 @@ namespace ixvivia
             }
             if (MikroV16Integration.MikroV16Module.enable)
             {
-                MikroV16Integration.MikroV16Module.Na6nrrTxHB();
+                MikroV16Integration.MikroV16Module.RunMikroV16Transfer();
             }
             if (LogoGoIntegration.MappingOptions.enable)
             {
@@ -68,7 +68,7 @@ namespace ixvivia
             }
             if (NetsisIntegration.NetsisModule.enable)
             {
-                NetsisIntegration.NetsisModule.A3URh47ci2();
+                NetsisIntegration.NetsisModule.RunNetsisTransfer();
             }
             if (DataHelper.NebimHelper.enable)
             {

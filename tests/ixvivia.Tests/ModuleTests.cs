@@ -207,7 +207,7 @@ namespace ixvivia.Tests
                     (() => DataHelper.NebimHelper.GetStoreValue(12), "evDiPkN7L35jvhTfnAzX"),
                     (() => Mikro.MikroJavascript.QueryByOrderId(12), "remote_method_1"),
                     (() => MikroV14.MikroV14Javascript.QueryByOrderId(12), "remote_method_7"),
-                    (() => NetsisIntegration.NetsisModule.J4qRxZ38Oc(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
+                    (() => NetsisIntegration.NetsisModule.SendNetsisPacket(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
                     (() => VegawinIntegration.IntegrationOptions.GetCount(12), ""),
                     (() => EtaIntegration.EtaSettings.GetRemoteCount(12), H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059)),
                     (() => ParasutIntegration.ParasutModule.GetRemoteValue(12), H.y4qEyDjTuTl(-354588003 ^ -356240611)),
