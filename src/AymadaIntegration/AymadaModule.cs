@@ -13,14 +13,14 @@ namespace AymadaIntegration
     static class AymadaModule
     {
         /// <summary>Order supplier mapping row (aymada_siparis_supplier).</summary>
-        public class QMWD1fEKhqjuvcaeL16b
+        public class AymadaOrderSupplierSetting
         {
             [JsonExtensionData]
             public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
         }
 
         /// <summary>Account supplier mapping row (aymada_cari_supplier).</summary>
-        public class L5jqiPEKUdwHakW9y8q9
+        public class AymadaCariSupplierSetting
         {
             [JsonExtensionData]
             public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();

@@ -13,21 +13,21 @@ namespace BizimHesapIntegration
     static class BizimHesapModule
     {
         /// <summary>Order supplier mapping row (bizimhesap_siparis_supplier).</summary>
-        public class vF8h0fEO8fcbEWBo9uEI
+        public class BizimHesapOrderSupplierSetting
         {
             [JsonExtensionData]
             public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
         }
 
         /// <summary>Order source id mapping row (bizimhesap_siparis_SourceId).</summary>
-        public class oujB9REOg0iO82yZickl
+        public class BizimHesapOrderSourceIdSetting
         {
             [JsonExtensionData]
             public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
         }
 
         /// <summary>Account supplier mapping row (bizimhesap_cari_supplier).</summary>
-        public class gCZxw5EOc7xkE44CBNl5
+        public class BizimHesapCariSupplierSetting
         {
             [JsonExtensionData]
             public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();

@@ -13,11 +13,11 @@ namespace ByteIntegration
     {
         public static bool enable;
 
-        public class wO1p3fEO6bOHMjrR4HOj
+        public class ByteCariSupplierSetting
         {
         }
 
-        public class sotkXHEO9BsA3PZ38qig
+        public class BytePriceSetting
         {
         }
 
@@ -34,7 +34,7 @@ namespace ByteIntegration
         /// <summary>
         /// Sends the product packet with the given id to Byte through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int YwbML2g7sO(long a)
+        public static int SendBytePacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("byte_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -42,47 +42,47 @@ namespace ByteIntegration
         /// <summary>
         /// Starts the transfer to Byte on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void iYYMHJkrWK()
+        public static void RunByteTransfer()
         {
             ServiceClient.call("byte_transfer", null, 400000);
         }
 
-        public static bool IVEM4tWWgP()
+        public static bool TestByteConnection()
         {
             return JsonConvert.DeserializeObject<bool>(ServiceClient.call("byte_connection_test", null, 400000)["result"].ToString());
         }
 
-        public static bool DjcMMjyZWw()
+        public static bool ConnectByte()
         {
             return JsonConvert.DeserializeObject<bool>(ServiceClient.call("byte_connect", null, 400000)["result"].ToString());
         }
 
-        public static DataTable NXEMxiMybi()
+        public static DataTable GetByteDepots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("byte_depots", null, 400000)["result"].ToString());
         }
 
-        public static DataTable W7KMhkIfMP()
+        public static DataTable GetByteSbuDepots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("byte_sbu_depots", null, 400000)["result"].ToString());
         }
 
-        public static DataTable NokMArXhyU()
+        public static DataTable GetByteOrderDepots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("byte_order_depots", null, 400000)["result"].ToString());
         }
 
-        public static DataTable C5NMRyVDu8()
+        public static DataTable GetByteFulfillmentDepots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("byte_fulfillment_depots", null, 400000)["result"].ToString());
         }
 
-        public static DataTable Q4hMoJCpVG()
+        public static DataTable GetBytePlatforms()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("byte_platforms", null, 400000)["result"].ToString());
         }
 
-        public static void UHIMnPwcFG()
+        public static void RefreshByte()
         {
             ServiceClient.call("byte_refresh", null, 400000);
         }

@@ -46,7 +46,7 @@ namespace DiaIntegration
         /// <summary>
         /// Sends the product packet with the given id to DIA through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int gu64bbXdJI(long a)
+        public static int SendDiaPacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("dia_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -54,17 +54,17 @@ namespace DiaIntegration
         /// <summary>
         /// Starts the transfer to DIA on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void tF942ngIUf()
+        public static void RunDiaTransfer()
         {
             ServiceClient.call("dia_transfer", null, 400000);
         }
 
-        public static JObject qJB4chxLa1()
+        public static JObject DiaLogin()
         {
             return ServiceClient.call("dia_login", null, 400000);
         }
 
-        public static void Yqi4Cwskjt()
+        public static void PrepareDia()
         {
             ServiceClient.call("dia_prepare", null, 400000);
         }

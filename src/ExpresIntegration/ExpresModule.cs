@@ -19,13 +19,13 @@ namespace ExpresIntegration
         /// Small settings record. Both values start as "" so they are never null after
         /// construction.
         /// </summary>
-        public class ScJETDElIjVpmW3Wd4h5
+        public class ExpresCariSupplierSetting
         {
             string _supplier;
             string _cariFixCode;
             public string supplier { get => _supplier; set => _supplier = value; }
             public string cari_fix_code { get => _cariFixCode; set => _cariFixCode = value; }
-            public ScJETDElIjVpmW3Wd4h5()
+            public ExpresCariSupplierSetting()
             {
                 supplier = "";
                 cari_fix_code = "";
@@ -34,7 +34,7 @@ namespace ExpresIntegration
         /// <summary>
         /// Order settings record. Every field starts as "" rather than null.
         /// </summary>
-        public class mTRV4GElndw3CPFZ89Zw
+        public class ExpresOrderSupplierSetting
         {
             string _supplier;
             string _siparisOnEk;
@@ -46,7 +46,7 @@ namespace ExpresIntegration
             public string siparis_islem_turu { get => _siparisIslemTuru; set => _siparisIslemTuru = value; }
             public string kargo_takip { get => _kargoTakip; set => _kargoTakip = value; }
             public string personel_id { get => _personelId; set => _personelId = value; }
-            public mTRV4GElndw3CPFZ89Zw()
+            public ExpresOrderSupplierSetting()
             {
                 supplier = "";
                 siparis_on_ek = "";
@@ -58,13 +58,13 @@ namespace ExpresIntegration
         /// <summary>
         /// Settings record for the product group option list; both fields start empty.
         /// </summary>
-        public class Vpu1UGEYjOkEpB3JnTcM
+        public class ExpresProductCompatiblesSetting
         {
             string _uyumlulukAlani;
             string _grupKodu;
             public string uyumlulukAlani { get => _uyumlulukAlani; set => _uyumlulukAlani = value; }
             public string grupKodu { get => _grupKodu; set => _grupKodu = value; }
-            public Vpu1UGEYjOkEpB3JnTcM()
+            public ExpresProductCompatiblesSetting()
             {
                 uyumlulukAlani = "";
                 grupKodu = "";
@@ -74,7 +74,7 @@ namespace ExpresIntegration
         /// Price settings record. Its string fields start non-null so they can be read or
         /// serialized without null checks.
         /// </summary>
-        public class vsfIJNEYCoHZlE8oqQa0
+        public class ExpresPriceSetting
         {
             string _ixviviaPrice;
             string _expresPrice;
@@ -86,7 +86,7 @@ namespace ExpresIntegration
             public string expresPrice { get => _expresPrice; set => _expresPrice = value; }
             public string ixviviaN11DiscountType { get => _ixviviaN11DiscountType; set => _ixviviaN11DiscountType = value; }
             public string expresFormul { get => _expresFormul; set => _expresFormul = value; }
-            public vsfIJNEYCoHZlE8oqQa0()
+            public ExpresPriceSetting()
             {
                 ixviviaPrice = "";
                 expresPrice = "";
@@ -131,7 +131,7 @@ namespace ExpresIntegration
 
             return comboBoxItemsEx;
         }
-        public static List<ComboBoxItemEx> ARI4v8NE7Y()
+        public static List<ComboBoxItemEx> expresVolumeUnits()
         {
             List<ComboBoxItemEx> comboBoxItemsEx = new List<ComboBoxItemEx>();
             comboBoxItemsEx.Clear();
@@ -148,7 +148,7 @@ namespace ExpresIntegration
             comboBoxItemsEx.Add(new ComboBoxItemEx("m^3 - dm", "m^3-dm"));
             return comboBoxItemsEx;
         }
-        public static List<ComboBoxItemEx> eKY4a0iMrc()
+        public static List<ComboBoxItemEx> expresSyncModes()
         {
             List<ComboBoxItemEx> comboBoxItemsEx = new List<ComboBoxItemEx>();
             comboBoxItemsEx.Clear();
@@ -157,7 +157,7 @@ namespace ExpresIntegration
             comboBoxItemsEx.Add(new ComboBoxItemEx("Sadece Verileri Çek | Manuel Olarak Eşleşen", "FirstStep"));
             return comboBoxItemsEx;
         }
-        public static List<ComboBoxItemEx> cuW475gjrk()
+        public static List<ComboBoxItemEx> expresUnits()
         {
             List<ComboBoxItemEx> comboBoxItemsEx = new List<ComboBoxItemEx>();
             comboBoxItemsEx.Clear();
@@ -193,7 +193,7 @@ namespace ExpresIntegration
             comboBoxItemsEx.Add(new ComboBoxItemEx("Kanepeler", "Kanepeler"));
             return comboBoxItemsEx;
         }
-        public static List<ComboBoxItemEx> uld4fDmdTY()
+        public static List<ComboBoxItemEx> expresDeleteModes()
         {
             List<ComboBoxItemEx> comboBoxItemsEx = new List<ComboBoxItemEx>();
             comboBoxItemsEx.Clear();
@@ -230,21 +230,21 @@ namespace ExpresIntegration
 
         public static void start()
         {
-            // start and fV44DOPDc3 only flip this flag; whatever reads it decides what it enables.
+            // start and StopExpres only flip this flag; whatever reads it decides what it enables.
             enable = true;
         }
-        public static void fV44DOPDc3()
+        public static void StopExpres()
         {
             enable = false;
         }
-        public static int ea94uilnjM(long a)
+        public static int SendExpresPacket(long a)
         {
             // The call goes to the host with a 400000 timeout argument. The named field of the
             // reply is turned back into JSON text and parsed as int. A missing field or a
             // non-numeric value throws here; nothing is caught.
             return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("UNREADABLE_CALL_1", new object[] { a }, 400000)["UNREADABLE_KEY_1"].ToString());
         }
-        public static void PW74W6jn8T()
+        public static void RunExpresTransfer()
         {
             // The reply is ignored, so only an exception reports a failure.
             RemoteService.ServiceClient.call("UNREADABLE_CALL_2", null, 400000);
@@ -254,7 +254,7 @@ namespace ExpresIntegration
             // The reply field must parse as a JSON boolean. Anything else throws to the caller.
             return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("UNREADABLE_CALL_3", null, 400000)["UNREADABLE_KEY_2"].ToString());
         }
-        public static bool mka4ImWKv6()
+        public static bool ConnectExpres()
         {
             // Same shape as the previous method: a host call with no arguments, and a reply field
             // read as bool.

@@ -13,19 +13,19 @@ namespace SentezIntegration
     {
         public static bool enable;
 
-        public class ANKbQpE1B4eWr7wRrX1g
+        public class SentezOrderSpecialColSetting
         {
         }
 
-        public class IPrEp9E1i4Js0iZfrvJF
+        public class SentezCariSupplierSetting
         {
         }
 
-        public class VKwtW0E1h77cK5icrpVu
+        public class SentezPriceSetting
         {
         }
 
-        public class IVXgaJEZjgnp0Ykiv16T
+        public class SentezOrderPrefixSetting
         {
         }
 
@@ -42,7 +42,7 @@ namespace SentezIntegration
         /// <summary>
         /// Sends the product packet with the given id to Sentez through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int U50x5v8qvA(long a)
+        public static int SendSentezPacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("sentez_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -50,27 +50,27 @@ namespace SentezIntegration
         /// <summary>
         /// Starts the transfer to Sentez on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void zljxlnD2st()
+        public static void RunSentezTransfer()
         {
             ServiceClient.call("sentez_transfer", null, 400000);
         }
 
-        public static bool hU4xcJ1cta()
+        public static bool ConnectSentez()
         {
             return JsonConvert.DeserializeObject<bool>(ServiceClient.call("sentez_connect", null, 400000)["result"].ToString());
         }
 
-        public static DataTable K9cxOTHGrx()
+        public static DataTable GetSentezFirms()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("sentez_list_1", null, 400000)["result"].ToString());
         }
 
-        public static DataTable eSBxK940sk()
+        public static DataTable GetSentezDepots()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("sentez_list_2", null, 400000)["result"].ToString());
         }
 
-        public static DataTable KHmxYYT5Pk()
+        public static DataTable GetSentezCostCenters()
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("sentez_list_3", null, 400000)["result"].ToString());
         }

@@ -12,27 +12,27 @@ namespace UyumsoftIntegration
     {
         public static bool enable;
 
-        public class Tu9NvOEZC4XP2XKD1Bgl
+        public class UyumsoftOrderSupplierSetting
         {
         }
 
-        public class Lb9t7FEZyxQtg0E8UCyY
+        public class UyumsoftPriceSetting
         {
         }
 
-        public class Lw8QjcEi2mSTdaWRrYas
+        public class UyumsoftCariSetting
         {
         }
 
-        public class AGLhWZEZfZGQFr2Ju93Y
+        public class UyumsoftCariSupplierSetting
         {
         }
 
-        public class w20MitEZdD8jGxbJOkIK
+        public class UyumsoftTaxIdSetting
         {
         }
 
-        public class rrgQf2EZnByxgRGxvhNy
+        public class UyumsoftDescriptionSetting
         {
         }
 
@@ -49,7 +49,7 @@ namespace UyumsoftIntegration
         /// <summary>
         /// Sends the product packet with the given id to Uyumsoft through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int Q7hx64G3Pn(long a)
+        public static int SendUyumsoftPacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("uyumsoft_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -57,7 +57,7 @@ namespace UyumsoftIntegration
         /// <summary>
         /// Starts the transfer to Uyumsoft on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void uAwxXTIpMA()
+        public static void RunUyumsoftTransfer()
         {
             ServiceClient.call("uyumsoft_transfer", null, 400000);
         }

@@ -29,7 +29,7 @@ namespace WebticariIntegration
         /// <summary>
         /// Sends the product packet with the given id to Webticari through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int VRpxhC73oQ(long a)
+        public static int SendWebticariPacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("webticari_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -37,22 +37,22 @@ namespace WebticariIntegration
         /// <summary>
         /// Starts the transfer to Webticari on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void dqoxxj4idu()
+        public static void RunWebticariTransfer()
         {
             ServiceClient.call("webticari_transfer", null, 400000);
         }
 
-        public static string TBmx0kMG9B()
+        public static string GetWebticariSession()
         {
             return ServiceClient.call("webticari_session", null, 400000)["result"].ToString();
         }
 
-        public static string WcqxoQTLB3()
+        public static string GetWebticariRepresentatives()
         {
             return ServiceClient.call("webticari_list_1", null, 400000)["result"].ToString();
         }
 
-        public static string AClxAg5MJP()
+        public static string GetWebticariDepots()
         {
             return ServiceClient.call("webticari_list_2", null, 400000)["result"].ToString();
         }

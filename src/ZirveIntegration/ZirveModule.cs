@@ -12,15 +12,15 @@ namespace ZirveIntegration
     {
         public static bool enable;
 
-        public class Pg7qrIENGrh7W40jl8Nc
+        public class ZirvePriceSupplierSetting
         {
         }
 
-        public class XYO38ZEtq7714ChgR5un
+        public class ZirveAccountingSupplierSetting
         {
         }
 
-        public class KxRSw6ENrKHdyFAjZBru
+        public class ZirveMarketPlaceSendSupplierSetting
         {
         }
 
@@ -37,7 +37,7 @@ namespace ZirveIntegration
         /// <summary>
         /// Sends the product packet with the given id to Zirve through the host; the reply's "result" is a JSON int, above 0 when it was taken.
         /// </summary>
-        public static int wyghg9JMnD(long a)
+        public static int SendZirvePacket(long a)
         {
             return JsonConvert.DeserializeObject<int>(ServiceClient.call("zirve_send_packet", new object[] { a }, 400000)["result"].ToString());
         }
@@ -45,7 +45,7 @@ namespace ZirveIntegration
         /// <summary>
         /// Starts the transfer to Zirve on the host. The reply is ignored, so only an exception reports a failure.
         /// </summary>
-        public static void Qynhs4F58T()
+        public static void RunZirveTransfer()
         {
             ServiceClient.call("zirve_transfer", null, 400000);
         }

@@ -272,7 +272,7 @@ namespace ixvivia
 			}
 			if (ExpresIntegration.ExpresModule.enable)
 			{
-				ExpresIntegration.ExpresModule.PW74W6jn8T();
+				ExpresIntegration.ExpresModule.RunExpresTransfer();
 			}
 			if (Mikro.MikroJavascript.enable)
 			{
@@ -320,7 +320,7 @@ namespace ixvivia
 			}
 			if (DiaIntegration.DiaModule.enable)
 			{
-				DiaIntegration.DiaModule.tF942ngIUf();
+				DiaIntegration.DiaModule.RunDiaTransfer();
 			}
 			if (LinknovaIntegration.IntegrationSettings.enable)
 			{
@@ -332,15 +332,15 @@ namespace ixvivia
 			}
 			if (WebticariIntegration.WebticariModule.enable)
 			{
-				WebticariIntegration.WebticariModule.dqoxxj4idu();
+				WebticariIntegration.WebticariModule.RunWebticariTransfer();
 			}
 			if (ByteIntegration.ByteModule.enable)
 			{
-				ByteIntegration.ByteModule.iYYMHJkrWK();
+				ByteIntegration.ByteModule.RunByteTransfer();
 			}
 			if (UyumsoftIntegration.UyumsoftModule.enable)
 			{
-				UyumsoftIntegration.UyumsoftModule.uAwxXTIpMA();
+				UyumsoftIntegration.UyumsoftModule.RunUyumsoftTransfer();
 			}
 			if (oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.enable)
 			{
@@ -348,11 +348,11 @@ namespace ixvivia
 			}
 			if (ZirveIntegration.ZirveModule.enable)
 			{
-				ZirveIntegration.ZirveModule.Qynhs4F58T();
+				ZirveIntegration.ZirveModule.RunZirveTransfer();
 			}
 			if (SentezIntegration.SentezModule.enable)
 			{
-				SentezIntegration.SentezModule.zljxlnD2st();
+				SentezIntegration.SentezModule.RunSentezTransfer();
 			}
 			if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable)
 			{

@@ -327,7 +327,7 @@ namespace ixvivia
 		/// </summary>
 		private void ConnectionTest_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = ByteIntegration.ByteModule.IVEM4tWWgP();
+			bool flag = ByteIntegration.ByteModule.TestByteConnection();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(~1982248345 ^ -1979734068))));
@@ -377,7 +377,7 @@ namespace ixvivia
 		/// </summary>
 		private void ExpresCariSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			expres_cari_supplier_settings.Add(new ScJETDElIjVpmW3Wd4h5());
+			expres_cari_supplier_settings.Add(new ExpresCariSupplierSetting());
 			RefreshExpresCariSupplierList();
 		}
 
@@ -387,7 +387,7 @@ namespace ixvivia
 		/// </summary>
 		private void ExpresCariSupplierRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (ScJETDElIjVpmW3Wd4h5 value in expres_cari_supplier_settings_list.SelectedItems)
+			foreach (ExpresCariSupplierSetting value in expres_cari_supplier_settings_list.SelectedItems)
 			{
 				expres_cari_supplier_settings.Remove(value);
 			}
@@ -521,7 +521,7 @@ namespace ixvivia
 		/// </summary>
 		private void ZirveSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			zirve_accounting_supplier_settings.Add(new XYO38ZEtq7714ChgR5un());
+			zirve_accounting_supplier_settings.Add(new ZirveAccountingSupplierSetting());
 			RefreshZirveAccountingSupplierList();
 		}
 
@@ -530,7 +530,7 @@ namespace ixvivia
 		/// </summary>
 		private void ZirveSupplierRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (XYO38ZEtq7714ChgR5un value in zirve_accounting_supplier_settings_list.SelectedItems)
+			foreach (ZirveAccountingSupplierSetting value in zirve_accounting_supplier_settings_list.SelectedItems)
 			{
 				zirve_accounting_supplier_settings.Remove(value);
 			}

@@ -27,13 +27,13 @@ namespace ixvivia
 
         void byte_price_add_Click(object sender, RoutedEventArgs e)
         {
-            byte_price_settings.Add(new ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig());
+            byte_price_settings.Add(new ByteIntegration.ByteModule.BytePriceSetting());
             RefreshBytePriceList();
         }
 
         void byte_price_remove_Click(object sender, RoutedEventArgs e)
         {
-            foreach (ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig item in byte_price_settings_list.SelectedItems)
+            foreach (ByteIntegration.ByteModule.BytePriceSetting item in byte_price_settings_list.SelectedItems)
             {
                 byte_price_settings.Remove(item);
             }

@@ -81,7 +81,7 @@ namespace ixvivia
         {
             try
             {
-                var result = DiaIntegration.DiaModule.qJB4chxLa1();
+                var result = DiaIntegration.DiaModule.DiaLogin();
                 if (result[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715866343)] != null && result[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212846330)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601302780))
                 {
                     MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1170784507 - -544261134) ^ 1713876409));

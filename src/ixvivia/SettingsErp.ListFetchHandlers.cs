@@ -107,10 +107,10 @@ namespace ixvivia {
         /// any fetch throws, the settings already stored stay replaced and the rest are not.
         /// </summary>
         void gTuFWClDkSE(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (ByteIntegration.ByteModule.DjcMMjyZWw()) {
+            if (ByteIntegration.ByteModule.ConnectByte()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646029799));
 
-                DataTable table = ByteIntegration.ByteModule.NXEMxiMybi();
+                DataTable table = ByteIntegration.ByteModule.GetByteDepots();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403739803);
                 string Maliyet_Depolari = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517001412);
 
@@ -124,28 +124,28 @@ namespace ixvivia {
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620341485)] = Maliyet_Depolari as object;
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728881217)] = Maliyet_Depolari as object;
 
-                DataTable tableSBU = ByteIntegration.ByteModule.W7KMhkIfMP();
+                DataTable tableSBU = ByteIntegration.ByteModule.GetByteSbuDepots();
                 string DepotsSBU = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306898799);
 
                 foreach (DataRow tableRow in tableSBU.Rows) { DepotsSBU += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83194188)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850863163) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090317048)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022425108); }
                 DepotsSBU = DepotsSBU.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100298298)] = DepotsSBU as object;
 
-                DataTable tableSIP = ByteIntegration.ByteModule.NokMArXhyU();
+                DataTable tableSIP = ByteIntegration.ByteModule.GetByteOrderDepots();
                 string DepotsSIP = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208675950);
 
                 foreach (DataRow tableRow in tableSIP.Rows) { DepotsSIP += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27871221)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982223632) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220759029)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088930416); }
                 DepotsSIP = DepotsSIP.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369404757)] = DepotsSIP as object;
 
-                DataTable tableSIPFULFILL = ByteIntegration.ByteModule.C5NMRyVDu8();
+                DataTable tableSIPFULFILL = ByteIntegration.ByteModule.GetByteFulfillmentDepots();
                 string DepotsSIPFULFILL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458457329);
 
                 foreach (DataRow tableRow in tableSIPFULFILL.Rows) { DepotsSIPFULFILL += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1357303480)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799042870) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800755128)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105950831); }
                 DepotsSIPFULFILL = DepotsSIPFULFILL.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081677111)] = DepotsSIPFULFILL as object;
 
-                DataTable table2 = ByteIntegration.ByteModule.Q4hMoJCpVG();
+                DataTable table2 = ByteIntegration.ByteModule.GetBytePlatforms();
                 string DepotsPLATFORM = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622403026);
 
                 foreach (DataRow tableRow in table2.Rows) { DepotsPLATFORM += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053834)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309936390), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 825589748)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699253570)); }
@@ -263,7 +263,7 @@ namespace ixvivia {
         /// blocks, the refresh has finished by the time the user sees the message.
         /// </summary>
         void SViFWYYmM2e(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (ExpresIntegration.ExpresModule.mka4ImWKv6()) {
+            if (ExpresIntegration.ExpresModule.ConnectExpres()) {
                 this.expres_depo_list();
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3354721));
             } else {

@@ -24,9 +24,9 @@ namespace ixvivia
 		{
 			// Nothing is read or stored unless this check passes. A failed check changes no
 			// settings and shows only the message in the else branch.
-			if (SentezModule.hU4xcJ1cta())
+			if (SentezModule.ConnectSentez())
 			{
-				DataTable dt = SentezModule.K9cxOTHGrx();
+				DataTable dt = SentezModule.GetSentezFirms();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382185388);
 				// Each row adds its two columns, joined by a separator, then a semicolon. With two
 				// rows, the result is "start" + "a1" + sep + "b1" + ";" + "a2" + sep + "b2",
@@ -46,7 +46,7 @@ namespace ixvivia
 				// line, which then reads the updated value.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1369199581)] = firstEntries;
 				this.LoadSentezFirms();
-				DataTable dataTable = SentezModule.eSBxK940sk();
+				DataTable dataTable = SentezModule.GetSentezDepots();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590902147);
 				foreach (DataRow dataRow2 in dataTable.Rows)
 				{
@@ -58,7 +58,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477810278)] = secondEntries;
 				this.LoadSentezDepots();
-				DataTable dataTable2 = SentezModule.KHmxYYT5Pk();
+				DataTable dataTable2 = SentezModule.GetSentezCostCenters();
 				string thirdEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213291838);
 				foreach (DataRow dataRow3 in dataTable2.Rows)
 				{
@@ -213,7 +213,7 @@ namespace ixvivia
 				{
 					// Any exception from the reset is caught below and shown with its full text,
 					// so the screen stays open after a failure.
-					ByteIntegration.ByteModule.UHIMnPwcFG();
+					ByteIntegration.ByteModule.RefreshByte();
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541367225));
 				}
 				catch (Exception ex)
@@ -352,9 +352,9 @@ namespace ixvivia
 		/// </summary>
 		private void ajLF9sVZE45(object sender, RoutedEventArgs e)
 		{
-			if (WebticariModule.TBmx0kMG9B() != "" && WebticariModule.TBmx0kMG9B() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989351126) && WebticariModule.TBmx0kMG9B() != null)
+			if (WebticariModule.GetWebticariSession() != "" && WebticariModule.GetWebticariSession() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989351126) && WebticariModule.GetWebticariSession() != null)
 			{
-				string s = WebticariModule.WcqxoQTLB3();
+				string s = WebticariModule.GetWebticariRepresentatives();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106160174);
 				XmlDocument xmlDocument = new XmlDocument();
 				// LoadXml throws on malformed input. Nothing here catches it, so bad XML leaves
@@ -373,7 +373,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207214427)] = firstEntries;
 				this.webticariMusteriTemsilcisi();
-				string s2 = WebticariModule.AClxAg5MJP();
+				string s2 = WebticariModule.GetWebticariDepots();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246470246);
 				XmlDocument xmlDocument2 = new XmlDocument();
 				xmlDocument2.LoadXml(s2);
@@ -401,13 +401,13 @@ namespace ixvivia
 		/// </summary>
 		private void fAqF9gojdhE(object sender, RoutedEventArgs e)
 		{
-			this.expres_siparis_supplier_settings.Add(new mTRV4GElndw3CPFZ89Zw());
+			this.expres_siparis_supplier_settings.Add(new ExpresOrderSupplierSetting());
 			this.RefreshExpresSiparisSupplierList();
 		}
 
 		private void bRXF9SehgP7(object sender, RoutedEventArgs e)
 		{
-			foreach (mTRV4GElndw3CPFZ89Zw item in this.expres_siparis_supplier_settings_list.SelectedItems)
+			foreach (ExpresOrderSupplierSetting item in this.expres_siparis_supplier_settings_list.SelectedItems)
 			{
 				this.expres_siparis_supplier_settings.Remove(item);
 			}
@@ -419,13 +419,13 @@ namespace ixvivia
 		/// </summary>
 		private void ALOF9PF1oPr(object sender, RoutedEventArgs e)
 		{
-			this.expres_product_compatibles_settings.Add(new Vpu1UGEYjOkEpB3JnTcM());
+			this.expres_product_compatibles_settings.Add(new ExpresProductCompatiblesSetting());
 			this.RefreshExpresProductCompatiblesList();
 		}
 
 		private void IaUF9Bk2cfs(object sender, RoutedEventArgs e)
 		{
-			foreach (Vpu1UGEYjOkEpB3JnTcM item in this.expres_product_compatibles_settings_list.SelectedItems)
+			foreach (ExpresProductCompatiblesSetting item in this.expres_product_compatibles_settings_list.SelectedItems)
 			{
 				this.expres_product_compatibles_settings.Remove(item);
 			}

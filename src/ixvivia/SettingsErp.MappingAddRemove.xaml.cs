@@ -46,7 +46,7 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            bizimhesap_siparis_supplier_settings.Add(new vF8h0fEO8fcbEWBo9uEI());
+            bizimhesap_siparis_supplier_settings.Add(new BizimHesapOrderSupplierSetting());
             RefreshBizimhesapSiparisSupplierList();
         }
 
@@ -55,7 +55,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveBizimHesapOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (vF8h0fEO8fcbEWBo9uEI item in bizimhesap_siparis_supplier_settings_list.SelectedItems)
+            foreach (BizimHesapOrderSupplierSetting item in bizimhesap_siparis_supplier_settings_list.SelectedItems)
             {
                 bizimhesap_siparis_supplier_settings.Remove(item);
             }
@@ -68,7 +68,7 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapOrderSourceIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            bizimhesap_siparis_SourceId_settings.Add(new oujB9REOg0iO82yZickl());
+            bizimhesap_siparis_SourceId_settings.Add(new BizimHesapOrderSourceIdSetting());
             RefreshBizimhesapSiparisSourceIdList();
         }
 
@@ -78,7 +78,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveBizimHesapOrderSourceIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (oujB9REOg0iO82yZickl item in bizimhesap_siparis_SourceId_settings_list.SelectedItems)
+            foreach (BizimHesapOrderSourceIdSetting item in bizimhesap_siparis_SourceId_settings_list.SelectedItems)
             {
                 bizimhesap_siparis_SourceId_settings.Remove(item);
             }
@@ -90,7 +90,7 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            bizimhesap_cari_supplier_settings.Add(new gCZxw5EOc7xkE44CBNl5());
+            bizimhesap_cari_supplier_settings.Add(new BizimHesapCariSupplierSetting());
             RefreshBizimhesapCariSupplierList();
         }
 
@@ -100,7 +100,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveBizimHesapCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (gCZxw5EOc7xkE44CBNl5 item in bizimhesap_cari_supplier_settings_list.SelectedItems)
+            foreach (BizimHesapCariSupplierSetting item in bizimhesap_cari_supplier_settings_list.SelectedItems)
             {
                 bizimhesap_cari_supplier_settings.Remove(item);
             }
@@ -109,13 +109,13 @@ namespace ixvivia
 
         private void AddAymadaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            aymada_siparis_supplier_settings.Add(new QMWD1fEKhqjuvcaeL16b());
+            aymada_siparis_supplier_settings.Add(new AymadaOrderSupplierSetting());
             RefreshAymadaSiparisSupplierList();
         }
 
         private void RemoveAymadaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (QMWD1fEKhqjuvcaeL16b item in aymada_siparis_supplier_settings_list.SelectedItems)
+            foreach (AymadaOrderSupplierSetting item in aymada_siparis_supplier_settings_list.SelectedItems)
             {
                 aymada_siparis_supplier_settings.Remove(item);
             }
@@ -124,13 +124,13 @@ namespace ixvivia
 
         private void AddAymadaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            aymada_cari_supplier_settings.Add(new L5jqiPEKUdwHakW9y8q9());
+            aymada_cari_supplier_settings.Add(new AymadaCariSupplierSetting());
             RefreshAymadaCariSupplierList();
         }
 
         private void RemoveAymadaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (L5jqiPEKUdwHakW9y8q9 item in aymada_cari_supplier_settings_list.SelectedItems)
+            foreach (AymadaCariSupplierSetting item in aymada_cari_supplier_settings_list.SelectedItems)
             {
                 aymada_cari_supplier_settings.Remove(item);
             }
@@ -299,13 +299,13 @@ namespace ixvivia
 
         private void AddExpresPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            expres_price_settings.Add(new vsfIJNEYCoHZlE8oqQa0());
+            expres_price_settings.Add(new ExpresPriceSetting());
             RefreshExpresPriceList();
         }
 
         private void RemoveExpresPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (vsfIJNEYCoHZlE8oqQa0 item in expres_price_settings_list.SelectedItems)
+            foreach (ExpresPriceSetting item in expres_price_settings_list.SelectedItems)
             {
                 expres_price_settings.Remove(item);
             }
@@ -449,13 +449,13 @@ namespace ixvivia
 
         private void AddUyumsoftOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            uyumsoft_siparis_supplier_settings.Add(new Tu9NvOEZC4XP2XKD1Bgl());
+            uyumsoft_siparis_supplier_settings.Add(new UyumsoftOrderSupplierSetting());
             RefreshUyumsoftSiparisSupplierList();
         }
 
         private void RemoveUyumsoftOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Tu9NvOEZC4XP2XKD1Bgl item in uyumsoft_siparis_supplier_settings_list.SelectedItems)
+            foreach (UyumsoftOrderSupplierSetting item in uyumsoft_siparis_supplier_settings_list.SelectedItems)
             {
                 uyumsoft_siparis_supplier_settings.Remove(item);
             }
@@ -468,13 +468,13 @@ namespace ixvivia
         /// </summary>
         private void AddUyumsoftPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            uyumsoft_price_settings.Add(new Lb9t7FEZyxQtg0E8UCyY());
+            uyumsoft_price_settings.Add(new UyumsoftPriceSetting());
             RefreshUyumsoftPriceList();
         }
 
         private void RemoveUyumsoftPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Lb9t7FEZyxQtg0E8UCyY item in uyumsoft_price_settings_list.SelectedItems)
+            foreach (UyumsoftPriceSetting item in uyumsoft_price_settings_list.SelectedItems)
             {
                 uyumsoft_price_settings.Remove(item);
             }
@@ -483,13 +483,13 @@ namespace ixvivia
 
         private void AddUyumsoftCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            uyumsoft_cari_settings.Add(new Lw8QjcEi2mSTdaWRrYas());
+            uyumsoft_cari_settings.Add(new UyumsoftCariSetting());
             RefreshUyumsoftCariList();
         }
 
         private void RemoveUyumsoftCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Lw8QjcEi2mSTdaWRrYas item in uyumsoft_cari_settings_list.SelectedItems)
+            foreach (UyumsoftCariSetting item in uyumsoft_cari_settings_list.SelectedItems)
             {
                 uyumsoft_cari_settings.Remove(item);
             }
@@ -561,13 +561,13 @@ namespace ixvivia
         /// </summary>
         private void AddSentezOrderSpecialColumnSetting_Click(object sender, RoutedEventArgs e)
         {
-            sentez_siparis_specialCol_settings.Add(new ANKbQpE1B4eWr7wRrX1g());
+            sentez_siparis_specialCol_settings.Add(new SentezOrderSpecialColSetting());
             RefreshSentezSiparisSpecialColList();
         }
 
         private void RemoveSentezOrderSpecialColumnSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (ANKbQpE1B4eWr7wRrX1g item in sentez_siparis_specialCol_settings_list.SelectedItems)
+            foreach (SentezOrderSpecialColSetting item in sentez_siparis_specialCol_settings_list.SelectedItems)
             {
                 sentez_siparis_specialCol_settings.Remove(item);
             }
@@ -576,13 +576,13 @@ namespace ixvivia
 
         private void AddSentezCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            sentez_cari_supplier_settings.Add(new IPrEp9E1i4Js0iZfrvJF());
+            sentez_cari_supplier_settings.Add(new SentezCariSupplierSetting());
             RefreshSentezCariSupplierList();
         }
 
         private void RemoveSentezCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (IPrEp9E1i4Js0iZfrvJF item in sentez_cari_supplier_settings_list.SelectedItems)
+            foreach (SentezCariSupplierSetting item in sentez_cari_supplier_settings_list.SelectedItems)
             {
                 sentez_cari_supplier_settings.Remove(item);
             }
@@ -591,13 +591,13 @@ namespace ixvivia
 
         private void AddSentezPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            sentez_price_settings.Add(new VKwtW0E1h77cK5icrpVu());
+            sentez_price_settings.Add(new SentezPriceSetting());
             RefreshSentezPriceList();
         }
 
         private void RemoveSentezPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (VKwtW0E1h77cK5icrpVu item in sentez_price_settings_list.SelectedItems)
+            foreach (SentezPriceSetting item in sentez_price_settings_list.SelectedItems)
             {
                 sentez_price_settings.Remove(item);
             }
@@ -610,7 +610,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveSentezOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (IVXgaJEZjgnp0Ykiv16T item in sentez_order_onek_settings_list.SelectedItems)
+            foreach (SentezOrderPrefixSetting item in sentez_order_onek_settings_list.SelectedItems)
             {
                 sentez_order_onek_settings.Remove(item);
             }
@@ -619,7 +619,7 @@ namespace ixvivia
 
         private void AddSentezOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
         {
-            sentez_order_onek_settings.Add(new IVXgaJEZjgnp0Ykiv16T());
+            sentez_order_onek_settings.Add(new SentezOrderPrefixSetting());
             RefreshSentezOrderOnekList();
         }
 
@@ -628,13 +628,13 @@ namespace ixvivia
         /// </summary>
         private void AddUyumsoftCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            uyumsoft_cari_supplier_settings.Add(new AGLhWZEZfZGQFr2Ju93Y());
+            uyumsoft_cari_supplier_settings.Add(new UyumsoftCariSupplierSetting());
             RefreshUyumsoftCariSupplierList();
         }
 
         private void RemoveUyumsoftCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (AGLhWZEZfZGQFr2Ju93Y item in uyumsoft_cari_supplier_settings_list.SelectedItems)
+            foreach (UyumsoftCariSupplierSetting item in uyumsoft_cari_supplier_settings_list.SelectedItems)
             {
                 uyumsoft_cari_supplier_settings.Remove(item);
             }

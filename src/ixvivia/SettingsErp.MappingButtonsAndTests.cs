@@ -76,7 +76,7 @@ namespace ixvivia
 
 		private void RemoveUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK item in uyumsoft_tax_id_settings_list.SelectedItems)
+			foreach (UyumsoftIntegration.UyumsoftModule.UyumsoftTaxIdSetting item in uyumsoft_tax_id_settings_list.SelectedItems)
 			{
 				uyumsoft_tax_id_settings.Remove(item);
 			}
@@ -85,13 +85,13 @@ namespace ixvivia
 
 		private void AddUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoft_tax_id_settings.Add(new UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK());
+			uyumsoft_tax_id_settings.Add(new UyumsoftIntegration.UyumsoftModule.UyumsoftTaxIdSetting());
 			RefreshUyumsoftTaxIdList();
 		}
 
 		private void RemoveUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy item in uyumsoft_description_settings_list.SelectedItems)
+			foreach (UyumsoftIntegration.UyumsoftModule.UyumsoftDescriptionSetting item in uyumsoft_description_settings_list.SelectedItems)
 			{
 				uyumsoft_description_settings.Remove(item);
 			}
@@ -100,7 +100,7 @@ namespace ixvivia
 
 		private void AddUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoft_description_settings.Add(new UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy());
+			uyumsoft_description_settings.Add(new UyumsoftIntegration.UyumsoftModule.UyumsoftDescriptionSetting());
 			RefreshUyumsoftDescriptionList();
 		}
 
@@ -151,13 +151,13 @@ namespace ixvivia
 
 		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			byte_cari_supplier_settings.Add(new ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj());
+			byte_cari_supplier_settings.Add(new ByteIntegration.ByteModule.ByteCariSupplierSetting());
 			RefreshByteCariSupplierList();
 		}
 
 		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj item in byte_cari_supplier_settings_list.SelectedItems)
+			foreach (ByteIntegration.ByteModule.ByteCariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
 			{
 				byte_cari_supplier_settings.Remove(item);
 			}
@@ -451,7 +451,7 @@ namespace ixvivia
 			{
 				// Adding a blank row and refreshing the list happen inside one try block. If
 				// either step throws, the screen stays as it is.
-				zirvePriceSupplierSettings.Add(new ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc());
+				zirvePriceSupplierSettings.Add(new ZirveIntegration.ZirveModule.ZirvePriceSupplierSetting());
 				RefreshZirvePriceSupplierSettingsList();
 			}
 			catch (Exception)
@@ -465,7 +465,7 @@ namespace ixvivia
 			{
 				// Removes every selected price supplier row, then refreshes the list once. Any
 				// exception leaves the list without a refresh.
-				foreach (ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc item in zirve_price_supplier_settings_list.SelectedItems)
+				foreach (ZirveIntegration.ZirveModule.ZirvePriceSupplierSetting item in zirve_price_supplier_settings_list.SelectedItems)
 				{
 					zirvePriceSupplierSettings.Remove(item);
 				}
@@ -480,7 +480,7 @@ namespace ixvivia
 		{
 			try
 			{
-				zirveMarketPlaceSendSupplierSettings.Add(new ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru());
+				zirveMarketPlaceSendSupplierSettings.Add(new ZirveIntegration.ZirveModule.ZirveMarketPlaceSendSupplierSetting());
 				RefreshZirveMarketPlaceSendSupplierSettingsList();
 			}
 			catch (Exception)
@@ -492,7 +492,7 @@ namespace ixvivia
 		{
 			try
 			{
-				foreach (ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru item in zirve_market_place_send_supplier_settings_list.SelectedItems)
+				foreach (ZirveIntegration.ZirveModule.ZirveMarketPlaceSendSupplierSetting item in zirve_market_place_send_supplier_settings_list.SelectedItems)
 				{
 					zirveMarketPlaceSendSupplierSettings.Remove(item);
 				}

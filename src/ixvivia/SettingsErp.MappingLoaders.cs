@@ -45,21 +45,21 @@ namespace ixvivia
         /// If the stored text is the JSON literal null, DeserializeObject returns null and the
         /// field becomes null. The refresh method is still called, so it must tolerate a null list.
         /// </summary>
-        private void LoadZirveAccountingSupplierSettings() { zirve_accounting_supplier_settings = JsonConvert.DeserializeObject<List<ZirveIntegration.ZirveModule.XYO38ZEtq7714ChgR5un>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); RefreshZirveAccountingSupplierList(); }
+        private void LoadZirveAccountingSupplierSettings() { zirve_accounting_supplier_settings = JsonConvert.DeserializeObject<List<ZirveIntegration.ZirveModule.ZirveAccountingSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); RefreshZirveAccountingSupplierList(); }
         /// <summary>
         /// Several loaders read from the same namespace with different element types. Each key must
         /// pair with the element type its JSON was written from, because Json.NET fills only
         /// properties whose names match and silently leaves the others at their defaults.
         /// </summary>
-        private void LoadBizimhesapSiparisSupplierSettings() { bizimhesap_siparis_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); RefreshBizimhesapSiparisSupplierList(); }
-        private void LoadBizimhesapSiparisSourceIdSettings() { bizimhesap_siparis_SourceId_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); RefreshBizimhesapSiparisSourceIdList(); }
-        private void LoadBizimhesapCariSupplierSettings() { bizimhesap_cari_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); RefreshBizimhesapCariSupplierList(); }
+        private void LoadBizimhesapSiparisSupplierSettings() { bizimhesap_siparis_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.BizimHesapOrderSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); RefreshBizimhesapSiparisSupplierList(); }
+        private void LoadBizimhesapSiparisSourceIdSettings() { bizimhesap_siparis_SourceId_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.BizimHesapOrderSourceIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); RefreshBizimhesapSiparisSourceIdList(); }
+        private void LoadBizimhesapCariSupplierSettings() { bizimhesap_cari_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.BizimHesapCariSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); RefreshBizimhesapCariSupplierList(); }
         /// <summary>
         /// This loader and the next share a namespace but use different keys and element types.
         /// Swapping their keys would not fail loudly if the property names happen to overlap.
         /// </summary>
-        private void LoadAymadaSiparisSupplierSettings() { aymada_siparis_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); RefreshAymadaSiparisSupplierList(); }
-        private void LoadAymadaCariSupplierSettings() { aymada_cari_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); RefreshAymadaCariSupplierList(); }
+        private void LoadAymadaSiparisSupplierSettings() { aymada_siparis_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.AymadaOrderSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); RefreshAymadaSiparisSupplierList(); }
+        private void LoadAymadaCariSupplierSettings() { aymada_cari_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.AymadaCariSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); RefreshAymadaCariSupplierList(); }
         /// <summary>
         /// The supplier, order, payment-type, compatible-product and price settings below use types
         /// from one namespace. Their keys come from consecutive calls in one range, so keep each
@@ -93,7 +93,7 @@ namespace ixvivia
         /// Deserialization replaces the whole list rather than merging into it. Any list the view
         /// held before is dropped once the refresh rebinds.
         /// </summary>
-        private void LoadExpresPriceSettings() { expres_price_settings = JsonConvert.DeserializeObject<List<ExpresIntegration.ExpresModule.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); RefreshExpresPriceList(); }
+        private void LoadExpresPriceSettings() { expres_price_settings = JsonConvert.DeserializeObject<List<ExpresIntegration.ExpresModule.ExpresPriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); RefreshExpresPriceList(); }
         private void LoadMikrov16PriceSettings() { mikrov16_price_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16PriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); RefreshMikroV16PriceList(); }
         private void LoadMikrov14PriceSettings() { mikrov14_price_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); RefreshMikroV14PriceList(); }
         private void LoadNetsimPriceSettings() { netsim_price_settings = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); RefreshNetsimPriceList(); }
@@ -110,14 +110,14 @@ namespace ixvivia
         /// The UyumsoftIntegration group is spread across this file, here and again further down.
         /// Loading order between the groups is set by the caller, not by this order of declaration.
         /// </summary>
-        private void LoadUyumsoftSiparisSupplierSettings() { uyumsoft_siparis_supplier_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.Tu9NvOEZC4XP2XKD1Bgl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); RefreshUyumsoftSiparisSupplierList(); }
-        private void LoadUyumsoftPriceSettings() { uyumsoft_price_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.Lb9t7FEZyxQtg0E8UCyY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); RefreshUyumsoftPriceList(); }
+        private void LoadUyumsoftSiparisSupplierSettings() { uyumsoft_siparis_supplier_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftOrderSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); RefreshUyumsoftSiparisSupplierList(); }
+        private void LoadUyumsoftPriceSettings() { uyumsoft_price_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftPriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); RefreshUyumsoftPriceList(); }
         /// <summary>
         /// This key value sits far outside the range of its siblings. It is still resolved by the
         /// same y4qEyDjTuTl call, so the lookup works the same way.
         /// </summary>
-        private void LoadUyumsoftCariSettings() { uyumsoft_cari_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.Lw8QjcEi2mSTdaWRrYas>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); RefreshUyumsoftCariList(); }
-        private void LoadUyumsoftCariSupplierSettings() { uyumsoft_cari_supplier_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.AGLhWZEZfZGQFr2Ju93Y>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); RefreshUyumsoftCariSupplierList(); }
+        private void LoadUyumsoftCariSettings() { uyumsoft_cari_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftCariSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); RefreshUyumsoftCariList(); }
+        private void LoadUyumsoftCariSupplierSettings() { uyumsoft_cari_supplier_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftCariSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); RefreshUyumsoftCariSupplierList(); }
         private void LoadLinknovaSiparisKodSettings() { linknova_siparis_kod_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); RefreshLinknovaSiparisKodList(); }
         private void LoadLinknovaMuhasebeKodSettings() { linknova_muhasebe_kod_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); RefreshLinknovaMuhasebeKodList(); }
         private void LoadLinknovaPriceSupplierSettings() { linknova_price_supplier_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); RefreshLinknovaPriceSupplierList(); }
@@ -144,8 +144,8 @@ namespace ixvivia
         /// default, because Json.NET ignores unknown members. Renaming a property on the class
         /// therefore drops that value without warning.
         /// </summary>
-        private void LoadUyumsoftTaxIdSettings() { uyumsoft_tax_id_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); RefreshUyumsoftTaxIdList(); }
-        private void LoadUyumsoftDescriptionSettings() { uyumsoft_description_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); RefreshUyumsoftDescriptionList(); }
+        private void LoadUyumsoftTaxIdSettings() { uyumsoft_tax_id_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftTaxIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); RefreshUyumsoftTaxIdList(); }
+        private void LoadUyumsoftDescriptionSettings() { uyumsoft_description_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.UyumsoftDescriptionSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); RefreshUyumsoftDescriptionList(); }
         private void LoadMikrov16TaxIdSettings() { mikrov16_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16TaxIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); RefreshMikroV16TaxIdList(); }
         private void LoadMikrov16ProductQuantityStoreSettings() { mikrov16_product_quantity_store_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); RefreshMikroV16ProductQuantityStoreList(); }
         private void LoadMikrov16ProductCompatiblesSettings() { mikrov16_product_compatibles_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); RefreshMikroV16ProductCompatiblesList(); }
@@ -165,10 +165,10 @@ namespace ixvivia
         /// The SentezIntegration loaders refresh four separate views one after another when
         /// called in sequence. Each refresh sees only its own field.
         /// </summary>
-        private void LoadSentezSiparisSpecialColSettings() { sentez_siparis_specialCol_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.ANKbQpE1B4eWr7wRrX1g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); RefreshSentezSiparisSpecialColList(); }
-        private void LoadSentezCariSupplierSettings() { sentez_cari_supplier_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.IPrEp9E1i4Js0iZfrvJF>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); RefreshSentezCariSupplierList(); }
-        private void LoadSentezPriceSettings() { sentez_price_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.VKwtW0E1h77cK5icrpVu>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); RefreshSentezPriceList(); }
-        private void LoadSentezOrderOnekSettings() { sentez_order_onek_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.IVXgaJEZjgnp0Ykiv16T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); RefreshSentezOrderOnekList(); }
+        private void LoadSentezSiparisSpecialColSettings() { sentez_siparis_specialCol_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.SentezOrderSpecialColSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); RefreshSentezSiparisSpecialColList(); }
+        private void LoadSentezCariSupplierSettings() { sentez_cari_supplier_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.SentezCariSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); RefreshSentezCariSupplierList(); }
+        private void LoadSentezPriceSettings() { sentez_price_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.SentezPriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); RefreshSentezPriceList(); }
+        private void LoadSentezOrderOnekSettings() { sentez_order_onek_settings = JsonConvert.DeserializeObject<List<SentezIntegration.SentezModule.SentezOrderPrefixSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); RefreshSentezOrderOnekList(); }
         /// <summary>
         /// The two loaders in this namespace are independent. If one fails, the other's field and
         /// view are left unchanged.
@@ -179,12 +179,12 @@ namespace ixvivia
         /// The last two loaders follow the same contract as the rest. Adding a new setting means
         /// adding a field, a key, an element type and a refresh method in the same shape.
         /// </summary>
-        private void LoadByteCariSupplierSettings() { byte_cari_supplier_settings = JsonConvert.DeserializeObject<List<ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); RefreshByteCariSupplierList(); }
+        private void LoadByteCariSupplierSettings() { byte_cari_supplier_settings = JsonConvert.DeserializeObject<List<ByteIntegration.ByteModule.ByteCariSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); RefreshByteCariSupplierList(); }
         /// <summary>
         /// This is the final loader. Its refresh method does not come right after the previous
         /// one's in naming, so it must be checked by hand when wiring up the view.
         /// </summary>
-        private void LoadBytePriceSettings() { byte_price_settings = JsonConvert.DeserializeObject<List<ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); RefreshBytePriceList(); }
+        private void LoadBytePriceSettings() { byte_price_settings = JsonConvert.DeserializeObject<List<ByteIntegration.ByteModule.BytePriceSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); RefreshBytePriceList(); }
         #endregion
     }
 }

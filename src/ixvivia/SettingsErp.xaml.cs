@@ -12,13 +12,13 @@ namespace ixvivia {
         /// These lists hold the rows behind the mapping grids. Each is typed to its own package's
         /// row class, so a list can't be shared between two grids even when the columns look alike.
         /// </summary>
-        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ScJETDElIjVpmW3Wd4h5> expres_cari_supplier_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ExpresCariSupplierSetting> expres_cari_supplier_settings;
 
-        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.mTRV4GElndw3CPFZ89Zw> expres_siparis_supplier_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ExpresOrderSupplierSetting> expres_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.Vpu1UGEYjOkEpB3JnTcM> expres_product_compatibles_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ExpresProductCompatiblesSetting> expres_product_compatibles_settings;
 
-        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.vsfIJNEYCoHZlE8oqQa0> expres_price_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ExpresPriceSetting> expres_price_settings;
 
         private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisOrderSupplierSetting> netsis_siparis_supplier_settings;
 
@@ -46,11 +46,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
-        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.vF8h0fEO8fcbEWBo9uEI> bizimhesap_siparis_supplier_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.BizimHesapOrderSupplierSetting> bizimhesap_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.oujB9REOg0iO82yZickl> bizimhesap_siparis_SourceId_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.BizimHesapOrderSourceIdSetting> bizimhesap_siparis_SourceId_settings;
 
-        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.gCZxw5EOc7xkE44CBNl5> bizimhesap_cari_supplier_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.BizimHesapCariSupplierSetting> bizimhesap_cari_supplier_settings;
 
         private System.Collections.Generic.List<DiaIntegration.DiaModule.cari_supplier_setting> dia_cari_supplier_settings;
 
@@ -76,17 +76,17 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> netsim_price_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Tu9NvOEZC4XP2XKD1Bgl> uyumsoft_siparis_supplier_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftOrderSupplierSetting> uyumsoft_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.AGLhWZEZfZGQFr2Ju93Y> uyumsoft_cari_supplier_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftCariSupplierSetting> uyumsoft_cari_supplier_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Lb9t7FEZyxQtg0E8UCyY> uyumsoft_price_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftPriceSetting> uyumsoft_price_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Lw8QjcEi2mSTdaWRrYas> uyumsoft_cari_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftCariSetting> uyumsoft_cari_settings;
 
-        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.QMWD1fEKhqjuvcaeL16b> aymada_siparis_supplier_settings;
+        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.AymadaOrderSupplierSetting> aymada_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.L5jqiPEKUdwHakW9y8q9> aymada_cari_supplier_settings;
+        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.AymadaCariSupplierSetting> aymada_cari_supplier_settings;
 
         private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.SupplierPayment> logogo_siparis_supplier_settings;
 
@@ -126,9 +126,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16ProductQuantityStoreSetting> mikrov16_product_quantity_store_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK> uyumsoft_tax_id_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftTaxIdSetting> uyumsoft_tax_id_settings;
 
-        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy> uyumsoft_description_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.UyumsoftDescriptionSetting> uyumsoft_description_settings;
 
         private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16ProductCompatiblesSetting> mikrov16_product_compatibles_settings;
 
@@ -138,9 +138,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<DataHelper.NebimHelper.PriceMapping> nebimPriceSettings;
 
-        private System.Collections.Generic.List<ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj> settingsList57;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.ByteCariSupplierSetting> settingsList57;
 
-        private System.Collections.Generic.List<ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig> settingsList58;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.BytePriceSetting> settingsList58;
 
         private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierCodeMapping> eta_cari_supplier_settings;
 
@@ -160,11 +160,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.cari_category_setting> parasut_cari_category_settings;
 
-        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc> zirvePriceSupplierSettings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.ZirvePriceSupplierSetting> zirvePriceSupplierSettings;
 
-        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.XYO38ZEtq7714ChgR5un> zirve_accounting_supplier_settings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.ZirveAccountingSupplierSetting> zirve_accounting_supplier_settings;
 
-        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru> zirveMarketPlaceSendSupplierSettings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.ZirveMarketPlaceSendSupplierSetting> zirveMarketPlaceSendSupplierSettings;
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.HclsIKEY1x8gyAtP9H5d> settingsList69;
 
@@ -176,13 +176,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.YXGonOEYzKWFYWDP1ZAJ> settingsList73;
 
-        private System.Collections.Generic.List<SentezIntegration.SentezModule.ANKbQpE1B4eWr7wRrX1g> sentez_siparis_specialCol_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.SentezOrderSpecialColSetting> sentez_siparis_specialCol_settings;
 
-        private System.Collections.Generic.List<SentezIntegration.SentezModule.VKwtW0E1h77cK5icrpVu> sentez_price_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.SentezPriceSetting> sentez_price_settings;
 
-        private System.Collections.Generic.List<SentezIntegration.SentezModule.IPrEp9E1i4Js0iZfrvJF> sentez_cari_supplier_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.SentezCariSupplierSetting> sentez_cari_supplier_settings;
 
-        private System.Collections.Generic.List<SentezIntegration.SentezModule.IVXgaJEZjgnp0Ykiv16T> sentez_order_onek_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.SentezOrderPrefixSetting> sentez_order_onek_settings;
 
         private System.Collections.Generic.List<NetsisIntegration.NetsisModule.NetsisPriceSetting> netsis_price_settings;
 
@@ -198,9 +198,9 @@ namespace ixvivia {
         /// </summary>
         private Newtonsoft.Json.Linq.JArray jsonArray;
 
-        private System.Collections.Generic.List<ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj> byte_cari_supplier_settings;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.ByteCariSupplierSetting> byte_cari_supplier_settings;
 
-        private System.Collections.Generic.List<ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig> byte_price_settings;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.BytePriceSetting> byte_price_settings;
 
         private System.Collections.Generic.List<genel.SupplierOrderForNetsimSetting> genel_supplier_order_fornetsim_settings;
 

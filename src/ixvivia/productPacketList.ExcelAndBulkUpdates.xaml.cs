@@ -62,7 +62,7 @@ namespace ixvivia
             // ahead of the per-row calls, which include the same channel further down.
             if (DiaIntegration.DiaModule.enable)
             {
-                DiaIntegration.DiaModule.Yqi4Cwskjt();
+                DiaIntegration.DiaModule.PrepareDia();
             }
 
             // With nothing selected the loop body never runs, and the message below reports 0.
@@ -73,7 +73,7 @@ namespace ixvivia
                 // add up to twenty-three to the total.
                 if (WolvoxIntegration.RemoteSession.enable && WolvoxIntegration.RemoteSession.QueryNumber(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (ExpresIntegration.ExpresModule.enable && ExpresIntegration.ExpresModule.ea94uilnjM(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ExpresIntegration.ExpresModule.enable && ExpresIntegration.ExpresModule.SendExpresPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (LogoGoIntegration.MappingOptions.enable && LogoGoIntegration.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -95,23 +95,23 @@ namespace ixvivia
                 { sonuc++; }
                 if (lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.enable && lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.sPAFTw24YFr(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (DiaIntegration.DiaModule.enable && DiaIntegration.DiaModule.gu64bbXdJI(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (DiaIntegration.DiaModule.enable && DiaIntegration.DiaModule.SendDiaPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (IntegrationSettings.NebimV3Helper.enable && IntegrationSettings.NebimV3Helper.GetRemoteValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (ByteIntegration.ByteModule.enable && ByteIntegration.ByteModule.YwbML2g7sO(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ByteIntegration.ByteModule.enable && ByteIntegration.ByteModule.SendBytePacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (uTHViORXGGSe9yp6w8g.NetsimIntegration.enable && uTHViORXGGSe9yp6w8g.NetsimIntegration.QueryById(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (WebticariIntegration.WebticariModule.enable && WebticariIntegration.WebticariModule.VRpxhC73oQ(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (WebticariIntegration.WebticariModule.enable && WebticariIntegration.WebticariModule.SendWebticariPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (UyumsoftIntegration.UyumsoftModule.enable && UyumsoftIntegration.UyumsoftModule.Q7hx64G3Pn(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (UyumsoftIntegration.UyumsoftModule.enable && UyumsoftIntegration.UyumsoftModule.SendUyumsoftPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.enable && oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.FvyFAhcgmQP(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (SentezIntegration.SentezModule.enable && SentezIntegration.SentezModule.U50x5v8qvA(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (SentezIntegration.SentezModule.enable && SentezIntegration.SentezModule.SendSentezPacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (ZirveIntegration.ZirveModule.enable && ZirveIntegration.ZirveModule.wyghg9JMnD(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ZirveIntegration.ZirveModule.enable && ZirveIntegration.ZirveModule.SendZirvePacket(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable && OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.FMc40Fivj5(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }

@@ -202,7 +202,7 @@ namespace ixvivia.Tests
                 var modules = new (Func<long> ask, string method)[]
                 {
                     (() => WolvoxIntegration.RemoteSession.QueryNumber(12), "jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2"),
-                    (() => ExpresIntegration.ExpresModule.ea94uilnjM(12), "UNREADABLE_CALL_1"),
+                    (() => ExpresIntegration.ExpresModule.SendExpresPacket(12), "UNREADABLE_CALL_1"),
                     (() => LogoGoIntegration.MappingOptions.getCount(12), "cbQCYin85xDq8rGOYAS"),
                     (() => DataHelper.NebimHelper.GetStoreValue(12), "evDiPkN7L35jvhTfnAzX"),
                     (() => Mikro.MikroJavascript.QueryByOrderId(12), "remote_method_1"),
