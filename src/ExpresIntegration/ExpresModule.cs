@@ -202,7 +202,7 @@ namespace ExpresIntegration
             comboBoxItemsEx.Add(new ComboBoxItemEx("Tüm Ürünleri Sil", "product"));
             return comboBoxItemsEx;
         }
-        public static List<ComboBoxItemEx> mXf4Vfhj8p()
+        public static List<ComboBoxItemEx> expresWorkTypes()
         {
             List<ComboBoxItemEx> comboBoxItemsEx = new List<ComboBoxItemEx>();
             comboBoxItemsEx.Clear();
