@@ -131,7 +131,7 @@ namespace ixvivia {
         /// only the id; the category is added to the same Hashtable afterwards, so only the third
         /// call receives both values.
         /// </summary>
-        private void kplj4J3W3Q3(object a, RoutedEventArgs b) {
+        private void SaveLamodaCategory_Click(object a, RoutedEventArgs b) {
             string _i = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647792474);
             Hashtable hg = new Hashtable();
             hg[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383714778)] = id;
@@ -141,12 +141,12 @@ namespace ixvivia {
             DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003602562), hg);
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656393502));
         }
-        private void PLBj4zjmPfG(object a, SelectionChangedEventArgs b) {
+        private void LamodaLang_SelectionChanged(object a, SelectionChangedEventArgs b) {
             // Rebuilds the lamoda attribute panel each time the selection changes; Text is
             // converted through longConvert first.
             LoadLamodaSpecs(genel.longConvert(lamoda_category.Text));
         }
-        private void sl4jnqLJdwR(object a, RoutedEventArgs b) {
+        private void CheckLamodaCategory_Click(object a, RoutedEventArgs b) {
             // Refreshes the category data for the typed id; the panel is rebuilt only on success,
             // and the user is told either way.
             if(lamoda.Check(genel.longConvert(this.lamoda_category.Text))) {
@@ -164,7 +164,7 @@ namespace ixvivia {
         /// each remaining result is logged together with the row's value, one entry for success and
         /// one for failure.
         /// </summary>
-        private void GxpjnjfF7aV(object a, RoutedEventArgs b) {
+        private void CheckAllLamodaCategories_Click(object a, RoutedEventArgs b) {
 
             foreach(DataRow row in DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996731029), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539606160)].ToString()) > 0) {
@@ -181,7 +181,7 @@ namespace ixvivia {
         /// sequence as the single save. A new Hashtable is made per row so values never carry over
         /// between rows.
         /// </summary>
-        private void O2ujn8OP3pp(object a, RoutedEventArgs b) {
+        private void SaveAllLamodaCategories_Click(object a, RoutedEventArgs b) {
             foreach(DataRow row in DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244569916), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765481811)].ToString()) > 0) {
                     string _i = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178032730);
@@ -200,7 +200,7 @@ namespace ixvivia {
         /// After the picker dialog closes, its lastCategory is copied in and the panel is rebuilt;
         /// any exception is shown to the user instead of being logged.
         /// </summary>
-        private void OlljnFbSEGk(object a, RoutedEventArgs b) {
+        private void SelectBamiloCategory_Click(object a, RoutedEventArgs b) {
             try {
                 bamiloCategoryForm form = new bamiloCategoryForm();
                 form.ShowDialog();
@@ -212,7 +212,7 @@ namespace ixvivia {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491200093) + hata2.ToString());
             }
         }
-        private void qMpjnExhyHY(object a, RoutedEventArgs b) {
+        private void CheckBamiloCategory_Click(object a, RoutedEventArgs b) {
             // Same flow as the lamoda refresh, but for bamilo.
             if(bamilo.Check(genel.longConvert(this.bamilo_category.Text))) {
                 initBamilo(genel.longConvert(bamilo_category.Text));
@@ -226,7 +226,7 @@ namespace ixvivia {
         /// Saves the bamilo category, with the same call order as the lamoda save: the category key
         /// is set only before the third call.
         /// </summary>
-        private void x3Cjn2bgKYp(object a, RoutedEventArgs b) {
+        private void SaveBamiloCategory_Click(object a, RoutedEventArgs b) {
             string _i = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 46050890);
             Hashtable hg = new Hashtable();
             hg[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291380694)] = id;
@@ -240,7 +240,7 @@ namespace ixvivia {
         /// Bulk bamilo refresh; rows whose value converts to zero or less are skipped, and each
         /// result is logged.
         /// </summary>
-        private void j6ijnbYmtpZ(object a, RoutedEventArgs b) {
+        private void CheckAllBamiloCategories_Click(object a, RoutedEventArgs b) {
             foreach(DataRow row in DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214946672), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114712110)].ToString()) > 0) {
                     if(bamilo.Check(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301679443)].ToString())))
@@ -253,7 +253,7 @@ namespace ixvivia {
         /// <summary>
         /// Bulk bamilo save; uses a fresh Hashtable per row.
         /// </summary>
-        private void iGyjnpgCygX(object a, RoutedEventArgs b) {
+        private void SaveAllBamiloCategories_Click(object a, RoutedEventArgs b) {
 
             foreach(DataRow row in DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043239573), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387337605)].ToString()) > 0) {
@@ -268,14 +268,14 @@ namespace ixvivia {
                 }
             }
         }
-        private void XJojnCOiUgn(object a, SelectionChangedEventArgs b) {
+        private void BamiloLang_SelectionChanged(object a, SelectionChangedEventArgs b) {
             initBamilo(genel.longConvert(bamilo_category.Text));
         }
 
         /// <summary>
         /// The cdiscount panel is rebuilt from the raw Text string, not a converted long.
         /// </summary>
-        private void Xmvjnc9xJ31(object a, RoutedEventArgs b) {
+        private void SelectCdiscountCategory_Click(object a, RoutedEventArgs b) {
             try {
                 cdiscountCategoryForm form = new cdiscountCategoryForm();
                 form.ShowDialog();
@@ -288,12 +288,12 @@ namespace ixvivia {
             }
         }
 
-        private void Si9jn5CU44O(object a, SelectionChangedEventArgs b) {
+        private void CdiscountLang_SelectionChanged(object a, SelectionChangedEventArgs b) {
             this.initCdiscount(this.cdiscount_category.Text);
         }
 
 
-        private void cVQjnKVsj6N(object a, RoutedEventArgs b) {
+        private void SelectOzonCategory_Click(object a, RoutedEventArgs b) {
             try {
                 ozonCategoryForm form = new ozonCategoryForm();
                 form.ShowDialog();
@@ -311,7 +311,7 @@ namespace ixvivia {
             this.initOzon(ozon_category.Text);
         }
 
-        private void NyfjnlphTYA(object a, RoutedEventArgs b) {
+        private void UpdateOzonCategoryAttributes_Click(object a, RoutedEventArgs b) {
             // Refreshes the ozon category data, then always rebuilds the panel, whatever the
             // refresh did.
             ixvivia.ozon.updateCategoryAttributes(ozon_category.Text);
@@ -326,7 +326,7 @@ namespace ixvivia {
         /// After the rozetka picker closes, its lastCategory is copied in and LoadRozetkaSpecs rebuilds
         /// the attribute panel.
         /// </summary>
-        private void RHEjnsr0qrH(object a, RoutedEventArgs b) {
+        private void SelectRozetkaCategory_Click(object a, RoutedEventArgs b) {
             try {
                 rozetkaCategoryForm form = new rozetkaCategoryForm();
                 form.ShowDialog();
@@ -339,7 +339,7 @@ namespace ixvivia {
             }
         }
 
-        private void sAujngRJHZd(object a, SelectionChangedEventArgs b) {
+        private void RozetkaLang_SelectionChanged(object a, SelectionChangedEventArgs b) {
             this.LoadRozetkaSpecs(this.rozetka_category.Text);
         }
     }

@@ -41,9 +41,9 @@ namespace ixvivia
             asistan_kurulum_platform.Visibility = Visibility.Collapsed;            
             // Polls status every 1000 ms on a thread-pool thread. The handler stops the timer
             // while it works, so ticks do not overlap.
-            OgmjwpkcgTJ = new System.Timers.Timer(1000);
-            OgmjwpkcgTJ.Elapsed += resizeUI;
-            OgmjwpkcgTJ.Start();
+            statusPollTimer = new System.Timers.Timer(1000);
+            statusPollTimer.Elapsed += resizeUI;
+            statusPollTimer.Start();
 
         }
 
@@ -53,11 +53,11 @@ namespace ixvivia
         /// </summary>
         void resizeUI(object sender, System.Timers.ElapsedEventArgs e)
         {
-            OgmjwpkcgTJ.Stop();
+            statusPollTimer.Stop();
             get_message();
             info_listview();
             timer_onay();
-            OgmjwpkcgTJ.Start();
+            statusPollTimer.Start();
         }
 
         public void get_message()

@@ -129,7 +129,7 @@ namespace ixvivia
             // ShowDialog blocks until the form closes, so the reload below sees rows added in the
             // dialog.
             new newAddPriceForm().ShowDialog();
-            this.OrhjIg7Wv6X();
+            this.loadPricesGrid();
         }
 
         private void nyojIYVNIaP(object a, DataGridCellEditEndingEventArgs c)
@@ -211,10 +211,10 @@ namespace ixvivia
             hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214652134)] = 0;
             hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380963419)] = 0;
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.O8yeGL86RN(hashtable);
-            this.e6VjISfPLyy();
+            this.loadMarketplacePriceSettings();
         }
 
-        private void OrhjIg7Wv6X()
+        private void loadPricesGrid()
         {
             DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qWCWb7vYHo();
             // When the result is empty the ItemsSource is left unchanged. A grid that already
@@ -225,7 +225,7 @@ namespace ixvivia
             }
         }
 
-        private void e6VjISfPLyy()
+        private void loadMarketplacePriceSettings()
         {
             DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1();
             // The same rule applies here: an empty result leaves the previous view in place.

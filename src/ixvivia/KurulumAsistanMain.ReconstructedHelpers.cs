@@ -11,7 +11,7 @@ namespace ixvivia
         // what the mapping reads back (varyantstokkodu, kategori, websitebirimfiyati, barkod, ...);
         // an empty column is left out, so the mapping's null checks keep the current value.
 
-        private Hashtable mgnj9jqwGPY(DataRow row)
+        private Hashtable storehouseRowValues(DataRow row)
         {
             Hashtable values = new Hashtable();
             foreach (DataColumn column in row.Table.Columns)
@@ -24,14 +24,14 @@ namespace ixvivia
             return values;
         }
 
-        private Hashtable IsZj98iKfRO(DataRow row)
+        private Hashtable mainStorehouseRowValues(DataRow row)
         {
-            return mgnj9jqwGPY(row);
+            return storehouseRowValues(row);
         }
 
-        private Hashtable C6qj9E80vxq(DataRow row)
+        private Hashtable websiteStorehouseRowValues(DataRow row)
         {
-            return mgnj9jqwGPY(row);
+            return storehouseRowValues(row);
         }
 
         /// <summary>

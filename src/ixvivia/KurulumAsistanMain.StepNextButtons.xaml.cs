@@ -57,8 +57,8 @@ namespace ixvivia
 			{
 				asistan_kurulum_platform.Visibility = Visibility.Visible;
 				asistan_kurulum_platform.IsSelected = true;
-				e6VjISfPLyy();
-				OrhjIg7Wv6X();
+				loadMarketplacePriceSettings();
+				loadPricesGrid();
 			}
 			else if (marketplaceStepEnabled)
 			{

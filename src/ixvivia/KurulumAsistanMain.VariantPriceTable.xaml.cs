@@ -195,17 +195,17 @@ namespace ixvivia
 						DataRow[] mainRows = storehouses.Select("storeid=0");
 						if (Enumerable.Count(mainRows) > 0)
 						{
-							mainStorehouse = IsZj98iKfRO(mainRows[0]);
+							mainStorehouse = mainStorehouseRowValues(mainRows[0]);
 						}
 						DataRow[] storeRows = storehouses.Select("storeid=2");
 						if (Enumerable.Count(storeRows) > 0)
 						{
-							storeInfo = mgnj9jqwGPY(storeRows[0]);
+							storeInfo = storehouseRowValues(storeRows[0]);
 						}
 						DataRow[] websiteRows = storehouses.Select("storeid=1");
 						if (Enumerable.Count(websiteRows) > 0)
 						{
-							websiteStorehouse = C6qj9E80vxq(websiteRows[0]);
+							websiteStorehouse = websiteStorehouseRowValues(websiteRows[0]);
 						}
 					}
 					// The user's ordering of the list box decides the source. The first entry

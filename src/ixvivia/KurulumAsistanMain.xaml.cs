@@ -90,7 +90,7 @@ namespace ixvivia
             /// This timer is static, so one instance is shared by every window of this type;
             /// starting or stopping it in one window affects the others.
             /// </summary>
-            static System.Timers.Timer OgmjwpkcgTJ;
+            static System.Timers.Timer statusPollTimer;
             bool V77jwCm9aHO;
             DataTable productSearchResults;
             JObject n11SetupSettings;

@@ -190,8 +190,8 @@ namespace ixvivia
 		{
 			System.Action update = new System.Action(new Ir8E8dEoZCckMTRydDMx
 			{
-				HGrEodvbK4E = c
-			}.Y9MEoi3YdmV);
+				rowEditArgs = c
+			}.AfterCommit);
 
 			// BeginInvoke returns at once, so the update runs only after this handler and the
 			// pending commit have finished.
@@ -206,8 +206,8 @@ namespace ixvivia
 		{
 			System.Action update = new System.Action(new FTMnPwEoNxVlBDp9xjXQ
 			{
-				aQlEoeGgZRC = c
-			}.Gu2EotpcWVq);
+				rowEditArgs = c
+			}.AfterCommit);
 
 			Dispatcher.BeginInvoke(update, DispatcherPriority.Background);
 		}

@@ -154,7 +154,7 @@ namespace ixvivia
 
                 // Only the first matching company is used; when none matches, the choosers below
                 // keep their old contents.
-                List<JToken> firm = firmList.Where(CpfFwT3jmNK).ToList();
+                List<JToken> firm = firmList.Where(IsSelectedFirm).ToList();
                 if (firm.Count > 0)
                 {
                     List<ComboBoxItemEx> periods = new List<ComboBoxItemEx>();
@@ -225,7 +225,7 @@ namespace ixvivia
                     return;
                 }
 
-                List<JToken> firm = firmList.Where(HcuFwQA8ENp).ToList();
+                List<JToken> firm = firmList.Where(IsSelectedFirmForDepots).ToList();
                 if (firm.Count > 0)
                 {
                     // With the empty branch entry selected the two warehouse choosers are left as
@@ -236,7 +236,7 @@ namespace ixvivia
                         // When no branch of the company matches the selection, branch is empty and
                         // branch[0] throws; the empty catch below then skips the stored code list
                         // as well.
-                        List<JToken> branch = ((JArray)firm[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382606297)]).Where(QaYFwJMpRLp).ToList();
+                        List<JToken> branch = ((JArray)firm[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382606297)]).Where(IsSelectedBranch).ToList();
 
                         List<ComboBoxItemEx> depots = new List<ComboBoxItemEx>();
                         depots.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481401316), ""));

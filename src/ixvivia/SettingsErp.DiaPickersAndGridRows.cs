@@ -15,25 +15,25 @@ namespace ixvivia
         private JArray firmList;
 
         /// <summary>Company picked in dia_firmakodu (matched on the value the company list is built with).</summary>
-        private bool CpfFwT3jmNK(JToken firm)
+        private bool IsSelectedFirm(JToken firm)
         {
             return firm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83195224)].ToString() == dia_firmakodu.SelectedValue.ToString();
         }
 
-        /// <summary>Same company test as CpfFwT3jmNK, for the warehouse load.</summary>
-        private bool HcuFwQA8ENp(JToken firm)
+        /// <summary>Same company test as IsSelectedFirm, for the warehouse load.</summary>
+        private bool IsSelectedFirmForDepots(JToken firm)
         {
             return firm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83195224)].ToString() == dia_firmakodu.SelectedValue.ToString();
         }
 
         /// <summary>Branch picked in dia_siparis_kaynaksube (matched on the value the branch list is built with).</summary>
-        private bool QaYFwJMpRLp(JToken branch)
+        private bool IsSelectedBranch(JToken branch)
         {
             return branch[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108052930)].ToString() == dia_siparis_kaynaksube.SelectedValue.ToString();
         }
 
         /// <summary>Rebinds the Mikro v16 supplier rows (settingsList42) to their grid.</summary>
-        private void rKEFDKaV78R()
+        private void RefreshMikroV16SupplierList()
         {
             mikrov16_supplier_settings_list.ItemsSource = null;
             mikrov16_supplier_settings_list.ItemsSource = settingsList42;
@@ -91,13 +91,13 @@ namespace ixvivia
         /// </summary>
         private sealed class Ir8E8dEoZCckMTRydDMx
         {
-            public DataGridRowEditEndingEventArgs HGrEodvbK4E;
-            public void Y9MEoi3YdmV() { }
+            public DataGridRowEditEndingEventArgs rowEditArgs;
+            public void AfterCommit() { }
         }
         private sealed class FTMnPwEoNxVlBDp9xjXQ
         {
-            public DataGridRowEditEndingEventArgs aQlEoeGgZRC;
-            public void Gu2EotpcWVq() { }
+            public DataGridRowEditEndingEventArgs rowEditArgs;
+            public void AfterCommit() { }
         }
 
         /// <summary>Row types whose fields stand nowhere: each row keeps the stored JSON members.</summary>

@@ -50,7 +50,7 @@ namespace ixvivia
             LoadVegawinSiparisSupplierSettings();
             LoadMikrov16SiparisSupplierSettings();
             LoadMikrov16SiparisTaxIdSettings();
-            qMWFfW7Y2om();
+            LoadMikrov16SupplierSettings();
             LoadMikrov14SiparisSupplierSettings();
             LoadMikroCariSettings();
             LoadMikroCariMuhSettings();

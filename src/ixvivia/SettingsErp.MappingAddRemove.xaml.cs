@@ -738,7 +738,7 @@ namespace ixvivia
         private void AddMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             settingsList42.Add(new MikroV16SupplierSetting());
-            rKEFDKaV78R();
+            RefreshMikroV16SupplierList();
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace ixvivia
             {
                 settingsList42.Remove(item);
             }
-            rKEFDKaV78R();
+            RefreshMikroV16SupplierList();
         }
 
         /// <summary>

@@ -191,18 +191,18 @@ namespace ixvivia
             button8 = new Button { Name = "button8" };
             button8.Click += SelectLamodaCategory_Click;
             button9 = new Button { Name = "button9" };
-            button9.Click += sl4jnqLJdwR;
+            button9.Click += CheckLamodaCategory_Click;
             lamoda_cat_name_label = new Label { Name = "lamoda_cat_name_label" };
             stac_lamoda_spec = new StackPanel { Name = "stac_lamoda_spec" };
             scrollViewer3 = new ScrollViewer { Name = "scrollViewer3", Content = stac_lamoda_spec };
             button10 = new Button { Name = "button10" };
-            button10.Click += kplj4J3W3Q3;
+            button10.Click += SaveLamodaCategory_Click;
             lamoda_lang = new ComboBox { Name = "lamoda_lang" };
-            lamoda_lang.SelectionChanged += PLBj4zjmPfG;
+            lamoda_lang.SelectionChanged += LamodaLang_SelectionChanged;
             button11 = new Button { Name = "button11" };
-            button11.Click += GxpjnjfF7aV;
+            button11.Click += CheckAllLamodaCategories_Click;
             button12 = new Button { Name = "button12" };
-            button12.Click += O2ujn8OP3pp;
+            button12.Click += SaveAllLamodaCategories_Click;
             tabAna.Items.Add(Page(tabLamoda, lamoda_category, label22, button8, button9, lamoda_cat_name_label, scrollViewer3,
                 button10, lamoda_lang, button11, button12));
 
@@ -212,20 +212,20 @@ namespace ixvivia
             bamilo_category.TextChanged += bamilo_category_TextChanged;
             bamilolabel22 = new Label { Name = "bamilolabel22" };
             bamilobutton8 = new Button { Name = "bamilobutton8" };
-            bamilobutton8.Click += OlljnFbSEGk;
+            bamilobutton8.Click += SelectBamiloCategory_Click;
             bamilobutton9 = new Button { Name = "bamilobutton9" };
-            bamilobutton9.Click += qMpjnExhyHY;
+            bamilobutton9.Click += CheckBamiloCategory_Click;
             bamilo_cat_name_label = new Label { Name = "bamilo_cat_name_label" };
             stac_bamilo_spec = new StackPanel { Name = "stac_bamilo_spec" };
             bamiloscrollViewer3 = new ScrollViewer { Name = "bamiloscrollViewer3", Content = stac_bamilo_spec };
             bamilobutton10 = new Button { Name = "bamilobutton10" };
-            bamilobutton10.Click += x3Cjn2bgKYp;
+            bamilobutton10.Click += SaveBamiloCategory_Click;
             bamilo_lang = new ComboBox { Name = "bamilo_lang" };
-            bamilo_lang.SelectionChanged += XJojnCOiUgn;
+            bamilo_lang.SelectionChanged += BamiloLang_SelectionChanged;
             bamilobutton11 = new Button { Name = "bamilobutton11" };
-            bamilobutton11.Click += j6ijnbYmtpZ;
+            bamilobutton11.Click += CheckAllBamiloCategories_Click;
             bamilobutton12 = new Button { Name = "bamilobutton12" };
-            bamilobutton12.Click += iGyjnpgCygX;
+            bamilobutton12.Click += SaveAllBamiloCategories_Click;
             tabAna.Items.Add(Page(tabBamilo, bamilo_category, bamilolabel22, bamilobutton8, bamilobutton9, bamilo_cat_name_label,
                 bamiloscrollViewer3, bamilobutton10, bamilo_lang, bamilobutton11, bamilobutton12));
 
@@ -235,13 +235,13 @@ namespace ixvivia
             cdiscount_category.TextChanged += cdiscount_category_TextChanged;
             cdiscountlabel22 = new Label { Name = "cdiscountlabel22" };
             cdiscountbutton8 = new Button { Name = "cdiscountbutton8" };
-            cdiscountbutton8.Click += Xmvjnc9xJ31;
+            cdiscountbutton8.Click += SelectCdiscountCategory_Click;
             cdiscount_cat_name_label = new Label { Name = "cdiscount_cat_name_label" };
             stac_cdiscount_spec = new StackPanel { Name = "stac_cdiscount_spec" };
             cdiscountscrollViewer3 = new ScrollViewer { Name = "cdiscountscrollViewer3", Content = stac_cdiscount_spec };
             cdiscountbutton10 = new Button { Name = "cdiscountbutton10" };
             cdiscount_lang = new ComboBox { Name = "cdiscount_lang" };
-            cdiscount_lang.SelectionChanged += Si9jn5CU44O;
+            cdiscount_lang.SelectionChanged += CdiscountLang_SelectionChanged;
             cdiscountbutton11 = new Button { Name = "cdiscountbutton11" };
             cdiscountbutton12 = new Button { Name = "cdiscountbutton12" };
             tabAna.Items.Add(Page(tabCdiscount, cdiscount_category, cdiscountlabel22, cdiscountbutton8, cdiscount_cat_name_label,
@@ -451,9 +451,9 @@ namespace ixvivia
             ozon_category.TextChanged += ozon_category_TextChanged;
             ozonlabel22 = new Label { Name = "ozonlabel22" };
             ozonbutton9 = new Button { Name = "ozonbutton9" };
-            ozonbutton9.Click += NyfjnlphTYA;
+            ozonbutton9.Click += UpdateOzonCategoryAttributes_Click;
             ozonbutton8 = new Button { Name = "ozonbutton8" };
-            ozonbutton8.Click += cVQjnKVsj6N;
+            ozonbutton8.Click += SelectOzonCategory_Click;
             ozon_cat_name_label = new Label { Name = "ozon_cat_name_label" };
             ozon_product_tags = new TextBox { Name = "ozon_product_tags" };
             stac_ozon_spec = new StackPanel { Name = "stac_ozon_spec" };
@@ -467,12 +467,12 @@ namespace ixvivia
             rozetka_category.TextChanged += rozetka_category_TextChanged;
             rozetkalabel22 = new Label { Name = "rozetkalabel22" };
             rozetkabutton8 = new Button { Name = "rozetkabutton8" };
-            rozetkabutton8.Click += RHEjnsr0qrH;
+            rozetkabutton8.Click += SelectRozetkaCategory_Click;
             rozetka_cat_name_label = new Label { Name = "rozetka_cat_name_label" };
             stac_rozetka_spec = new StackPanel { Name = "stac_rozetka_spec" };
             rozetkascrollViewer3 = new ScrollViewer { Name = "rozetkascrollViewer3", Content = stac_rozetka_spec };
             rozetka_lang = new ComboBox { Name = "rozetka_lang" };
-            rozetka_lang.SelectionChanged += sAujngRJHZd;
+            rozetka_lang.SelectionChanged += RozetkaLang_SelectionChanged;
             tabAna.Items.Add(Page(tabRozetka, rozetka_category, rozetkalabel22, rozetkabutton8, rozetka_cat_name_label,
                 rozetkascrollViewer3, rozetka_lang));
 

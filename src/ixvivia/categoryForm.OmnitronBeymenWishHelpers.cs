@@ -13,7 +13,7 @@ namespace ixvivia
         /// <summary>
         /// The Op1001 attribute inputs; the tab switch rebuilds them while this is null.
         /// </summary>
-        private object[] Y3SjodvtOxd;
+        private object[] op1001SpecInputs;
 
         /// <summary>
         /// Keys and column names of the Omnitron category specification rows that
@@ -68,7 +68,7 @@ namespace ixvivia
         /// the row order getValues_brand pairs them by: a TextBox for "textbox" rows, else an
         /// editable ComboBox; both open with the value getValues_brand saved (internal_data_value).
         /// </summary>
-        private void wNtjxuDUQto(long categoryId)
+        private void LoadWishSpecs(long categoryId)
         {
             try
             {

@@ -117,7 +117,7 @@ namespace ixvivia {
                     this.sumka_spec(this.sumka_category.Text);
                 }
 
-                if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710471982)) && (this.Y3SjodvtOxd == null)) {
+                if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710471982)) && (this.op1001SpecInputs == null)) {
                     this.op1001_category_getData(genel.longConvert(this.op1001_category.Text));
                 }
 
@@ -126,7 +126,7 @@ namespace ixvivia {
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536686976)) && (this.specControls27 == null)) {
-                    this.wNtjxuDUQto(genel.longConvert(this.wish_category.Text));
+                    this.LoadWishSpecs(genel.longConvert(this.wish_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952744420)) && (this.specControls28 == null)) {

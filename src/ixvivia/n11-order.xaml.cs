@@ -5,7 +5,7 @@ namespace ixvivia
 {
     public partial class n11OrderForm : Window
     {
-        private bool iHXj1W1pMJE;
+        private bool componentsBuilt;
         /// <summary>
         /// The n11 order detail the form shows and prints, read member by member.
         /// </summary>
@@ -38,9 +38,9 @@ namespace ixvivia
         /// </summary>
         public void InitializeComponent()
         {
-            if (iHXj1W1pMJE)
+            if (componentsBuilt)
                 return;
-            iHXj1W1pMJE = true;
+            componentsBuilt = true;
 
             this.Loaded += new RoutedEventHandler(Window_Loaded);
 
@@ -48,7 +48,7 @@ namespace ixvivia
             dtg_order_product.SelectionChanged += new SelectionChangedEventHandler(OnSelectionChanged);
 
             tabControl1 = new TabControl();
-            tabControl1.SelectionChanged += new SelectionChangedEventHandler(gZYj17g1P4m);
+            tabControl1.SelectionChanged += new SelectionChangedEventHandler(OrderTabs_SelectionChanged);
 
             tabItem1 = new TabItem();
 
@@ -77,7 +77,7 @@ namespace ixvivia
             t_telephone = new TextBox();
             t_company = new TextBox();
             t_fax = new TextBox();
-            t_fax.TextChanged += new TextChangedEventHandler(khkj1aGmI9W);
+            t_fax.TextChanged += new TextChangedEventHandler(FaxText_TextChanged);
 
             b_printInvoice = new Button { Content = "Fatura Yazdır" };
             b_printInvoice.Click += new RoutedEventHandler(faturaYazdir_Click);

@@ -9,11 +9,11 @@ namespace ixvivia
         /// Both handlers are empty, but the XAML references them, so deleting either breaks the
         /// build.
         /// </summary>
-        private void khkj1aGmI9W(object sender, TextChangedEventArgs e)
+        private void FaxText_TextChanged(object sender, TextChangedEventArgs e)
         {
         }
 
-        private void gZYj17g1P4m(object sender, SelectionChangedEventArgs e)
+        private void OrderTabs_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
         }
     }
