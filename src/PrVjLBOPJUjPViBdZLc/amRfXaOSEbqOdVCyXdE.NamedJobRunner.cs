@@ -1154,7 +1154,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540848009))
                 {
-                    // Reads rows for the ids and passes two paths per row to AskJvUY5FF, both
+                    // Reads rows for the ids and passes two paths per row to normalizeImageFile, both
                     // built on ixvivia.genel.path.
                     f = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156751650) + b + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310352510);
                     foreach (DataRow row in SelectTable(f, h).Rows)
@@ -1163,8 +1163,8 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             // If the first call throws, the second one for the same row is
                             // skipped. The row is logged and the loop continues.
-                            ixvivia.genel.AskJvUY5FF(ixvivia.genel.path + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990483204)].ToString());
-                            ixvivia.genel.AskJvUY5FF(ixvivia.genel.path + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035882021)].ToString());
+                            ixvivia.genel.normalizeImageFile(ixvivia.genel.path + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990483204)].ToString());
+                            ixvivia.genel.normalizeImageFile(ixvivia.genel.path + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035882021)].ToString());
                         }
                         catch (Exception ex)
                         {

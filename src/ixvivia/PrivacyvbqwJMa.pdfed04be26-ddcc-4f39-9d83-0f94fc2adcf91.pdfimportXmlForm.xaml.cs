@@ -14,7 +14,7 @@ namespace ixvivia
 		/// the default tag mappings. The binding block has to run before the defaults, because a
 		/// SelectedValue can only resolve to an item the box already holds.
 		/// </summary>
-		private void DjHjQgc8DaW()
+		private void bindTemplateAndTagLists()
 		{
 			// A null table throws a NullReferenceException on DefaultView. An empty table leaves
 			// the template box with no entries and no selection.

@@ -406,7 +406,7 @@ namespace ixvivia
             // This runs on every keystroke in the category box, rebuilding all attribute controls
             // each time.
             LoadMiraklSpecs(mirakl_category.Text);
-            DataTable dt = mirakl.getMiraklCategoryByIdentifier(genel.AHCQMLZwVQ(mirakl_category.Text), integration_name);
+            DataTable dt = mirakl.getMiraklCategoryByIdentifier(genel.replaceTurkishChars(mirakl_category.Text), integration_name);
             if (dt.Rows.Count > 0)
             {
                 mirakl_cat_name_label.Content = dt.Rows[0]["path_in_locale"].ToString();

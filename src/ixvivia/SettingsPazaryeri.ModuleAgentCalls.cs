@@ -25,7 +25,7 @@ namespace ixvivia
         private static void mizuConnectionTest() { RemoteService.ServiceClient.call("mizuConnectionTest", null, 400000); }
         private static void ModPazaryeriProductSaveServer() { RemoteService.ServiceClient.call("ModPazaryeriProductSaveServer", null, 400000); }
 
-        /// <summary>Order update over a date range (dates as genel.QMUJEYjmoi text).</summary>
+        /// <summary>Order update over a date range (dates as genel.toDbDateTimeText text).</summary>
         public class N11OrderUpdate
         {
             public string start_date;

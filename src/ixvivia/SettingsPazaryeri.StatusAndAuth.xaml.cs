@@ -18,7 +18,7 @@ namespace ixvivia
         private void pfTh_pazar_Click(object sender, RoutedEventArgs e)
         {
             // The range runs from 00:01 on the start date to 23:59 on the end date, built as
-            // yyyyMMddHHmm text and passed through genel.jNKJ6QUJk0 and genel.QMUJEYjmoi; for 5
+            // yyyyMMddHHmm text and passed through genel.jNKJ6QUJk0 and genel.toDbDateTimeText; for 5
             // March to 7 March the inputs are "202403050001" and "202403072359".
             // Nothing runs unless both pickers hold a date.
             if (!mut_hb_start_dt.SelectedDate.HasValue || !mut_hb_end_dt.SelectedDate.HasValue)
@@ -27,8 +27,8 @@ namespace ixvivia
                 return;
             }
             Thread thr = new Thread(new hbMutabakat() {
-                start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
-                end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
+                start_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_hb_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
+                end_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_hb_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
             }.act);
             // The worker thread uses the invariant culture, so number and date formatting inside
             // the run does not follow the machine's regional settings.
@@ -67,8 +67,8 @@ namespace ixvivia
                 return;
             }
             Thread thr = new Thread(new ciceksepetiMutabakat() {
-                start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
-                end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
+                start_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_ciceksepeti_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
+                end_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_ciceksepeti_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
             }.act);
             thr.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             thr.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;

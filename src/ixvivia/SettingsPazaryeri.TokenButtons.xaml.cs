@@ -439,8 +439,8 @@ namespace ixvivia
 			}
 			Thread thread = new Thread(new ThreadStart(new SettingsPazaryeri.N11OrderUpdate
 			{
-				start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_n11_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
-				end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_n11_end_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 23:59:59"))
+				start_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_n11_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
+				end_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_n11_end_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 23:59:59"))
 			}.Run));
 			// The worker thread runs with the invariant culture, so numbers and dates it formats
 			// or parses don't depend on the user's regional settings, such as a comma decimal
@@ -483,8 +483,8 @@ namespace ixvivia
 			}
 			Thread thread = new Thread(new ThreadStart(new SettingsPazaryeri.GittigidiyorOrderUpdate
 			{
-				start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_gg_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
-				end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_gg_end_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 23:59:59"))
+				start_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_gg_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
+				end_date = genel.toDbDateTimeText(genel.jNKJ6QUJk0(mut_gg_end_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 23:59:59"))
 			}.Run));
 			thread.CurrentCulture = CultureInfo.InvariantCulture;
 			thread.CurrentUICulture = CultureInfo.InvariantCulture;
@@ -510,7 +510,7 @@ namespace ixvivia
 		private void btn_trendyol_update_orders_Click(object a, RoutedEventArgs e)
 		{
 			// Trendyol takes its range as timestamps from genel.dateToUnixTime, unlike N11 and
-			// GittiGidiyor, which take date strings from genel.QMUJEYjmoi. The same whole-day
+			// GittiGidiyor, which take date strings from genel.toDbDateTimeText. The same whole-day
 			// bounds apply.
 			if (!mut_trd_start_dt.SelectedDate.HasValue || !mut_trd_end_dt.SelectedDate.HasValue)
 			{

@@ -83,10 +83,10 @@ namespace ixvivia
                 // both sides.
                 if (search_text.Text != "")
                 {
-                    string serach = genel.AHCQMLZwVQ(search_text.Text);
+                    string serach = genel.replaceTurkishChars(search_text.Text);
                     var filtered =from x in amazon_products.Select()
-                                    where genel.AHCQMLZwVQ(x[barcode_col].ToString()).Contains(serach)
-                                  || genel.AHCQMLZwVQ(x[sku_col].ToString()).Contains(serach)
+                                    where genel.replaceTurkishChars(x[barcode_col].ToString()).Contains(serach)
+                                  || genel.replaceTurkishChars(x[sku_col].ToString()).Contains(serach)
                                     select x;
                     // Cleared first so that a search with no hits shows an empty grid rather than
                     // the previous result; CopyToDataTable is only reached when at least one row

@@ -29,7 +29,7 @@ namespace ixvivia
         private void categoryrefresh()
         {
             IEnumerable<System.Data.DataRow> query = eanship.eanship_category_list().Select().Where(a =>
-            genel.AHCQMLZwVQ(a["path"].ToString()).Contains(genel.AHCQMLZwVQ(search_text.Text)) && a["leaf"].ToString().ToLower() == "true");
+            genel.replaceTurkishChars(a["path"].ToString()).Contains(genel.replaceTurkishChars(search_text.Text)) && a["leaf"].ToString().ToLower() == "true");
 
             // CopyToDataTable throws on an empty sequence, so the grid is cleared instead when
             // nothing matches.

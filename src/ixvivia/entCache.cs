@@ -29,7 +29,7 @@ namespace ixvivia
 		public static void sendCategory(string supplier, string category_id, JObject data)
 		{
 			string key = supplier + "_" + category_id;
-			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + genel.QMUJEYjmoi(DateTime.UtcNow) + "_" + Convert.ToBase64String(genel.VeriSikistir(Encoding.UTF8.GetBytes(data.ToString())));
+			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + genel.toDbDateTimeText(DateTime.UtcNow) + "_" + Convert.ToBase64String(genel.VeriSikistir(Encoding.UTF8.GetBytes(data.ToString())));
 			entCache.update(key, value);
 		}
 		public static string getCategory(string supplier, string category_id)

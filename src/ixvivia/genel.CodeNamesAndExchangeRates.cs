@@ -58,7 +58,7 @@ namespace ixvivia
         /// Downloads the exchange-rate document, retrying up to three times. Each successful body
         /// is offered to the cache before it is returned.
         /// </summary>
-        static String MxkQVoOjlg()
+        static String downloadExchangeRateDocument()
         {
             int retryCount = 0;
             while (true)
@@ -180,7 +180,7 @@ namespace ixvivia
         /// are applied in Hashtable order, so a value that contains another key's placeholder may
         /// or may not be replaced as well.
         /// </summary>
-        public static string esmQWL3k8G(string text, Hashtable values)
+        public static string fillPlaceholders(string text, Hashtable values)
         {
             foreach (string key in values.Keys)
             {

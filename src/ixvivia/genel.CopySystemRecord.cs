@@ -14,7 +14,7 @@ namespace ixvivia
         /// settings flags for file kayitId. Returns true when every selected step finishes. Any
         /// exception is logged and returns false.
         /// </summary>
-        public static bool z3wQaemb78(long kayitId)
+        public static bool copySystemRecord(long kayitId)
         {
             try
             {

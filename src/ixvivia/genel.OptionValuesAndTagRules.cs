@@ -189,7 +189,7 @@ namespace ixvivia
         /// Builds a fresh list on every call, so callers may change it without affecting later
         /// calls. The entry order set here is the order the choices appear in.
         /// </summary>
-        public static List<ComboBoxItemEx> yvkzbDo7ir()
+        public static List<ComboBoxItemEx> priceFieldChoices()
         {
             // The first ten entries use fixed labels. The last five take their label from the
             // saved settings, and each calls ToString on the stored entry, so a missing setting

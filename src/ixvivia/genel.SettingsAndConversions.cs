@@ -597,7 +597,7 @@ namespace ixvivia
         /// </summary>
         public static string createPriceCode(string ad)
         {
-            string kod = AHCQMLZwVQ((ad ?? "").Replace("İ", "i").Replace("I", "i").Replace("ı", "i").Replace("Ş", "s").Replace("ş", "s")).ToLowerInvariant();
+            string kod = replaceTurkishChars((ad ?? "").Replace("İ", "i").Replace("I", "i").Replace("ı", "i").Replace("Ş", "s").Replace("ş", "s")).ToLowerInvariant();
             kod = System.Text.RegularExpressions.Regex.Replace(kod, "[^a-z0-9]+", "_");
             return kod.Trim('_');
         }

@@ -156,7 +156,7 @@ internal static partial class genel
         /// <summary>
         /// Transliteration only. Case and every other character are left unchanged.
         /// </summary>
-        public static string AHCQMLZwVQ(string a)
+        public static string replaceTurkishChars(string a)
         {
 
             a = a.Replace("ü", "u");

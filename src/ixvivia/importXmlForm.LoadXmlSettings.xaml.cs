@@ -102,7 +102,7 @@ namespace ixvivia
             // These defaults are set before the id check, so a new profile gets them. For a saved
             // profile, the separators and xml_enable are overwritten further down.
             xmlModulleriGetir();
-            DjHjQgc8DaW();
+            bindTemplateAndTagLists();
             decimal_sperator.Text = ",";
             quantity_decimal_sperator.Text = ",";
             xml_enable.IsChecked = false;

@@ -61,9 +61,9 @@ namespace ixvivia
 
             if (filter_cargo.SelectedValue != null)
             {
-                // The selected cargo value goes through genel.AHCQMLZwVQ first, and then
+                // The selected cargo value goes through genel.replaceTurkishChars first, and then
                 // getCustomField_Label_Name_Json, before it is stored as cargo_id.
-                string cargo = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomField_Label_Name_Json(genel.AHCQMLZwVQ(filter_cargo.SelectedValue.ToString()));
+                string cargo = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomField_Label_Name_Json(genel.replaceTurkishChars(filter_cargo.SelectedValue.ToString()));
                 Filters["cargo_id"] = cargo;
             }
             if (filter_cargo_sync.SelectedValue != null)

@@ -355,7 +355,7 @@ namespace ixvivia
             // staying open after the user moves on.
             dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
             selectedOrderCount = dataGrid1.SelectedItems.Count;
-            b6V8boeyNmb();
+            updatePageStatus();
             // In the mode where AsistanPostId is "1", selecting exactly one row returns its id
             // through AsistanGetId and closes the window; a multi-select returns nothing.
             if (selectedOrderCount == 1 && AsistanPostId == "1")

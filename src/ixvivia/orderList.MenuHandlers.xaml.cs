@@ -500,7 +500,7 @@ namespace ixvivia
             // collected or sent.
             if (narwoo.enable)
             {
-                zyx8bIYknjo();
+                narwooConfirmSelectedOrders();
             }
         }
 
@@ -508,7 +508,7 @@ namespace ixvivia
         /// Builds one id list from the current selection and hands it over in a single batch call.
         /// Any failure is logged and swallowed, so the window stays open.
         /// </summary>
-        private void zyx8bIYknjo()
+        private void narwooConfirmSelectedOrders()
         {
             try
             {
@@ -643,7 +643,7 @@ namespace ixvivia
                     }
                     // This sits outside the try, so the status line is refreshed whether or not an
                     // update ran or failed.
-                    b6V8boeyNmb();
+                    updatePageStatus();
                 };
                 // BeginInvoke returns at once. The edit event completes before the update is
                 // applied.
@@ -752,7 +752,7 @@ namespace ixvivia
         /// <summary>
         /// Refreshes the page box and the status line from the current counters.
         /// </summary>
-        private void b6V8boeyNmb()
+        private void updatePageStatus()
         {
             page_box.Text = page.ToString();
             // This uses integer division plus one. For example, 250 with a divisor of 100 gives

@@ -155,7 +155,7 @@ namespace ixvivia
                 dataGrid1.ItemsSource = orderTable.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();
-                b6V8boeyNmb();
+                updatePageStatus();
             }
             catch (Exception ex)
             {

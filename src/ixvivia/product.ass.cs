@@ -207,7 +207,7 @@ namespace ixvivia
                 // again below, so edits made there are picked up.
                 categoryForm cf = new categoryForm(genel.intConvert(c_category.SelectedValue.ToString()));
                 cf.ShowDialog();
-                vEBF30txGCr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryById(c_category.SelectedValue.ToString());
+                editedCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryById(c_category.SelectedValue.ToString());
             }
         }
 

@@ -286,7 +286,7 @@ namespace ixvivia
                     return;
                 }
 
-                if (this.TPCFXonGppA == null)
+                if (this.stockCategorySpecControls == null)
                 {
                     return;
                 }
@@ -294,16 +294,16 @@ namespace ixvivia
                 // Deletes by the stockId parameter, not by the product id, so the values of other
                 // stock records are left alone.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteStockCategoryValues(stockId);
-                foreach (object obj2 in this.TPCFXonGppA)
+                foreach (object obj2 in this.stockCategorySpecControls)
                 {
                     Hashtable hashtable3 = new Hashtable();
                     hashtable3["StockID"] = id.ToString();
                     // This overwrites the string id set just above, so every saved row carries
                     // stockId, as a long.
                     hashtable3["StockID"] = stockId;
-                    hashtable3["ShopID"] = this.wVVFXhtDMB3.Rows[num]["ShopID"].ToString();
-                    hashtable3["MpID"] = this.wVVFXhtDMB3.Rows[num]["MarketPlaceID"].ToString();
-                    if (this.wVVFXhtDMB3.Rows[num]["Type"].ToString() == "0")
+                    hashtable3["ShopID"] = this.stockCategorySpecTable.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.stockCategorySpecTable.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.stockCategorySpecTable.Rows[num]["Type"].ToString() == "0")
                     {
                         hashtable3["Value"] = ((TextBox)obj2).Text;
                     }
@@ -314,7 +314,7 @@ namespace ixvivia
 
                     // Unlike the other savers, this looks up an existing relation instead of
                     // running an insert.
-                    DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindCategoryRelation(this.wVVFXhtDMB3.Rows[num]["CategoryNameID"].ToString(), hashtable3["Value"].ToString());
+                    DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindCategoryRelation(this.stockCategorySpecTable.Rows[num]["CategoryNameID"].ToString(), hashtable3["Value"].ToString());
                     if (dataTable2.Rows.Count > 0)
                     {
                         hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
@@ -326,7 +326,7 @@ namespace ixvivia
                         hashtable3["Value"] = 0;
                     }
 
-                    hashtable3["Type"] = this.wVVFXhtDMB3.Rows[num]["Type"].ToString();
+                    hashtable3["Type"] = this.stockCategorySpecTable.Rows[num]["Type"].ToString();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveStockCategoryValue(hashtable3);
                     num++;
                 }

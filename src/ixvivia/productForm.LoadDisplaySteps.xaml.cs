@@ -10,7 +10,7 @@ namespace ixvivia
 {
   public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
   {
-    private void PuWFOXQnlYT()
+    private void showProductDatesAndLimits()
     {
       // Each pair compares a setting value against a fixed string; the method returns early unless
       // every one of these comparisons fails, i.e. it continues as soon as at least one setting
@@ -40,7 +40,7 @@ namespace ixvivia
       this.dg_productSpec_write();
     }
 
-    private void fQuFO6ClMvv()
+    private void showProductPictures()
     {
       if (this.id <= 0L)
         return;
@@ -49,7 +49,7 @@ namespace ixvivia
       this.productRelatedG.ItemsSource = (IEnumerable) this.relatedProductTable.DefaultView;
     }
 
-    private void rjCFO1JMb6S()
+    private void showProductCompatibility()
     {
       this.KSuFZqxMlar.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sHilWagakK();
       this.update_option_sale_price.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441);
@@ -104,7 +104,7 @@ namespace ixvivia
       this.productCampaign.ItemsSource = (IEnumerable) this.productCampaigns.DefaultView;
     }
 
-    private void H73FOicwRSF()
+    private void showProductXmlPrices()
     {
       // Feed category and prices load only for a saved product and only when the setting equals
       // the expected value; otherwise these labels keep their defaults.
@@ -154,7 +154,7 @@ namespace ixvivia
       this.eanshare_description.Text = this.productDescriptions.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970410267)].ToString();
     }
 
-    private void QC3FON0JDqE()
+    private void showProductPackets()
     {
       if (this.id <= 0L)
         return;
@@ -173,7 +173,7 @@ namespace ixvivia
       this.product_option_values_refresh();
     }
 
-    private void QbWFOeCVkST()
+    private void showProductSerialsAndPriceLists()
     {
       if (this.id <= 0L)
         return;
@@ -201,7 +201,7 @@ namespace ixvivia
         this.product_type.SelectedValue = (object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764250605);
     }
 
-    private void nmJFOff1Ggf()
+    private void fillGgCargoCities()
     {
       this.cb_gg_cargo_city.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
     }

@@ -45,18 +45,18 @@ namespace ixvivia
         {
             this.loadProductTables();
             this.fillProductForm();
-            this.PuWFOXQnlYT();
-            this.fQuFO6ClMvv();
-            this.rjCFO1JMb6S();
+            this.showProductDatesAndLimits();
+            this.showProductPictures();
+            this.showProductCompatibility();
             this.showProductCampaigns();
-            this.H73FOicwRSF();
+            this.showProductXmlPrices();
             this.showProductDescriptions();
-            this.QC3FON0JDqE();
+            this.showProductPackets();
             this.showProductOptions();
-            this.QbWFOeCVkST();
+            this.showProductSerialsAndPriceLists();
             this.showProductBindings();
             this.f2nFO7I8fvW();
-            this.nmJFOff1Ggf();
+            this.fillGgCargoCities();
             this.reloadProductOptions();
             this.store_prices();
         }
@@ -88,15 +88,15 @@ namespace ixvivia
             if (this.id <= 0L)
                 return;
             this.loadProductTables();
-            this.PuWFOXQnlYT();
-            this.fQuFO6ClMvv();
-            this.rjCFO1JMb6S();
+            this.showProductDatesAndLimits();
+            this.showProductPictures();
+            this.showProductCompatibility();
             this.showProductCampaigns();
-            this.H73FOicwRSF();
+            this.showProductXmlPrices();
             this.showProductDescriptions();
-            this.QC3FON0JDqE();
+            this.showProductPackets();
             this.showProductOptions();
-            this.QbWFOeCVkST();
+            this.showProductSerialsAndPriceLists();
             this.showProductBindings();
         }
 
@@ -177,7 +177,7 @@ namespace ixvivia
             this.bindPriceListToGrid();
         }
 
-        // The upload run's (c2cFlCfnWgH) marketplace steps: no module or body stands for them anywhere.
+        // The upload run's (runMarketplaceUploads) marketplace steps: no module or body stands for them anywhere.
         private void getN11()
         {
             RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
@@ -384,11 +384,11 @@ namespace ixvivia
         /// </summary>
         private sealed class kOG1UAEhC18uU0a7Lv3W
         {
-            public DataRowView GJ2Eh5BNFBC;
+            public DataRowView candidateItem;
 
-            internal bool hifEhc3DIXB(DataRow savedRow)
+            internal bool SavedRowHoldsItem(DataRow savedRow)
             {
-                return savedRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)].ToString() == this.GJ2Eh5BNFBC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758)].ToString();
+                return savedRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)].ToString() == this.candidateItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758)].ToString();
             }
         }
 

@@ -22,7 +22,7 @@ namespace ixvivia
         /// it as synced. Returns true when id is not positive (nothing is sent) or when every step
         /// finishes, and false when any step throws.
         /// </summary>
-        private bool c2cFlCfnWgH()
+        private bool runMarketplaceUploads()
         {
             // The single try covers every marketplace, so an exception in one upload skips all the
             // marketplaces after it as well as the final sync-state update, and the caller only

@@ -88,13 +88,13 @@ namespace ixvivia
                         foreach (var listItem in (n11CategorySpecControls[d] as ListBox).Items)
                         {
                             var matcher = new kOG1UAEhC18uU0a7Lv3W();
-                            matcher.GJ2Eh5BNFBC = (DataRowView)listItem;
+                            matcher.candidateItem = (DataRowView)listItem;
                             // An item is selected when at least one saved row satisfies the
                             // matcher's predicate. Several saved rows can therefore select several
                             // items.
-                            if (p.Select().Where(matcher.hifEhc3DIXB).Count() > 0)
+                            if (p.Select().Where(matcher.SavedRowHoldsItem).Count() > 0)
                             {
-                                (n11CategorySpecControls[d] as ListBox).SelectedItems.Add(matcher.GJ2Eh5BNFBC);
+                                (n11CategorySpecControls[d] as ListBox).SelectedItems.Add(matcher.candidateItem);
                             }
                         }
 

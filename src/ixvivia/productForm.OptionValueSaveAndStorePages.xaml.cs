@@ -252,7 +252,7 @@ namespace ixvivia
                                     title_tag = ctemp.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709311590)].ToString();
                                     Hashtable strings = new Hashtable();
                                     strings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571693)] = productRecord.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500016935)].ToString();
-                                    title_tag = genel.toSlug(genel.esmQWL3k8G(title_tag, strings));
+                                    title_tag = genel.toSlug(genel.fillPlaceholders(title_tag, strings));
                                 }
                             }
                             // The final URL is the prefix, then the slug, then a separator, then

@@ -77,7 +77,7 @@ namespace ixvivia
             {
                 // This handler can also fire for other tabs in the same control, so the IsSelected
                 // test keeps the load from running until this tab is actually shown.
-                if (productRecord != null && productRecord.Rows.Count > 0 && TPCFXonGppA == null && tab_ozon_genel.IsSelected)
+                if (productRecord != null && productRecord.Rows.Count > 0 && stockCategorySpecControls == null && tab_ozon_genel.IsSelected)
                 {
                     ozon_category_load();
 

@@ -129,7 +129,7 @@ namespace ixvivia
 
                 // Tab navigation happens only when both flags are set; otherwise the save still
                 // stands and the current tab stays selected.
-                if (pCEF1Phj2M9 && qYHF6THRS2q)
+                if (pCEF1Phj2M9 && switchTabAfterSave)
                 {
                     b_kaydet.ToolTip = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						unchecked(-(-647989591)) ^ 649797859);

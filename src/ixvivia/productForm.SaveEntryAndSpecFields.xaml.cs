@@ -25,7 +25,7 @@ namespace ixvivia
 				// The tab flag is stored before the checks so that it is already set even when a
 				// check fails; after a successful save it decides whether to switch to the
 				// products tab.
-				this.qYHF6THRS2q = tab;
+				this.switchTabAfterSave = tab;
 				if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105580504)))
 				{
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933308695));
@@ -47,7 +47,7 @@ namespace ixvivia
 				{
 					result = false;
 				}
-				else if (!this.c2cFlCfnWgH())
+				else if (!this.runMarketplaceUploads())
 				{
 					result = false;
 				}
@@ -74,11 +74,11 @@ namespace ixvivia
                     }
                     // Set after the checks and post-save steps have run, so this flag is only ever
                     // set true here on the success path.
-                    this.VW8F1mLLlTt = true;
+                    this.productSaved = true;
                     this.kayitbilgisi.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1011486901) + DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115648322));
                     // Switching tabs needs both the stored tab flag and a false pCEF1Phj2M9;
                     // otherwise the window stays on its current tab.
-                    if (this.qYHF6THRS2q && !this.pCEF1Phj2M9)
+                    if (this.switchTabAfterSave && !this.pCEF1Phj2M9)
                     {
                         this.tabControl1.SelectedValue = this.tab_urunler;
                     }
@@ -230,7 +230,7 @@ namespace ixvivia
 				this.ggSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(key);
 				this.ggSpecControls = new object[this.ggSpecTable.Rows.Count];
 				this.ggSpecLabels = new Label[this.ggSpecTable.Rows.Count];
-				this.nX6FXDQRkHB = new int[this.ggSpecTable.Rows.Count];
+				this.ggSpecAttributeIds = new int[this.ggSpecTable.Rows.Count];
 				this.ggSpecDisplayable = new int[this.ggSpecTable.Rows.Count];
 				this.ggSpecSelectable = new int[this.ggSpecTable.Rows.Count];
 				int num = 0;
@@ -239,7 +239,7 @@ namespace ixvivia
 					DataRow dataRow = (DataRow)obj;
 					// The three int arrays keep per-field numbers from the definition row, stored
 					// at the same index as the control that holds the value.
-					this.nX6FXDQRkHB[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864162836)].ToString());
+					this.ggSpecAttributeIds[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864162836)].ToString());
 					this.ggSpecDisplayable[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788940382)].ToString());
 					this.ggSpecSelectable[num] = genel.intConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613875603)].ToString());
 					// The values already saved for this product and field. Each branch below reads
@@ -289,10 +289,10 @@ namespace ixvivia
                         foreach (object item in (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Items)
                         {
                             productForm.pHf0KwExT9QnqNCFxMYL selection = new productForm.pHf0KwExT9QnqNCFxMYL();
-                            selection.TfMExJvHPK2 = (DataRowView)item;
-                            if (dataTable.Select().Where(selection.PkXExQ57mwY).Count<DataRow>() > 0)
+                            selection.candidateItem = (DataRowView)item;
+                            if (dataTable.Select().Where(selection.SavedRowHoldsItem).Count<DataRow>() > 0)
                             {
-                                (this.ggSpecControls[num] as System.Windows.Controls.ListBox).SelectedItems.Add(selection.TfMExJvHPK2);
+                                (this.ggSpecControls[num] as System.Windows.Controls.ListBox).SelectedItems.Add(selection.candidateItem);
                             }
                         }
                         (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Width = 200.0;

@@ -35,7 +35,7 @@ namespace ixvivia
         private List<string> changedFields = new List<string>();
 
         /// <summary>
-        /// The checks the save runs before writing (slot Fl2, just before the upload run c2cFlCfnWgH): every
+        /// The checks the save runs before writing (slot Fl2, just before the upload run runMarketplaceUploads): every
         /// enabled marketplace's mandatory category attributes must be filled (the category controls of
         /// productForm.CategoryChecks, which say they gate the save). A disabled marketplace never blocks the save. productForm.AfterEditAndChecks's
         /// Check*/proverka_* gate the marketplace export, not the save, and stay out of here.
@@ -138,7 +138,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// The pictures tab: the product's pictures read again and shown (as the load's display step fQuFO6ClMvv).
+        /// The pictures tab: the product's pictures read again and shown (as the load's display step showProductPictures).
         /// </summary>
         private void get_productImageData(long productId)
         {

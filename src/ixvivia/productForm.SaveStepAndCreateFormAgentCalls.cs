@@ -45,13 +45,13 @@ namespace ixvivia
         /// </summary>
         private sealed class pHf0KwExT9QnqNCFxMYL
         {
-            public DataRowView TfMExJvHPK2;
+            public DataRowView candidateItem;
 
-            internal bool PkXExQ57mwY(DataRow savedRow)
+            internal bool SavedRowHoldsItem(DataRow savedRow)
             {
                 // The saved value column is the one the combo branch of loadSpecFields shows as Text;
                 // the item side is the list's SelectedValuePath column. (Columns taken from the caller.)
-                return savedRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99571920)].ToString() == this.TfMExJvHPK2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145087766)].ToString();
+                return savedRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99571920)].ToString() == this.candidateItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145087766)].ToString();
             }
         }
 
@@ -345,7 +345,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Display step of fQuFO6ClMvv (after a load, before the pictures): its table, fEiF1ba3efm, is declared between
+        /// Display step of showProductPictures (after a load, before the pictures): its table, fEiF1ba3efm, is declared between
         /// the campaign and picture tables and read nowhere else; what it showed is lost, so the agent gets the step
         /// under its own name with the product and the table.
         /// </summary>

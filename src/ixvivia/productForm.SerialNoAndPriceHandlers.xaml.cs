@@ -96,7 +96,7 @@ namespace ixvivia
                             int category_id = genel.intConvert(((DataRowView)cmb.SelectedItem)["id"].ToString());
 
                             ((ComboBox)ggSpecControls[i]).ItemsSource = null;
-                            ((ComboBox)ggSpecControls[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGgAttributeValues(nX6FXDQRkHB[i].ToString(), category_id).DefaultView;
+                            ((ComboBox)ggSpecControls[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGgAttributeValues(ggSpecAttributeIds[i].ToString(), category_id).DefaultView;
                         }
                     }
                 }
@@ -186,13 +186,13 @@ namespace ixvivia
 
             // The customer is asked for only once per window; later serials reuse the same
             // customer.
-            if (xZNFXUwD6Z9 == 0)
+            if (serialCustomerId == 0)
             {
                 changeCustomer();
             }
 
             // Checked again because the dialog can close without a customer being chosen.
-            if (xZNFXUwD6Z9 == 0)
+            if (serialCustomerId == 0)
             {
                 System.Windows.MessageBox.Show("Müşteri seçiniz");
                 return;
@@ -221,7 +221,7 @@ namespace ixvivia
                 return;
             }
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", xZNFXUwD6Z9 }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.dbDateTimeFormat) }
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", serialCustomerId }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.dbDateTimeFormat) }
             });
 
             // The input is cleared only after a successful save, so a rejected serial stays in
@@ -243,11 +243,11 @@ namespace ixvivia
 
             // customer_id is read after ShowDialog returns, while the dialog object is still in
             // scope.
-            xZNFXUwD6Z9 = sc.customer_id;
+            serialCustomerId = sc.customer_id;
 
             sc.Close();
 
-            DataTable customers = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomer(xZNFXUwD6Z9);
+            DataTable customers = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomer(serialCustomerId);
 
             // If no customer is found, the label keeps its previous text.
             if (customers.Rows.Count > 0)

@@ -15,7 +15,7 @@ namespace ixvivia
         private System.Data.DataTable dataTable5;
         private string text1;
         private System.Data.DataTable dataTable6;
-        private System.Data.DataTable vEBF30txGCr;
+        private System.Data.DataTable editedCategory;
         private bool flag1;
         private System.Data.DataTable n11CategorySpecTable;
         private System.Data.DataTable dataTable9;
@@ -60,7 +60,7 @@ namespace ixvivia
         private object[] narwooSpecControls;
         private System.Windows.Controls.Label[] narwooSpecLabels;
         private int[] ggSpecSelectable;
-        private int[] nX6FXDQRkHB;
+        private int[] ggSpecAttributeIds;
         private int[] ggSpecDisplayable;
         private object[] ggSpecControls;
         private System.Windows.Controls.Label[] ggSpecLabels;
@@ -74,8 +74,8 @@ namespace ixvivia
         private System.Data.DataTable dataTable24;
         private object[] values15;
         private System.Windows.Controls.Label[] labels18;
-        private System.Data.DataTable wVVFXhtDMB3;
-        private object[] TPCFXonGppA;
+        private System.Data.DataTable stockCategorySpecTable;
+        private object[] stockCategorySpecControls;
         private System.Windows.Controls.Label[] labels19;
         private System.Data.DataTable marketplaceOptionTable;
         private object[] marketplaceOptionControls;
@@ -86,7 +86,7 @@ namespace ixvivia
         /// </summary>
         private static int cANFXmEy4Ru;
         private string supplier;
-        private long xZNFXUwD6Z9;
+        private long serialCustomerId;
         /// <summary>
         /// Public, so code outside this window can read this table or replace it.
         /// </summary>
@@ -161,7 +161,7 @@ namespace ixvivia
         private string text4;
         private string text5;
         private string text6;
-        private bool qYHF6THRS2q;
+        private bool switchTabAfterSave;
         private bool border;
         private double status_bar;
         private System.Data.DataTable category;
@@ -238,7 +238,7 @@ namespace ixvivia
         private System.Data.DataTable APXF10fDyV3 = new System.Data.DataTable();
         private System.Data.DataTable SJpF1yiYcGZ = new System.Data.DataTable();
         private bool optionsLocked;
-        private bool VW8F1mLLlTt;
+        private bool productSaved;
         private System.Data.DataTable ACFF1USVge9;
         private System.Collections.Generic.List<string> variantKeysToSave;
         private System.Collections.Generic.List<MiraklProductForm> miraklProductForms;

@@ -19,7 +19,7 @@ namespace ixvivia
             jsonObject = new JObject();
         }
 
-        private void sEGFiuSDnQ7()
+        private void openPageSizeBox()
         {
             page_size_box.IsDropDownOpen = true;
         }

@@ -71,7 +71,7 @@ namespace ixvivia
             compare_site_combo.SelectedValuePath = "value";
             compare_site_combo.ItemsSource = compareItem;
 
-            List<ComboBoxItemEx> PriceList = genel.yvkzbDo7ir();
+            List<ComboBoxItemEx> PriceList = genel.priceFieldChoices();
 
             price_combo.DisplayMemberPath = "priceName";
             price_combo.SelectedValuePath = "priceColumnName";

@@ -35,7 +35,7 @@ namespace ixvivia
 			this.cb_gg_format.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347852261);
 			// Cities are loaded before their value paths are set. The default and saved city
 			// values are assigned further down, once these paths exist.
-			this.nmJFOff1Ggf();
+			this.fillGgCargoCities();
 			this.cb_gg_cargo_city.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819243857);
 			this.cb_gg_cargo_city.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003625282);
 			//shippingPayment

@@ -53,7 +53,7 @@ namespace ixvivia
             kaynakFiyat.DisplayMemberPath = "name";
             kaynakFiyat.SelectedValuePath = "id";
             kaynakFiyat.Items.Clear();
-            foreach (var i in genel.yvkzbDo7ir())
+            foreach (var i in genel.priceFieldChoices())
             {
                 // Price types with an empty id are skipped so every source entry has a usable
                 // SelectedValue.

@@ -25,7 +25,7 @@ namespace ixvivia
             this.pov_ids = pov_ids;
 
             List<ComboBoxItemEx> stores1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
-            List<ComboBoxItemEx> sourcelist = genel.yvkzbDo7ir();
+            List<ComboBoxItemEx> sourcelist = genel.priceFieldChoices();
 
             // Every picker binds display and selected value by property path, so the button
             // handler reads SelectedValue as the item's value, not the item itself.

@@ -19,7 +19,7 @@ namespace ixvivia {
             InitializeComponent();
             productIds = product_ids;
             List<ComboBoxItemEx> storeList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
-            List<ComboBoxItemEx> priceFields = genel.yvkzbDo7ir();
+            List<ComboBoxItemEx> priceFields = genel.priceFieldChoices();
             stores.DisplayMemberPath = "";
             stores.SelectedValuePath = "";
             stores.ItemsSource = storeList;
