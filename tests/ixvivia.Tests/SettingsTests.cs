@@ -529,7 +529,7 @@ namespace ixvivia.Tests
             System.Reflection.FieldInfo list = typeof(SettingsErp).GetField("bizimhesap_cari_supplier_settings", flags);
             list.SetValue(form, System.Activator.CreateInstance(list.FieldType));
 
-            typeof(SettingsErp).GetMethod("SaveSettingsList22", flags).Invoke(form, null);
+            typeof(SettingsErp).GetMethod("SaveBizimhesapCariSupplierSettings", flags).Invoke(form, null);
 
             Assert.Equal("[]", (string)table[H.y4qEyDjTuTl(1543748)]);
         }
