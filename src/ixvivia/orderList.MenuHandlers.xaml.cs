@@ -173,22 +173,22 @@ namespace ixvivia
 
         private void e7C82uKV1sM(object sender, RoutedEventArgs e)
         {
-            setVodafoneStatus1();
+            setVodafoneStatusShipped();
         }
 
         private void IMF82Wi2SVp(object sender, RoutedEventArgs e)
         {
-            setVodafoneStatus2();
+            setVodafoneStatusDelivered();
         }
 
         private void iXq829Rq5IU(object sender, RoutedEventArgs e)
         {
-            setVodafoneStatus3();
+            setVodafoneStatusReturned();
         }
 
         private void mKX82IVl6Yw(object sender, RoutedEventArgs e)
         {
-            setVodafoneStatus4();
+            setVodafoneStatusUnpacked();
         }
 
         private void FTX82waD4bQ(object sender, RoutedEventArgs e)
@@ -228,27 +228,27 @@ namespace ixvivia
 
         private void zE082RhCFVH(object sender, RoutedEventArgs e)
         {
-            miraklUpdateOrderFields();
+            miraklSendTeknosaInvoiceLinks();
         }
 
         private void G3y82xJBXPQ(object sender, RoutedEventArgs e)
         {
-            miraklUpdateOrderFields2();
+            miraklSendKoctasInvoiceLinks();
         }
 
         private void q1F82hVqnhM(object sender, RoutedEventArgs e)
         {
-            miraklConfirmUpdateOrderFields();
+            miraklConfirmKoctasUndelivered();
         }
 
         private void Mgf82o0RNW7(object sender, RoutedEventArgs e)
         {
-            miraklConfirmUpdateOrderFields2();
+            miraklConfirmDecoverseDelivered();
         }
 
         private void lTx82AaufZL(object sender, RoutedEventArgs e)
         {
-            miraklConfirmUpdateOrderFields3();
+            miraklConfirmDecoverseUndelivered();
         }
 
         private void WFx820N2a6Y(object sender, RoutedEventArgs e)

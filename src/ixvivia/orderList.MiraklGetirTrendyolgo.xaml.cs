@@ -90,7 +90,7 @@ namespace ixvivia
         }
     }
 
-    private void miraklUpdateOrderFields()
+    private void miraklSendTeknosaInvoiceLinks()
     {
         try
         {
@@ -182,7 +182,7 @@ namespace ixvivia
         }
     }
 
-    private void miraklUpdateOrderFields2()
+    private void miraklSendKoctasInvoiceLinks()
     {
         try
         {
@@ -208,7 +208,7 @@ namespace ixvivia
         }
     }
 
-    private void miraklConfirmUpdateOrderFields()
+    private void miraklConfirmKoctasUndelivered()
     {
         try
         {
@@ -238,7 +238,7 @@ namespace ixvivia
         }
     }
 
-    private void miraklConfirmUpdateOrderFields2()
+    private void miraklConfirmDecoverseDelivered()
     {
         try
         {
@@ -266,7 +266,7 @@ namespace ixvivia
         }
     }
 
-    private void miraklConfirmUpdateOrderFields3()
+    private void miraklConfirmDecoverseUndelivered()
     {
         try
         {

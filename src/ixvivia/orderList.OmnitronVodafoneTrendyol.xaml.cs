@@ -96,7 +96,7 @@ namespace ixvivia
 		/// Asks the user first and touches nothing unless Yes is chosen; the four status methods
 		/// differ only in the prompt text and the status value passed on.
 		/// </summary>
-		private void setVodafoneStatus1()
+		private void setVodafoneStatusShipped()
 		{
 			try
 			{
@@ -121,7 +121,7 @@ namespace ixvivia
 			}
 		}
 
-		private void setVodafoneStatus2()
+		private void setVodafoneStatusDelivered()
 		{
 			try
 			{
@@ -145,7 +145,7 @@ namespace ixvivia
 			}
 		}
 
-		private void setVodafoneStatus3()
+		private void setVodafoneStatusReturned()
 		{
 			try
 			{
@@ -169,7 +169,7 @@ namespace ixvivia
 			}
 		}
 
-		private void setVodafoneStatus4()
+		private void setVodafoneStatusUnpacked()
 		{
 			try
 			{
