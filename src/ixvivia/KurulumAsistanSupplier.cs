@@ -27,7 +27,7 @@ namespace ixvivia
 		/// Lists supplier groups that have no supplier_product row yet. The LEFT JOIN combined with
 		/// IS NULL keeps only products that have not been imported.
 		/// </summary>
-		void listele_1()
+		void listele_aktarilmamis_gruplar()
 		{
 			varyantli = false;
 			Hashtable d = new Hashtable();
@@ -59,7 +59,7 @@ namespace ixvivia
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
-		void listele_2()
+		void listele_color_varyantli()
 		{
 			varyantli = true;
 			Hashtable d = new Hashtable();
@@ -73,7 +73,7 @@ namespace ixvivia
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
-		void listele_3()
+		void listele_color_tekil()
 		{
 			Hashtable d = new Hashtable();
 			varyantli = false;
@@ -118,7 +118,7 @@ namespace ixvivia
 			DataTable dt = DatabaseCore.DatabaseBase.SelectTable(" SELECT supplier_product_grup_id, main_category, category1, category2, category3, category4, barcode, name,image,html_content, specifications, delivery_time, price, list_price, option_value_name, quantity, ixvivia_code,product_model ,brand, currency,url_name,stock_code,products.products_id ,products.meta_title,products.meta_description ,products.meta_keywords ,product_status ,products.deleted,products.youTubeVideoCode ,products.country_of_origin ,products.country_of_origin_status ,products.variant_1_name_code ,products.variant_2_name_code ,products.variant_3_name_code,products.status, ISNULL((SELECT COUNT(*) AS toplam FROM products WHERE supplier_product_grup_id = products_grp.supplier_product_grup_id GROUP BY supplier_product_grup_id HAVING COUNT(*) > 1 ),0) AS parent_count FROM products_grp  INNER JOIN products ON (products_grp.supplier_product_grup_id=products.supplier_product_grup_id) WHERE products_grp.supplier_id=1 " + tiplistebirimi + " " + urls + " " + varyants, d);
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
-		void listele_4()
+		void listele_co_tekil()
 		{
 			Hashtable d = new Hashtable();
 			varyantli = false;
@@ -134,7 +134,7 @@ namespace ixvivia
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
-		void listele_5()
+		void listele_cogrp_varyantli()
 		{
 			Hashtable d = new Hashtable();
 			string tiplistebirimi = "";
@@ -152,7 +152,7 @@ namespace ixvivia
 			dataGrid1.ItemsSource = dt.DefaultView;
 		}
 
-		void listele_6()
+		void listele_co_varyantli()
 		{
 			Hashtable d = new Hashtable();
 			string tiplistebirimi = "";
@@ -280,12 +280,12 @@ namespace ixvivia
 			if ((bool)radioButtonColorVaryantli.IsChecked)
 			{
 				checkBox1.Visibility = System.Windows.Visibility.Hidden;
-				listele_2();
+				listele_color_varyantli();
 			}
 			if ((bool)radioButtonColorTekil.IsChecked)
 			{
 				checkBox1.Visibility = System.Windows.Visibility.Visible;
-				listele_3();
+				listele_color_tekil();
 			}
 		}
 		private void view_find1(object sender, RoutedEventArgs e)
@@ -295,7 +295,7 @@ namespace ixvivia
 
 		void listele()
 		{
-			listele_1();
+			listele_aktarilmamis_gruplar();
 		}
 
 		private void button1_Click(object sender, RoutedEventArgs e)
@@ -310,13 +310,13 @@ namespace ixvivia
 			{
 				other = false;
 				cokvar = false;
-				listele_4();
+				listele_co_tekil();
 			}
 			// Here the flags are set after listing, while the other branches set them before. The
 			// listing itself does not read them.
 			if ((bool)radioButtonCOVaryantli.IsChecked)
 			{
-				listele_6();
+				listele_co_varyantli();
 				other = false;
 				cokvar = true;
 			}
@@ -324,7 +324,7 @@ namespace ixvivia
 			{
 				other = true;
 				cokvar = false;
-				listele_5();
+				listele_cogrp_varyantli();
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace ixvivia
 					{
 						DataRow dr = view.Row;
 						Hashtable b = new Hashtable();
-						// The column supplier_product_group_id from listele_1 is passed under the
+						// The column supplier_product_group_id from listele_aktarilmamis_gruplar is passed under the
 						// name supplier_product_grup_id. GetAllProductsImport reads
 						// progrp["supplier_product_grup_id"], which that result set does not
 						// contain.
@@ -346,7 +346,7 @@ namespace ixvivia
 						DataTable dta = DatabaseCore.DatabaseBase.SelectTable("SELECT supplier_product_grup_categories_id,supplier_product_grup_id,name FROM supplier_product_grup_categories WHERE supplier_id=1 AND supplier_product_grup_id=@supplier_product_grup_id AND supplier_product_grup_categories_id IN (SELECT supplier_product_grup_categories_id FROM supplier_product_grup_categories WHERE supplier_product_grup_id=@supplier_product_grup_id)", b);
 						GetAllProductsImport(dr, dta, true, false, false, true, false, "");
 					}
-					listele_1();
+					listele_aktarilmamis_gruplar();
 					System.Windows.MessageBox.Show("ÜRÜNLER İÇERİ AKTARILDI");
 				}
 				else
@@ -584,7 +584,7 @@ namespace ixvivia
 
 		/// <summary>
 		/// Switching the list type resets both filters. "Boşluksuz adresler" is only visible in
-		/// Tekil mode, because only listele_3 applies it.
+		/// Tekil mode, because only listele_color_tekil applies it.
 		/// </summary>
 		private void radioButtonColor_Click(object sender, RoutedEventArgs e)
 		{

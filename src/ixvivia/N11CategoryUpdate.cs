@@ -28,9 +28,9 @@ namespace ixvivia
         /// The flags are static, so they keep their values across window instances within one
         /// process. The constructor clears them, so a new window starts with no flag set.
         /// </summary>
-        private static bool Download_Finish = false;
-        private static bool Download_Finish1 = false;
-        private static bool Download_Finish2 = false;
+        private static bool Category_Download_Finish = false;
+        private static bool Attribute_Download_Finish = false;
+        private static bool Version_Download_Finish = false;
         public N11CategoryUpdate()
         {
             InitializeComponent();
@@ -69,12 +69,12 @@ namespace ixvivia
 
             // The three downloads run at the same time and finish in any order. Only the attribute
             // download shows a completion message.
-            Download_Finish = false;
-            Download_Finish1 = false;
-            Download_Finish2 = false;
-            this.file_download2("https://updates.example/n11/category_version", genel.path, this.version_control);
-            this.file_download("https://updates.example/n11/category", genel.path, this.n11_category_download);
-            this.file_download1("https://updates.example/n11/attribute", genel.path, this.n11_attribute_download);
+            Category_Download_Finish = false;
+            Attribute_Download_Finish = false;
+            Version_Download_Finish = false;
+            this.version_file_download("https://updates.example/n11/category_version", genel.path, this.version_control);
+            this.category_file_download("https://updates.example/n11/category", genel.path, this.n11_category_download);
+            this.attribute_file_download("https://updates.example/n11/attribute", genel.path, this.n11_attribute_download);
         }
 
         private void windowloadEvent(object sender, RoutedEventArgs e)
@@ -93,7 +93,7 @@ namespace ixvivia
             DatabaseCore.DatabaseBase.ExecuteSql("DELETE FROM n11_attribute_value", hashtable);
         }
 
-        public void file_download(string URL, string IndirilecekDizin, string DosyaAdi)
+        public void category_file_download(string URL, string IndirilecekDizin, string DosyaAdi)
         {
             // downloadFile is static and overwritten by each of the three downloads, so after the
             // constructor it holds the last file name started.
@@ -101,60 +101,60 @@ namespace ixvivia
             // Each download gets its own WebClient and handler pair, so each progress bar and
             // completion flag follows exactly one file.
             WebClient webClient = new WebClient();
-            webClient.DownloadFileCompleted += Client_DownloadFileCompleted;
-            webClient.DownloadProgressChanged += Client_DownloadProgressChanged;
+            webClient.DownloadFileCompleted += Client_CategoryDownloadFileCompleted;
+            webClient.DownloadProgressChanged += Client_CategoryDownloadProgressChanged;
             webClient.DownloadFileAsync(new Uri(URL), IndirilecekDizin + "\\" + DosyaAdi);
         }
 
-        void Client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        void Client_CategoryDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             // WebClient raises this event on the thread that started the download, here the UI
             // thread, which lets the progress bar be set directly.
             progressBar1.Value = e.ProgressPercentage;
         }
 
-        void Client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void Client_CategoryDownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            Download_Finish = e.Error == null && !e.Cancelled;
+            Category_Download_Finish = e.Error == null && !e.Cancelled;
         }
 
-        public void file_download1(string URL, string IndirilecekDizin, string DosyaAdi)
+        public void attribute_file_download(string URL, string IndirilecekDizin, string DosyaAdi)
         {
             N11CategoryUpdate.downloadFile = DosyaAdi;
             WebClient webClient = new WebClient();
-            webClient.DownloadFileCompleted += Client_DownloadFileCompleted1;
-            webClient.DownloadProgressChanged += Client_DownloadProgressChanged1;
+            webClient.DownloadFileCompleted += Client_AttributeDownloadFileCompleted;
+            webClient.DownloadProgressChanged += Client_AttributeDownloadProgressChanged;
             webClient.DownloadFileAsync(new Uri(URL), IndirilecekDizin + "\\" + DosyaAdi);
         }
 
-        void Client_DownloadProgressChanged1(object sender, DownloadProgressChangedEventArgs e)
+        void Client_AttributeDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             progressBar2.Value = e.ProgressPercentage;
         }
 
-        void Client_DownloadFileCompleted1(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void Client_AttributeDownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             MessageBox.Show("İndirme Başarılı Bir Şekilde Tamamlandı!");
-            Download_Finish1 = e.Error == null && !e.Cancelled;
+            Attribute_Download_Finish = e.Error == null && !e.Cancelled;
         }
 
-        public void file_download2(string URL, string IndirilecekDizin, string DosyaAdi)
+        public void version_file_download(string URL, string IndirilecekDizin, string DosyaAdi)
         {
             N11CategoryUpdate.downloadFile = DosyaAdi;
             WebClient webClient = new WebClient();
-            webClient.DownloadFileCompleted += Client_DownloadFileCompleted2;
-            webClient.DownloadProgressChanged += Client_DownloadProgressChanged2;
+            webClient.DownloadFileCompleted += Client_VersionDownloadFileCompleted;
+            webClient.DownloadProgressChanged += Client_VersionDownloadProgressChanged;
             webClient.DownloadFileAsync(new Uri(URL), IndirilecekDizin + "\\" + DosyaAdi);
         }
 
-        void Client_DownloadProgressChanged2(object sender, DownloadProgressChangedEventArgs e)
+        void Client_VersionDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             progressBar3.Value = e.ProgressPercentage;
         }
 
-        void Client_DownloadFileCompleted2(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        void Client_VersionDownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            Download_Finish2 = e.Error == null && !e.Cancelled;
+            Version_Download_Finish = e.Error == null && !e.Cancelled;
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace ixvivia
             }
             // All three completion flags must be set before loading. They are set only when a
             // download completes without error or cancellation.
-            if (Download_Finish2 && Download_Finish1 && Download_Finish)
+            if (Version_Download_Finish && Attribute_Download_Finish && Category_Download_Finish)
             {
                 button1.IsEnabled = false;
                 this.table_del();

@@ -295,17 +295,17 @@ namespace ixvivia
             System.Data.DataTable _d4 = new System.Data.DataTable();
             return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _v1).ToString("0.########", System.Globalization.CultureInfo.InvariantCulture)), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
         }
-        public static double round2(double _d1, float _v1, string _s1)
+        public static double evalFormulaWithoutPercent(double _d1, float _v1, string _s1)
         {
             float _f1 = (100 + _v1) / 100;
             System.Data.DataTable _d4 = new System.Data.DataTable();
             return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _f1).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
         }
-        public static double round3(double _d1, float _v1)
+        public static double addPercent(double _d1, float _v1)
         {
             return System.Math.Round(doubleConvert((floatConvert(_d1.ToString()) * ((floatConvert(_v1.ToString()) + 100) / 100)).ToString(), System.Globalization.CultureInfo.InvariantCulture), 2);
         }
-        public static double round4(double _d1, float _v1)
+        public static double removePercent(double _d1, float _v1)
         {
             return doubleConvert((_d1 / ((floatConvert(_v1.ToString()) + 100) / 100)).ToString("0.########"), System.Globalization.CultureInfo.InvariantCulture);
         }

@@ -14,7 +14,7 @@ namespace ixvivia
         /// Builds one time series per field (trend, traffic, day30) from the same rows, keeping the
         /// row order as given. The charts draw points in list order, not sorted by date.
         /// </summary>
-        public void showChartT(JArray line)
+        public void showTrendyolCharts(JArray line)
         {
             // Any parse failure (an unparsable date, or a non-numeric value) throws before any
             // ItemsSource is touched, and the empty catch swallows it. The charts then keep
@@ -59,10 +59,10 @@ namespace ixvivia
 
         }
         /// <summary>
-        /// Same pattern as showChartT, for ratio, DR, frame, price and margin. All five series are
+        /// Same pattern as showTrendyolCharts, for ratio, DR, frame, price and margin. All five series are
         /// always shown, whatever the checkbox state.
         /// </summary>
-        public void showChartH(JArray line)
+        public void showHepsiburadaCharts(JArray line)
         {
             try
             {
@@ -111,7 +111,7 @@ namespace ixvivia
             }
 
         }
-        public void showChartP(JArray line)
+        public void showProductDetailCharts(JArray line)
         {
             try
             {
@@ -217,7 +217,7 @@ namespace ixvivia
         /// Feeds three separate charts through DataContext rather than ItemsSource. The m_izlenme
         /// chart gets the "izlenme" values, even though they are held in list_adet.
         /// </summary>
-        public void showChartM(JArray line)
+        public void showN11MerchantCharts(JArray line)
         {
             try
             {

@@ -621,7 +621,7 @@ namespace ixvivia
                         // Details are looked up by OriginUrl. Any failure here, or in the chart or
                         // image, is swallowed, and the panel stays as it was.
                         JArray data4 = getServerProductDetailProduct(rowview["OriginUrl"].ToString(), url);
-                        showChartP(data4);
+                        showProductDetailCharts(data4);
                         // n11img holds several paths separated by ';'. Only the first is shown,
                         // and an empty value gives an empty path.
                         string[] imgpath = rowview["n11img"].ToString().Split(';');

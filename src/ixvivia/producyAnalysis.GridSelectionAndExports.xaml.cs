@@ -49,7 +49,7 @@ namespace ixvivia
                     {
                         string nVariantBagasan = date_start;
                         JArray nVariantRoomSubtitile = getServerProductDetailProduct(drv["productMainId"].ToString(), nVariantBagasan);
-                        showChartT(nVariantRoomSubtitile);
+                        showTrendyolCharts(nVariantRoomSubtitile);
 
 
 
@@ -129,7 +129,7 @@ namespace ixvivia
                         // both merchantId and productMainId.
                         JArray _slider_lastdayjenerik = getServerData(new JObject() { ["merchantId"] = drv["merchantId"].ToString(), ["productMainId"] = drv["productMainId"].ToString() }, nVariantBagasan);
 
-                        showChartH(_slider_lastdayjenerik);
+                        showHepsiburadaCharts(_slider_lastdayjenerik);
                         string nVariantRoomTitle = "";
 
 

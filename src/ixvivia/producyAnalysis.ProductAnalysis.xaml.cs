@@ -443,7 +443,7 @@ namespace ixvivia
 
 
                 // The n11 history comes from the selected row of n11_scan_grid, not gridAnalysis,
-                // together with the merchant typed in merhant_name. It is charted with showChartM
+                // together with the merchant typed in merhant_name. It is charted with showN11MerchantCharts
                 // and does not fill listBox1.
                 if (pazar_yeri == "n11.com")
                 {
@@ -459,7 +459,7 @@ namespace ixvivia
                             { "product_code", item["product_code"].ToString() },
                             {"merchant_name", merhant_name.Text }
                         }, url);
-                            showChartM(merchants);
+                            showN11MerchantCharts(merchants);
 
                             var content_id = merchants[0]["content_id"].ToString().Split(';');
                             auto_url_img.Source = image(content_id[0]);
