@@ -32,11 +32,11 @@ namespace ixvivia
             return branch[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108052930)].ToString() == dia_siparis_kaynaksube.SelectedValue.ToString();
         }
 
-        /// <summary>Rebinds the Mikro v16 supplier rows (settingsList42) to their grid.</summary>
+        /// <summary>Rebinds the Mikro v16 supplier rows (mikrov16_supplier_settings) to their grid.</summary>
         private void RefreshMikroV16SupplierList()
         {
             mikrov16_supplier_settings_list.ItemsSource = null;
-            mikrov16_supplier_settings_list.ItemsSource = settingsList42;
+            mikrov16_supplier_settings_list.ItemsSource = mikrov16_supplier_settings;
         }
 
         /// <summary>Netsis store rows ("netsis_store_settings") and their grid.</summary>

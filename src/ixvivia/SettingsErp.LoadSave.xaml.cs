@@ -239,7 +239,7 @@ namespace ixvivia
                 SaveLinknovaPriceSupplierSettings();
                 SaveVegawinSiparisSupplierSettings();
                 SaveMikrov16SiparisSupplierSettings();
-                SaveSettingsList53();
+                SaveMikrov16SupplierSettings();
                 SaveMikrov14SiparisSupplierSettings();
                 SaveMikroCariSettings();
                 SaveMikroCariMuhSettings();

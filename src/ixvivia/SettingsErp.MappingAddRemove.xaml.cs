@@ -737,7 +737,7 @@ namespace ixvivia
         /// </summary>
         private void AddMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            settingsList42.Add(new MikroV16SupplierSetting());
+            mikrov16_supplier_settings.Add(new MikroV16SupplierSetting());
             RefreshMikroV16SupplierList();
         }
 
@@ -749,7 +749,7 @@ namespace ixvivia
         {
             foreach (MikroV16SupplierSetting item in mikrov16_supplier_settings_list.SelectedItems)
             {
-                settingsList42.Remove(item);
+                mikrov16_supplier_settings.Remove(item);
             }
             RefreshMikroV16SupplierList();
         }

@@ -333,9 +333,9 @@ SerializeObject((object)linknova_muhasebe_kod_settings);
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_supplier_settings);
         }
-        private void SaveSettingsList53()
+        private void SaveMikrov16SupplierSettings()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList42);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_supplier_settings);
         }
         private void SaveMikrov14SiparisSupplierSettings()
         {

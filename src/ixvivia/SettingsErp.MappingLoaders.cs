@@ -128,7 +128,7 @@ namespace ixvivia
         /// </summary>
         private void LoadMikrov16SiparisSupplierSettings() { mikrov16_siparis_supplier_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16OrderSupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); RefreshMikroV16SiparisSupplierList(); }
         private void LoadMikrov16SiparisTaxIdSettings() { mikrov16_siparis_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16OrderTaxIdSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); RefreshMikroV16SiparisTaxIdList(); }
-        private void LoadMikrov16SupplierSettings() { settingsList42 = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); RefreshMikroV16SupplierList(); }
+        private void LoadMikrov16SupplierSettings() { mikrov16_supplier_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); RefreshMikroV16SupplierList(); }
         /// <summary>
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.

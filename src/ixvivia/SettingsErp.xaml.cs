@@ -108,7 +108,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16OrderTaxIdSetting> mikrov16_siparis_tax_id_settings;
 
-        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting> settingsList42;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.MikroV16SupplierSetting> mikrov16_supplier_settings;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> mikrov14_siparis_supplier_settings;
 
