@@ -206,7 +206,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                // Unlike the T/H/P variants, errors here are rethrown to the caller, so a bad date
+                // Unlike the Trendyol, Hepsiburada and product-detail variants, errors here are rethrown to the caller, so a bad date
                 // or number in any row aborts the whole update and leaves the previous chart data
                 // in place.
                 throw;
