@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// syncState is. Empty search text: a second query filtered by syncState. Empty search text and
     /// syncState of -1: a third query that uses only the first two values.
     /// </summary>
-    public static DataTable wTSSw1kZEr(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchN11SpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354699449);
@@ -74,10 +74,10 @@ namespace PrVjLBOPJUjPViBdZLc
     }
 
     /// <summary>
-    /// Same pattern as wTSSw1kZEr but without the -1 shortcut. Here syncState is always passed,
+    /// Same pattern as SearchN11SpecValues but without the -1 shortcut. Here syncState is always passed,
     /// even when the search text is empty.
     /// </summary>
-    public static DataTable QhGSLRG7H2(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchGgSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970978969);
@@ -109,10 +109,10 @@ namespace PrVjLBOPJUjPViBdZLc
     }
 
     /// <summary>
-    /// Same two-way choice as QhGSLRG7H2: the search query when text is given, otherwise the
+    /// Same two-way choice as SearchGgSpecValues: the search query when text is given, otherwise the
     /// syncState-filtered query.
     /// </summary>
-    public static DataTable SdPS4jUb0K(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchHbSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214599391);
@@ -139,7 +139,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Two-way search helper. Text given selects the search query; empty text selects the
     /// state-filtered query.
     /// </summary>
-    public static DataTable qEISn8LSgw(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchModanisaSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (176118743 - -647248413) ^ 823491892);
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Same search and state pattern as the other four-argument helpers, with its own pair of
     /// queries.
     /// </summary>
-    public static DataTable fu8SoAcxr7(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchNeedionSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269346324);
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// <summary>
     /// Two-way search helper. An empty searchText swaps in a query that filters by syncState.
     /// </summary>
-    public static DataTable yKXSAL8wll(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchBeymenSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702018630);
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Two-way search helper. Note that its empty-search branch reuses some parameter keys seen in
     /// other helpers.
     /// </summary>
-    public static DataTable twDSy8Epch(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchIdefixSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492466231);
@@ -342,7 +342,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Two-way search helper. syncState is bound on both paths, so a caller's -1 is passed to the
     /// query unchanged here.
     /// </summary>
-    public static DataTable k1mSUvVu8w(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchCiceksepetiSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796521383);

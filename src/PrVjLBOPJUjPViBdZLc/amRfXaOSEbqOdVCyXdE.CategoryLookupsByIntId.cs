@@ -110,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return DatabaseCore.DatabaseBase.SelectTable(query, hashtable);
 		}
 
-		public static string UOpBOUCjX6(string field, string key)
+		public static string GetCategoryName(string field, string key)
 		{
 			try
 			{
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool pTJB7tYsGt(long[] ids)
+		public static bool ResendProductImages(long[] ids)
 		{
 			try
 			{

@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return SelectTable (query, parameters);
 		}
 
-		public static DataTable LuvPfWUtNY (string value)
+		public static DataTable GetLamodaCategories (string value)
 		{
 			var parameters=new Hashtable ();
 			var query=e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1154920202 - -1199037278 ^ 44440994);

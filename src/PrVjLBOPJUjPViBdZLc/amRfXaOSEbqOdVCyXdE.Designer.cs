@@ -145,7 +145,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
         }
 
-        public static global::System.Data.DataTable MMkYJ7AtV5() {
+        public static global::System.Data.DataTable GetStoreList() {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();

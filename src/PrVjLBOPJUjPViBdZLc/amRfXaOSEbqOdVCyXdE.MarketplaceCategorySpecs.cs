@@ -156,7 +156,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938824096)] = value;
 			return SelectTable(cmdText, hashtable);
 		}
-		public static DataTable jbUgMTHZqV(string value)
+		public static DataTable GetGgCategorySpecs(string value)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647569675);
@@ -211,7 +211,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// second set with an equal key, and three columns from that match are copied into a new
 		/// table.
 		/// </summary>
-		public static DataTable jjagAKihZ4(long id)
+		public static DataTable GetN11CategorySpecs(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			// This result table has three untyped columns, so every copied value is stored as its

@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 string value = "";
                 aaKWE3XLPn();
-                MMkYJ7AtV5();
+                GetStoreList();
                 GetCashierStoreDetailId();
                 result = global::DatabaseCore.DatabaseBase.SelectTable(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51740338) + value + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540976524) + condition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819206589), hashtable);
             }

@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static DataTable vhTOROTrIH(Hashtable hstPrm_Parametreler)
+		public static DataTable SearchProducts(Hashtable hstPrm_Parametreler)
 		{
 			try
 			{
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string text = "";
 				string text2 = "";
 				DataTable dataTable = aaKWE3XLPn();
-				DataTable dataTable2 = MMkYJ7AtV5();
+				DataTable dataTable2 = GetStoreList();
 				if (lngPrm_Id > 0)
 				{
 					string currentGroup = GetCashierStoreDetailId();

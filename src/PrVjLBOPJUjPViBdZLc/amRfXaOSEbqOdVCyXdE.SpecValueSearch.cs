@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc {
     using e5maRXEyYc1fIZdgEjFZ;
 
     internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
-        public static DataTable                 xd6STpDHJD(string first, string second, string filter, int number) {
+        public static DataTable                 SearchAliniyorSpecValues(string first, string second, string filter, int number) {
             string r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935177317);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699398040)] = first,
@@ -25,7 +25,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 JOWSQr1Nw8(string first, string second, string filter, int number) {
+        public static DataTable                 SearchNarwooSpecValues(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997172254);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479220826)] = first,
@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 WccSJclGJ8(string first, string second, string filter, int number) {
+        public static DataTable                 SearchBisifiratSpecValues(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251364014);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194024455)] = first,
@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 BD6SzcdNDJ(string first, string second, string filter, int number) {
+        public static DataTable                 SearchPazaramaSpecValues(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51641286);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291380694)] = first,
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 hfdPqMWIYD(string first, string second, string filter, int number) {
+        public static DataTable                 SearchVodafonemallSpecValues(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81507719);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991672372)] = first,
@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 B7bPFviWBc(long id, string second, string filter, int number) {
+        public static DataTable                 SearchNevadeSpecValues(long id, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39579764);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619143591)] = id,

@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static List<ixvivia.ComboBoxItemEx> Get_Label_Cmb()
         {
-            DataTable Dt = amRfXaOSEbqOdVCyXdE.MMkYJ7AtV5();
+            DataTable Dt = amRfXaOSEbqOdVCyXdE.GetStoreList();
             List<ixvivia.ComboBoxItemEx> LstCmb = new List<ixvivia.ComboBoxItemEx>();
             foreach (DataRow Dr in Dt.Rows)
             {

@@ -94,7 +94,7 @@ namespace ixvivia
 
 			// The result table is kept in productSearchResults and the grid binds to its default view, so
 			// sorting in the grid does not reorder the table itself.
-			productSearchResults = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(product_search_list);
+			productSearchResults = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(product_search_list);
 			product_dataGrid.ItemsSource = productSearchResults.DefaultView;
 		}
 

@@ -38,7 +38,7 @@ namespace ixvivia
 			Hashtable filter = new Hashtable();
 			filter["search"] = textBox1.Text;
 			filter = f.ui_filter(filter);
-			dataGrid1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter).DefaultView;
+			dataGrid1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter).DefaultView;
 		}
 
 		private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)

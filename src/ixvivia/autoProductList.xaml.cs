@@ -547,7 +547,7 @@ namespace ixvivia
                 // Reads one key of the spec object; if that key is missing the cast null's
                 // ToString() throws and the catch clears the n11 panel.
                 string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382030322)]).ToString();
-                n11TemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(categoryId);
+                n11TemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(categoryId);
                 // Both arrays are sized from the template row count so index num addresses the
                 // same column in each.
                 n11ProductSpecObject = new ComboBox[n11TemplateColumnData.Rows.Count];
@@ -628,7 +628,7 @@ namespace ixvivia
                 // Trimmed here and for every value below so stored values with surrounding spaces
                 // still match the combo box entries.
                 string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460979329)]).ToString().Trim();
-                ggTemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(categoryId);
+                ggTemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(categoryId);
                 ggProductSpecObject = new object[ggTemplateColumnData.Rows.Count];
                 ggSpecNameLabel = new Label[ggTemplateColumnData.Rows.Count];
                 int num = 0;

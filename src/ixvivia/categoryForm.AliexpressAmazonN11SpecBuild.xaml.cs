@@ -343,7 +343,7 @@ namespace ixvivia
                 }
 
 
-                specTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(c_id);
+                specTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(c_id);
                 specComboBoxes = new ComboBox[specTable3.Rows.Count];
                 specLabels6 = new Label[specTable3.Rows.Count];
                 
@@ -363,7 +363,7 @@ namespace ixvivia
                     }
                     // Initial suggestions are filtered by the saved value name and capped at 1000
                     // rows; with no saved value the filter is empty.
-                    specComboBoxes[s].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(c_id.ToString(), dr["name"].ToString(), v, 1000).DefaultView;
+                    specComboBoxes[s].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(c_id.ToString(), dr["name"].ToString(), v, 1000).DefaultView;
                     specComboBoxes[s].IsTextSearchEnabled = false;
                     // DataContext carries the attribute name so Autocomplete can tell which
                     // attribute a box belongs to without a lookup table.
@@ -439,7 +439,7 @@ namespace ixvivia
             // (e.g. 3 characters asks for 40 rows, empty text asks for 10). The category key comes
             // from n11_category's text, not from a stored id, and the attribute name comes from
             // the DataContext set when the box was built.
-            cbh.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, dt.ToString(), cbh.Text, cbh.Text.Length*10+10).DefaultView;
+            cbh.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text, dt.ToString(), cbh.Text, cbh.Text.Length*10+10).DefaultView;
         }
     }
 }

@@ -58,7 +58,7 @@ namespace ixvivia
                         {
                             value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                         }
-                        ((ComboBox)specControls11[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)specControls11[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBisifiratSpecValues(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)specControls11[i]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls11[i]).DataContext = dr["Variant_ID"].ToString();
                         ((ComboBox)specControls11[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(bisifiratAttribute_TextChanged));
@@ -155,7 +155,7 @@ namespace ixvivia
                     {
                         value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                     }
-                    ((ComboBox)specControls10[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                    ((ComboBox)specControls10[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                     ((ComboBox)specControls10[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls10[i]).DataContext = dr["Variant_ID"].ToString();
                     ((ComboBox)specControls10[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(pazaramaAttribute_TextChanged));
@@ -241,7 +241,7 @@ namespace ixvivia
                     {
                         value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                     }
-                    ((ComboBox)specControls9[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                    ((ComboBox)specControls9[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchVodafonemallSpecValues(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                     ((ComboBox)specControls9[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls9[i]).DataContext = dr["Variant_ID"].ToString();
                     ((ComboBox)specControls9[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(VodafonemallSpecCombo_TextChanged));
@@ -343,7 +343,7 @@ namespace ixvivia
                             {
                                 value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                             }
-                            ((ComboBox)specControls8[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(ID, dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                            ((ComboBox)specControls8[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNevadeSpecValues(ID, dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                             ((ComboBox)specControls8[i]).IsTextSearchEnabled = false;
                             ((ComboBox)specControls8[i]).DataContext = dr["Variant_ID"].ToString();
                             ((ComboBox)specControls8[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(NevadeSpecCombo_TextChanged));

@@ -46,7 +46,7 @@ namespace ixvivia
                         {
                             listboxText = kayit.Rows[0]["text"].ToString();
                         }
-                        ((ComboBox)specControls19[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(categoryId.ToString(), dr["name"].ToString(), listboxText, 1000).DefaultView;
+                        ((ComboBox)specControls19[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchCiceksepetiSpecValues(categoryId.ToString(), dr["name"].ToString(), listboxText, 1000).DefaultView;
                         ((ComboBox)specControls19[i]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls19[i]).DataContext = dr["name"].ToString();
                         ((ComboBox)specControls19[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(searching));
@@ -73,7 +73,7 @@ namespace ixvivia
                         }
 
                         ComboBox combobox = new ComboBox();
-                        combobox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(categoryId.ToString(), dr["name"].ToString(), textboxText, 1000).DefaultView;
+                        combobox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchCiceksepetiSpecValues(categoryId.ToString(), dr["name"].ToString(), textboxText, 1000).DefaultView;
                         combobox.IsTextSearchEnabled = false;
                         // The attribute name is kept in DataContext because the searching handler
                         // reads it back to query options for the right attribute.
@@ -172,7 +172,7 @@ namespace ixvivia
 
             // The option limit grows with the typed length as length*10+10. For example, "ab" asks
             // for 30 options and an empty text asks for 10.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(mizu_category.Text, name.ToString(), comboBox.Text, ((comboBox.Text.Length * 10) + 10)).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchCiceksepetiSpecValues(mizu_category.Text, name.ToString(), comboBox.Text, ((comboBox.Text.Length * 10) + 10)).DefaultView;
         }
 
         private void updateSpecJson(string categoryName)

@@ -30,7 +30,7 @@ namespace ixvivia
             // The row limit grows with the typed text: "a" asks for 20 rows and "abc" for 40.
             // DataContext must be set on every such ComboBox, because ToString on a null context
             // throws here.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(
                 idefix_category.Text,
                 context.ToString(),
                 comboBox.Text,
@@ -49,7 +49,7 @@ namespace ixvivia
                 ((TextBox)comboBox.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790758132), comboBox)).CaretIndex = 1;
             }
 
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(
                 narwoo_category.Text,
                 context.ToString(),
                 comboBox.Text,
@@ -68,7 +68,7 @@ namespace ixvivia
                 ((TextBox)comboBox.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235088147), comboBox)).CaretIndex = 1;
             }
 
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchVodafonemallSpecValues(
                 vodafonemall_category.Text,
                 context.ToString(),
                 comboBox.Text,
@@ -89,7 +89,7 @@ namespace ixvivia
 
             // This marketplace takes its category as a number, so the text is converted first; the
             // other three lookups pass the category text as it is.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNevadeSpecValues(
                 genel.longConvert(nevade_category.Text),
                 context.ToString(),
                 comboBox.Text,

@@ -55,7 +55,7 @@ namespace ixvivia
             }
             // The requested row count grows with the typed text: one character asks for 20 rows,
             // three characters for 40.
-            act_combobox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, datacontext.ToString(), act_combobox.Text, (act_combobox.Text.Length * 10) + 10).DefaultView;
+            act_combobox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(hb_category.Text, datacontext.ToString(), act_combobox.Text, (act_combobox.Text.Length * 10) + 10).DefaultView;
         }
         private void ComboBox_TextChanged_EanComboxAttributes(object sender, TextChangedEventArgs e)
         {

@@ -177,7 +177,7 @@ namespace ixvivia
                         {
                             value = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((ComboBox)specControls4[row_num]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(id_.ToString(), item["name"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)specControls4[row_num]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(id_.ToString(), item["name"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)specControls4[row_num]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls4[row_num]).DataContext = item["name"].ToString();
                         ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(hbCategoryCombobox_txt));

@@ -49,7 +49,7 @@ namespace ixvivia
                         {
                             searchText = sa.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)specControls16[row_count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(category_id.ToString(), row["Name"].ToString(), searchText,1000).DefaultView;
+                        ((ComboBox)specControls16[row_count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(category_id.ToString(), row["Name"].ToString(), searchText,1000).DefaultView;
                         ((ComboBox)specControls16[row_count]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls16[row_count]).DataContext = row["Name"].ToString();
                         ((ComboBox)specControls16[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NeedionSpecCombo_TextChanged));

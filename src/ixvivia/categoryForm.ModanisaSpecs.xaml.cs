@@ -62,7 +62,7 @@ namespace ixvivia
                             occasion_option_id = dt1.Rows[0]["option_id"].ToString();
                         }
 
-                        ((ComboBox)specControls12[rowIndex]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)specControls12[rowIndex]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
                         ((ComboBox)specControls12[rowIndex]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls12[rowIndex]).DataContext = row["modanisa_id"].ToString();
                         ((ComboBox)specControls12[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
@@ -100,7 +100,7 @@ namespace ixvivia
                             occasion_option_id = dt1.Rows[0]["option_id"].ToString();
                         }
 
-                        ((ComboBox)specControls12[rowIndex]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)specControls12[rowIndex]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
                         ((ComboBox)specControls12[rowIndex]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls12[rowIndex]).DataContext = row["modanisa_id"].ToString();
                         ((ComboBox)specControls12[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
@@ -234,7 +234,7 @@ namespace ixvivia
             }
             // The row limit grows with the typed length, length * 10 + 10, so 1 char gives 20 rows
             // and 3 chars give 40.
-            input.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(modanisa_category.Text, dataContext.ToString(), input.Text, input.Text.Length * 10 + 10).DefaultView;
+            input.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(modanisa_category.Text, dataContext.ToString(), input.Text, input.Text.Length * 10 + 10).DefaultView;
         }
 
         /// <summary>

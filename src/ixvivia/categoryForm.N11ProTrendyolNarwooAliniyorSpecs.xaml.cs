@@ -249,7 +249,7 @@ namespace ixvivia
                     {
                         text = dataTable4.Rows[0]["value"].ToString();
                     }
-                    ((ComboBox)specControls18[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls18[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls18[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls18[j]).DataContext = row3["attributeid"].ToString();
                     ((ComboBox)specControls18[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NarwooSpecCombo_TextChanged));
@@ -327,7 +327,7 @@ namespace ixvivia
                     {
                         text = dataTable.Rows[0]["alniSpecValue"].ToString();
                     }
-                    ((ComboBox)specControls14[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls14[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchAliniyorSpecValues(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls14[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls14[j]).DataContext = row["specid"].ToString();
                     ((ComboBox)specControls14[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(aliniyorAttribute_TextChanged));

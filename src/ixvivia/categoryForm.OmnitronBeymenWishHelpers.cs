@@ -50,7 +50,7 @@ namespace ixvivia
             {
                 ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
             }
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(beymen_category.Text, context.ToString(), comboBox.Text, (comboBox.Text.Length * 10) + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(beymen_category.Text, context.ToString(), comboBox.Text, (comboBox.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>

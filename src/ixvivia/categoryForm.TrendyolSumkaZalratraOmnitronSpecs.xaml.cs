@@ -467,7 +467,7 @@ namespace ixvivia
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
 
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(bisifirat_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBisifiratSpecValues(bisifirat_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace ixvivia
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
 
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(pazarama_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(pazarama_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(aliniyor_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchAliniyorSpecValues(aliniyor_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>

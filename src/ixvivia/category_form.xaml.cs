@@ -124,7 +124,7 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
                         ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).IsTextSearchEnabled = false;
                         ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
@@ -379,7 +379,7 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).IsTextSearchEnabled = false;
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DataContext = dr["spec_id"].ToString();

@@ -344,7 +344,7 @@ namespace ixvivia
         {
             try
             {
-                getCompetipleGGData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(category_id);
+                getCompetipleGGData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(category_id);
                 dynamicObj = new object[getCompetipleGGData.Rows.Count];
                 dynamicLabel = new Label[getCompetipleGGData.Rows.Count];
                 dynamicId = new int[getCompetipleGGData.Rows.Count];
@@ -558,7 +558,7 @@ namespace ixvivia
         {
             try
             {
-                getCompetipleData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(category_id);
+                getCompetipleData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(category_id);
 
 
                 n11_options = new ComboBox[getCompetipleData.Rows.Count];
@@ -576,7 +576,7 @@ namespace ixvivia
                     {
                         currentValue = cData.Rows[0]["value_id"].ToString();
                     }
-                    ((ComboBox)n11_options[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(category_id.ToString(), ((DataRow)aRow)["id"].ToString(), currentValue, 1000).DefaultView;
+                    ((ComboBox)n11_options[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(category_id.ToString(), ((DataRow)aRow)["id"].ToString(), currentValue, 1000).DefaultView;
                     ((ComboBox)n11_options[i]).IsTextSearchEnabled = false;
                     ((ComboBox)n11_options[i]).DataContext = ((DataRow)aRow)["id"].ToString();
                     ((ComboBox)n11_options[i]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(AutoCompleteComboBox_TextChanged));
@@ -649,7 +649,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, a.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text, a.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>

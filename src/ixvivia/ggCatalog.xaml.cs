@@ -113,7 +113,7 @@ namespace ixvivia {
             supportedTypes.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244258812));
             try
             {
-                this.specTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(code);
+                this.specTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(code);
                 // All five arrays share the row count so each row's input, label and keys live at
                 // the same index; rows whose type is unsupported keep a null input and label.
                 this.specInputs = new object[this.specTable.Rows.Count];

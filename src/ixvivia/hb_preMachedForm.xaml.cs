@@ -937,7 +937,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["PfId"].ToString()));
             }
 
-            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ResendProductImages(p.ToArray()))
             {
                 MessageBox.Show("Ürünler Yeniden Resimler Aktarılmaya Başlanmıştır.");
             }

@@ -30,7 +30,7 @@ namespace ixvivia
 			lamoda_lang.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290633046), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50988234)));
 			lamoda_lang.SelectedValue = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933600099);
 			updateNameColumn();
-			cb_cat1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610000854)).DefaultView;
+			cb_cat1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610000854)).DefaultView;
 			cb_cat2.IsEnabled = false;
 			cb_cat3.IsEnabled = false;
 			cb_cat4.IsEnabled = false;
@@ -59,7 +59,7 @@ namespace ixvivia
 			lastCategory = cb_cat1.SelectedValue.ToString();
 			// Children are fetched from the picked value plus a fixed suffix. The next box is
 			// enabled only when rows come back, so a leaf leaves it locked.
-			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481584548));
+			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481584548));
 			cb_cat2.ItemsSource = dataTable.DefaultView;
 			if (dataTable.Rows.Count > 0)
 			{
@@ -78,7 +78,7 @@ namespace ixvivia
 				return;
 			}
 			lastCategory = cb_cat2.SelectedValue.ToString();
-			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51769780));
+			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51769780));
 			cb_cat3.ItemsSource = dataTable.DefaultView;
 			if (dataTable.Rows.Count > 0)
 			{
@@ -96,7 +96,7 @@ namespace ixvivia
 				return;
 			}
 			lastCategory = cb_cat3.SelectedValue.ToString();
-			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382323650));
+			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382323650));
 			cb_cat4.ItemsSource = dataTable.DefaultView;
 			if (dataTable.Rows.Count > 0)
 			{
@@ -113,7 +113,7 @@ namespace ixvivia
 				return;
 			}
 			lastCategory = cb_cat4.SelectedValue.ToString();
-			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725044962));
+			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725044962));
 			cb_cat5.ItemsSource = dataTable.DefaultView;
 			if (dataTable.Rows.Count > 0)
 			{
@@ -129,7 +129,7 @@ namespace ixvivia
 				return;
 			}
 			lastCategory = cb_cat5.SelectedValue.ToString();
-			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39592438));
+			DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetLamodaCategories(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39592438));
 			cb_cat6.ItemsSource = dataTable.DefaultView;
 			if (dataTable.Rows.Count > 0)
 			{

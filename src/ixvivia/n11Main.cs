@@ -971,7 +971,7 @@ namespace ixvivia
                 }
             }
 
-            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(products.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ResendProductImages(products.ToArray()))
             {
                 MessageBox.Show("Resimler Yüklendi");
             }

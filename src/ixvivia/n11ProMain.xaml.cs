@@ -689,7 +689,7 @@ namespace ixvivia
                 }
             }
 
-            if (amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(kk.ToArray()))
+            if (amRfXaOSEbqOdVCyXdE.ResendProductImages(kk.ToArray()))
             {
                 MessageBox.Show("Resimler yüklendi");
             }

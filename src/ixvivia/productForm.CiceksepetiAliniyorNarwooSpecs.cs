@@ -64,7 +64,7 @@ namespace ixvivia
                             savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764894613)].ToString();
                         }
 
-                        ((ComboBox)this.ciceksepetiSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953500096)].ToString(), savedValue, 1000).DefaultView;
+                        ((ComboBox)this.ciceksepetiSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchCiceksepetiSpecValues(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953500096)].ToString(), savedValue, 1000).DefaultView;
                         ((ComboBox)this.ciceksepetiSpecControls[index]).IsTextSearchEnabled = false;
                         ((ComboBox)this.ciceksepetiSpecControls[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583954610)].ToString();
                         ((ComboBox)this.ciceksepetiSpecControls[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.ciceksepeti_comboBox_TextChanged));
@@ -165,7 +165,7 @@ namespace ixvivia
                         savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26976956)].ToString();
                     }
 
-                    this.aliniyorSpecControls[index].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString(), savedValue, 1000).DefaultView;
+                    this.aliniyorSpecControls[index].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchAliniyorSpecValues(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString(), savedValue, 1000).DefaultView;
                     this.aliniyorSpecControls[index].IsTextSearchEnabled = false;
                     this.aliniyorSpecControls[index].DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString();
                     this.aliniyorSpecControls[index].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.aliniyor_comboBox_TextChanged));
@@ -249,7 +249,7 @@ namespace ixvivia
                         savedValue = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302280055)].ToString();
                     }
 
-                    ((ComboBox)this.narwooSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)].ToString(), savedValue, 1000).DefaultView;
+                    ((ComboBox)this.narwooSpecControls[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)].ToString(), savedValue, 1000).DefaultView;
                     ((ComboBox)this.narwooSpecControls[index]).IsTextSearchEnabled = false;
                     ((ComboBox)this.narwooSpecControls[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590483)].ToString();
                     ((ComboBox)this.narwooSpecControls[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.narwoo_comboBox_TextChanged));

@@ -57,7 +57,7 @@ namespace ixvivia
 							// can be built around it. The result is capped at 1000 rows.
 							productAttrValueText = productAttrValue.Rows [ 0] [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1761621506 + -1082395835) ^ 1451024869)].ToString (); 
 						}
-						 ((ComboBox) modanisaSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -80974130)].ToString (), productAttrValueText, 1000).DefaultView; 
+						 ((ComboBox) modanisaSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -80974130)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) modanisaSpecControls [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) modanisaSpecControls [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1020136101 << 6 ^ 864199472)].ToString (); 
 						 ((ComboBox) modanisaSpecControls [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (modanisa_comboBox_TextChanged)); 
@@ -96,7 +96,7 @@ namespace ixvivia
 						{
 							productAttrValueText = productAttrValue.Rows [ 0] [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1230485496 ^ 1230039902)].ToString (); 
 						}
-						 ((ComboBox) modanisaSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 96968551)].ToString (), productAttrValueText, 1000).DefaultView; 
+						 ((ComboBox) modanisaSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 96968551)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) modanisaSpecControls [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) modanisaSpecControls [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (947948394 ^ 947945754)].ToString (); 
 						 ((ComboBox) modanisaSpecControls [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (modanisa_comboBox_TextChanged)); 
@@ -268,7 +268,7 @@ namespace ixvivia
 							// of 1000 rows as above.
 							productAttrValueText = productAttrValue.Rows [ 0] [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (715866891 ^ 715923373)].ToString (); 
 						}
-						 ((ComboBox) needionSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7 (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-472381259 ^ -472153093)].ToString (), productAttrValueText, 1000).DefaultView; 
+						 ((ComboBox) needionSpecControls [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-472381259 ^ -472153093)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) needionSpecControls [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) needionSpecControls [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(1170784507 - -544261134) ^ 1715080775)].ToString (); 
 						 ((ComboBox) needionSpecControls [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (needion_comboBox_TextChanged)); 

@@ -24,7 +24,7 @@ namespace ixvivia
             {
                 // The row table is kept in a field so the two parallel arrays below can be sized
                 // from it. Other members of the form may read these fields after loading.
-                n11CategorySpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(a);
+                n11CategorySpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(a);
                 // Controls and labels share the index d. Every row fills exactly one slot in each
                 // array, so a table of 5 rows gives slots 0 to 4 in both.
                 n11CategorySpecControls = new object[n11CategorySpecTable.Rows.Count];
@@ -50,7 +50,7 @@ namespace ixvivia
                             m = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)].ToString();
                         }
 
-                        (n11CategorySpecControls[d] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222)].ToString(), m, 1000).DefaultView;
+                        (n11CategorySpecControls[d] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222)].ToString(), m, 1000).DefaultView;
 
                         (n11CategorySpecControls[d] as ComboBox).IsTextSearchEnabled = false;
                         (n11CategorySpecControls[d] as ComboBox).DataContext = c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226786)].ToString();
@@ -77,7 +77,7 @@ namespace ixvivia
                         DataTable p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)].ToString());
                         n11CategorySpecControls[d] = new ListBox();
                         (n11CategorySpecControls[d] as ListBox).SelectionMode = SelectionMode.Multiple;
-                        (n11CategorySpecControls[d] as ListBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058280)].ToString(), "", 1000).DefaultView;
+                        (n11CategorySpecControls[d] as ListBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058280)].ToString(), "", 1000).DefaultView;
 
                         (n11CategorySpecControls[d] as ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382273480);
                         (n11CategorySpecControls[d] as ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758);

@@ -227,7 +227,7 @@ namespace ixvivia
 		{
 			try
 			{
-				this.ggSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(key);
+				this.ggSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(key);
 				this.ggSpecControls = new object[this.ggSpecTable.Rows.Count];
 				this.ggSpecLabels = new Label[this.ggSpecTable.Rows.Count];
 				this.ggSpecAttributeIds = new int[this.ggSpecTable.Rows.Count];

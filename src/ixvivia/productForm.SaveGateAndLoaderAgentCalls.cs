@@ -77,7 +77,7 @@ namespace ixvivia
             ComboBox comboBox = (ComboBox)sender;
             string[] uid = comboBox.Uid.Split('-');
             string attribute = uid.Length > 1 ? uid[1] : uid[0];
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, attribute, "", 1000).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchGgSpecValues(this.gg_category.Text, attribute, "", 1000).DefaultView;
         }
 
         /// <summary>

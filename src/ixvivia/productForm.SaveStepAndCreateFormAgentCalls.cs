@@ -223,7 +223,7 @@ namespace ixvivia
             {
                 ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
             }
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, attribute, comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchGgSpecValues(this.gg_category.Text, attribute, comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
 
         /// <summary>Writes one edited cell of the product options grid (productForm.SerialNoAndPriceHandlers: the row id, the

@@ -171,7 +171,7 @@ namespace ixvivia
 		{
 			ComboBox comboBox = (ComboBox)a;
 			object dataContext = comboBox.DataContext;
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, dataContext.ToString(), "", 1000).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchGgSpecValues(this.gg_category.Text, dataContext.ToString(), "", 1000).DefaultView;
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ namespace ixvivia
 		{
 			ComboBox comboBox = (ComboBox)a;
 			object dataContext = comboBox.DataContext;
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(this.hb_category.Text, dataContext.ToString(), "", 1000).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(this.hb_category.Text, dataContext.ToString(), "", 1000).DefaultView;
 		}
 
 		/// <summary>
@@ -295,7 +295,7 @@ namespace ixvivia
 				// This call and the ones below let the helper do the search on every keystroke,
 				// with no local cache. The row limit grows with the text length, 10 per character
 				// plus 10. For example, 1 character allows 20 rows and 5 characters allow 60.
-				comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(this.modanisa_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+				comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(this.modanisa_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(this.needion_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(this.needion_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void beymen_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -335,7 +335,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(this.beymen_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(this.beymen_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void idefix_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -348,7 +348,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(this.idefix_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(this.idefix_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void aliniyor_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -361,7 +361,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(this.aliniyor_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchAliniyorSpecValues(this.aliniyor_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void narwoo_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -374,7 +374,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(this.narwoo_category_id.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(this.narwoo_category_id.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void bisifirat_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -387,7 +387,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(this.bisifirat_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBisifiratSpecValues(this.bisifirat_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void pazarama_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -400,7 +400,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(this.pazarama_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(this.pazarama_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void vodafonemall_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -413,7 +413,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(this.vodafonemall_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchVodafonemallSpecValues(this.vodafonemall_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void op1001_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -454,7 +454,7 @@ namespace ixvivia
 			}
 			// This marketplace passes the category converted through genel.longConvert instead of
 			// the raw text.
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(genel.longConvert(this.nevade_category.Text), dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNevadeSpecValues(genel.longConvert(this.nevade_category.Text), dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 	}
 }

@@ -476,7 +476,7 @@ namespace ixvivia
         {
             // The loaded table is kept in a field as well as bound to the grid, so the rows stay
             // available after this call.
-            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter);
             dataGrid1.ItemsSource = dt.DefaultView;
             column_settings(false);
         }

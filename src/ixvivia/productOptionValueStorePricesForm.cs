@@ -93,7 +93,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 		dataGridTextColumn4.Header = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540682646);
 		dataGridTextColumn4.Binding = new Binding(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270070358));
 		datagrid_store_prices.Columns.Add(dataGridTextColumn4);
-		foreach (DataRow row in amRfXaOSEbqOdVCyXdE.MMkYJ7AtV5().Rows)
+		foreach (DataRow row in amRfXaOSEbqOdVCyXdE.GetStoreList().Rows)
 		{
 			DataGridTextColumn dataGridTextColumn5 = new DataGridTextColumn();
 			dataGridTextColumn5.Header = row["store_name"].ToString();

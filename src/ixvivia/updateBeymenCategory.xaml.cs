@@ -99,7 +99,7 @@ namespace ixvivia
                             deger = tb.Rows[0]["listvalue"].ToString();
                         }
 
-                        ((ComboBox)(deneme[i])).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(a.ToString(), dr["id"].ToString(), deger, 1000).DefaultView;
+                        ((ComboBox)(deneme[i])).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(a.ToString(), dr["id"].ToString(), deger, 1000).DefaultView;
                         ((ComboBox)(deneme[i])).IsTextSearchEnabled = false;
                         ((ComboBox)(deneme[i])).DataContext = dr["id"].ToString();
                         ((ComboBox)(deneme[i])).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged));
@@ -179,7 +179,7 @@ namespace ixvivia
             // The row limit grows with the typed text: 10 + 10 per character, so "abc" asks for 40
             // rows. The category comes from the text box, not from the id the controls were built
             // with.
-            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(beymen_category.Text, a.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
+            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(beymen_category.Text, a.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)

@@ -41,7 +41,7 @@ namespace ixvivia
             
             try
             {
-                 specifications = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(category_id);
+                 specifications = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(category_id);
                 // comboboklist and labels are parallel arrays sized to the specification rows, so
                 // index j links a row, its input control and its label. isValid and Save_Category
                 // read the controls back by that same position.

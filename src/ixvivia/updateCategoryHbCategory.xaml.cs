@@ -56,7 +56,7 @@ namespace ixvivia
             }
             // The row limit grows with the text length: 1 character gives 20 rows, 3 characters
             // give 40.
-            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
+            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
         }
 
         private async void ozellik_Click(object sender, RoutedEventArgs e)
@@ -109,7 +109,7 @@ namespace ixvivia
                             data_text = com_codes.Rows[0]["com_code"].ToString();
                         }
 
-                        ((ComboBox)hb_data[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(category_id_get.ToString(), row["marketplace_spec_code"].ToString(), data_text, 200).DefaultView;
+                        ((ComboBox)hb_data[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(category_id_get.ToString(), row["marketplace_spec_code"].ToString(), data_text, 200).DefaultView;
                         ((ComboBox)hb_data[i]).IsTextSearchEnabled = false;
                         ((ComboBox)hb_data[i]).DataContext = row["marketplace_spec_code"].ToString();
                         ((ComboBox)hb_data[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(get_body_req));
@@ -449,7 +449,7 @@ namespace ixvivia
             }
             // The limit rule is the same here: length × 10 + 10 rows, so an empty text asks for
             // 10.
-            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
+            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
         }
     }
 }

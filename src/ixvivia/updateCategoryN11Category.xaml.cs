@@ -40,7 +40,7 @@ namespace ixvivia
             {
                 // Kept in a field because Button1_Click walks these same rows by index to pair
                 // each row with comboBox[i].
-                query1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(id);
+                query1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(id);
                 comboBox = new ComboBox[query1.Rows.Count];
                 label = new Label[query1.Rows.Count];
                 int i = 0;
@@ -58,7 +58,7 @@ namespace ixvivia
 
                     // The first list is filtered by the stored "parent" text and capped at 100
                     // rows. With no stored value the filter text is empty.
-                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(id.ToString(),((DataRow)dr)["Name"].ToString(), value,100).DefaultView;
+                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(id.ToString(),((DataRow)dr)["Name"].ToString(), value,100).DefaultView;
                     comboBox[i].IsTextSearchEnabled = false;
                     comboBox[i].DataContext = ((DataRow)dr)["Name"].ToString();
                     // TextChanged on the inner editable text box bubbles up to the ComboBox, so
@@ -125,7 +125,7 @@ namespace ixvivia
             }
 
             // The result limit grows with the typed length: 3 characters gives 3*10+10 = 40 rows.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text,id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text,id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
         }
         private void Sec_Click(object sender, RoutedEventArgs e)
         {
@@ -181,7 +181,7 @@ namespace ixvivia
                         // The typed text is looked up as a value of the category's attribute. With
                         // no match, empty strings are stored and only the raw text is kept in
                         // "parent".
-                        dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text,((DataRow)dr)["Name"].ToString(), comboBox[i].Text, 1);
+                        dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text,((DataRow)dr)["Name"].ToString(), comboBox[i].Text, 1);
                         if (dataTable.Rows.Count != 0)
                         {
                             hashtable["variant_id"] = dataTable.Rows[0]["variant_id"].ToString();

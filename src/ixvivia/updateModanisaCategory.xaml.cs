@@ -77,7 +77,7 @@ namespace ixvivia
                         {
                             text = temp.Rows[0]["feature_value_text"].ToString();
                         }
-                        ((ComboBox)factors[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
+                        ((ComboBox)factors[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
                         ((ComboBox)factors[count]).IsTextSearchEnabled = false;
                         ((ComboBox)factors[count]).DataContext =  dr["value_text"].ToString();
                         ((ComboBox)factors[count]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(Cb_combo_TextChanged));
@@ -145,7 +145,7 @@ namespace ixvivia
                             text = temp.Rows[0]["feature_value_text"].ToString();
                         }
                         // Same setup as the specific branch. Only the label text and width differ.
-                        var source = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
+                        var source = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
                         ((ComboBox)factors[count]).ItemsSource = source;
                         ((ComboBox)factors[count]).IsTextSearchEnabled = false;
                         ((ComboBox)factors[count]).DataContext = dr["value_text"].ToString();
@@ -232,7 +232,7 @@ namespace ixvivia
             // empty box asks for 10 rows, 3 characters ask for 40 and 8 ask for 90. The category
             // id is read from the text box as it is now, not from the id the features were loaded
             // with.
-            var datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(modanisa_category.Text, a.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10);
+            var datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchModanisaSpecValues(modanisa_category.Text, a.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10);
             comboBox.ItemsSource = datatable.DefaultView;
         }
 

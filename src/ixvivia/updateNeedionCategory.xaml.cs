@@ -85,7 +85,7 @@ namespace ixvivia
                             // to 1000 items is filtered around what was stored before.
                             sabit = special.Rows[0]["attribute_val"].ToString();
                         }
-                        (spec[say] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(a.ToString(), dr["attribute_code"].ToString(), sabit, 1000).DefaultView;
+                        (spec[say] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(a.ToString(), dr["attribute_code"].ToString(), sabit, 1000).DefaultView;
                         (spec[say] as ComboBox).IsTextSearchEnabled = false;
                         (spec[say] as ComboBox).DataContext = dr["attribute_code"].ToString();
                         (spec[say] as ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new TextChangedEventHandler(myCombobox_TextChanged));
@@ -169,7 +169,7 @@ namespace ixvivia
             // The row limit grows with the typed length: 3 characters ask for 3*10+10 = 40 values,
             // and an empty text asks for 10. The category comes from the text box, not from the
             // value used when the panel was built.
-            cmb1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(needion_category.Text, xcm.ToString(), cmb1.Text, cmb1.Text.Length * 10 + 10).DefaultView;
+            cmb1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(needion_category.Text, xcm.ToString(), cmb1.Text, cmb1.Text.Length * 10 + 10).DefaultView;
 
         }
 

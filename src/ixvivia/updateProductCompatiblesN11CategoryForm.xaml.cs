@@ -39,7 +39,7 @@ namespace ixvivia
         {
             try
             {
-                query2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(id);
+                query2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(id);
                 comboBox = new ComboBox[query2.Rows.Count];
                 label = new Label[query2.Rows.Count];
 
@@ -57,7 +57,7 @@ namespace ixvivia
                     }
 
                     // The starting list is filtered by the stored "parent" text, up to 100 rows.
-                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(id.ToString(), ((DataRow)dr)["Name"].ToString(), value, 100).DefaultView;
+                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(id.ToString(), ((DataRow)dr)["Name"].ToString(), value, 100).DefaultView;
                     comboBox[i].IsTextSearchEnabled = false;
                     comboBox[i].DataContext = ((DataRow)dr)["Name"].ToString();
                     comboBox[i].AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(combo_editable_text_changed));
@@ -119,7 +119,7 @@ namespace ixvivia
             }
 
             // The limit is length*10+10, so 2 characters gives 30 rows.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text, id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
         }
         private void Sec_Click(object sender, RoutedEventArgs e)
         {

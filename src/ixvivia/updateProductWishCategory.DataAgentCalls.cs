@@ -86,7 +86,7 @@ namespace ixvivia
         /// </summary>
         private static string wishCategoryLabel(string prefix, string category_id)
         {
-            return prefix + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194731145), category_id);
+            return prefix + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194731145), category_id);
         }
     }
 }

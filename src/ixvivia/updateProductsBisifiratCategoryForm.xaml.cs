@@ -65,7 +65,7 @@ namespace ixvivia
                     {
                         selectedvalue= added_specifier.Rows[0]["productSelectedValue"].ToString();
                     }
-                    ((ComboBox)bisifirat_list[iteration]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(id.ToString(), product_specifier["id"].ToString(),selectedvalue,1000).DefaultView;
+                    ((ComboBox)bisifirat_list[iteration]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBisifiratSpecValues(id.ToString(), product_specifier["id"].ToString(),selectedvalue,1000).DefaultView;
                     ((ComboBox)bisifirat_list[iteration]).IsTextSearchEnabled = false;
                     ((ComboBox)bisifirat_list[iteration]).DataContext = product_specifier["name"].ToString();//değeri taşımak için
                     ((ComboBox)bisifirat_list[iteration]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(editable_combobox));
@@ -154,7 +154,7 @@ namespace ixvivia
 
             // The row limit grows with the typed text: 3 characters fetch up to 3*10+10 = 40 rows,
             // an empty box fetches 10.
-            combos.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(bisifirat_category.Text, thisCB.ToString(), combos.Text, combos.Text.Length * 10 + 10).DefaultView;
+            combos.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBisifiratSpecValues(bisifirat_category.Text, thisCB.ToString(), combos.Text, combos.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)

@@ -47,7 +47,7 @@ namespace ixvivia
         {
             try
             {
-                ggSpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(category_name);
+                ggSpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(category_name);
                 // Every array is sized to the row count, so the index i stays valid for each of
                 // them.
                 formSpec = new object[ggSpec.Rows.Count];
@@ -82,7 +82,7 @@ namespace ixvivia
 
                         (formSpec[i] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
                         (formSpec[i] as System.Windows.Controls.ComboBox).DataContext = row["name"].ToString();
-                        (formSpec[i] as System.Windows.Controls.ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(category_name, row["name"].ToString(), value, 1000).DefaultView;
+                        (formSpec[i] as System.Windows.Controls.ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchGgSpecValues(category_name, row["name"].ToString(), value, 1000).DefaultView;
                         (formSpec[i] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(autocmb_TextChanged));
                         (formSpec[i] as System.Windows.Controls.ComboBox).DisplayMemberPath = "value";
                         (formSpec[i] as System.Windows.Controls.ComboBox).SelectedValuePath = "id";
@@ -255,7 +255,7 @@ namespace ixvivia
             // The requested count grows with the typed text, for example 10 for one character and
             // 30 for three. The search uses the category text and the field name kept in
             // DataContext.
-            c.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, data.ToString(), c.Text, c.Text.Length * 10 + 10).DefaultView;
+            c.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchGgSpecValues(this.gg_category.Text, data.ToString(), c.Text, c.Text.Length * 10 + 10).DefaultView;
         }
 
         void cmb_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)

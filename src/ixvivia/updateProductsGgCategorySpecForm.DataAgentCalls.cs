@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace ixvivia
 {
     // The GG spec reads and writes of this window (database.* in the first commit) stand nowhere under a
-    // name: its spec rows (id, control, category_specGroup_id, translate ids) are not the GG template jbUgMTHZqV
+    // name: its spec rows (id, control, category_specGroup_id, translate ids) are not the GG template GetGgCategorySpecs
     // returns, and the data layer's GG product spec writers keep their SQL and keys hidden. Like dataRepository, each
     // goes to the agent's method of this class and the same name.
     public partial class updateProductsGgCategorySpecForm

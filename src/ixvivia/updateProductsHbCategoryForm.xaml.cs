@@ -45,7 +45,7 @@ namespace ixvivia
 
             // The page size grows with the typed text: one character asks for 20 rows, three
             // characters for 40, so longer filters fetch a wider list.
-            DataTable select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
+            DataTable select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
             // If nothing is cached locally for this category and attribute, the category detail is
             // fetched once and the same query is run again; a second empty result is shown as an
             // empty list.
@@ -53,7 +53,7 @@ namespace ixvivia
             {
 
                 hepsiburada.opwjjLr33Oj(genel.longConvert(hb_category.Text), id);
-                select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
+                select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
             }
             comboBox.ItemsSource = select.DefaultView;
         }
@@ -109,7 +109,7 @@ namespace ixvivia
                         {
                             value = select.Rows[0]["attribute_value"].ToString();
                         }
-                        ((ComboBox)spec[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(categoryID.ToString(), items["hbspec_id"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)spec[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchHbSpecValues(categoryID.ToString(), items["hbspec_id"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)spec[count]).IsTextSearchEnabled = false;
                         ((ComboBox)spec[count]).DataContext = items["hbspec_id"].ToString();
                         ((ComboBox)spec[count]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(comboBoxTextChanged));

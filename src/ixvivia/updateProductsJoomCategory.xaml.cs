@@ -90,7 +90,7 @@ namespace ixvivia
                         {
                             value = product_specs.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)comboxlist[c]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)comboxlist[c]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)comboxlist[c]).IsTextSearchEnabled = false;
                         ((ComboBox)comboxlist[c]).DataContext = row["name"].ToString();
                         ((ComboBox)comboxlist[c]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(combo1_TextChanged));
@@ -162,7 +162,7 @@ namespace ixvivia
                 ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 
             }
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
                 
            
         }

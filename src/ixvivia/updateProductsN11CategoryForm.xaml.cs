@@ -35,7 +35,7 @@ namespace ixvivia
         {
             try
             {
-                attributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(cat_id);
+                attributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(cat_id);
                 myComboBoxes = new ComboBox[attributes.Rows.Count];
                 myComboBoxes2 = new Label[attributes.Rows.Count];
                 int c = 0;
@@ -52,7 +52,7 @@ namespace ixvivia
                         text = dt2.Rows[0]["n11_attribute_value_name"].ToString();
                     }
                     // The list starts filtered by the saved value name and is capped at 100 rows.
-                    myComboBoxes[c].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(cat_id.ToString(), dr["attributeid"].ToString(), text, 100).DefaultView;
+                    myComboBoxes[c].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(cat_id.ToString(), dr["attributeid"].ToString(), text, 100).DefaultView;
                     myComboBoxes[c].IsTextSearchEnabled = false;
                     // The attribute id is kept in DataContext so the text-changed handler knows
                     // which attribute to search.
@@ -122,7 +122,7 @@ namespace ixvivia
             {
                 ((TextBox)comboBoxControl.Template.FindName("PART_EditableTextBox", comboBoxControl)).CaretIndex = 1;
             }
-            comboBoxControl.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, item.ToString(), comboBoxControl.Text, comboBoxControl.Text.Length * 10 + 10).DefaultView;
+            comboBoxControl.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text, item.ToString(), comboBoxControl.Text, comboBoxControl.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -176,7 +176,7 @@ namespace ixvivia
                         DataTable dt2 = new DataTable();
                         tb["urun_id"] = pid;
                         tb["n11_attribute_id"] = dr["attributeid"];
-                        dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, dr["attributeid"].ToString(), myComboBoxes[ix].Text, 1);
+                        dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category.Text, dr["attributeid"].ToString(), myComboBoxes[ix].Text, 1);
                         // Text that matches no known value is still stored as ozel_deger, with
                         // empty id and name.
                         if (dt2.Rows.Count != 0)

@@ -68,7 +68,7 @@ namespace ixvivia
         {
             try
             {
-                dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(cat_id);
+                dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(cat_id);
                 // Both arrays are sized to the spec row count so index i pairs each combo box with
                 // its label and with row i of dtn11CategorySpec; button1_Click relies on that same
                 // order.
@@ -135,7 +135,7 @@ namespace ixvivia
         private void ozellik_Click(object sender, RoutedEventArgs e)
         {
             // The n11 call runs first so the category's specs can be loaded before the local read
-            // of jjagAKihZ4.
+            // of GetN11CategorySpecs.
             n11.getN11Specification(genel.longConvert(n11_category.Text));
             getN11Specification(genel.longConvert(n11_category.Text));
         }
@@ -206,7 +206,7 @@ namespace ixvivia
                 {
                     // Loads the category's spec list again here, replacing the field that
                     // button1_Click reads.
-                    dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(n11_category_id);
+                    dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(n11_category_id);
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "n11_category_id", n11_category_id.ToString() } }, product_id);
                     Hashtable hs = new Hashtable();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(product_id.ToString());
@@ -224,7 +224,7 @@ namespace ixvivia
                                 // Rows[0] throws when the lookup finds nothing, and the outer
                                 // empty catch then drops the rest of this product's specs after
                                 // the delete.
-                                hs["n11_spec_value"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category_id.ToString(), row["name"].ToString(), item.Value.ToString(), 1).Rows[0]["id"].ToString();
+                                hs["n11_spec_value"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues(n11_category_id.ToString(), row["name"].ToString(), item.Value.ToString(), 1).Rows[0]["id"].ToString();
                             }
                         }
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(hs);
@@ -277,14 +277,14 @@ namespace ixvivia
                 JObject specv = new JObject();
                 if (cat_id != "")
                 {
-                    DataTable CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(cat_id));
+                    DataTable CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(genel.longConvert(cat_id));
                     if (CTable.Rows.Count == 0)
                     {
                         // When no specs are stored for the category they are fetched, then the
                         // table is read again.
                         n11.getN11Specification(genel.longConvert(cat_id));
                         getN11Specification(genel.longConvert(cat_id));
-                        CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(cat_id));
+                        CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(genel.longConvert(cat_id));
                     }
                     // Uses the field id, which this class never sets, so it stays 0 unless code
                     // elsewhere in the class assigns it.
@@ -517,7 +517,7 @@ namespace ixvivia
                         n11categoryid = Messages.v;
                         liste = n11.specN(jh, n11categoryid);
 
-                        foreach (System.Data.DataRow itemx in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(row["n11_category_id"].ToString())).Rows)
+                        foreach (System.Data.DataRow itemx in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(genel.longConvert(row["n11_category_id"].ToString())).Rows)
                         {
                             try
                             {

@@ -63,7 +63,7 @@ namespace ixvivia
                         last_val=dt.Rows[0]["value"].ToString();
                     }
                     // The first query asks for up to 1000 options.
-                    specsItems[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
+                    specsItems[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
                     specsItems[i].IsTextSearchEnabled = false;
                     // The DataContext holds the spec's pair id, and suchtextchange reads it back
                     // to reload options.
@@ -143,7 +143,7 @@ namespace ixvivia
             {
                 ((TextBox)src.Template.FindName("PART_EditableTextBox", src)).CaretIndex = 1;
             }
-            src.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
+            src.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
 
         }
         private void openCategory(object sender, RoutedEventArgs e)

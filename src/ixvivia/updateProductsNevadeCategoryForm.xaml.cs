@@ -74,7 +74,7 @@ namespace ixvivia
                             myCombo[ii] = new ComboBox();
                             string str = "";
                             if (dt.Rows.Count != 0) str = dt.Rows[0]["value"].ToString();
-                            ((ComboBox)myCombo[ii]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(nevade_category_id, dr1["nspec_id"].ToString(), str, 1000).DefaultView;
+                            ((ComboBox)myCombo[ii]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNevadeSpecValues(nevade_category_id, dr1["nspec_id"].ToString(), str, 1000).DefaultView;
                             ((ComboBox)myCombo[ii]).IsTextSearchEnabled = false;
                             ((ComboBox)myCombo[ii]).DataContext = dr1["nspec_id"].ToString();
                             ((ComboBox)myCombo[ii]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(myCombo_TextChanged));
@@ -141,7 +141,7 @@ namespace ixvivia
             // The row limit grows with the typed length: 1 character gives 20 rows, 3 characters
             // give 40. The search uses the category in the text box, not the one the list was
             // built for.
-            myComboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(genel.longConvert(nevade_category.Text), o.ToString(), myComboBox.Text, myComboBox.Text.Length * 10 + 10).DefaultView;
+            myComboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNevadeSpecValues(genel.longConvert(nevade_category.Text), o.ToString(), myComboBox.Text, myComboBox.Text.Length * 10 + 10).DefaultView;
         }
         void save_Click(object sender, RoutedEventArgs e)
         {

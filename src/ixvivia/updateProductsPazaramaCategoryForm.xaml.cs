@@ -178,7 +178,7 @@ namespace ixvivia
                         value = dataTablefeature.Rows[0][1 - 1].ToString();
                     }
 
-                    ((ComboBox)specs[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
+                    ((ComboBox)specs[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
 
                     ((ComboBox)specs[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specs[i]).DataContext = row["attributeId"].ToString();
@@ -277,7 +277,7 @@ namespace ixvivia
 
             // The result limit grows with the typed length: 3 characters gives 3*10+10 = 40 rows.
             combo.ItemsSource =
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
 
                 .DefaultView;
         }

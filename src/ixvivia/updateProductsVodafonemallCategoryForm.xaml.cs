@@ -69,7 +69,7 @@ namespace ixvivia
                         // rows.
                         text = dt2.Rows[0]["name"].ToString();
                     }
-                    ((ComboBox)comboboxarray[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(categoryCode, dr["id"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)comboboxarray[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchVodafonemallSpecValues(categoryCode, dr["id"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)comboboxarray[i]).IsTextSearchEnabled = false;
                     ((ComboBox)comboboxarray[i]).DataContext = dr["id"].ToString();
                     ((ComboBox)comboboxarray[i]).AddHandler(System.Windows.Controls.TextBox.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged));
@@ -139,7 +139,7 @@ namespace ixvivia
                 ((TextBox)cb.Template.FindName("PART_EditableTextBox", cb)).CaretIndex = 1;
             }
             // The row limit grows with the text, e.g. 3 typed characters allow 3*10+10 = 40 rows.
-            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(vodafonemall_category.Text, specificIndex.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
+            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchVodafonemallSpecValues(vodafonemall_category.Text, specificIndex.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
         }
 
         private void openvodafonemallCatSelector(object sender, RoutedEventArgs e)

@@ -94,7 +94,7 @@ namespace ixvivia
             // With no saved row the category box stays empty, and loadSpecs then receives an empty
             // id.
             this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
-            this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
+            this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
             // Must run before loadSpecs, which looks up the existing spec values by this id.
             this.id = genel.longConvert(this.productIds[0].ToString());
             this.loadSpecs(this.zalratra_category.Text);
@@ -220,7 +220,7 @@ namespace ixvivia
                 // them.
                 zalratra.loadCategoryAttributes(this.zalratra_category.Text);
                 this.loadSpecs(this.zalratra_category.Text);
-                this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
+                this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
             }
         }
 

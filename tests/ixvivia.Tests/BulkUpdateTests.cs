@@ -31,13 +31,13 @@ namespace ixvivia.Tests
         public void CategoryValueSearchTakesTheTypedTextOrListsAll()
         {
             // updateProductsN11CategoryForm's value lists for category 1000, attribute 354.
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr("1000", "354", "kablo", 100);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues("1000", "354", "kablo", 100);
             AgentRequest request = agent.Last("exec_sql");
             Assert.Equal(H.y4qEyDjTuTl(-354588003 ^ -354699449), (string)request.Body["sql"]);
             Assert.Equal("kablo" + H.y4qEyDjTuTl(1646283853 << 1 ^ -1002416118), (string)Params(request)[H.y4qEyDjTuTl(1891673640 >> 3 ^ 236899323)]);
 
             // Nothing typed yet: the other query.
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr("1000", "354", "", 10);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchN11SpecValues("1000", "354", "", 10);
             request = agent.Last("exec_sql");
             Assert.Equal(H.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44561176), (string)request.Body["sql"]);
         }

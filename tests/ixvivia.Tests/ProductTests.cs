@@ -44,7 +44,7 @@ namespace ixvivia.Tests
                 Hashtable filter = new Hashtable();
                 filter[H.y4qEyDjTuTl(947948394 ^ 948022432)] = 50;
                 filter[H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539699093)] = 3;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter);
 
                 JObject values = Params(agent.Last("exec_sql"));
                 Assert.Equal(50L, (long)values[H.y4qEyDjTuTl(1043030741 ^ 1042957599)]);
