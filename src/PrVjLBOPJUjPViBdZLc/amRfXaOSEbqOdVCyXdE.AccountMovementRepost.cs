@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return result;
 		}
 
-		public static long A7F3PicJev(Hashtable values)
+		public static long InsertSqlToExcelJob(Hashtable values)
 		{
 			long result;
 			try

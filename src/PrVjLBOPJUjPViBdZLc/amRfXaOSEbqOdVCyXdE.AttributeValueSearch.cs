@@ -199,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Two-way search helper: the search query when text is given, otherwise the syncState-filtered
     /// query.
     /// </summary>
-    public static DataTable QELShojjGT(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchOzonSpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847858527);
@@ -308,7 +308,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// Two-way search helper. Keys written on the search path stay in the table when the
     /// empty-search query is chosen.
     /// </summary>
-    public static DataTable YR7SrMoyB0(string firstValue, string secondValue, string searchText, int syncState)
+    public static DataTable SearchOp1001SpecValues(string firstValue, string secondValue, string searchText, int syncState)
     {
       Hashtable data = new Hashtable();
       string query = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740328175);

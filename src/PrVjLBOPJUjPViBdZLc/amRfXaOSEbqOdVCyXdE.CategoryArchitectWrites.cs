@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool IF2BRNULk3(Hashtable values)
+		public static bool SaveLamodaCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -87,7 +87,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool ofbBx432ne(Hashtable values)
+		public static bool SaveBamiloCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -110,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool uVnBhVyrhg(Hashtable values)
+		public static bool SaveCdiscountCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool THrBAwiNCb(Hashtable values)
+		public static bool SaveOzonCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -177,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool IVeB0IjXZH(Hashtable values)
+		public static bool SaveRozetkaCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -238,7 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764888751), value);
 		}
 
-		public static long IbYBQtkvB8(Hashtable values, long value)
+		public static long UpdateSqlToExcelJob(Hashtable values, long value)
 		{
 			return DatabaseCore.DatabaseBase.UpdateRow(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733749586), value);
 		}
@@ -303,7 +303,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// This method and the two after it copy five fields and return false on failure instead of
 		/// rethrowing, so a failed write leaves no exception for callers to catch.
 		/// </summary>
-		public static bool Xb9k8M8Uik(Hashtable values)
+		public static bool SaveN11CategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -332,7 +332,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool jFRkF1opu5(Hashtable values)
+		public static bool SaveAliexpressCategoryAttribute(Hashtable values)
 		{
 			try
 			{
@@ -355,7 +355,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 		}
 
-		public static bool CnukEnIkiR(Hashtable values)
+		public static bool SaveTrendyolCategoryAttribute(Hashtable values)
 		{
 			try
 			{

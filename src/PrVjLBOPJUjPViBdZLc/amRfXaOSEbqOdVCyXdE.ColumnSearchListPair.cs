@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
-		public static DataTable VPZlUn9rCK(Hashtable criteria, List<string> columns)
+		public static DataTable GetFarmaborsaProductList(Hashtable criteria, List<string> columns)
 		{
 			new DataTable();
 			try

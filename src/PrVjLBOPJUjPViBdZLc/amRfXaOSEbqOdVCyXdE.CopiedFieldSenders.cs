@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// Same pattern as the first sender, with five copied fields and its own callback name.
         /// </summary>
-        public static bool HXrkpruOg3(System.Collections.Hashtable input)
+        public static bool SaveFloCategoryAttribute(System.Collections.Hashtable input)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// Same pattern with five copied fields. Its catch passes 0 as the first log argument where
         /// the sibling methods pass 1.
         /// </summary>
-        public static bool VjTkcIfO5p(System.Collections.Hashtable input)
+        public static bool SaveEtsyCategoryAttribute(System.Collections.Hashtable input)
         {
             try
             {
@@ -317,7 +317,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Same pattern with six copied fields. One source key expression matches one in
-        /// HXrkpruOg3, so both read the same input entry.
+        /// SaveFloCategoryAttribute, so both read the same input entry.
         /// </summary>
         public static bool nn7kP3rOfp(System.Collections.Hashtable input)
         {

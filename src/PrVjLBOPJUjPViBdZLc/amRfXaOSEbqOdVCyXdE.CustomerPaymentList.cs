@@ -16,7 +16,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
-		public static DataTable lwMlQFDIq5(Hashtable criteria, List<string> columnList)
+		public static DataTable GetPazaramaProductList(Hashtable criteria, List<string> columnList)
 		{
 			try
 			{

@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
-		public static DataTable cf9YeQbU7j(Hashtable filters)
+		public static DataTable GetTrendyolProductList(Hashtable filters)
 		{
 			try
 			{

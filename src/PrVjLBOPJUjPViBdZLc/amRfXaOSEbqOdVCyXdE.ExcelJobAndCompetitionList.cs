@@ -7,10 +7,10 @@ namespace PrVjLBOPJUjPViBdZLc
 	internal partial class amRfXaOSEbqOdVCyXdE
 	{
 		/// <summary>
-		/// The saved SQL-to-Excel job with this id, from the table A7F3PicJev inserts the jobs
+		/// The saved SQL-to-Excel job with this id, from the table InsertSqlToExcelJob inserts the jobs
 		/// into (no row when there is none).
 		/// </summary>
-		public static DataTable pvQgSmh54n(long id)
+		public static DataTable GetSqlToExcelJob(long id)
 		{
 			Hashtable parameters = new Hashtable();
 			parameters["id"] = id;

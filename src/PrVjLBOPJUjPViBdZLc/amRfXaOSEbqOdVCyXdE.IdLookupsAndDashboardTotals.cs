@@ -240,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception) { return null; }
 		}
-		public static DataTable tsjZRU2aU2(Hashtable filters) {
+		public static DataTable GetSummaryReport(Hashtable filters) {
 			try {
 				Hashtable parameters = new Hashtable();
 				String where = "", extra = "";

@@ -427,7 +427,7 @@ namespace PrVjLBOPJUjPViBdZLc {
           /// Same pattern as U5uwUqgtOr, but with a different command. Exceptions are not caught
           /// here either.
           /// </summary>
-          public static DataTable FrLwTDcL2N() {
+          public static DataTable GetGgCargoCities() {
             Hashtable ht = new Hashtable();
   
             return DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795827357), ht);

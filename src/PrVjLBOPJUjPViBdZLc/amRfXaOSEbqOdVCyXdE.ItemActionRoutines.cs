@@ -191,7 +191,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// Same pattern with a string identifier. Only the resolved names differ.
         /// </summary>
-        public static bool rZf1N98NDU(string id)
+        public static bool ClearAliexpressCategoryAttributes(string id)
         {
             try
             {
@@ -294,7 +294,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>
         /// Numeric identifier, same pattern. Only the resolved names differ.
         /// </summary>
-        public static bool fRC17iVlr0(long id)
+        public static bool DeleteSqlToExcelJob(long id)
         {
             try
             {

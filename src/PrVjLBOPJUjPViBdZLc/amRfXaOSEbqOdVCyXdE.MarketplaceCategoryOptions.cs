@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
             return SelectTable(query, parameters);
         }
 
-        public static DataTable iIrSOMSXco(long id)
+        public static DataTable GetFloCategorySpecs(long id)
         {
             Hashtable parameters = new Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383428610);
@@ -122,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
             return SelectTable(query, parameters);
         }
 
-        public static DataTable PgdSg6NoEh(long id)
+        public static DataTable GetNarwooCategorySpecs(long id)
         {
             Hashtable parameters = new Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339877077);

@@ -319,7 +319,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728203711)] = id;
 			return SelectTable(cmdText, hashtable);
 		}
-		public static DataTable eXGgzP6vqM(long id)
+		public static DataTable GetCiceksepetiCategorySpecs(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823471836);
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970616999)] = id;
 			return SelectTable(cmdText, hashtable);
 		}
-		public static DataTable mfiSjRCvSI(long id)
+		public static DataTable GetAliniyorCategorySpecs(long id)
 		{
 			Hashtable hashtable = new Hashtable();
 			string cmdText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105943754);

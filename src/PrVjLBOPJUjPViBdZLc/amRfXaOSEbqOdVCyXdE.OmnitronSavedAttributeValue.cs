@@ -10,7 +10,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// attribute fields of the Omnitron spec panels open pre-filled. No row means nothing is
 		/// saved yet.
 		/// </summary>
-		public static DataTable qG1iDZfpTm(long id, string attribute)
+		public static DataTable GetOmnitronAttributeValue(long id, string attribute)
 		{
 			return SelectTable("SELECT * FROM omnitron_product_spec WHERE product_id=@id AND attribute_name=@attribute", new Hashtable
 			{

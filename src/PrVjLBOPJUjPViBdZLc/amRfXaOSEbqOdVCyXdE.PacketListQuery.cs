@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
     internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 
     {
-        public static System.Data.DataTable nlXlqw6wFq(System.Collections.Hashtable filters)
+        public static System.Data.DataTable GetPacketList(System.Collections.Hashtable filters)
         {
             // If the query throws, the method never reaches the return, because the catch always
             // rethrows.

@@ -97,7 +97,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return UpdateRow(prm, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534941924), process_id_);
         }
-        public static DataTable XUkOHb44i8()
+        public static DataTable GetSupplierList()
         {
             // The failure is logged before it is rethrown, so callers still see the exception.
             // Because "throw ex" resets the stack trace, the log message built from ex.ToString()

@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         /// Returns true only when no exception escaped the routine call. Whatever ExecuteSql
         /// reports back is never read, so a call that raises no exception is counted as success.
         /// </summary>
-        public static bool FUb6ZY2SxG(long a) {
+        public static bool ClearLamodaCategoryAttributes(long a) {
             try {
                 // A new table is made on each call, so nothing from an earlier call is carried
                 // into this one. The method keeps no shared state and can be called again without
@@ -43,7 +43,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool BhW6iqm0Av(long a) {
+        public static bool ClearBamiloCategoryAttributes(long a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 // The shift binds tighter than ^, so 1551454586 >> 4 is folded before the XOR.
@@ -58,7 +58,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool SIr6d7wjff(long a) {
+        public static bool ClearCdiscountCategoryAttributes(long a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1847785865) ^ (-1848287463)) ;
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool cMI6vJHTKl(long a) {
+        public static bool ClearOzonCategoryAttributes(long a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934474929) ;
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool HaK6aQv6Kt(long a) {
+        public static bool ClearRozetkaCategoryAttributes(long a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115892497) ;
@@ -161,7 +161,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool WbZ6fMq0vY(string a) {
+        public static bool ClearN11CategoryAttributes(string a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282939130) ;
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool k6K6Vkne1y(string a) {
+        public static bool ClearTrendyolCategoryAttributes(string a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1269718958) ^ (-1269186442)) ;
@@ -187,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool QFf6D6yba6(string a) {
+        public static bool ClearFloCategoryAttributes(string a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1336616984) ^ (-501556139) ^ 1380346549) ;
@@ -213,7 +213,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return false ;
             }
         }
-        public static bool VKy6WNQw9b(long a) {
+        public static bool ClearEtsyCategoryAttributes(long a) {
             try {
                 System.Collections.Hashtable h = new System.Collections.Hashtable() ;
                 string tName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1275714290 >> 3) ^ (-159996395)) ;

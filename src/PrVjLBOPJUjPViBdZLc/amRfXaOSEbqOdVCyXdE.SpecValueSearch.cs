@@ -117,7 +117,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return SelectTable(r, parameters);
         }
-        public static DataTable                 kgcP8mquif(string first, string second, string filter, int number) {
+        public static DataTable                 SearchZalratraSpecValues(string first, string second, string filter, int number) {
             var r = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236913137);
             var parameters = new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244663078)]                         = first,
@@ -213,7 +213,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
             return rtudb;
         }
-        public static DataTable                 gPTPK7aOTJ(long id) {
+        public static DataTable                 GetFloSpecValues(long id) {
             return SelectTable(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141976102), new Hashtable {
                 [L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589601199)] = id
             });

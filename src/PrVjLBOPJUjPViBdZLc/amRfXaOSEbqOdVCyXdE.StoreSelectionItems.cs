@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		/// per configured store from each shop system. Passing false lists every marketplace
 		/// regardless of its switch, but the later groups ignore the flag.
 		/// </summary>
-		public static List<ComboBoxItemEx> EnvdtJgXue(bool onlyEnabled = true)
+		public static List<ComboBoxItemEx> GetChannelComboItems(bool onlyEnabled = true)
 		{
 			var items = new List<ComboBoxItemEx>();
 			// The blank first entry gives the box a "nothing chosen" choice, so a real channel is

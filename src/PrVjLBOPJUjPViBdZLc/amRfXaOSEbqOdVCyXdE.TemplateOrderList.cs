@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     partial class amRfXaOSEbqOdVCyXdE:DatabaseCore.DatabaseBase
     {
-        public static DataTable LiHYcLsgbM(System.Collections.Hashtable filter, System.Collections.Generic.List<string> filterColumns)
+        public static DataTable GetNeedionProductList(System.Collections.Hashtable filter, System.Collections.Generic.List<string> filterColumns)
         {
             try
             {

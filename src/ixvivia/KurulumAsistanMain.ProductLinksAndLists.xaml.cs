@@ -277,7 +277,7 @@ namespace ixvivia
             {
                 product_supplier.DisplayMemberPath = "name";
                 product_supplier.SelectedValuePath = "id";
-                System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XUkOHb44i8();
+                System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSupplierList();
                 this.product_supplier.Items.Clear();
                 // The "-----" entry with an empty value comes first so no supplier can be chosen.
                 this.product_supplier.Items.Add(new ComboBoxItemEx("-----", ""));

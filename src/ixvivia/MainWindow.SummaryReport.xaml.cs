@@ -104,7 +104,7 @@ namespace ixvivia
 				{
 					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(618416)] = filter_pazaryeri_statu.SelectedValue.ToString();
 				}
-				var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tsjZRU2aU2(hashtable2);
+				var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSummaryReport(hashtable2);
 				var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(hashtable2);
 				// The grid is bound before the totals loop runs, so it can show rows even when a
 				// later failure leaves the totals and charts empty.

@@ -324,7 +324,7 @@ namespace ixvivia
                     string getDatastrValue = "";
                     if (tableCount.Rows.Count != 0)
                         getDatastrValue = tableCount.Rows[0]["name"].ToString();
-                    ((ComboBox)values[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YR7SrMoyB0(op1001_cat_id.ToString(), row["productProperties"].ToString(), getDatastrValue, 1000).DefaultView;
+                    ((ComboBox)values[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOp1001SpecValues(op1001_cat_id.ToString(), row["productProperties"].ToString(), getDatastrValue, 1000).DefaultView;
                     ((ComboBox)values[count]).IsTextSearchEnabled = false;
                     ((ComboBox)values[count]).DataContext = row["productProperties"].ToString();
                     ((ComboBox)values[count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged));
@@ -414,7 +414,7 @@ namespace ixvivia
             // The fetch limit grows with the typed text: one letter asks for 20 rows, three
             // letters for 40, and empty text for 10. The query reads op1001_category.Text, so the
             // picker follows whatever code is in that box now, not the code it was built for.
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YR7SrMoyB0(op1001_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOp1001SpecValues(op1001_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 
         }
 

@@ -21,7 +21,7 @@ namespace ixvivia
                     return;
                 }
 
-                specTable23 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eXGgzP6vqM(categoryId);
+                specTable23 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCiceksepetiCategorySpecs(categoryId);
                 // Both arrays are sized to the attribute row count, and each row fills exactly one
                 // slot at index i.
                 specControls19 = new object[specTable23.Rows.Count];

@@ -109,7 +109,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                specTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
+                specTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloCategorySpecs(categoryId);
 
                 // Both arrays have one slot per attribute row, and slot i of the labels belongs to
                 // slot i of the inputs. Every later step relies on the two arrays keeping the same
@@ -141,7 +141,7 @@ namespace ixvivia
                     {
                         DataTable dt1 = flo.getFloMatch(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
                         specControls3[index] = new ComboBox();
-                        (specControls3[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
+                        (specControls3[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloSpecValues(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
                         (specControls3[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
                         (specControls3[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
                         // An empty saved value leaves the ComboBox with nothing selected, instead

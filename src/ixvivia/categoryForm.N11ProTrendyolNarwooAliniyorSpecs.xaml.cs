@@ -235,7 +235,7 @@ namespace ixvivia
         {
             try
             {
-                specTable10 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
+                specTable10 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetNarwooCategorySpecs(categoryId);
                 specControls18 = new object[specTable10.Rows.Count];
                 specLabels9 = new Label[specTable10.Rows.Count];
                 int j = 0;
@@ -312,7 +312,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                specTable11 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
+                specTable11 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetAliniyorCategorySpecs(categoryId);
                 specControls14 = new object[specTable11.Rows.Count];
                 specLabels10 = new Label[specTable11.Rows.Count];
                 int j = 0;

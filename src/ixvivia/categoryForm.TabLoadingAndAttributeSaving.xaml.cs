@@ -197,7 +197,7 @@ namespace ixvivia {
                 int c = 0;
 
                 System.Collections.Hashtable values = new System.Collections.Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WbZ6fMq0vY(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearN11CategoryAttributes(a);
 
                 foreach (System.Data.DataRow attributeRow in specTable3.Rows) {
 
@@ -205,7 +205,7 @@ namespace ixvivia {
                     values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790198781)] = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80974130)];
                     values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948426700)] = this.specComboBoxes[c].Text;
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Xb9k8M8Uik(values);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveN11CategoryAttribute(values);
 
                     c++;
                 }
@@ -229,7 +229,7 @@ namespace ixvivia {
                     return;
                 }
                 int c = 0;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k6K6Vkne1y(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearTrendyolCategoryAttributes(a);
 
                 foreach (object control in specControls2) {
 
@@ -259,7 +259,7 @@ namespace ixvivia {
                         }
                     }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CnukEnIkiR(values);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveTrendyolCategoryAttribute(values);
 
                     c++;
                 }
@@ -281,7 +281,7 @@ namespace ixvivia {
                     return;
                 }
                 int c = 0;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QFf6D6yba6(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearFloCategoryAttributes(a);
 
                 foreach (object control in specControls3) {
                     System.Collections.Hashtable values = new System.Collections.Hashtable();
@@ -307,7 +307,7 @@ namespace ixvivia {
                             values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699674548)] = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042510247)].ToString();
                         }
                     }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HXrkpruOg3(values);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveFloCategoryAttribute(values);
 
                     c++;
                 }
@@ -330,7 +330,7 @@ namespace ixvivia {
                 }
                 int c = 0;
                 System.Collections.Hashtable values = new System.Collections.Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VKy6WNQw9b(genel.longConvert(this.id.ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearEtsyCategoryAttributes(genel.longConvert(this.id.ToString()));
 
                 foreach (System.Data.DataRow variantRow in specTable5.Rows) {
                     values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222257083)] = this.id;
@@ -339,7 +339,7 @@ namespace ixvivia {
                     values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302280055)] = (this.specControls20[c] as System.Windows.Controls.ComboBox).Text;
                     values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625879356)] = (this.specControls20[c] as System.Windows.Controls.ComboBox).SelectedValue;
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VjTkcIfO5p(values);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveEtsyCategoryAttribute(values);
 
                     c++;
                 }

@@ -325,7 +325,7 @@ namespace ixvivia
 
                 foreach (DataRow row in specTable19.Rows)
                 {
-                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qG1iDZfpTm(this.id, row["attributeName"].ToString());
+                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOmnitronAttributeValue(this.id, row["attributeName"].ToString());
 
                     if(row["attributetype"].ToString().ToLower() == "text")
                     {
@@ -447,7 +447,7 @@ namespace ixvivia
 
             // The row limit grows with input length as length*10+10. For example, "ab" asks for 30
             // rows, and an empty box asks for 10.
-            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(zalratra_category.Text, code.ToString(), cmb.Text,(cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchZalratraSpecValues(zalratra_category.Text, code.ToString(), cmb.Text,(cmb.Text.Length * 10) + 10).DefaultView;
         }
 
 

@@ -31,7 +31,7 @@ using Microsoft.SqlServer.Server;
                 Hashtable d = new Hashtable();
                 // The clear runs before any row is written. If a later row throws, the catch only
                 // logs, so the mapping is left holding just the rows written before the failure.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rZf1N98NDU(a.ToString()); 
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearAliexpressCategoryAttributes(a.ToString()); 
                 // The controls and the rows of specTable9 are matched by position through c. Both
                 // must be in the same order and the table needs at least as many rows as there are
                 // controls, or Rows[c] throws and ends the save.
@@ -62,7 +62,7 @@ using Microsoft.SqlServer.Server;
                     }
                     
                     
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jFRkF1opu5(d);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveAliexpressCategoryAttribute(d);
 
                     c += 1;
                 }
@@ -86,7 +86,7 @@ using Microsoft.SqlServer.Server;
                 Hashtable d = new Hashtable();
                 // The stored rows for a are cleared before the loop. A failure partway leaves only
                 // the rows saved up to that point.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUb6ZY2SxG(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearLamodaCategoryAttributes(a);
                 foreach (var e in specControls21) {
                     d["categoryId"] = a;
                     d["id"] = specTable20.Rows[c]["id"].ToString();
@@ -123,7 +123,7 @@ using Microsoft.SqlServer.Server;
                     
                     
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IF2BRNULk3(d);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveLamodaCategoryAttribute(d);
 
                     c += 1;
                 }
@@ -145,7 +145,7 @@ using Microsoft.SqlServer.Server;
 
                 int c = 0;
                 Hashtable d = new Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BhW6iqm0Av(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearBamiloCategoryAttributes(a);
                 foreach (var e in specControls22) {
                     d["categoryId"] = a;
                     d["id"] = specTable28.Rows[c]["id"].ToString();
@@ -174,7 +174,7 @@ using Microsoft.SqlServer.Server;
                     
                     
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ofbBx432ne(d);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveBamiloCategoryAttribute(d);
 
                     c += 1;
                 }
@@ -198,7 +198,7 @@ using Microsoft.SqlServer.Server;
 
                 int c = 0;
                 Hashtable d = new Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SIr6d7wjff(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearCdiscountCategoryAttributes(a);
                 foreach (var e in specControls23) {
                     d["cdiscountCategoryListId"] = a;
                     d["id"] = specTable29.Rows[c]["id"].ToString();
@@ -214,7 +214,7 @@ using Microsoft.SqlServer.Server;
                         d["title"] = (e as TextBox).Text;
                     }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uVnBhVyrhg(d);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveCdiscountCategoryAttribute(d);
 
                     c += 1;
                 }
@@ -237,7 +237,7 @@ using Microsoft.SqlServer.Server;
 
                 int c = 0;
                 Hashtable e = new Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cMI6vJHTKl(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearOzonCategoryAttributes(a);
                 foreach (var d in specControls5) {
                     // Empty fields are skipped but c is still advanced, so the next control stays
                     // lined up with its row in specTable30. Only fields the user filled in get
@@ -262,7 +262,7 @@ using Microsoft.SqlServer.Server;
                     }
                     else { e["catId"] = 0; }
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.THrBAwiNCb(e);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveOzonCategoryAttribute(e);
                     c += 1;
                 }
             } catch (Exception ex) {
@@ -283,7 +283,7 @@ using Microsoft.SqlServer.Server;
                 if (a == 0) { return; }
                 int c = 0;
                 Hashtable d = new Hashtable();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HaK6aQv6Kt(a);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearRozetkaCategoryAttributes(a);
                 foreach (var e in specControls6) {
                     d["rozetkaCategoryListId"] = a;
                     d["id"] = specTable31.Rows[c]["id"].ToString();
@@ -297,7 +297,7 @@ using Microsoft.SqlServer.Server;
                         d["title"] = (e as TextBox).Text;
                     }
                     
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IVeB0IjXZH(d);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveRozetkaCategoryAttribute(d);
                     c += 1;
                 }
             } catch (Exception ex) {

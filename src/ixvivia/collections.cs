@@ -17,7 +17,7 @@ namespace ixvivia
             ObservableCollection<Supplier> entity = new ObservableCollection<Supplier>();
             // The call passes true as its argument regardless of statu; statu only sets the status
             // flag on each entry.
-            foreach (ComboBoxItemEx item in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true))
+            foreach (ComboBoxItemEx item in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems(true))
             {
                 entity.Add(new Supplier
                 {

@@ -43,7 +43,7 @@ namespace ixvivia
             }
             filter_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428);
             filter_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566967646);
-            filter_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
+            filter_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems(true);
             // Starts with the empty value selected so the first search passes "" as the supplier
             // filter.
             filter_supplier.SelectedValue = "";

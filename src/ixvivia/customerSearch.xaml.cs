@@ -87,7 +87,7 @@ namespace ixvivia
 			}
 			filter_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0);
 			filter_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23);
-			filter_supplier.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
+			filter_supplier.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems(true);
 			// Starts the supplier filter with an empty selection, which search passes on as the
 			// supplier value.
 			filter_supplier.SelectedValue = "";		

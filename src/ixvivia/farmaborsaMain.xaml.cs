@@ -136,7 +136,7 @@ namespace ixvivia
             {
                 this.product_supplier.DisplayMemberPath = "text";
                 this.product_supplier.SelectedValuePath = "value";
-                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XUkOHb44i8();
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSupplierList();
                 this.product_supplier.Items.Clear();
                 this.product_supplier.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
                 foreach (DataRow dataRow in dataTable.Rows)
@@ -291,7 +291,7 @@ namespace ixvivia
                         }
                     }
                 }
-                this.dt_product_farmaborsa.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VPZlUn9rCK(arrayList, null).DefaultView;
+                this.dt_product_farmaborsa.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFarmaborsaProductList(arrayList, null).DefaultView;
                 UpdateSelectionStatus();
             }
             catch (Exception ex)

@@ -22,7 +22,7 @@ namespace ixvivia
             {
                 try
                 {
-                    DataTable job = amRfXaOSEbqOdVCyXdE.pvQgSmh54n(id);
+                    DataTable job = amRfXaOSEbqOdVCyXdE.GetSqlToExcelJob(id);
                     if (job.Rows.Count == 0)
                     {
                         continue;

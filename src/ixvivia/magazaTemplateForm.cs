@@ -293,7 +293,7 @@ namespace ixvivia {
         private void loadGgCities() {
             // The cities are bound through ItemsSource to the table's DefaultView. While it is
             // bound, entries cannot also be added through Items on this list.
-            gg_cargo_city.ItemsSource = (System.Collections.IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
+            gg_cargo_city.ItemsSource = (System.Collections.IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCargoCities().DefaultView;
         }
         private void loadN11ShipmentTemplates() {
             try {

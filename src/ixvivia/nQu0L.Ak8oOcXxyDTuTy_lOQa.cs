@@ -95,7 +95,7 @@ namespace ixvivia
 			c_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710);
 			// The supplier source is cast to IEnumerable because ItemsSource needs an enumerable;
 			// the true argument is passed through to the supplier list unchanged.
-			c_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
+			c_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems(true);
 			// The stored column order of the product grid is applied before the order is loaded.
 			ColumnFilter(false);
 			// The order is loaded by the id kept from the constructor, after all lists it depends

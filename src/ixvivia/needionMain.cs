@@ -335,7 +335,7 @@ namespace ixvivia
 				}
 				// The grid is rebound to a new view on every refresh, so the current selection and
 				// any open row details are lost.
-				dt_product_needion.ItemsSource = amRfXaOSEbqOdVCyXdE.LiHYcLsgbM(hashtable, null).DefaultView;
+				dt_product_needion.ItemsSource = amRfXaOSEbqOdVCyXdE.GetNeedionProductList(hashtable, null).DefaultView;
 				updateStatus();
 			}
 			catch (Exception ex)

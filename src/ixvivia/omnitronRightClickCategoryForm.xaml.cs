@@ -87,7 +87,7 @@ i = 0;
 foreach (DataRow row in categories.Rows) {
 // Looks up the stored value for this attribute under the current id, so the field opens
 // pre-filled.
-DataTable order_item_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qG1iDZfpTm(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709331348)].ToString());
+DataTable order_item_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOmnitronAttributeValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709331348)].ToString());
 if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-130967296 ^ (-579277758)) ^ 626378052)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043004601)) {
 item_spec[i] = new TextBox();
 if (order_item_spec.Rows.Count > 0 && order_item_spec.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26976956)] != (object)"") {

@@ -317,7 +317,7 @@ namespace ixvivia
                 filterControl["page"] = page;
 
 
-                dt_product_pazarama.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lwMlQFDIq5(filterControl, null).DefaultView;
+                dt_product_pazarama.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPazaramaProductList(filterControl, null).DefaultView;
                 updateStatusText();
                 applyColumnSettings(false);
             }

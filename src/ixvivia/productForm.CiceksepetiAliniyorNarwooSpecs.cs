@@ -36,7 +36,7 @@ namespace ixvivia
 
                 // The attribute table is kept in a field, so it outlives this call alongside the
                 // control arrays built from it.
-                this.ciceksepetiSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eXGgzP6vqM(categoryId);
+                this.ciceksepetiSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCiceksepetiCategorySpecs(categoryId);
                 DataTable personalOptions = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mN2SqHt9oL(categoryId);
                 // The option table is bound through its DefaultView, so the drop-down shows the
                 // table's rows in view order.
@@ -149,7 +149,7 @@ namespace ixvivia
         {
             try
             {
-                this.aliniyorSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
+                this.aliniyorSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetAliniyorCategorySpecs(categoryId);
                 // This array is typed as ComboBox, unlike the object arrays in the other two
                 // builders.
                 this.aliniyorSpecControls = new System.Windows.Controls.ComboBox[this.aliniyorSpecTable.Rows.Count];
@@ -234,7 +234,7 @@ namespace ixvivia
         {
             try
             {
-                this.narwooSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
+                this.narwooSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetNarwooCategorySpecs(categoryId);
                 // This is an object array, but every slot gets a ComboBox in the loop below.
                 this.narwooSpecControls = new object[this.narwooSpecTable.Rows.Count];
                 this.narwooSpecLabels = new System.Windows.Controls.Label[this.narwooSpecTable.Rows.Count];

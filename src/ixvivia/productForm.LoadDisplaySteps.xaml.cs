@@ -203,7 +203,7 @@ namespace ixvivia
 
     private void fillGgCargoCities()
     {
-      this.cb_gg_cargo_city.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
+      this.cb_gg_cargo_city.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCargoCities().DefaultView;
     }
 
     private void reloadProductOptions()

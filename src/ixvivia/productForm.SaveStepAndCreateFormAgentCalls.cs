@@ -148,7 +148,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                this.floSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
+                this.floSpecTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloCategorySpecs(categoryId);
                 this.floSpecControls = new object[this.floSpecTable.Rows.Count];
                 this.labels11 = new Label[this.floSpecTable.Rows.Count];
                 int index = 0;
@@ -171,7 +171,7 @@ namespace ixvivia
                     {
                         DataTable dt1 = flo.getFloMatch(this.id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
                         this.floSpecControls[index] = new ComboBox();
-                        (this.floSpecControls[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
+                        (this.floSpecControls[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloSpecValues(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
                         (this.floSpecControls[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
                         (this.floSpecControls[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
                         if (dt1.Rows.Count > 0 && dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310312246)].ToString() != "")

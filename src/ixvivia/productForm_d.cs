@@ -309,7 +309,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QELShojjGT(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOzonSpecValues(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void needion_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -426,7 +426,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YR7SrMoyB0(this.op1001_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOp1001SpecValues(this.op1001_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void zalratra_comboBox_TextChanged(object a, TextChangedEventArgs c)
@@ -439,7 +439,7 @@ namespace ixvivia
 			{
 				((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 			}
-			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(this.zalratra_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+			comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchZalratraSpecValues(this.zalratra_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
 		}
 
 		private void nevade_comboBox_TextChanged(object a, TextChangedEventArgs c)

@@ -411,7 +411,7 @@ namespace ixvivia
         /// </summary>
         public void products_filter(Hashtable filter)
         {
-            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPacketList(filter);
 
             dataGrid1.ItemsSource = dt.DefaultView;
             loadDefausettings(false);

@@ -64,7 +64,7 @@ namespace ixvivia
             // Resets the operation choice to its default on every refresh.
             this.processType.SelectedValue = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374);
 
-            List<ComboBoxItemEx> storeOptionList = amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> storeOptionList = amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             this.store.DisplayMemberPath = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309963744);
             this.store.SelectedValuePath = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383573208);
             this.store.ItemsSource = storeOptionList;

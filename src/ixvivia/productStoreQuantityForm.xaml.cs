@@ -64,7 +64,7 @@ namespace ixvivia
             // Resets the operation choice to its default on every refresh.
             this.processType.SelectedValue = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062683);
 
-            List<ComboBoxItemEx> storeOptionList = amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> storeOptionList = amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             this.store.DisplayMemberPath = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363328);
             this.store.SelectedValuePath = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413812);
             this.store.ItemsSource = storeOptionList;

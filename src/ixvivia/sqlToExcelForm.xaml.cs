@@ -24,7 +24,7 @@ namespace ixvivia
             {
                 // Only the first row is read, so the lookup is expected to return at least one row
                 // for a positive id; an empty table throws on Rows[0].
-                System.Data.DataTable datatable = amRfXaOSEbqOdVCyXdE.pvQgSmh54n(id);
+                System.Data.DataTable datatable = amRfXaOSEbqOdVCyXdE.GetSqlToExcelJob(id);
                 this.name.Text = datatable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429789)].ToString();
                 this.sql_command.Text = datatable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 973025735)].ToString();
                 this.subject.Text = datatable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105768034)].ToString();
@@ -75,10 +75,10 @@ namespace ixvivia
             // updates that record instead of inserting a duplicate.
             if (this.id > 0L)
             {
-                amRfXaOSEbqOdVCyXdE.IbYBQtkvB8(hashtable, this.id);
+                amRfXaOSEbqOdVCyXdE.UpdateSqlToExcelJob(hashtable, this.id);
                 return;
             }
-            this.id = amRfXaOSEbqOdVCyXdE.A7F3PicJev(hashtable);
+            this.id = amRfXaOSEbqOdVCyXdE.InsertSqlToExcelJob(hashtable);
         }
 
         private void button1_Click(object A_0, RoutedEventArgs A_1)

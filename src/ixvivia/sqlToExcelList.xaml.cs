@@ -63,7 +63,7 @@ MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797
 return;
 }
 // Only the first selected row is deleted, and the grid keeps showing it until the next refresh.
-amRfXaOSEbqOdVCyXdE.fRC17iVlr0(genel.longConvert(((DataRowView)this.dataGrid1.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602111656)].ToString()));
+amRfXaOSEbqOdVCyXdE.DeleteSqlToExcelJob(genel.longConvert(((DataRowView)this.dataGrid1.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602111656)].ToString()));
 }
 
 private void button_run_Click(object A_0, RoutedEventArgs A_1)

@@ -699,7 +699,7 @@ namespace ixvivia
         /// </summary>
         public void products_trendyol(Hashtable filter)
         {
-            dt_product_trendyol.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cf9YeQbU7j(filter).DefaultView;
+            dt_product_trendyol.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTrendyolProductList(filter).DefaultView;
         }
 
         private void dt_product_trendyol_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -182,7 +182,7 @@ namespace ixvivia
                     int ii = 0;
                     // Old values are deleted before the new ones are inserted, so what gets saved
                     // is exactly what is on screen now.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rZf1N98NDU(cat_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearAliexpressCategoryAttributes(cat_id.ToString());
 
                     // One Hashtable is reused across rows. "identifier" set by a ComboBox row is
                     // still present for any text rows that come after it.
@@ -205,7 +205,7 @@ namespace ixvivia
                             ins["text"] = ((ComboBox)inputValue[ii]).Text;
                             ins["identifier"] = ((ComboBox)inputValue[ii]).SelectedValue;
                         }
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jFRkF1opu5(ins);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveAliexpressCategoryAttribute(ins);
                         ii++;
                     }
                 }

@@ -36,7 +36,7 @@ namespace ixvivia
 
                 // dt and inputs are rebuilt on each call and button1_Click pairs them again by
                 // index, so they must stay the same length and order.
-                dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(id);
+                dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloCategorySpecs(id);
 
                 inputs = new object[dt.Rows.Count];
                 labels = new Label[dt.Rows.Count];
@@ -65,7 +65,7 @@ namespace ixvivia
                     {
                         DataTable subdt = flo.getFloMatch(this.id, (string)dr[(string)"spec_key"].ToString());
                         inputs[i] = new ComboBox();
-                        (inputs[i] as ComboBox).ItemsSource =  PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[(string)"id"].ToString())).DefaultView;
+                        (inputs[i] as ComboBox).ItemsSource =  PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFloSpecValues(genel.longConvert(dr[(string)"id"].ToString())).DefaultView;
                         (inputs[i] as ComboBox).DisplayMemberPath = "ca9a987c-e179-4e67-a2b6-e61bd2acbdc7";
                         (inputs[i] as ComboBox).SelectedValuePath = "86f91cdc-e04b-4a46-8bf6-321c7fec2bb3";
 
@@ -160,7 +160,7 @@ namespace ixvivia
                     long sira = 0;
                     // The product's old spec rows are deleted before any new ones are written, so
                     // an exception part way through leaves only the specs inserted so far.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QFf6D6yba6(product_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearFloCategoryAttributes(product_id.ToString());
                     if (inputs != null)
                     {
                         foreach (var o in inputs)
@@ -200,7 +200,7 @@ namespace ixvivia
                                 }
                             }
 
-                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HXrkpruOg3(keys);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveFloCategoryAttribute(keys);
 
                             sira++;
                         }

@@ -5,7 +5,7 @@ namespace ixvivia
 {
     // The saved-value read and the two spec writes of this window (GgDatabase.Instance.* in the
     // first commit) stand nowhere under a name. The key set the writes fill (category id, spec, type, value)
-    // is the one the data layer's IF2BRNULk3/ofbBx432ne/uVnBhVyrhg/IVeB0IjXZH read, but which of the four
+    // is the one the data layer's SaveLamodaCategoryAttribute/SaveBamiloCategoryAttribute/SaveCdiscountCategoryAttribute/SaveRozetkaCategoryAttribute read, but which of the four
     // serves GG cannot be told (their SQL is hidden), and categoryForm's ykcBuDapuG reads other keys. Like
     // dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateCategoryGgCategory

@@ -168,7 +168,7 @@ namespace ixvivia
                     // One table is reused for all attributes, so every key is overwritten on each
                     // pass.
                     Hashtable hashtable = new Hashtable();
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WbZ6fMq0vY(item.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearN11CategoryAttributes(item.ToString());
                     object id = comboBox[i].DataContext;
 
                     // Needs query1 and comboBox from a previous getClodId. Otherwise the exception
@@ -194,7 +194,7 @@ namespace ixvivia
                         }
                         hashtable["parent"] = comboBox[i].Text;
 
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Xb9k8M8Uik(hashtable);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveN11CategoryAttribute(hashtable);
                         i++;
                     }
                 }

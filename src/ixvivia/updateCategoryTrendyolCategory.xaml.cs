@@ -197,7 +197,7 @@ namespace ixvivia
 
                     this_function.updateCategory(new Hashtable { { "trendyol_category", trendyol_category.Text } }, ss);
                     int in_count = 0;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k6K6Vkne1y(ss.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearTrendyolCategoryAttributes(ss.ToString());
                     // Throws when Özellikler was never pressed, since specChildTextbox and dt are
                     // still null; the catch swallows it and only the category field is saved.
                     foreach (var v in specChildTextbox)
@@ -236,7 +236,7 @@ namespace ixvivia
 
                         // Each spec row is inserted even when no value was found, so deleted rows
                         // are always replaced one for one.
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CnukEnIkiR(spec);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveTrendyolCategoryAttribute(spec);
                         in_count++;
                     }
                 }

@@ -55,7 +55,7 @@ namespace ixvivia
           // With no stored value, the list is filled with up to 1000 suggestions. With a stored
           // value, only the text is set and suggestions wait for the first edit.
           if (str == "")
-            ((ComboBox) ozon_spec_objects[index1]).ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QELShojjGT(this.ozon_category.Text, row["product_attribute_id"].ToString(), str, 1000).DefaultView;
+            ((ComboBox) ozon_spec_objects[index1]).ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOzonSpecValues(this.ozon_category.Text, row["product_attribute_id"].ToString(), str, 1000).DefaultView;
           else
             ((ComboBox) ozon_spec_objects[index1]).Text = str;
           ((ComboBox) ozon_spec_objects[index1]).IsTextSearchEnabled = false;
@@ -126,7 +126,7 @@ namespace ixvivia
       if (comboBox.Text.Length == 1)
         ((TextBox) comboBox.Template.FindName("PART_EditableTextBox", (FrameworkElement) comboBox)).CaretIndex = 1;
       // The result limit grows with input length: 1 char gives 20 rows, 3 chars give 40.
-      comboBox.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QELShojjGT(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+      comboBox.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchOzonSpecValues(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
     }
 
     private void btn_ozon_group_select_Click(object sender, RoutedEventArgs e)

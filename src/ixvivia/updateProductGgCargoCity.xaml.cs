@@ -21,7 +21,7 @@ namespace ixvivia
 
 		private void LoadCities()
 		{
-			cb_gg_cargo_city.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
+			cb_gg_cargo_city.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCargoCities().DefaultView;
 		}
 
 		private void InitCityComboBox()

@@ -44,7 +44,7 @@ namespace ixvivia
             try
             {
 
-                int_specs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(category_id);
+                int_specs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetNarwooCategorySpecs(category_id);
 
                 specsItems = new ComboBox[int_specs.Rows.Count];
                 specsItemLabels = new Label[int_specs.Rows.Count];

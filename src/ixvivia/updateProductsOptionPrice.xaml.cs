@@ -24,7 +24,7 @@ namespace ixvivia
             // Held for Button_Click, where an empty list stops the update before any SQL is built.
             this.pov_ids = pov_ids;
 
-            List<ComboBoxItemEx> stores1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> stores1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             List<ComboBoxItemEx> sourcelist = genel.priceFieldChoices();
 
             // Every picker binds display and selected value by property path, so the button

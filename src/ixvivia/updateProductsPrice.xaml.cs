@@ -18,7 +18,7 @@ namespace ixvivia {
         public updateProductsPrice(List<long> product_ids) {
             InitializeComponent();
             productIds = product_ids;
-            List<ComboBoxItemEx> storeList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> storeList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             List<ComboBoxItemEx> priceFields = genel.priceFieldChoices();
             stores.DisplayMemberPath = "";
             stores.SelectedValuePath = "";

@@ -195,7 +195,7 @@ namespace ixvivia
                 ((TextBox) box.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541401499), box)).CaretIndex = 1;
             }
             // Result limit grows with the text length: 3 characters give 3*10+10 = 40 rows.
-            box.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
+            box.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchZalratraSpecValues(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)

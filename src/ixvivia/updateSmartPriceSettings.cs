@@ -54,7 +54,7 @@ namespace ixvivia
             profit_type.ItemsSource = profitType;
             profit_type.SelectedValue = "";
 
-            List<ComboBoxItemEx> stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             // The blank store entry goes at the end of the list rather than the start. Setting
             // SelectedValue to "" still selects it.
             stores.Add(new ComboBoxItemEx("", ""));

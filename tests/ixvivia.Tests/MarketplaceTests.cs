@@ -271,7 +271,7 @@ namespace ixvivia.Tests
                     [H.y4qEyDjTuTl(1301834705 ^ 1301889757)] = "",
                     ["mirakl_settings"] = "[]"
                 };
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cf9YeQbU7j(new Hashtable { [H.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579592951)] = "Kid's" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTrendyolProductList(new Hashtable { [H.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579592951)] = "Kid's" });
 
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
             }
@@ -583,7 +583,7 @@ namespace ixvivia.Tests
         [Fact]
         public void NeedionProductListAddsAJoinFilterOnce()
         {
-            // needionMain's product list (LiHYcLsgbM) with one of its join filters and no other filter.
+            // needionMain's product list (GetNeedionProductList) with one of its join filters and no other filter.
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -594,7 +594,7 @@ namespace ixvivia.Tests
                     [H.y4qEyDjTuTl(-1939256272 ^ -1939232480)] = "",
                     ["mirakl_settings"] = "[]"
                 };
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LiHYcLsgbM(new Hashtable { [H.y4qEyDjTuTl(~1982248345 ^ -1981990372)] = "kablo" }, null);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetNeedionProductList(new Hashtable { [H.y4qEyDjTuTl(~1982248345 ^ -1981990372)] = "kablo" }, null);
 
                 string sql = (string)agent.Last("exec_sql").Body["sql"];
                 string join = H.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535180058);

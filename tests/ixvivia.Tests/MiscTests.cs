@@ -185,9 +185,9 @@ namespace ixvivia.Tests
             System.Collections.Hashtable report = new System.Collections.Hashtable { [H.y4qEyDjTuTl(669228370 ^ 669226786)] = "stok", [H.y4qEyDjTuTl(-1003404536 ^ -1005099470)] = "select 1" };
             int before = agent.Server.Requests.Count;
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A7F3PicJev(report);
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IbYBQtkvB8(report, 9);
-            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fRC17iVlr0(9));
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertSqlToExcelJob(report);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateSqlToExcelJob(report, 9);
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteSqlToExcelJob(9));
 
             System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
             Assert.Equal(new[] { "exec_int64_sql", "exec_int64_sql", "exec_int64_sql" }, sent.Select(r => r.Method).ToArray());

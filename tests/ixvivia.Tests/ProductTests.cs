@@ -101,7 +101,7 @@ namespace ixvivia.Tests
                 Hashtable filter = new Hashtable();
                 filter[H.y4qEyDjTuTl(1566613992 << 6 ^ 1479105994)] = 20;
                 filter[H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790164779)] = 3;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPacketList(filter);
 
                 AgentRequest request = agent.Last("exec_sql");
                 Assert.StartsWith(H.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44091116) + H.y4qEyDjTuTl(-238965190 << 3 ^ -1911810938)

@@ -210,7 +210,7 @@ namespace ixvivia.Tests
             string start = "2026-12-01 00:00:00", end = "2026-12-13 23:59:59";
             Hashtable report = new Hashtable { [H(620562)] = start, [H(620584)] = end, [H(618188)] = H(48462), [H(28920)] = "" };
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tsjZRU2aU2(report);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSummaryReport(report);
 
             AgentRequest request = agent.Last("exec_sql");
             JObject param = JObject.Parse((string)request.Body["param"]);
