@@ -217,7 +217,7 @@ namespace ixvivia
                 dialog.ShowDialog();
                 // A cancelled dialog leaves FileName empty, which skips the export. Success is
                 // only reported when ExportToExcel returns true.
-                if (dialog.FileName.Length > 0 && genel.haQJudiijh(table, dialog.FileName))
+                if (dialog.FileName.Length > 0 && genel.exportToExcelNpoi(table, dialog.FileName))
                 {
                     MessageBox.Show("Dosya kaydedildi.");
                 }

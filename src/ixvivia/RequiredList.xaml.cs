@@ -90,7 +90,7 @@ namespace ixvivia
             // exported.
             if (saveFileDialog.FileName.Length > 0)
             {
-                if (genel.haQJudiijh(data, saveFileDialog.FileName))
+                if (genel.exportToExcelNpoi(data, saveFileDialog.FileName))
                 {
                     MessageBox.Show("Ürün Listesi Dışa Aktarıldı");
                 }

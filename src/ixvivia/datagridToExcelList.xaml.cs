@@ -105,7 +105,7 @@ namespace ixvivia
                 // FileName stays empty when the dialog is cancelled, so nothing is exported.
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(table, dialog.FileName))
+                    if (genel.exportToExcelNpoi(table, dialog.FileName))
                     {
                         MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38263322));
                     }

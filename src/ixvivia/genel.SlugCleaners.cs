@@ -47,7 +47,7 @@ internal static partial class genel
         /// Builds a cleaned lowercase stock code. Slashes and spaces are kept; every other
         /// character outside the class is dropped, not turned into a dash.
         /// </summary>
-        public static string ipYQGnTV7o(string a)
+        public static string toStockCode(string a)
         {
 
             a = a.ToLower();
@@ -80,7 +80,7 @@ internal static partial class genel
         /// Like the stock-code cleaner, but '&amp;' becomes "ve" first. Without that step the regex
         /// would drop it.
         /// </summary>
-        public static string q9uQH97Opj(string a)
+        public static string toStockCodeWithVe(string a)
         {
             a = a.ToLower();
             a = a.Replace("Ü", "U");
@@ -123,7 +123,7 @@ internal static partial class genel
         /// Uppercase code. '-' is not in the kept class, so dashes are removed and the dash
         /// collapse finds nothing.
         /// </summary>
-        public static string qIBQLmNx6r(string a)
+        public static string toUpperCode(string a)
         {
             a = a.ToUpper();
             a = a.Replace("Ü", "U");
@@ -176,7 +176,7 @@ internal static partial class genel
         /// <summary>
         /// Unlike the slug builder, dash runs are not collapsed, e.g. "AB  C" becomes "AB--C".
         /// </summary>
-        public static string W7sQ4i0bu4(string a)
+        public static string toUpperSlug(string a)
         {
             a = a.ToUpper();
             a = a.Replace("Ü", "U");

@@ -56,7 +56,7 @@ namespace ixvivia
                 saveFileDialog.ShowDialog();
                 if (saveFileDialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, saveFileDialog.FileName))
+                    if (genel.exportToExcelNpoi(dt, saveFileDialog.FileName))
                     {
                         MessageBox.Show("listeniz başarı ile kaydedilmiştir");
                     } else

@@ -13,7 +13,7 @@ namespace ixvivia
     {
         /// <summary>
         /// For each job id: reads the job, runs its query and writes the rows to the job's file
-        /// name as an Excel workbook (genel.haQJudiijh). A job that fails is logged and the next
+        /// name as an Excel workbook (genel.exportToExcelNpoi). A job that fails is logged and the next
         /// one still runs.
         /// </summary>
         public static void nKEEbjMZoIh(List<long> ids)
@@ -31,7 +31,7 @@ namespace ixvivia
                     string sql = job.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 973025735)].ToString();
                     string file = job.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2001357923)].ToString();
                     DataTable result = DatabaseCore.DatabaseBase.SelectTable(sql, new Hashtable());
-                    genel.haQJudiijh(result, file);
+                    genel.exportToExcelNpoi(result, file);
                 }
                 catch (Exception ex)
                 {

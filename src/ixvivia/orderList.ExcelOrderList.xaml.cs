@@ -28,7 +28,7 @@ namespace ixvivia
                 JObject filter = addFilterJson(); // Filtreleri al
 
                 // Sipariş listesini almak ve Excel'e aktarmak için gerekli işlemler
-                if (genel.haQJudiijh(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>
+                if (genel.exportToExcelNpoi(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>
                 {
                     "order_id",  // Sipariş ID'si
                     "order_number",  // Sipariş numarası
@@ -198,7 +198,7 @@ namespace ixvivia
                 saveFileDialog.ShowDialog(); // Dosya kaydetme iletişim kutusunu gösterir
                 if (saveFileDialog.FileName.Length > 0) // Eğer bir dosya yolu seçilirse
                 {
-                    if (genel.haQJudiijh(dataTable, saveFileDialog.FileName))
+                    if (genel.exportToExcelNpoi(dataTable, saveFileDialog.FileName))
                     {
                         MessageBox.Show("Dosya kaydedildi"); // Başarı mesajı göster
                     }

@@ -79,7 +79,7 @@ namespace ixvivia
                 // form below still opens either way.
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(_dt, dialog.FileName))
+                    if (genel.exportToExcelNpoi(_dt, dialog.FileName))
                     { MessageBox.Show("Export has been requested. Onc the export is completed you will get an email with the downloadabl dropbox link."); }
                     else
                     { MessageBox.Show("Export Error"); }
@@ -118,7 +118,7 @@ namespace ixvivia
                 dialog.ShowDialog();
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(_dt, dialog.FileName))
+                    if (genel.exportToExcelNpoi(_dt, dialog.FileName))
                     { MessageBox.Show("Export has been requested. Onc the export is completed you will get an email with the downloadabl dropbox link."); }
                     else
                     { MessageBox.Show("Export Error"); }
@@ -157,7 +157,7 @@ namespace ixvivia
                 dialog.ShowDialog();
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(_dt, dialog.FileName))
+                    if (genel.exportToExcelNpoi(_dt, dialog.FileName))
                     { MessageBox.Show("Export has been requested. Onc the export is completed you will get an email with the downloadabl dropbox link."); }
                     else
                     { MessageBox.Show("Export Error"); }

@@ -474,7 +474,7 @@ namespace ixvivia
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dlg.FileName))
+                    if (genel.exportToExcelNpoi(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }
@@ -512,7 +512,7 @@ namespace ixvivia
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dlg.FileName))
+                    if (genel.exportToExcelNpoi(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }
@@ -556,13 +556,13 @@ namespace ixvivia
 
                 Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
                 // This export uses the .xlsx extension, while the other exports use .xls. The same
-                // genel.haQJudiijh writes both.
+                // genel.exportToExcelNpoi writes both.
                 dlg.DefaultExt = ".xlsx";
                 dlg.Filter = "Excell Dosyası|*.xlsx";
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dlg.FileName))
+                    if (genel.exportToExcelNpoi(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }

@@ -345,7 +345,7 @@ namespace ixvivia
                 // FileName stays empty when the dialog is cancelled, so this skips the export.
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dialog.FileName))
+                    if (genel.exportToExcelNpoi(dt, dialog.FileName))
                     {
                         // Shown only when exportToExcel reports success.
                         MessageBox.Show("Excel başarıyla aktarıldı.");

@@ -12,9 +12,9 @@ namespace ixvivia
     /// </summary>
     public partial class productForm : Window, INotifyPropertyChanged
     {
-        private sealed partial class haO18TEhSeGxs6Orb1ph
+        private sealed partial class VariantSaveCheck
         {
-            static haO18TEhSeGxs6Orb1ph()
+            static VariantSaveCheck()
             {
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }

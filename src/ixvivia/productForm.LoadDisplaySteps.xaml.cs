@@ -232,7 +232,7 @@ namespace ixvivia
     {
     }
 
-    private void Cv7FOuonUDO(object sender, RoutedEventArgs e)
+    private void openCompatibleForm_Click(object sender, RoutedEventArgs e)
     {
       // The permission check comes before any save, so a user without the permission only sees the
       // message and nothing is written.
@@ -268,6 +268,6 @@ namespace ixvivia
     {
     }
 
-    private void A6lFO9RYGDB(object sender, RoutedEventArgs e) => this.picture_add();
+    private void pictureAdd_Click(object sender, RoutedEventArgs e) => this.picture_add();
   }
 }

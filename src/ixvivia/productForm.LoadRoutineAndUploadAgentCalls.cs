@@ -382,7 +382,7 @@ namespace ixvivia
         /// Matches a saved N11 value row against one item of a multi-select attribute list (LoadN11Specs):
         /// the saved value column equals the item's value column.
         /// </summary>
-        private sealed class kOG1UAEhC18uU0a7Lv3W
+        private sealed class N11SavedItemMatcher
         {
             public DataRowView candidateItem;
 

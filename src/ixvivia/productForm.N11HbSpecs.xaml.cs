@@ -87,7 +87,7 @@ namespace ixvivia
                         // the list has no items to match against.
                         foreach (var listItem in (n11CategorySpecControls[d] as ListBox).Items)
                         {
-                            var matcher = new kOG1UAEhC18uU0a7Lv3W();
+                            var matcher = new N11SavedItemMatcher();
                             matcher.candidateItem = (DataRowView)listItem;
                             // An item is selected when at least one saved row satisfies the
                             // matcher's predicate. Several saved rows can therefore select several

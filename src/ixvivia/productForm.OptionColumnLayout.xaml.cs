@@ -28,7 +28,7 @@ namespace ixvivia
         /// Image fields follow the first selected picture only, and only while Google sending is
         /// checked and enabled. Otherwise the read-only state is left as it was.
         /// </summary>
-        private void SWrFguKh6F0(object a, SelectionChangedEventArgs c)
+        private void picturesG_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
             if (picturesG.SelectedItems.Count > 0)
             {
@@ -47,7 +47,7 @@ namespace ixvivia
             }
         }
 
-        private void NxeFgWwJOhy(object a, System.Windows.Input.MouseButtonEventArgs c)
+        private void picturesG_MouseDoubleClick(object a, System.Windows.Input.MouseButtonEventArgs c)
         {
             // A double click on the url column is ignored so that column can be edited or copied.
             // A click on any other column opens the image.
@@ -195,12 +195,12 @@ namespace ixvivia
         /// <summary>
         /// Runs after a column is moved, so every reorder is saved at once.
         /// </summary>
-        private void PlTFgwc41FG(object a, DataGridColumnEventArgs c)
+        private void product_option_value_ColumnReordered(object a, DataGridColumnEventArgs c)
         {
             setOptionColumns(true);
         }
 
-        private void g2GFgGsfoyb(object a, RoutedEventArgs c)
+        private void calculateProduct_Click(object a, RoutedEventArgs c)
         {
             if (users.getUserPerm("urunHesapla") == false)
             {
@@ -224,7 +224,7 @@ namespace ixvivia
         {
         }
 
-        private void ea7FgLWPFlF(object a, SelectionChangedEventArgs c)
+        private void omnitronTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
             // SelectionChanged bubbles up from inner grids and combo boxes, so only the tab
             // control's own event is handled. The first row's sub table is loaded once, while
@@ -235,7 +235,7 @@ namespace ixvivia
             }
         }
 
-        private void xTZFgM8TBcW(object a, RoutedEventArgs c)
+        private void calculateCompatiblePrices_Click(object a, RoutedEventArgs c)
         {
             if (users.getUserPerm("urunHesapla") == false)
             {
@@ -266,19 +266,19 @@ namespace ixvivia
             store_prices();
         }
 
-        private void SegFg4QUUYh(object a, RoutedEventArgs c)
+        private void sanalpazarCategorySelect_Click(object a, RoutedEventArgs c)
         {
-            spCategoryForm oqhwOrNdJ = new spCategoryForm();
-            oqhwOrNdJ.ShowDialog();
+            spCategoryForm sanalpazarPicker = new spCategoryForm();
+            sanalpazarPicker.ShowDialog();
             // The category code is read after the modal dialog closes and overwrites the text box.
-            sp_sanalpazar_category_code.Text = oqhwOrNdJ.lastCategory;
+            sp_sanalpazar_category_code.Text = sanalpazarPicker.lastCategory;
         }
 
-        private void S52FgnHc3FQ(object a, RoutedEventArgs c)
+        private void sanalpazarStoreCategorySelect_Click(object a, RoutedEventArgs c)
         {
-            spStoreCategory oqhwOrNdJ = new spStoreCategory();
-            oqhwOrNdJ.ShowDialog();
-            sp_sanalpazar_store_category_code.Text = oqhwOrNdJ.id;
+            spStoreCategory sanalpazarPicker = new spStoreCategory();
+            sanalpazarPicker.ShowDialog();
+            sp_sanalpazar_store_category_code.Text = sanalpazarPicker.id;
         }
 
         private void svNFgRvCwPO(object a, SelectionChangedEventArgs c)

@@ -22,7 +22,7 @@ namespace ixvivia
         /// must describe the i-th control in amazonEuSpecControls, because the two are walked in step by one
         /// index.
         /// </summary>
-        private void M4pFSiZ01p8(long productId)
+        private void saveMarketplaceOptionValues(long productId)
         {
 
 
@@ -80,7 +80,7 @@ namespace ixvivia
         /// Same delete-then-insert pattern as the option-value save, but for option mappings. Row i
         /// of marketplaceOptionTable pairs with the i-th control in marketplaceOptionControls.
         /// </summary>
-        private void O0yFSdEEFNq(long productId)
+        private void saveMarketplaceOptions(long productId)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace ixvivia
             }
         }
 
-        private void ITqFSNFAgJ4(object sender, RoutedEventArgs e)
+        private void bamiloCategorySelect_Click(object sender, RoutedEventArgs e)
         {
             // Opened modally, so lastCategory is read only after the picker closes. Closing it
             // without a choice still overwrites the category box with whatever lastCategory holds.
@@ -130,7 +130,7 @@ namespace ixvivia
             f.ShowDialog();
             bamilo_category.Text = f.lastCategory;
         }
-        private void pJMFStwqDiT(object sender, RoutedEventArgs e)
+        private void bamiloOptionsLoad_Click(object sender, RoutedEventArgs e)
         {
             // Option trees are rebuilt only when the category options were fetched successfully.
             if (bamilo.getCategoryOptions(genel.longConvert(bamilo_category.Text)))
@@ -144,7 +144,7 @@ namespace ixvivia
             }
 
         }
-        private void jK1FSe3Xwc6(object sender, RoutedEventArgs e)
+        private void cdiscountCategorySelect_Click(object sender, RoutedEventArgs e)
         {
             cdiscountCategoryForm f = new cdiscountCategoryForm();
             f.ShowDialog();
@@ -152,7 +152,7 @@ namespace ixvivia
         }
 
         #region Lamoda
-        private void IrVFSvPXaZl(object sender, SelectionChangedEventArgs e)
+        private void lamodaAttributes_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             bindAttrLamoda(genel.longConvert(lamoda_category.Text));
         }
@@ -160,7 +160,7 @@ namespace ixvivia
 
         #region bAMILO
 
-        private void LpUFSarnvEK(object sender, SelectionChangedEventArgs e)
+        private void bamiloSpecs_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             spec_bamilo_fill(genel.longConvert(bamilo_category.Text));
         }
@@ -169,12 +169,12 @@ namespace ixvivia
 
         #region GG
 
-        private void BgpFS7T3edd(object sender, RoutedEventArgs e)
+        private void ggOptionTreeGenerate_Click(object sender, RoutedEventArgs e)
         {
             tree_generate_gg_options();
         }
 
-        private void cL5FSf9JE27(object sender, RoutedEventArgs e)
+        private void ggNewCatalogSelect_Click(object sender, RoutedEventArgs e)
         {
             // The catalog picker is scoped to the category currently typed in gg_category.
             ggCatalog f = new ggCatalog(gg_category.Text);
@@ -182,7 +182,7 @@ namespace ixvivia
             gg_newCatalogId.Text = f.lastCatalog;
 
         }
-        private void XcVFSVS8s0f(object sender, RoutedEventArgs e)
+        private void ggOptionValueCatalogSelect_Click(object sender, RoutedEventArgs e)
         {
             if (product_option_value.SelectedItem != null)
             {
@@ -208,7 +208,7 @@ namespace ixvivia
         #endregion
 
         #region n11
-        private void wy3FSDSe4Rl(object sender, RoutedEventArgs e)
+        private void n11OptionValueCatalogSelect_Click(object sender, RoutedEventArgs e)
         {
 
             if (product_option_value.SelectedItem != null)
@@ -234,7 +234,7 @@ namespace ixvivia
 
         #region ePTT
 
-        private void RJ9FSucO4Dh(object sender, RoutedEventArgs e)
+        private void epttCategorySelect_Click(object sender, RoutedEventArgs e)
         {
             epttCategoryForm f = new epttCategoryForm();
             f.ShowDialog();
@@ -243,13 +243,13 @@ namespace ixvivia
         #endregion
 
         #region Ozon
-        private void Q3yFSWZKxng(object sender, RoutedEventArgs e)
+        private void ozonCategorySelect_Click(object sender, RoutedEventArgs e)
         {
             ozonCategoryForm f = new ozonCategoryForm();
             f.ShowDialog();
             ozon_category.Text = f.last_category_id;
         }
-        private void I7GFS94u9Sx(object sender, SelectionChangedEventArgs e)
+        private void ozonControls_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             ozon_kontrol_olustur(ozon_category.Text);
         }
@@ -257,14 +257,14 @@ namespace ixvivia
         #endregion
 
         #region Rozetka
-        private void Ra0FSIrjGXi(object sender, RoutedEventArgs e)
+        private void rozetkaCategorySelect_Click(object sender, RoutedEventArgs e)
         {
             rozetkaCategoryForm f = new rozetkaCategoryForm();
             f.ShowDialog();
             rozetka_category.Text = f.lastCategory;
         }
         #endregion
-        private void Q2aFSwRO0D9(object sender, SelectionChangedEventArgs e)
+        private void rozetkaControls_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             rozetka_kontrol_olustur(rozetka_category.Text);
         }
@@ -295,7 +295,7 @@ namespace ixvivia
         /// Auto-pricing for n11. Validates the limits, stores them, computes a price from the
         /// barem, writes it to the stored prices, then ranks this store among competing sellers.
         /// </summary>
-        private void OJaFSL0f1uR(object sender, RoutedEventArgs e)
+        private void n11AutoPrice_Click(object sender, RoutedEventArgs e)
         {
             if (genel.floatConvert(n11_price_max.Text) <= 0)
             {

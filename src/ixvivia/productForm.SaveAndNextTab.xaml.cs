@@ -14,7 +14,7 @@ namespace ixvivia
 {
     public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
     {
-        private void sZSFlqa9XN1(bool updateIfExists)
+        private void saveSelectedProductAttribute(bool updateIfExists)
         {
             // The product is saved first because the attribute row needs its id; a product that is
             // still new has id 0 until this save succeeds.

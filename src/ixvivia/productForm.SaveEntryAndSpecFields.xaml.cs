@@ -288,7 +288,7 @@ namespace ixvivia
                         // predicate for it; items with no saved match stay unselected.
                         foreach (object item in (this.ggSpecControls[num] as System.Windows.Controls.ListBox).Items)
                         {
-                            productForm.pHf0KwExT9QnqNCFxMYL selection = new productForm.pHf0KwExT9QnqNCFxMYL();
+                            productForm.GgSavedItemMatcher selection = new productForm.GgSavedItemMatcher();
                             selection.candidateItem = (DataRowView)item;
                             if (dataTable.Select().Where(selection.SavedRowHoldsItem).Count<DataRow>() > 0)
                             {

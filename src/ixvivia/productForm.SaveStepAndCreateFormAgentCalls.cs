@@ -43,7 +43,7 @@ namespace ixvivia
         /// Saved-value predicate of loadSpecFields' multi-select lists (productForm.SaveEntryAndSpecFields): a list item is
         /// preselected when a saved row holds the item's value.
         /// </summary>
-        private sealed class pHf0KwExT9QnqNCFxMYL
+        private sealed class GgSavedItemMatcher
         {
             public DataRowView candidateItem;
 

@@ -20,7 +20,7 @@ namespace ixvivia
         /// the list as it is. The selected row supplies both the store name that picks the branch
         /// and the id that is passed to the chosen update call.
         /// </summary>
-        private void SW7FBn2T47W(object sender, MouseButtonEventArgs e)
+        private void magaza_urunleri_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             // SelectedItems.Count is checked instead of SelectedItem being non-null, because with
             // several rows selected SelectedItem still returns one of them. Without this check a

@@ -313,7 +313,7 @@ namespace ixvivia
             sfd.ShowDialog();
 
             if (sfd.FileName.Length > 0)
-                if (genel.haQJudiijh(dt, sfd.FileName))
+                if (genel.exportToExcelNpoi(dt, sfd.FileName))
                 {
                     MessageBox.Show("Ürünler exceline kaydedildi.");
                 }

@@ -816,7 +816,7 @@ namespace ixvivia
             dialog.ShowDialog();
             // FileName stays empty when the dialog is cancelled, so no export is attempted in that
             // case.
-            if (dialog.FileName.Length > 0 && genel.haQJudiijh(product_option_values, dialog.FileName))
+            if (dialog.FileName.Length > 0 && genel.exportToExcelNpoi(product_option_values, dialog.FileName))
             {
                 MessageBox.Show("Excel dosyası kaydedildi.");
             }

@@ -288,7 +288,7 @@ namespace ixvivia
             {
                 // The success message appears only when the save call reports true. A false result
                 // shows nothing.
-                if (ixvivia.genel.haQJudiijh(dt, dlg.FileName))
+                if (ixvivia.genel.exportToExcelNpoi(dt, dlg.FileName))
                 {
                     MessageBox.Show(ixvivia.Language.langClass.GetString("excel_saved_ok"));
                 }

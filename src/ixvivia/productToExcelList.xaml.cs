@@ -376,7 +376,7 @@ namespace ixvivia
 
                 if (sfd.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, sfd.FileName))
+                    if (genel.exportToExcelNpoi(dt, sfd.FileName))
                     {
                         MessageBox.Show("Excel File Saved");
                     }

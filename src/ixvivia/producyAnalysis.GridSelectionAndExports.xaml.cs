@@ -215,7 +215,7 @@ namespace ixvivia
                 {
                     // The success message appears only when the export reports true. A false
                     // result gives no feedback.
-                    if (genel.haQJudiijh(nVariantSmallDetails, nVariantDiscountCount.FileName))
+                    if (genel.exportToExcelNpoi(nVariantSmallDetails, nVariantDiscountCount.FileName))
                     {
                         System.Windows.MessageBox.Show("Ürünler Başarılı Bir Şekilde Excele Aktarıldı..");
                     }
@@ -265,7 +265,7 @@ namespace ixvivia
                 nVariantDiscountCount.ShowDialog();
                 if (nVariantDiscountCount.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(nVariantSmallDetails, nVariantDiscountCount.FileName))
+                    if (genel.exportToExcelNpoi(nVariantSmallDetails, nVariantDiscountCount.FileName))
                     {
                         System.Windows.MessageBox.Show("Ürünler Başarılı Bir Şekilde Excele Aktarıldı..");
                     }
@@ -318,7 +318,7 @@ namespace ixvivia
                 nVariantDiscountCount.ShowDialog();
                 if (nVariantDiscountCount.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(nVariantSmallDetails, nVariantDiscountCount.FileName))
+                    if (genel.exportToExcelNpoi(nVariantSmallDetails, nVariantDiscountCount.FileName))
                     {
                         System.Windows.MessageBox.Show("Ürünler Başarılı Bir Şekilde Excele Aktarıldı..");
                     }

@@ -159,7 +159,7 @@ namespace ixvivia
                 // A cancelled dialog leaves FileName empty, so nothing is written.
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dlg.FileName))
+                    if (genel.exportToExcelNpoi(dt, dlg.FileName))
                     {
                         MessageBox.Show("Excel'e aktarma başarılı.");
                     }

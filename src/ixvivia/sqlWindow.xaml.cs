@@ -92,7 +92,7 @@ namespace ixvivia
                     {
                         System.IO.File.Delete(saveFileDialog1.FileName);
                     }
-                    if (genel.haQJudiijh(result, saveFileDialog1.FileName))
+                    if (genel.exportToExcelNpoi(result, saveFileDialog1.FileName))
                     {
                         MessageBox.Show("Job completed");
                     }

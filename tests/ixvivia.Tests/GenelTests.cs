@@ -127,7 +127,7 @@ namespace ixvivia.Tests
             table.Rows.Add("kalem", 3L);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ixvivia-export-test.xlsx");
 
-            Assert.True(genel.haQJudiijh(table, file));
+            Assert.True(genel.exportToExcelNpoi(table, file));
 
             using (var stream = System.IO.File.OpenRead(file))
             {

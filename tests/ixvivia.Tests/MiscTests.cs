@@ -342,7 +342,7 @@ namespace ixvivia.Tests
         [Fact]
         public void SqlToExcelJobWritesItsQuerysRowsToTheJobsFile()
         {
-            // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.haQJudiijh; the agent answers the job row and its query with one table.
+            // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.exportToExcelNpoi; the agent answers the job row and its query with one table.
             string file = Path.Combine(Path.GetTempPath(), "misc_sqltoexcel_" + Guid.NewGuid().ToString("N") + ".xlsx");
             string sqlColumn = H.y4qEyDjTuTl(970527997 ^ 973025735);
             string fileColumn = H.y4qEyDjTuTl(-2003745307 ^ -2001357923);
