@@ -307,7 +307,7 @@ namespace ixvivia {
             }
         }
 
-        private void JK6jnOHq1Zw(object a, SelectionChangedEventArgs b) {
+        private void OzonInit_SelectionChanged(object a, SelectionChangedEventArgs b) {
             this.initOzon(ozon_category.Text);
         }
 

@@ -27,40 +27,40 @@ namespace ixvivia
       genel.KulturAyarla();
       if (comboBox7.SelectedValue != null)
       {
-        PftjIQxnEHb = genel.longConvert(comboBox7.SelectedValue.ToString());
+        templatePageSize = genel.longConvert(comboBox7.SelectedValue.ToString());
       }
 
       if (textBox4.Text != "")
       {
-        yrIjIUTFhfi = genel.longConvert(textBox4.Text.ToString());
+        templatePage = genel.longConvert(textBox4.Text.ToString());
       }
       else
       {
         // An empty page box counts as page 1, and the box is refilled so it shows the page that
         // was used.
-        yrIjIUTFhfi = 1L;
+        templatePage = 1L;
         textBox4.Text = "1";
       }
 
       // Values below 1, including zero and negatives, are raised to 1. A page number under 1 would
       // give a negative offset.
-      if (yrIjIUTFhfi < 1L)
+      if (templatePage < 1L)
       {
-        yrIjIUTFhfi = 1L;
+        templatePage = 1L;
       }
 
       // Raises the highest page reached so far to the current page, so it never trails the page on
       // screen.
-      if (yrIjIUTFhfi > bwnjITQWeiC)
+      if (templatePage > templateMaxPage)
       {
-        bwnjITQWeiC = yrIjIUTFhfi;
+        templateMaxPage = templatePage;
       }
 
       Hashtable parameters = new Hashtable();
       Hashtable filters = new Hashtable();
       string whereClause = "";
-      filters["kas.IsKurulumAsistanTemplateID"] = PftjIQxnEHb;
-      filters["ROWNUM"] = yrIjIUTFhfi;
+      filters["kas.IsKurulumAsistanTemplateID"] = templatePageSize;
+      filters["ROWNUM"] = templatePage;
       filters["kas.Adi"] = textBox7.Text;
       // The name filter is added only when text was typed, so an empty box lists every template.
       if (filters["kas.Adi"] != null && filters["kas.Adi"].ToString() != "")

@@ -239,7 +239,7 @@ namespace ixvivia
         /// Fills the expanded details panel. Every child of the DockPanel is cast to Grid, so any
         /// other element type there would throw.
         /// </summary>
-        private void StJjIF1Lwb2(object sender, DataGridRowDetailsEventArgs e)
+        private void FinalDataGrid_LoadingRowDetails(object sender, DataGridRowDetailsEventArgs e)
         {
             if (FinalDataGrid.SelectedItems.Count == 1)
             {

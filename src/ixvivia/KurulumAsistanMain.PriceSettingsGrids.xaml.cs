@@ -98,7 +98,7 @@ namespace ixvivia
             Process.Start(((Button)c.Source).Tag.ToString());
         }
 
-        private void sTIjIOsE8DK(object a, DataGridCellEditEndingEventArgs c)
+        private void prices_dataGrid_CellEditEnding(object a, DataGridCellEditEndingEventArgs c)
         {
             // The work is deferred to Background priority so it runs after the grid has committed
             // the edit. Run inline in CellEditEnding, the row would still hold the old values.
@@ -132,7 +132,7 @@ namespace ixvivia
             this.loadPricesGrid();
         }
 
-        private void nyojIYVNIaP(object a, DataGridCellEditEndingEventArgs c)
+        private void marketplace_price_settings_CellEditEnding(object a, DataGridCellEditEndingEventArgs c)
         {
             Action method = delegate ()
             {

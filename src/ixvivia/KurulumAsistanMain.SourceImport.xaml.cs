@@ -181,7 +181,7 @@ namespace ixvivia
         {
             genel.MsSqlConnect();
             if (comboBox5.SelectedValue != null)
-                xNejImwAxwy = genel.longConvert(comboBox5.SelectedValue.ToString());
+                sourcePageSize = genel.longConvert(comboBox5.SelectedValue.ToString());
 
             // An empty page box is read as page 1 and written back, so the box shows the page
             // actually loaded.
@@ -197,12 +197,12 @@ namespace ixvivia
             if (rafAdetLimit < 1)
                 rafAdetLimit = 1;
 
-            // YhtjIrxUwav only grows, so it keeps the highest page number requested.
-            if (rafAdetLimit > YhtjIrxUwav)
-                YhtjIrxUwav = rafAdetLimit;
+            // sourceMaxPage only grows, so it keeps the highest page number requested.
+            if (rafAdetLimit > sourceMaxPage)
+                sourceMaxPage = rafAdetLimit;
 
             Hashtable formInfo = new Hashtable();
-            formInfo["formInfo.rafadetNoDegeri"] = xNejImwAxwy;
+            formInfo["formInfo.rafadetNoDegeri"] = sourcePageSize;
             formInfo["rafadetLimit"] = rafAdetLimit;
             string fiyatGuncellemeParametre = "";
             formInfo["formInfo.fiyatGuncellemeFormulDegisken"] = textBox5.Text;

@@ -66,11 +66,11 @@ namespace ixvivia
             long highestPage;
             long PV9jI0l9TBM;
             long rafAdetLimit;
-            long YhtjIrxUwav;
-            long xNejImwAxwy;
-            long yrIjIUTFhfi;
-            long bwnjITQWeiC;
-            long PftjIQxnEHb;
+            long sourceMaxPage;
+            long sourcePageSize;
+            long templatePage;
+            long templateMaxPage;
+            long templatePageSize;
             long productSearchPage;
             long productSearchMaxPage;
             long pP7jwqo121x;

@@ -188,7 +188,7 @@ namespace ixvivia
 		/// </summary>
 		private void SupplierGrid_RowEditEnding(object a, DataGridRowEditEndingEventArgs c)
 		{
-			System.Action update = new System.Action(new Ir8E8dEoZCckMTRydDMx
+			System.Action update = new System.Action(new SupplierRowEditAction
 			{
 				rowEditArgs = c
 			}.AfterCommit);
@@ -204,7 +204,7 @@ namespace ixvivia
 		/// </summary>
 		private void SupplierGrid_RowEditEnding_1(object a, DataGridRowEditEndingEventArgs c)
 		{
-			System.Action update = new System.Action(new FTMnPwEoNxVlBDp9xjXQ
+			System.Action update = new System.Action(new SecondSupplierRowEditAction
 			{
 				rowEditArgs = c
 			}.AfterCommit);

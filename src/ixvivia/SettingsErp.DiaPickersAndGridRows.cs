@@ -89,12 +89,12 @@ namespace ixvivia
         /// bodies stand nowhere); like SettingsEFatura.cargo_type1_RowEditEnding they do nothing
         /// after the commit.
         /// </summary>
-        private sealed class Ir8E8dEoZCckMTRydDMx
+        private sealed class SupplierRowEditAction
         {
             public DataGridRowEditEndingEventArgs rowEditArgs;
             public void AfterCommit() { }
         }
-        private sealed class FTMnPwEoNxVlBDp9xjXQ
+        private sealed class SecondSupplierRowEditAction
         {
             public DataGridRowEditEndingEventArgs rowEditArgs;
             public void AfterCommit() { }

@@ -106,7 +106,7 @@ namespace ixvivia {
         /// string, trimmed and stored under its own setting key before any picker is refreshed. If
         /// any fetch throws, the settings already stored stay replaced and the rest are not.
         /// </summary>
-        void gTuFWClDkSE(object _dummy, System.Windows.RoutedEventArgs e) {
+        void FetchByteDepots_Click(object _dummy, System.Windows.RoutedEventArgs e) {
             if (ByteIntegration.ByteModule.ConnectByte()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646029799));
 
@@ -238,7 +238,7 @@ namespace ixvivia {
                 DataTable table = MikroV14.MikroV14Javascript.GetRecords();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403739803);
 
-                // Uses the same starting text as the depot string in gTuFWClDkSE.
+                // Uses the same starting text as the depot string in FetchByteDepots_Click.
                 foreach (DataRow tableRow in table.Rows) { Depots += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 764931243)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823358818), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053776)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106366918)); }
                 Depots = Depots.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739124689)] = Depots as object;

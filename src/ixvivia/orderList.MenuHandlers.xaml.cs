@@ -766,7 +766,7 @@ namespace ixvivia
         /// Nothing is done unless at least one of the four filters is ticked. Each block below then
         /// sets a status on the rows whose column matches its value.
         /// </summary>
-        private void zIO8bAPu1bE(DataTable table)
+        private void updateStatusesByMutFilters(DataTable table)
         {
             if (filter_mut_kargo.IsChecked == true || filter_mut_iptal_iade.IsChecked == true || filter_mut_odeme_eksik.IsChecked == true || filter_mut_hizmet.IsChecked == true)
             {
