@@ -53,7 +53,7 @@ namespace ixvivia
             deleteFromCargo();
         }
 
-        private void gcK82gpDPcO(object sender, RoutedEventArgs e)
+        private void ParasutFormalizeInvoice_Click(object sender, RoutedEventArgs e)
         {
             parasut_formalize_invoice();
         }
@@ -459,7 +459,7 @@ namespace ixvivia
             sendShipmentServiceCargo();
         }
 
-        private void zxJ8ba3UD4u(object sender, RoutedEventArgs e)
+        private void CollectShippingOrders_Click(object sender, RoutedEventArgs e)
         {
             btn_collectShippingOrders();
         }
@@ -489,7 +489,7 @@ namespace ixvivia
             btn_sendPazaramaStatus();
         }
 
-        private void vLD8bWeg6wA(object sender, RoutedEventArgs e)
+        private void UpCargoCode_Click(object sender, RoutedEventArgs e)
         {
             btn_upCargoCode();
         }
