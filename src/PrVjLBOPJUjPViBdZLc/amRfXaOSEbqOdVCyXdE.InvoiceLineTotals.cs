@@ -226,8 +226,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // The amount is rounded again here, while the VAT total is returned as the plain
                 // sum of the rounded line values.
-                result[(object)"toplamiskontogenel"] = Math.Round(totalAmount, 4);
-                result[(object)"toplam_iskontogenel"] = totalVat;
+                result["toplamiskontogenel"] = Math.Round(totalAmount, 4);
+                result["toplam_iskontogenel"] = totalVat;
                 return result;
             }
             catch (Exception ex)

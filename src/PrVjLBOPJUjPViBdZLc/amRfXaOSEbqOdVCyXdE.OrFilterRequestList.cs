@@ -42,35 +42,35 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     orFilter += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335326);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(333346)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(333346)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(333346)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(333346)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)].ToString() != "")
                 {
                     orFilter += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335428);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283144)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)].ToString() != "")
                 {
                     orFilter += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298604);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298346)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)].ToString() != "")
                 {
                     orFilter += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298902);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(298394)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)].ToString() != "")
                 {
                     orFilter += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335510);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(283236)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(63062)] != null)
@@ -89,21 +89,21 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229686);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229748)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143278)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229748)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143278)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143050)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143050)].ToString() != "")
                 {
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229772);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229826)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143050)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229826)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143050)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143312)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143312)].ToString() != "")
                 {
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229846);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(120344)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143312)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(120344)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143312)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)].ToString() != "")
@@ -115,14 +115,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(325636);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230060)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230060)].ToString();
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143342)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143342)].ToString() != "" && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143342)].ToString() != L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48462))
                 {
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(325704);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143342)].ToString();
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)] = filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143342)].ToString();
                 }
 
                 orFilter = orFilter.TrimEnd(new char[] { 'o', 'r' });
@@ -150,9 +150,9 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     where += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75748);
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = pageSize;
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = pageSize;
 
-                    parameters[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75808)] = offset;
+                    parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75808)] = offset;
                 }
 
                 if (where != "")

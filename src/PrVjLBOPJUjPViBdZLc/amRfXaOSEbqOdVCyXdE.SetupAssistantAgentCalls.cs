@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addProduct(Hashtable product, Hashtable log)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product, log }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product, log }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long updateProduct(Hashtable product, long product_id, Hashtable log)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product, product_id, log }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product, product_id, log }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable getPriceList(string id)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { id }, 400000)[(object)"data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { id }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addProductQuantity(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addProductImage(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addProductVariant(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addInputName(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long addInputValue(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long insertTemplate(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable qWCWb7vYHo()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)[(object)"data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long O8yeGL86RN(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long qoeGpSII77(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long DpRvIjRRfR(Hashtable values, long provider_item_id)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, provider_item_id }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, provider_item_id }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long TIGvyruaTq(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long vgZvAtpZvR(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long MI6vnDr6JZ(Hashtable values)
         {
-            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> gstTabloAktarimiList()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)[(object)"data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)["data"].ToString());
         }
     }
 }

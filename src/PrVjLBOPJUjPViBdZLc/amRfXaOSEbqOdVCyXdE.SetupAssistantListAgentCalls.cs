@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static JObject Config()
         {
-            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static JArray get_price_list_fill()
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static JArray GetVatListFill()
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static JArray get_fill_currency_list()
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
     }
 }

@@ -288,27 +288,27 @@ namespace PrVjLBOPJUjPViBdZLc
 			// These flags come from stored settings rather than a marketplace switch, so
 			// onlyEnabled has no effect on them. The value must read exactly "True"; "true" or "1"
 			// leaves the entry out, and a missing key or null value fails on ToString.
-			if (df4LW5Tg1c[(object)"amazontr"].ToString() == "True")
+			if (df4LW5Tg1c["amazontr"].ToString() == "True")
 			{
 				items.Add(new ComboBoxItemEx("Amazon Turkey Ana Mağaza", "amazontr"));
 			}
 
-			if (df4LW5Tg1c[(object)"gcooqm4787qnk"].ToString() == "True")
+			if (df4LW5Tg1c["gcooqm4787qnk"].ToString() == "True")
 			{
 				items.Add(new ComboBoxItemEx("Gain Commerce", "gcooqm4787qnk"));
 			}
 
-			if (df4LW5Tg1c[(object)"zzlqMyF819dlaC2cO3J2"].ToString() == "True")
+			if (df4LW5Tg1c["zzlqMyF819dlaC2cO3J2"].ToString() == "True")
 			{
 				items.Add(new ComboBoxItemEx("Kanal İT", "zzlqMyF819dlaC2cO3J2"));
 			}
 
-			if (df4LW5Tg1c[(object)"tqEFkRCKuJjdB7PiJRXH"].ToString() == "True")
+			if (df4LW5Tg1c["tqEFkRCKuJjdB7PiJRXH"].ToString() == "True")
 			{
 				items.Add(new ComboBoxItemEx("ÇoğuAçık", "tqEFkRCKuJjdB7PiJRXH"));
 			}
 
-			if (df4LW5Tg1c[(object)"market5"].ToString() == "True")
+			if (df4LW5Tg1c["market5"].ToString() == "True")
 			{
 				items.Add(new ComboBoxItemEx("Market 5", "market5"));
 			}

@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable JAulBG9shr(Hashtable filter)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)[(object)"data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)["data"].ToString());
         }
     }
 }

@@ -33,7 +33,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable Search(Hashtable filter)
         {
-            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(ClassGeneral).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(ClassGeneral).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)["data"].ToString());
         }
     }
 }

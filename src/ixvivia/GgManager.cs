@@ -41,17 +41,17 @@ namespace ixvivia
 
         public static DataTable GetTemplates()
         {
-            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetTemplates))[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetTemplates))["data"].ToString());
         }
 
         public static DataTable GetTemplate(long id)
         {
-            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetTemplate), id)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetTemplate), id)["data"].ToString());
         }
 
         public static DataTable GetCategories()
         {
-            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetCategories))[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetCategories))["data"].ToString());
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable GetProducts(Hashtable filter)
         {
-            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetProducts), filter)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(call(nameof(GetProducts), filter)["data"].ToString());
         }
 
         /// <summary>
@@ -77,12 +77,12 @@ namespace ixvivia
 
         public static bool DownloadPictures(long[] productIds)
         {
-            return JsonConvert.DeserializeObject<bool>(call(nameof(DownloadPictures), (object)productIds)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<bool>(call(nameof(DownloadPictures), (object)productIds)["data"].ToString());
         }
 
         public static bool UploadPictures(long[] productIds)
         {
-            return JsonConvert.DeserializeObject<bool>(call(nameof(UploadPictures), (object)productIds)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<bool>(call(nameof(UploadPictures), (object)productIds)["data"].ToString());
         }
     }
 }

@@ -22,7 +22,7 @@ namespace ixvivia
         /// </summary>
         public static long AddProductProperty(Hashtable values)
         {
-            return genel.longConvert(call(System.Reflection.MethodBase.GetCurrentMethod().Name, values)[(object)"data"].ToString());
+            return genel.longConvert(call(System.Reflection.MethodBase.GetCurrentMethod().Name, values)["data"].ToString());
         }
 
         /// <summary>

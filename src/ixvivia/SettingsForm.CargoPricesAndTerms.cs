@@ -101,24 +101,24 @@ namespace ixvivia
         /// </summary>
         private void xsd_for_variants_Click(object sender, RoutedEventArgs e)
         {
-            xsd[(object)"type"] = (object)"schema_variant";
+            xsd["type"] = (object)"schema_variant";
             xsd_load("schema_variant");
         }
         private void xml_for_attribute_Click(object sender, RoutedEventArgs e)
         {
-            xsd[(object)"type"] = (object)"schema_attribute";
+            xsd["type"] = (object)"schema_attribute";
             xsd_load("schema_attribute");
         }
         
         private void xsd_for_categories_Click(object sender, RoutedEventArgs e)
         {
-            xsd[(object)"type"] = (object)"categories";
+            xsd["type"] = (object)"categories";
             xsd_load("categories");
         }
 
         private void xsd_for_other_Click(object sender, RoutedEventArgs e)
         {
-            xsd[(object)"type"] = (object)"xsd_type_placeholder";
+            xsd["type"] = (object)"xsd_type_placeholder";
             xsd_load("xsd_type_placeholder");
         }
 
@@ -135,7 +135,7 @@ namespace ixvivia
                 HttpWebRequest webClient = (HttpWebRequest)WebRequest.Create(new Uri("http://127.0.0.1:45454/variants/xsd_barcode_sync_list/"));
                 webClient.Method = "GET";
                 webClient.ContentType = "application/x-www-form-urlencoded;charset=UTF-8";
-                string creds = @"" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"genel_token"].ToString();
+                string creds = @"" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["genel_token"].ToString();
                 webClient.Headers.Add("Authenticate", creds);
                 StreamReader responseReader = new StreamReader(((HttpWebResponse)webClient.GetResponse()).GetResponseStream());
                 responseReader.ReadToEnd();
@@ -204,7 +204,7 @@ namespace ixvivia
         void dataGridPopulateForMarketplaceCargoSettings()
         {
             Hashtable ht = new Hashtable();
-            ht[(object)"marketplace_cargo_grid_query"] = (object)"true";
+            ht["marketplace_cargo_grid_query"] = (object)"true";
             marketplace_cargo_price_grid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QueryTable(ht).DefaultView;
         }
         

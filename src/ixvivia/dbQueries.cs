@@ -22,7 +22,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable GetMessageList(Hashtable filter)
         {
-            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(dbQueries).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(dbQueries).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)["data"].ToString());
         }
 
         /// <summary>

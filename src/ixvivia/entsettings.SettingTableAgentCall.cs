@@ -9,7 +9,7 @@ namespace ixvivia {
     /// reads the description_% rows from it to pick the export columns.
     /// </summary>
     public static DataTable getSettingTable() {
-      return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)["data"].ToString());
     }
   }
 }

@@ -12,19 +12,19 @@ namespace ixvivia {
     }
     public static Hashtable getSettings() {
 
-      Hashtable dSettings= JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+      Hashtable dSettings= JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)["data"].ToString());
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Clear();
       foreach (string sg in dSettings.Keys) {
-        if (dSettings[(object)sg] != null) {
-          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]=dSettings[(object)sg].ToString();
+        if (dSettings[sg] != null) {
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[sg]=dSettings[sg].ToString();
         }
       }
 
       if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Count>0) {
         Hashtable defSettings=prepareSettings();
         foreach (string sg in defSettings.Keys) {
-          if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]==null) {
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]=defSettings[(object)sg];
+          if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[sg]==null) {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[sg]=defSettings[sg];
           }
         }
       }
@@ -32,7 +32,7 @@ namespace ixvivia {
     }
 
     static Hashtable prepareSettings() {
-      return JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)["data"].ToString());
     }
 
     public static void resetSettingsSave() {
@@ -40,7 +40,7 @@ namespace ixvivia {
     }
     public static bool loadSettings() {
       try {
-        bool isloaded=JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+        bool isloaded=JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)["data"].ToString());
         getSettings();
         run_settings_change();
         return isloaded;
@@ -50,11 +50,11 @@ namespace ixvivia {
       }
     }
     public static bool saveSettings(Hashtable usettings) {
-      return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,new object[] { usettings },400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,new object[] { usettings },400000)["data"].ToString());
     }
     public static bool saveSettingsByName(string name) {
       if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.ContainsKey(name)) {
-        return saveSettings(new Hashtable() { { name,PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)name] } });
+        return saveSettings(new Hashtable() { { name,PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[name] } });
       }
       return false;
     }
@@ -63,7 +63,7 @@ namespace ixvivia {
       RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000);
     }
     public static DateTime getLastSaveDate() {
-      return JsonConvert.DeserializeObject<DateTime>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,null,400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<DateTime>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,null,400000)["data"].ToString());
 
     }
   }

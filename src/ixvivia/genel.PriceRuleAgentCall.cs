@@ -10,7 +10,7 @@ namespace ixvivia
         /// </summary>
         public static double fiyatHesapla(double price, string kind, string rule_id)
         {
-            return doubleConvert(RemoteService.ServiceClient.call(typeof(genel).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { price, kind, rule_id }, 400000)[(object)"data"].ToString());
+            return doubleConvert(RemoteService.ServiceClient.call(typeof(genel).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { price, kind, rule_id }, 400000)["data"].ToString());
         }
     }
 }

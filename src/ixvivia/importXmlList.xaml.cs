@@ -172,14 +172,14 @@ namespace ixvivia
 
                 // The site setting chooses the loader. If it matches neither text, _dtprice keeps
                 // its previous table and the grid still shows the last feed's rows.
-                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
                     _dtprice = xml_Class._xml_list(irow["url"].ToString());
 
 
                 }
-                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
                     _dtprice = xml_Class._xml_list_cur(irow["url"].ToString());
@@ -744,7 +744,7 @@ namespace ixvivia
                     return;
                 }
 
-                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"adsoyad"].ToString();
+                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["adsoyad"].ToString();
 
         }
 

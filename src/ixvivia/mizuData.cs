@@ -18,7 +18,7 @@ namespace ixvivia
 
         private static DataTable table(Newtonsoft.Json.Linq.JObject reply)
         {
-            return JsonConvert.DeserializeObject<DataTable>(reply[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(reply["data"].ToString());
         }
 
         /// <summary>

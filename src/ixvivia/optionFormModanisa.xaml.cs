@@ -42,9 +42,9 @@ namespace ixvivia
                 return;
             }
             Hashtable Hashtable = new Hashtable();
-            Hashtable[(object)"option_id"] = (object)this.options_id;
-            Hashtable[(object)"category_id"] = (object)this.modanisa_category.Text;
-            Hashtable[(object)"getir_name"] = (object)this.modanisa_option.Text;
+            Hashtable["option_id"] = (object)this.options_id;
+            Hashtable["category_id"] = (object)this.modanisa_category.Text;
+            Hashtable["getir_name"] = (object)this.modanisa_option.Text;
             // The row is inserted only when no row with the same option, category and name exists,
             // so pressing Ekle twice adds no duplicate.
             if (DatabaseCore.DatabaseBase.SelectTable("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)

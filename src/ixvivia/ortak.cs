@@ -23,7 +23,7 @@ namespace ixvivia
         {
             private readonly Newtonsoft.Json.Linq.JObject reply;
             public JsonReply(Newtonsoft.Json.Linq.JObject reply) { this.reply = reply; }
-            public T Data<T>() { return JsonConvert.DeserializeObject<T>(reply[(object)"data"].ToString()); }
+            public T Data<T>() { return JsonConvert.DeserializeObject<T>(reply["data"].ToString()); }
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace ixvivia {
             // combo and open it for the user to pick. Zero hits leave the combo cleared and the id
             // unchanged.
             if (((Newtonsoft.Json.Linq.JContainer)results).Count == 1) {
-                n11_catalog_id.Text = ((object)results[0][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)]).ToString();
+                n11_catalog_id.Text = ((object)results[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)]).ToString();
             }
             if (((Newtonsoft.Json.Linq.JContainer)results).Count > 1) {
                 catalog_combo.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)genel.JsonToDataTable(results)).GetList();
@@ -157,11 +157,11 @@ namespace ixvivia {
                         // when it is non-empty.
                         if (found && ((Newtonsoft.Json.Linq.JContainer)attributes).Count > 0) {
                             System.Collections.Hashtable fields = new System.Collections.Hashtable();
-                            fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955384342)] = (object)((Newtonsoft.Json.Linq.JToken)attributes).ToString(Newtonsoft.Json.Formatting.None, System.Array.Empty<Newtonsoft.Json.JsonConverter>());
+                            fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955384342)] = (object)((Newtonsoft.Json.Linq.JToken)attributes).ToString(Newtonsoft.Json.Formatting.None, System.Array.Empty<Newtonsoft.Json.JsonConverter>());
                             if (((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208337894)]).ToString() != "") {
-                                fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952759532)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480368032)][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401404)]).ToString();
+                                fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952759532)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480368032)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401404)]).ToString();
                                 unchecked {
-                                    fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945133372)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732601158)][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108276986)]).ToString();
+                                    fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945133372)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732601158)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108276986)]).ToString();
                                 }
                             }
                             // The variant is updated by its id, converted with genel.longConvert.

@@ -204,7 +204,7 @@ namespace ixvivia
                                             -77732692 << 1 ^ -155339916)] = optionId,
                                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             -472381259 ^ -472153707)] =
-                                            valueItem[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                                            valueItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                                     unchecked(-1619374047 + 1367943099) ^ -251429874)]
                                                 .ToString(),
                                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(

@@ -92,14 +92,14 @@ namespace ixvivia
       foreach (object child in option_value_spec.Children) {
         if (child.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043388003)) {
           Hashtable data = new Hashtable();
-          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244690818)] = ((Selector) child).SelectedValue;
-          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147045389)] = ((FrameworkElement) child).DataContext;
-          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = (object) id;
-          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1304508922 + -1347451648) ^ 1643062974)] = (object) lastId;
+          data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244690818)] = ((Selector) child).SelectedValue;
+          data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147045389)] = ((FrameworkElement) child).DataContext;
+          data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = (object) id;
+          data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1304508922 + -1347451648) ^ 1643062974)] = (object) lastId;
           // This check runs only after addProductOptionValue and the quantity update have already
           // been written. Returning here leaves that option value row, its quantity, and any specs
           // saved earlier in this loop in place.
-          if (data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1105875171)) ^ 1105844253)] == null) {
+          if (data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1105875171)) ^ 1105844253)] == null) {
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2139715572));
             return;
           }
@@ -191,9 +191,9 @@ namespace ixvivia
       // reloads the n11 settings so later reads see the new values.
       string functionName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999998706);
       Hashtable opcart_data = new Hashtable();
-      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715326643)] = cb_n11_shipmenttemplate.SelectedValue;
-      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356440758)] = cb_n11_shipmenttemplate2.SelectedValue;
-      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797399097)] = t_n11_preparingday.Text;
+      opcart_data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715326643)] = cb_n11_shipmenttemplate.SelectedValue;
+      opcart_data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356440758)] = cb_n11_shipmenttemplate2.SelectedValue;
+      opcart_data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797399097)] = t_n11_preparingday.Text;
       Hashtable hashtable = opcart_data;
       string key = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1619374047 + 1367943099) ^ -250170460);
       bool? isChecked = ck_n11_productcondition.IsChecked;
@@ -201,7 +201,7 @@ namespace ixvivia
       // An unchecked or indeterminate checkbox both send the second value. Only an explicit true
       // sends the first.
       object obj = isChecked.GetValueOrDefault() == flag & isChecked.HasValue ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539452428) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094);
-      hashtable[(object) key] = obj;
+      hashtable[key] = obj;
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.posOCService(functionName, opcart_data);
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.loadN11Settings();
       MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107779738));

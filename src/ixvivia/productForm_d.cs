@@ -127,7 +127,7 @@ namespace ixvivia
 				// sort order stays on "title" afterward.
 				if (this.ggSpecValueViewKey != num.ToString())
 				{
-					this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][(object)num]["values"]).DefaultView;
+					this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][num]["values"]).DefaultView;
 					this.ggSpecValueView.Sort = "title";
 					this.ggSpecValueViewKey = num.ToString();
 				}
@@ -191,7 +191,7 @@ namespace ixvivia
 			DataTable itemsSource = new DataTable();
 			if (this.ggSpecValueViewKey != num.ToString())
 			{
-				this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][(object)num]["values"]).DefaultView;
+				this.ggSpecValueView = genel.JsonToDataTable((JArray)this.ggSpecJson["params"][num]["values"]).DefaultView;
 				this.ggSpecValueView.Sort = "title";
 				this.ggSpecValueViewKey = num.ToString();
 				if (text != "##other##")

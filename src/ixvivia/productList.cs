@@ -51,8 +51,8 @@ namespace ixvivia {
                 string valuestr = "";
                 // The setting read here names the price column used for every packet row below. If
                 // it is empty, nothing is written and the method stops after the message.
-                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236155919)].ToString() != "") {
-                    valuestr = amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871729412)].ToString();
+                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236155919)].ToString() != "") {
+                    valuestr = amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871729412)].ToString();
                 } else {
                     System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177899108));
                     return;
@@ -64,11 +64,11 @@ namespace ixvivia {
                 foreach (long pro_id in packetform.product_ids) {
                     string vbsonrakidtxt = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215438708);
                     Hashtable vbsonrakidvalue = new Hashtable();
-                    vbsonrakidvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354844440)] = pro_id;
+                    vbsonrakidvalue[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354844440)] = pro_id;
                     System.Data.DataTable dtvbsonraki = DatabaseBase.SelectTable(vbsonrakidtxt, vbsonrakidvalue);
                     string guncelsutunduzen = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80667462) + valuestr + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034264133);
                     Hashtable guncelsutunduzenvalue = new Hashtable();
-                    guncelsutunduzenvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349312)] = pro_id;
+                    guncelsutunduzenvalue[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349312)] = pro_id;
                     System.Data.DataTable guncelsutunduzendt = DatabaseBase.SelectTable(guncelsutunduzen, guncelsutunduzenvalue);
                     Hashtable valuePro = new Hashtable();
                     // If the price query returns no rows, nothing is written for that id.
@@ -81,11 +81,11 @@ namespace ixvivia {
                             double priceEnd = genel.doubleConvert(guncelsutunduzendt.Rows[0][valuestr].ToString());
                             // valuePro is created once per outer id and refilled on each pass.
                             // Keys set on an earlier pass stay unless they are overwritten here.
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = t;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790274163)] = pro_id;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)] = 1;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141881592)] = priceEnd.ToString(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709105138));
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080938183)] = 0;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = t;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790274163)] = pro_id;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)] = 1;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141881592)] = priceEnd.ToString(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709105138));
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080938183)] = 0;
                             // If pro_id already has rows from the first query, the variant dialog
                             // opens for every pair. One record is written for each chosen option
                             // value. If none is chosen, nothing is written for that pair.
@@ -94,7 +94,7 @@ namespace ixvivia {
                                 varyantSelect.ShowDialog();
                                 if (varyantSelect.product_option_value_ids.Count > 0)
                                     foreach (long product_option_value_id in varyantSelect.product_option_value_ids) {
-                                        valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244866318)] = product_option_value_id;
+                                        valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244866318)] = product_option_value_id;
                                         // Each variant record is followed by two updates on t and
                                         // one log entry that carries the new id. The log needs
                                         // Variant_ProductId, so it must come after the insert.

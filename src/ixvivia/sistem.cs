@@ -51,7 +51,7 @@ namespace ixvivia
         /// </summary>
         public static Tuple<string, string, string> alanlariGetir(string platform)
         {
-            return JsonConvert.DeserializeObject<Tuple<string, string, string>>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, platform)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<Tuple<string, string, string>>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, platform)["data"].ToString());
         }
 
         /// <summary>

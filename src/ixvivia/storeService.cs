@@ -25,7 +25,7 @@ namespace ixvivia
         /// </summary>
         public static Tuple<string, string, string> getFieldNames(string key)
         {
-            return JsonConvert.DeserializeObject<Tuple<string, string, string>>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, key)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<Tuple<string, string, string>>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, key)["data"].ToString());
         }
 
         /// <summary>

@@ -8,8 +8,8 @@ namespace ixvivia {
     /// </summary>
     public static string keyconvert(string key) {
       JObject param=new JObject();
-      param[(object)"key"]=(JValue)key;
-      return request("keyconvert",param)[(object)"data"].ToString();
+      param["key"]=(JValue)key;
+      return request("keyconvert",param)["data"].ToString();
     }
   }
 }

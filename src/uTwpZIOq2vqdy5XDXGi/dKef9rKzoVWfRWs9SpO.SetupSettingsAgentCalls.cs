@@ -10,22 +10,22 @@ namespace uTwpZIOq2vqdy5XDXGi
 
 		public Newtonsoft.Json.Linq.JObject D1iO8tmIDr(string tip)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)[(object)"data"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)["data"].ToString());
 		}
 
 		public Newtonsoft.Json.Linq.JObject gKWOFkn3Eh(string tip)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)[(object)"data"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)["data"].ToString());
 		}
 
 		public Newtonsoft.Json.Linq.JObject wIoOE5bOYg(string tip)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)[(object)"data"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)["data"].ToString());
 		}
 
 		public Newtonsoft.Json.Linq.JObject VWEO2LwQaF(string tip)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)[(object)"data"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call(typeof(dKef9rKzoVWfRWs9SpO).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { tip }, 400000)["data"].ToString());
 		}
 	}
 }
