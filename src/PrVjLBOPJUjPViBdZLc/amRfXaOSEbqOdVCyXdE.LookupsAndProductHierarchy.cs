@@ -10,8 +10,8 @@ namespace PrVjLBOPJUjPViBdZLc{
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796428793)] = (object)id;
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851229231)] = (object)text;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796428793)] = id;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851229231)] = text;
                 return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460042847), (System.Collections.Hashtable)parameters);
             }
             catch (System.Exception)
@@ -24,9 +24,9 @@ namespace PrVjLBOPJUjPViBdZLc{
             new System.Data.DataTable();
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583468160);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307405241)] = (object)firstId;
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81452849)] = (object)secondId;
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476556542)] = (object)text;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307405241)] = firstId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81452849)] = secondId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476556542)] = text;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
@@ -34,8 +34,8 @@ namespace PrVjLBOPJUjPViBdZLc{
             new System.Data.DataTable();
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156218894);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935052739)] = (object)first;
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698833956)] = (object)second;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935052739)] = first;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698833956)] = second;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
@@ -43,9 +43,9 @@ namespace PrVjLBOPJUjPViBdZLc{
             new System.Data.DataTable();
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459486933);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042868779)] = (object)firstId;
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155339916)] = (object)secondId;
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379443876)] = (object)text;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042868779)] = firstId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155339916)] = secondId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379443876)] = text;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
@@ -53,8 +53,8 @@ namespace PrVjLBOPJUjPViBdZLc{
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269310850)] = (object)id;
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535412848)] = (object)text;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269310850)] = id;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535412848)] = text;
                 return DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725356478), (System.Collections.Hashtable)parameters);
             }
             catch (System.Exception)
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765732991);
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740360991)] = (object)id;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740360991)] = id;
                 return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (System.Exception)
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383393256);
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340220071)] = (object)text;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340220071)] = text;
                 return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
             }
             catch (System.Exception)
@@ -115,14 +115,14 @@ namespace PrVjLBOPJUjPViBdZLc{
         public static System.Data.DataTable GetByNumber(int number){
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460015311);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)] = (object)number;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)] = number;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
         public static System.Data.DataTable GetDetailsById(long id){
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927413602);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)] = (object)id;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)] = id;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
@@ -135,7 +135,7 @@ namespace PrVjLBOPJUjPViBdZLc{
         public static System.Data.DataTable GetProductData(long productId){
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991469342);
-            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823326804)] = (object)productId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823326804)] = productId;
             return DatabaseCore.DatabaseBase.SelectTable(query, parameters);
         }
 
@@ -150,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc{
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325053652)] = (object)productId;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325053652)] = productId;
                 string secondPart = "";
                 string firstPart = "";
                 if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99595794)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438880))
@@ -172,7 +172,7 @@ namespace PrVjLBOPJUjPViBdZLc{
                     foreach (System.Data.DataRow row in mainRows.Rows)
                     {
                         System.Collections.Hashtable rowParameters = new System.Collections.Hashtable();
-                        rowParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589)] = (object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)].ToString();
+                        rowParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060088712)].ToString();
                         System.Data.DataTable childRows = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230776178) + firstPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81212435) + secondPart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767627660), (System.Collections.Hashtable)rowParameters);
                         if (childRows.Rows.Count > 0)
                         {

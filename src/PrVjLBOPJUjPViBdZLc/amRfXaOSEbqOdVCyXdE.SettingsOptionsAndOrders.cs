@@ -171,7 +171,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492293393);
                 // The id travels in the Hashtable as a parameter and is boxed to object, not
                 // formatted into the command text.
-                pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100698)] = (object)id;
+                pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100698)] = id;
                 return DatabaseCore.DatabaseBase.SelectTable(commandText, pHashtable);
             }
             catch (Exception ex)
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939731966);
                 // The parameter key here differs from the one in order(long) and must match the
                 // name used in this command text.
-                pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)] = (object)id;
+                pHashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)] = id;
                 return DatabaseCore.DatabaseBase.SelectTable(commandText, pHashtable);
             }
             catch (Exception ex)

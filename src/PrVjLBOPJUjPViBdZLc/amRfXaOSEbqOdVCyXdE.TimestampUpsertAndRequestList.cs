@@ -17,11 +17,11 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 Hashtable hashtable = new Hashtable();
-                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780837)] = (object)a.ToString();
-                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945038072)] = (object)DateTime.Now;
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780837)] = a.ToString();
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945038072)] = DateTime.Now;
                 string SelectQueryString = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355700911) + ixvivia.genel.longConvert(a.ToString()).ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44041432);
                 Hashtable qp = new Hashtable();
-                qp[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872383594)] = (object)a;
+                qp[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872383594)] = a;
                 DataTable dataTable = DatabaseBase.SelectTable(SelectQueryString, qp);
                 if (dataTable.Rows.Count > 0)
                 {

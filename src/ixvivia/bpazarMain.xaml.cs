@@ -1028,7 +1028,7 @@ namespace ixvivia
                     setting.Add(dgc.SortMemberPath.ToString(), s);
                     count = count + 1;
                 }
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = setting;
                 entsettings.saveSettingsByName("s9programyBpazarKolon");
             }
             else
@@ -1042,7 +1042,7 @@ namespace ixvivia
                         s["v"] = dgc.Visibility.ToString();
                         setting[dgc.SortMemberPath.ToString()] = s;
                     }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = setting;
                     entsettings.saveSettingsByName("s9programyBpazarKolon");
                 }
                 else

@@ -42,9 +42,9 @@ namespace ixvivia
                 return;
             }
             Hashtable Hashtable = new Hashtable();
-            Hashtable["option_id"] = (object)this.options_id;
-            Hashtable["category_id"] = (object)this.modanisa_category.Text;
-            Hashtable["getir_name"] = (object)this.modanisa_option.Text;
+            Hashtable["option_id"] = this.options_id;
+            Hashtable["category_id"] = this.modanisa_category.Text;
+            Hashtable["getir_name"] = this.modanisa_option.Text;
             // The row is inserted only when no row with the same option, category and name exists,
             // so pressing Ekle twice adds no duplicate.
             if (DatabaseCore.DatabaseBase.SelectTable("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)
@@ -56,7 +56,7 @@ namespace ixvivia
         private void refresh()
         {
             Hashtable Hashtable = new Hashtable();
-            Hashtable["option_id"] = (object)this.options_id;
+            Hashtable["option_id"] = this.options_id;
             // Rows are grouped by category so a category added with several option names shows
             // once in the list.
             string sql = "SELECT * FROM modanisa_category where option_id=@option_id GROUP by category_id,category_name";
@@ -105,8 +105,8 @@ namespace ixvivia
                     this.optionDataNames.ItemsSource = (IEnumerable)this.listDataNames;
                 }
                 Hashtable Hashtable = new Hashtable();
-                Hashtable["option_id"] = (object)this.options_id;
-                Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
+                Hashtable["option_id"] = this.options_id;
+                Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
                 string sql = "select * from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id and option_id!=-1";
                 this.optionValues = DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable);
                 // The first stored mapping row sets which marketplace option is preselected for
@@ -170,11 +170,11 @@ namespace ixvivia
                     }
                 }
                 Hashtable Hashtable = new Hashtable();
-                Hashtable["option_id"] = (object)this.options_id;
+                Hashtable["option_id"] = this.options_id;
                 if (this.modanisa_categorys.SelectedValue != null)
                 {
-                    Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-                    Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
+                    Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+                    Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
                     // The grid shows every stored value row for this option and category.
                     string sql = "select getir_option_values_id,value_name,getir_option_values_name,getir_option_values_value from option_value_to_getir_option_values where category_id=@category_id and option_id=@option_id and option_id!=-1";
                     this.dtg_option_value.ItemsSource = (IEnumerable)DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
@@ -209,18 +209,18 @@ namespace ixvivia
                             string a = item["getir_option_values_name"].ToString();
                             if (a == listDataName.name)
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
                             else if (genel.toSlug(a) == genel.toSlug(listDataName.name))
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
                             else if (System.Text.RegularExpressions.Regex.IsMatch(a, System.Text.RegularExpressions.Regex.Escape(listDataName.name), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
                         }
                     }
@@ -248,11 +248,11 @@ namespace ixvivia
                 return;
             }
             Hashtable Hashtable = new Hashtable();
-            Hashtable["getir_option_name"] = (object)this.modanisa_option.Text;
+            Hashtable["getir_option_name"] = this.modanisa_option.Text;
             Hashtable["getir_option_id"] = this.modanisa_option.SelectedValue;
-            Hashtable["option_id"] = (object)this.options_id;
-            Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-            Hashtable["valid_option"] = (object)this.valid_option;
+            Hashtable["option_id"] = this.options_id;
+            Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+            Hashtable["valid_option"] = this.valid_option;
             // Both mapping tables for this option and category are cleared before the grid rows
             // are written back, so the save replaces the whole mapping rather than merging with
             // it; rows that fail to insert afterwards are simply gone.
@@ -267,11 +267,11 @@ namespace ixvivia
                 ComboBoxItemEx comboBoxItemEx = this.listDataNames.Find(x => x.id == row["getir_option_values_value"].ToString());
                 Hashtable valueHashtable = new Hashtable();
                 string sql = "insert into option_value_to_getir_option_values (option_id,category_id,value_name,value_id,getir_option_values_name,getir_option_values_value) values (@option_id,@category_id,@value_name,@value_id,@getir_option_values_name,@getir_option_values_value)";
-                valueHashtable["option_id"] = (object)this.options_id;
-                valueHashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-                valueHashtable["value_name"] = (object)row["value_name"].ToString();
-                valueHashtable["getir_option_values_name"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.name : "");
-                valueHashtable["getir_option_values_value"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.id : "");
+                valueHashtable["option_id"] = this.options_id;
+                valueHashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+                valueHashtable["value_name"] = row["value_name"].ToString();
+                valueHashtable["getir_option_values_name"] = (comboBoxItemEx != null ? comboBoxItemEx.name : "");
+                valueHashtable["getir_option_values_value"] = (comboBoxItemEx != null ? comboBoxItemEx.id : "");
                 DatabaseCore.DatabaseBase.ExecuteSql(sql, valueHashtable);
             }
         }
