@@ -133,7 +133,7 @@ namespace DataHelper
         {
             // The call result's "data" entry is turned into text and parsed as JSON, so it must
             // hold a plain integer; any other text makes JsonConvert throw.
-            return JsonConvert.DeserializeObject<int>(((object)RemoteService.ServiceClient.call("evDiPkN7L35jvhTfnAzX", new object[] { selectedStoreID }, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("evDiPkN7L35jvhTfnAzX", new object[] { selectedStoreID }, 400000)["data"].ToString());
         }
 
         public static void Refresh()
@@ -146,17 +146,17 @@ namespace DataHelper
         {
             // The "data" entry must be JSON that Newtonsoft.Json can read as a DataTable, such as
             // an array of row objects; the columns come from that JSON.
-            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"].ToString());
         }
 
         public static DataTable GetSupplierCodes()
         {
-            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"].ToString());
         }
 
         public static DataTable GetPriceMappings()
         {
-            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"].ToString());
         }
     }
 }

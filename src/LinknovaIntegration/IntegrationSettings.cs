@@ -196,7 +196,7 @@ namespace LinknovaIntegration
             // The reply from call is indexed by a key, and the element found there is turned to
             // text and parsed as JSON into a bool. A missing key, or text that is not a JSON
             // boolean, makes this throw rather than return false.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849411583), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849411583), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)].ToString());
         }
 
         public static long getValue(long a)

@@ -20,7 +20,7 @@ namespace Logging
         /// </summary>
         public static System.Data.DataTable postRequest(string request, System.Collections.Hashtable arrDta)
         {
-            System.Data.DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(((object)RemoteService.ServiceClient.call("sendWebPostRequest", new object[] { request, arrDta }, 400000)["data"]).ToString());
+            System.Data.DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("sendWebPostRequest", new object[] { request, arrDta }, 400000)["data"].ToString());
             return table;
         }
 
@@ -98,7 +98,7 @@ namespace Logging
             if (arrDta == null)
                 arrDta = new System.Collections.Hashtable();
 
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("controlLogId", new object[] { logId, arrDta }, 400000)["data"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("controlLogId", new object[] { logId, arrDta }, 400000)["data"].ToString());
         }
     }
 }

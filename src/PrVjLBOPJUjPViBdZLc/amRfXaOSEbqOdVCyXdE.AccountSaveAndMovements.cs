@@ -255,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static bool a1WvS1C6TY(Newtonsoft.Json.Linq.JObject sorgu)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("cariStokKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("cariStokKisit", new object[] { sorgu }, 400000)["cari"].ToString());
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static bool iPmvPod4ET(Newtonsoft.Json.Linq.JObject sorgu)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("cariToplamKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("cariToplamKisit", new object[] { sorgu }, 400000)["cari"].ToString());
         }
 
         public static long dtXvBMZrb7(System.Collections.Hashtable parametreler)

@@ -23,7 +23,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parametreler = new Hashtable();
                 string kosul = ""; string veya = "";
                 // A missing key and an empty string both mean that no akt_id filter is applied.
-                if (filtre["akt_id"] != null && ((object)filtre["akt_id"]).ToString() != "")
+                if (filtre["akt_id"] != null && filtre["akt_id"].ToString() != "")
                 {
                     // The value is wrapped in parentheses before binding. This writes back into
                     // the caller's filtre object, so the caller sees the wrapped value afterwards.
@@ -32,75 +32,75 @@ namespace PrVjLBOPJUjPViBdZLc
                     kosul += "urun.uyum like :akt_id ";
                     // The same wrapped value is bound under five names so that any of these
                     // placeholders resolves to it.
-                    parametreler["akt_id"] = ((object)filtre["akt_id"]).ToString();
-                    parametreler["akt_id_1"] = ((object)filtre["akt_id"]).ToString();
-                    parametreler["aid"] = ((object)filtre["akt_id"]).ToString();
-                    parametreler["aid_1"] = ((object)filtre["akt_id"]).ToString();
-                    parametreler["aid_2"] = ((object)filtre["akt_id"]).ToString();
+                    parametreler["akt_id"] = filtre["akt_id"].ToString();
+                    parametreler["akt_id_1"] = filtre["akt_id"].ToString();
+                    parametreler["aid"] = filtre["akt_id"].ToString();
+                    parametreler["aid_1"] = filtre["akt_id"].ToString();
+                    parametreler["aid_2"] = filtre["akt_id"].ToString();
                 }
                 // Only the exact string "true" selects active products. Any other present value,
                 // including "True", selects inactive ones.
                 if (filtre["aktif_durum"] != null)
                 {
                     if (kosul != "") { kosul += "and "; }
-                    if (((object)filtre["aktif_durum"]).ToString() == "true") { kosul += "urun.aktif is true "; }
+                    if (filtre["aktif_durum"].ToString() == "true") { kosul += "urun.aktif is true "; }
                     else { kosul += "urun.aktif is false "; }
                 }
                 // From here on each condition starts with "and". A leading "and" left over when no
                 // earlier condition applies is handled by the trimming further down.
-                if (filtre["urun_id"] != null && ((object)filtre["urun_id"]).ToString() != "")
+                if (filtre["urun_id"] != null && filtre["urun_id"].ToString() != "")
                 {
                     kosul += "and urun.urun_id = :urun_id ";
-                    parametreler["urun_id"] = ((object)filtre["urun_id"]).ToString();
+                    parametreler["urun_id"] = filtre["urun_id"].ToString();
                 }
-                if (filtre["grup_id"] != null && ((object)filtre["grup_id"]).ToString() != "")
+                if (filtre["grup_id"] != null && filtre["grup_id"].ToString() != "")
                 {
                     kosul += "and urun.grup_id = :grup_id ";
-                    parametreler["grup_id"] = ((object)filtre["grup_id"]).ToString();
+                    parametreler["grup_id"] = filtre["grup_id"].ToString();
                 }
-                if (filtre["tip"] != null && ((object)filtre["tip"]).ToString() != "")
+                if (filtre["tip"] != null && filtre["tip"].ToString() != "")
                 {
                     kosul += "and urun.tip = :tip ";
-                    parametreler["tip"] = ((object)filtre["tip"]).ToString();
+                    parametreler["tip"] = filtre["tip"].ToString();
                 }
                 // This value is put straight into the SQL text, not bound as a parameter. It is
                 // accepted only when every character is a letter or a digit.
-                if (filtre["barkodlu"] != null && ((object)filtre["barkodlu"]).ToString() != ""
-                    && ((object)filtre["barkodlu"]).ToString().All(char.IsLetterOrDigit))
+                if (filtre["barkodlu"] != null && filtre["barkodlu"].ToString() != ""
+                    && filtre["barkodlu"].ToString().All(char.IsLetterOrDigit))
                 {
-                    kosul = kosul + "and urun.barkodlu is " + ((object)filtre["barkodlu"]).ToString() + " ";
+                    kosul = kosul + "and urun.barkodlu is " + filtre["barkodlu"].ToString() + " ";
                 }
-                if (filtre["kategori_agaci_id"] != null && ((object)filtre["kategori_agaci_id"]).ToString() != "")
+                if (filtre["kategori_agaci_id"] != null && filtre["kategori_agaci_id"].ToString() != "")
                 {
                     kosul += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847997917);
-                    parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022280334)] = ((object)filtre["kategori_agaci_id"]).ToString();
+                    parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022280334)] = filtre["kategori_agaci_id"].ToString();
                 }
-                if (filtre["urun_kodu_tam"] != null && ((object)filtre["urun_kodu_tam"]).ToString() != "")
+                if (filtre["urun_kodu_tam"] != null && filtre["urun_kodu_tam"].ToString() != "")
                 {
                     kosul += "and urun.urun_kodu_tam = :urun_kodu_tam ";
-                    parametreler["urun_kodu_tam"] = ((object)filtre["urun_kodu_tam"]).ToString();
+                    parametreler["urun_kodu_tam"] = filtre["urun_kodu_tam"].ToString();
                 }
                 // The value "erp_markalar" is never used as a prefix filter, even when it is
                 // present.
-                if (filtre["urun_kodu_tam_begins"] != null && ((object)filtre["urun_kodu_tam_begins"]).ToString() != ""
-                    && ((object)filtre["urun_kodu_tam_begins"]).ToString() != "erp_markalar")
+                if (filtre["urun_kodu_tam_begins"] != null && filtre["urun_kodu_tam_begins"].ToString() != ""
+                    && filtre["urun_kodu_tam_begins"].ToString() != "erp_markalar")
                 {
                     // The caller supplies any LIKE wildcard itself. None is added here.
                     kosul += "and urun.urun_kodu_tam like :urun_kodu_tam_begins ";
-                    parametreler["urun_kodu_tam_begins"] = ((object)filtre["urun_kodu_tam_begins"]).ToString();
+                    parametreler["urun_kodu_tam_begins"] = filtre["urun_kodu_tam_begins"].ToString();
                 }
                 if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481319710)] != null
-                    && ((object)filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96688595)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864))
+                    && filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96688595)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864))
                 {
                     kosul += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924090878);
                 }
                 if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584299056)] != null
-                    && ((object)filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354834611)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614162657))
+                    && filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354834611)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614162657))
                 {
                     kosul += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621152538);
                 }
                 if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324685560)] != null
-                    && ((object)filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222476397)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003389038))
+                    && filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222476397)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003389038))
                 {
                     kosul += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110469114);
                 }
@@ -120,9 +120,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 // either one is missing, the query returns every matching row.
                 if (filtre["baslangic"] != null && filtre["kayit_sayisi"] != null)
                 {
-                    long baslangic = ixvivia.genel.longConvert(((object)filtre["baslangic"]).ToString());
+                    long baslangic = ixvivia.genel.longConvert(filtre["baslangic"].ToString());
                     // The second LIMIT value is kayit_sayisi, the number of rows on the page.
-                    long kayitSayisi = ixvivia.genel.longConvert(((object)filtre["kayit_sayisi"]).ToString());
+                    long kayitSayisi = ixvivia.genel.longConvert(filtre["kayit_sayisi"].ToString());
                     kosul += "LIMIT :baslangic, :kayit_sayisi ";
                     parametreler["baslangic"] = baslangic; parametreler["kayit_sayisi"] = kayitSayisi;
                 } if (kosul != "") { kosul = "WHERE " + kosul; }

@@ -140,7 +140,7 @@ namespace ixvivia
         {
             try
             {
-                var sku = ((object)skus["sku"]).ToString();
+                var sku = skus["sku"].ToString();
                 n11_category_specs = n11_categories_specs(category_id);
                 comboBox = new ComboBox[n11_category_specs.Rows.Count];
                 labels = new Label[n11_category_specs.Rows.Count];
@@ -160,7 +160,7 @@ namespace ixvivia
 
                     if (skus[row["name"].ToString()] != null)
                     {
-                        comboBox[i].SelectedValue = ((object)skus[row["name"].ToString()]).ToString();
+                        comboBox[i].SelectedValue = skus[row["name"].ToString()].ToString();
                     }
                     else
                     {
@@ -328,18 +328,18 @@ namespace ixvivia
                         {
                             // Every suggestion at or above the threshold is saved. When several
                             // qualify, the last one stays in the database and in the row.
-                            if (Convert.ToInt32(((object)k["matchRate"]).ToString()) >= max_count)
+                            if (Convert.ToInt32(k["matchRate"].ToString()) >= max_count)
                             {
                                 // Ids are parsed as double and then cast. This accepts values like
                                 // "123.0" and drops any fractional part.
-                                save((long)Convert.ToDouble(((object)k["categoryId"]).ToString()),
+                                save((long)Convert.ToDouble(k["categoryId"].ToString()),
                                     (long)Convert.ToDouble(item["id"].ToString()));
                                 // Each row is marked and relabeled in place. The grid sees the
                                 // changes on the next timer tick or at the end.
                                 item["completed"] = 1;
-                                item["name"] = "[ﾃｶnerilen]" + ((object)k["categoryName"]).ToString();
-                                item["link"] = ((object)k["n11CategoryHierarchy"]).ToString();
-                                item["category_name"] = "[ﾃｶnerilen]" + ((object)k["categoryId"]).ToString();
+                                item["name"] = "[ﾃｶnerilen]" + k["categoryName"].ToString();
+                                item["link"] = k["n11CategoryHierarchy"].ToString();
+                                item["category_name"] = "[ﾃｶnerilen]" + k["categoryId"].ToString();
                             }
                         }
                         catch (Exception)

@@ -87,7 +87,7 @@ namespace ixvivia
         {
             // The script's reply is read from its "result" entry and re-parsed as JSON, so the
             // page must return a JSON boolean; anything else throws here.
-            return JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("hesapkontrol", new object[] { store_id }, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("hesapkontrol", new object[] { store_id }, 400000)["result"].ToString());
         }
         static public void highlight(List<long> ids)
         {
@@ -97,15 +97,15 @@ namespace ixvivia
         {
             // Each entry in the returned list must match ComboBoxItemEx's JSON shape, or
             // deserialization throws; a null result gives a null list.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)RemoteService.ServiceClient.call("siparisdurumu", null, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("siparisdurumu", null, 400000)["result"].ToString());
         }
         static public List<ComboBoxItemEx> holidurumu()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)RemoteService.ServiceClient.call("holidurumu", null, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("holidurumu", null, 400000)["result"].ToString());
         }
         static public JObject hesapbilgi(long store_id)
         {
-            return JsonConvert.DeserializeObject<JObject>(((object)RemoteService.ServiceClient.call("hesapbilgi", new object[] { store_id }, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("hesapbilgi", new object[] { store_id }, 400000)["result"].ToString());
         }
         /// <summary>
         /// The store id is an int here but a long in hesapkontrol and hesapbilgi.

@@ -83,8 +83,8 @@ namespace ixvivia
                         {
                             // Any listing whose category is not in the database throws at Rows[0]
                             // and is silently skipped, as is any failure in its detail fetch.
-                            DataTable n11Categoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long)Convert.ToDouble(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003729205)]).ToString()));
-                            Hashtable hashtable = n11.getProductDetail(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473481037)]).ToString(), false);
+                            DataTable n11Categoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long)Convert.ToDouble(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003729205)].ToString()));
+                            Hashtable hashtable = n11.getProductDetail(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473481037)].ToString(), false);
                             item.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700195816), (JToken)n11Categoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251429460)].ToString());
                             var serializedParent = (JToken)JObject.Parse(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300448929)].ToString());
                             string value2 = serializedParent.ToString(Formatting.None);
@@ -113,7 +113,7 @@ namespace ixvivia
                     {
                         try
                         {
-                            Hashtable hashtable2 = gg.getProductDetail(((object)item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969301069)]).ToString(), true);
+                            Hashtable hashtable2 = gg.getProductDetail(item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969301069)].ToString(), true);
                             DataTable getGittiGidiyorCategoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGGCategoryid(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378643850)].ToString());
                             item2.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082056863), (JToken)getGittiGidiyorCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499524023)].ToString());
                             var serializedParent2 = (JToken)JObject.Parse(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499566039)].ToString());
@@ -140,7 +140,7 @@ namespace ixvivia
                 {
                     foreach (JObject item3 in gg.searchCatalogProducts(productName))
                     {
-                        string ggCategory = gg.getProductDetail(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090101766) + ((object)item3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591197467)]).ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868838924)].ToString();
+                        string ggCategory = gg.getProductDetail(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090101766) + item3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591197467)].ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868838924)].ToString();
                         item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799034510), (JToken)ggCategory);
                         DataTable getGGCategoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGGCategoryid(ggCategory);
                         item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208903788), (JToken)getGGCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823898342)].ToString());
@@ -356,11 +356,11 @@ namespace ixvivia
             JObject jObject = new JObject();
             // The non-short-circuit | evaluates both sides; if either source key is missing from
             // the row, ToString on null throws out of this method.
-            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51101476)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102784035) | unchecked(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2023072548)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -603754366)))
+            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51101476)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102784035) | unchecked(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2023072548)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -603754366)))
             {
-                Hashtable hashtable = n11.getProductDetail(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517135162)]).ToString(), true);
+                Hashtable hashtable = n11.getProductDetail(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517135162)].ToString(), true);
                 jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220937191)] = (JToken)hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822925678)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161379161)]).ToString());
+                auto_html_productDescription.setHtml(jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161379161)].ToString());
                 JObject jObject2 = JObject.Parse(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850192861)].ToString());
                 // Columns and items are cleared before rebuilding because each listing has its own
                 // spec keys; one row is shown, the spec object itself, bound by key names.
@@ -378,7 +378,7 @@ namespace ixvivia
                 }
                 // Runs synchronously on the UI thread and downloads the product page again, so the
                 // window stalls until that request and the post finish or fail.
-                server_send(id.ToString(), ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243888076)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402761731), jObject2);
+                server_send(id.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243888076)].ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402761731), jObject2);
                 // Only the n11 branch sets picture_url, so after a GG or hepsiburada selection the
                 // save stores the picture from the last n11 listing shown, or an empty string.
                 picture_url = hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797823185)].ToString();
@@ -388,11 +388,11 @@ namespace ixvivia
                 loadN11Specs((long)Convert.ToDouble(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290977924)].ToString()), jObject2);
                 spec_table.Items.Add(jObject2);
             }
-            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 46032360)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089522400))
+            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 46032360)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089522400))
             {
-                Hashtable hashtable2 = gg.getProductDetail(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307126775)]).ToString(), true);
+                Hashtable hashtable2 = gg.getProductDetail(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307126775)].ToString(), true);
                 jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269897132)] = (JToken)hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213587396)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481679328)]).ToString());
+                auto_html_productDescription.setHtml(jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481679328)].ToString());
                 JObject jObject3 = JObject.Parse(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939862206)].ToString());
                 spec_table.Columns.Clear();
                 spec_table.Items.Clear();
@@ -406,18 +406,18 @@ namespace ixvivia
                         Binding = new Binding(key2)
                     });
                 }
-                server_send(id.ToString(), ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849906717)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795399145), jObject3);
+                server_send(id.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849906717)].ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795399145), jObject3);
                 spec_table.Items.Add(jObject3);
                 loadGGSpecs(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215166917)].ToString(), jObject3);
                 image(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603754212)].ToString());
             }
             // hepsiburada rows get no category mapping, so they leave the field panels as the
             // previous selection left them.
-            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670881006)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38459850))
+            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670881006)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38459850))
             {
-                Hashtable hashtable3 = hepsiburada.Wk0jj9G0x91(hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37990208)]).ToString(), true);
+                Hashtable hashtable3 = hepsiburada.Wk0jj9G0x91(hbProductUrl + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37990208)].ToString(), true);
                 jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142477642)] = (JToken)hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034398547)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549863)]).ToString());
+                auto_html_productDescription.setHtml(jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549863)].ToString());
                 JObject jObject4 = JObject.Parse(hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26273033)].ToString());
                 spec_table.Columns.Clear();
                 spec_table.Items.Clear();
@@ -431,7 +431,7 @@ namespace ixvivia
                         Binding = new Binding(key3)
                     });
                 }
-                server_send(id.ToString(), hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572329588)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728947619), jObject4);
+                server_send(id.ToString(), hbProductUrl + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572329588)].ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728947619), jObject4);
                 image(hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555371455)].ToString());
                 spec_table.Items.Add(jObject4);
             }
@@ -546,7 +546,7 @@ namespace ixvivia
                 n11CategoryId = categoryId;
                 // Reads one key of the spec object; if that key is missing the cast null's
                 // ToString() throws and the catch clears the n11 panel.
-                string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382030322)]).ToString();
+                string matchValue = spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382030322)].ToString();
                 n11TemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetN11CategorySpecs(categoryId);
                 // Both arrays are sized from the template row count so index num addresses the
                 // same column in each.
@@ -566,7 +566,7 @@ namespace ixvivia
                     // for this product, which overrides both.
                     if ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString()] != null)
                     {
-                        n11ProductSpecObject[num].SelectedValue = ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39644672)].ToString()]).ToString();
+                        n11ProductSpecObject[num].SelectedValue = spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39644672)].ToString()].ToString();
                     }
                     else if (matchValue != null)
                     {
@@ -627,7 +627,7 @@ namespace ixvivia
                 ggCategoryId = categoryId;
                 // Trimmed here and for every value below so stored values with surrounding spaces
                 // still match the combo box entries.
-                string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460979329)]).ToString().Trim();
+                string matchValue = spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460979329)].ToString().Trim();
                 ggTemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGgCategorySpecs(categoryId);
                 ggProductSpecObject = new object[ggTemplateColumnData.Rows.Count];
                 ggSpecNameLabel = new Label[ggTemplateColumnData.Rows.Count];
@@ -650,7 +650,7 @@ namespace ixvivia
                         (ggProductSpecObject[num] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500038519);
                         if ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644902067)].ToString()] != null)
                         {
-                            (ggProductSpecObject[num] as ComboBox).SelectedValue = ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539628093)].ToString()]).ToString().Trim();
+                            (ggProductSpecObject[num] as ComboBox).SelectedValue = spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539628093)].ToString()].ToString().Trim();
                         }
                         else if (matchValue != null)
                         {

@@ -51,15 +51,15 @@ namespace ixvivia
                 {
                     if (i == 0)
                     {
-                        htData["subject"] = ((object)ja[i]["subject"]).ToString();
-                        htData["content"] = ((object)ja[i]["content"]).ToString();
-                        htData["conversationId"] = ((object)ja[i]["conversationId"]).ToString();
+                        htData["subject"] = ja[i]["subject"].ToString();
+                        htData["content"] = ja[i]["content"].ToString();
+                        htData["conversationId"] = ja[i]["conversationId"].ToString();
                     }
                     else
                     {
-                        htData["comment_subject"] = ((object)ja[i]["subject"]).ToString();
-                        htData["comment_content"] = ((object)ja[i]["content"]).ToString();
-                        htData["comment_date"] = ((object)ja[i]["sendDate"]).ToString();
+                        htData["comment_subject"] = ja[i]["subject"].ToString();
+                        htData["comment_content"] = ja[i]["content"].ToString();
+                        htData["comment_date"] = ja[i]["sendDate"].ToString();
                         break;
                     }
                 }

@@ -86,7 +86,7 @@ namespace ixvivia
                         // The suffix is part of the display text only; selection and the saved
                         // getir_option_id use the id, but the saved getir_option_name takes the
                         // displayed text, suffix included.
-                        this.modanisa_option.Items.Add((object)new ComboBoxItemEx(((object)item["name"]).ToString() + " 1 one valiyum", ((object)item["id"]).ToString()));
+                        this.modanisa_option.Items.Add((object)new ComboBoxItemEx(item["name"].ToString() + " 1 one valiyum", item["id"].ToString()));
                     }
                     // Brands come from a separate call and may be null, so they are added only
                     // when present; their ids share one combo box with attribute ids.
@@ -94,7 +94,7 @@ namespace ixvivia
                     {
                         foreach (JToken item in (IEnumerable<JToken>)this.brands["properties"]["product"]["brand"])
                         {
-                            this.modanisa_option.Items.Add((object)new ComboBoxItemEx(((object)item["name"]).ToString(), ((object)item["id"]).ToString()));
+                            this.modanisa_option.Items.Add((object)new ComboBoxItemEx(item["name"].ToString(), item["id"].ToString()));
                         }
                     }
                     this.optionDataNames.DisplayMemberPath = "name";
@@ -131,7 +131,7 @@ namespace ixvivia
                     // attributes path only when the selected option is the last attribute; a brand
                     // match below sets it again.
                     this.valid_option = "";
-                    if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == ((object)item["id"]).ToString())
+                    if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == item["id"].ToString())
                     {
                         this.valid_option = "/properties/product/attributes";
                         // The list is cleared only when an attribute matches; on a brand match,
@@ -144,9 +144,9 @@ namespace ixvivia
                         // name are skipped, so an empty name is never offered as a match target.
                         foreach (JToken item2 in (IEnumerable<JToken>)this.categoryValues["properties"]["product"]["attributes"][0]["values"])
                         {
-                            if (((object)item2["name"]).ToString() != "")
+                            if (item2["name"].ToString() != "")
                             {
-                                this.listDataNames.Add(new ComboBoxItemEx(((object)item2["name"]).ToString(), ((object)item2["id"]).ToString()));
+                                this.listDataNames.Add(new ComboBoxItemEx(item2["name"].ToString(), item2["id"].ToString()));
                             }
                         }
                     }
@@ -155,15 +155,15 @@ namespace ixvivia
                 {
                     foreach (JToken item3 in (IEnumerable<JToken>)this.brands["properties"]["product"]["brand"])
                     {
-                        if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == ((object)item3["id"]).ToString())
+                        if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == item3["id"].ToString())
                         {
                             this.valid_option = "/properties/product/attributes/brand";
                             this.brandsData = modanisa.KY7FJeENe10(genel.longConvert(this.modanisa_categorys.SelectedValue.ToString()));
                             foreach (JToken item4 in (IEnumerable<JToken>)item3["values"])
                             {
-                                if (((object)item4["name"]).ToString() != "")
+                                if (item4["name"].ToString() != "")
                                 {
-                                    this.listDataNames.Add(new ComboBoxItemEx(((object)item4["name"]).ToString(), ((object)item4["id"]).ToString()));
+                                    this.listDataNames.Add(new ComboBoxItemEx(item4["name"].ToString(), item4["id"].ToString()));
                                 }
                             }
                         }

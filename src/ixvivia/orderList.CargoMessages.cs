@@ -161,7 +161,7 @@ namespace ixvivia
                         // If the query at 125 returned no rows, ress is still the empty JObject.
                         // This lookup then yields null and throws, which ends processing of the
                         // remaining selected rows.
-                        if (((object)ress[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 587449459)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710647486))
+                        if (ress[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 587449459)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710647486))
                         {
                             Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1099853782 << 4 ^ -288908609), "", ress.ToString(), 0, null);
                         }

@@ -134,7 +134,7 @@ namespace ixvivia
 						orderList.OrderBarcodePrinter barcodePrinter = new OrderBarcodePrinter();
 						JObject joResponseOrder = eptt.GetOrder(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1106037031)].ToString());
 
-						barcodePrinter.barcode= ((object)joResponseOrder[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403397701)][0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -848773167)]).ToString();
+						barcodePrinter.barcode= joResponseOrder[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403397701)][0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -848773167)].ToString();
 						// A fixed substring is stripped from the returned barcode before it is
 						// printed.
 						barcodePrinter.barcode = barcodePrinter.barcode.Replace( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108440548),"");
@@ -230,13 +230,13 @@ namespace ixvivia
 
 					// A field that is empty means there is no label, and that order is skipped
 					// without any message.
-					if (((object)x[ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267653360)]).ToString() != "")
+					if (x[ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267653360)].ToString() != "")
 					{
 						// The extension is appended to the name GetTempFileName returns. That call
 						// has already created an empty file under its own name, which is left
 						// behind.
 						string text = Path.GetTempFileName() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100042719);
-						byte[] bytes = Convert.FromBase64String(((object)x[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 66949831)]).ToString());
+						byte[] bytes = Convert.FromBase64String(x[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 66949831)].ToString());
 						File.WriteAllBytes(text, bytes);
 						System.Diagnostics.Process.Start(text);
 					}

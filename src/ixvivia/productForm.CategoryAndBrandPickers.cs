@@ -68,7 +68,7 @@ namespace ixvivia {
             // combo and open it for the user to pick. Zero hits leave the combo cleared and the id
             // unchanged.
             if (((Newtonsoft.Json.Linq.JContainer)results).Count == 1) {
-                n11_catalog_id.Text = ((object)results[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)]).ToString();
+                n11_catalog_id.Text = results[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)].ToString();
             }
             if (((Newtonsoft.Json.Linq.JContainer)results).Count > 1) {
                 catalog_combo.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)genel.JsonToDataTable(results)).GetList();
@@ -111,7 +111,7 @@ namespace ixvivia {
             // Copying only goes ahead when the detail's status field has the expected value and
             // its option list is not empty. When no source row exists, an empty string is passed
             // to GetProductDetail.
-            if (((object)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53776192)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323132462) && System.Linq.Enumerable.Count<Newtonsoft.Json.Linq.JToken>((System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1099966925)]) != 0) {
+            if (detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53776192)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323132462) && System.Linq.Enumerable.Count<Newtonsoft.Json.Linq.JToken>((System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1099966925)]) != 0) {
                 foreach (System.Data.DataRow variant in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductVariants(id.ToString()).Rows) {
                     // Only variants whose field is still empty get attributes, so values a user
                     // already set are never overwritten.
@@ -125,14 +125,14 @@ namespace ixvivia {
                             foreach (Newtonsoft.Json.Linq.JObject option in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41753298)]) {
                                 Newtonsoft.Json.Linq.JObject entry = new Newtonsoft.Json.Linq.JObject();
                                 foreach (System.Data.DataRow valueRow in optionValues.Rows) {
-                                    if (((object)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363328)]).ToString() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222199185)].ToString()) {
+                                    if (option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363328)].ToString() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222199185)].ToString()) {
                                         foreach (Newtonsoft.Json.Linq.JObject value in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284627510)]) {
                                             // Option value names are compared case-insensitively,
                                             // so "Red" in the source matches "red" locally.
-                                            if (((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716096)]).ToString().ToLower() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927938258)].ToString().ToLower()) {
-                                                entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765109985)] = (Newtonsoft.Json.Linq.JToken)((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850907007)]).ToString();
+                                            if (value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716096)].ToString().ToLower() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927938258)].ToString().ToLower()) {
+                                                entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765109985)] = (Newtonsoft.Json.Linq.JToken)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850907007)].ToString();
                                                 unchecked {
-                                                    entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1376855294)] = (Newtonsoft.Json.Linq.JToken)((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1304508922 + -1347451648 ^ 1640777910)]).ToString();
+                                                    entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1376855294)] = (Newtonsoft.Json.Linq.JToken)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1304508922 + -1347451648 ^ 1640777910)].ToString();
                                                 }
                                                 break;
                                             }
@@ -148,7 +148,7 @@ namespace ixvivia {
                                 }
                                 // Every source option adds a key, even one that matched nothing,
                                 // so found becomes true as soon as any option exists.
-                                attributes.Add(((object)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324963076)]).ToString(), (Newtonsoft.Json.Linq.JToken)entry);
+                                attributes.Add(option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324963076)].ToString(), (Newtonsoft.Json.Linq.JToken)entry);
                                 found = true;
                             }
                         }
@@ -158,10 +158,10 @@ namespace ixvivia {
                         if (found && ((Newtonsoft.Json.Linq.JContainer)attributes).Count > 0) {
                             System.Collections.Hashtable fields = new System.Collections.Hashtable();
                             fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955384342)] = ((Newtonsoft.Json.Linq.JToken)attributes).ToString(Newtonsoft.Json.Formatting.None, System.Array.Empty<Newtonsoft.Json.JsonConverter>());
-                            if (((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208337894)]).ToString() != "") {
-                                fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952759532)] = ((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480368032)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401404)]).ToString();
+                            if (attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208337894)].ToString() != "") {
+                                fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952759532)] = attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480368032)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401404)].ToString();
                                 unchecked {
-                                    fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945133372)] = ((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732601158)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108276986)]).ToString();
+                                    fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945133372)] = attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732601158)][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108276986)].ToString();
                                 }
                             }
                             // The variant is updated by its id, converted with genel.longConvert.

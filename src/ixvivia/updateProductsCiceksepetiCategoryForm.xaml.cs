@@ -273,7 +273,7 @@ namespace ixvivia
                     category_service_attribute_delete(div0.ToString());
                     foreach (JObject div in category_service_data)
                     {
-                        category_service_attribute_insert(new Hashtable { { "category_id", div0.ToString() }, { "attribute", ((object)div["text"]).ToString() }, { "attribute_value", ((object)div["value_text"]).ToString() }, { "custom_attribute", ((object)div["value_value"]).ToString() }, { "attribute_id", ((object)div["value"]).ToString() }, { "attribute_value_id", ((object)div["value_id"]).ToString() }, { "market", "ciceksepeti" }, { "string_value", "" }, { "source", "" } }
+                        category_service_attribute_insert(new Hashtable { { "category_id", div0.ToString() }, { "attribute", div["text"].ToString() }, { "attribute_value", div["value_text"].ToString() }, { "custom_attribute", div["value_value"].ToString() }, { "attribute_id", div["value"].ToString() }, { "attribute_value_id", div["value_id"].ToString() }, { "market", "ciceksepeti" }, { "string_value", "" }, { "source", "" } }
                   );
                     }
                     // i is the row index into ciceksepeti_category_attributes and must line up

@@ -199,7 +199,7 @@ namespace ixvivia.Korgun
             // is null, ToString throws a NullReferenceException before any parsing. Text that is
             // not a boolean makes DeserializeObject throw. Either way the exception reaches the
             // caller instead of being read as a false status.
-            return JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540993238), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699324732)]).ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540993238), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699324732)].ToString());
         }
 
         public static long QueryValue(long value)
@@ -208,7 +208,7 @@ namespace ixvivia.Korgun
             // value is read the same way as in CheckStatus, so it must be text that parses as a
             // whole number within the range of long. A null value, a fraction or an out-of-range
             // number throws instead of returning a value.
-            return JsonConvert.DeserializeObject<long>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819691745), new object[] { value }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850903643)]).ToString());
+            return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819691745), new object[] { value }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850903643)].ToString());
         }
 
         /// <summary>
