@@ -122,82 +122,82 @@ namespace ixvivia
 
         public static void delete_mirakl_product_lastest_code(long product_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("delete_mirakl_product_lastest_code", new object[] { product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("delete_mirakl_product_lastest_code", new object[] { product_id, integration_name }, TIMEOUT);
         }
         public static void delete_mirakl_variant_group_lastest_code(long product_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("delete_mirakl_variant_group_lastest_code", new object[] { product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("delete_mirakl_variant_group_lastest_code", new object[] { product_id, integration_name }, TIMEOUT);
         }
         public static System.Data.DataTable get_mirakl_product_specification(long product_id, string code, string label, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_product_specification", new object[] { product_id, code, label, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_product_specification", new object[] { product_id, code, label, integration_name }, TIMEOUT)["data1"].ToString());
         }
         public static System.Data.DataTable get_mirakl_specitications(string category, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_specitications", new object[] { category, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_specitications", new object[] { category, integration_name }, TIMEOUT)["data1"].ToString());
         }
         public static System.Data.DataTable get_mirakl_values_find(string category, string code, string search, int limit, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_values_find", new object[] { category, code, search, limit, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_values_find", new object[] { category, code, search, limit, integration_name }, TIMEOUT)["data1"].ToString());
         }
         public static System.Data.DataTable get_mirakl_variant_product_specification(long product_id, string code, string label, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_variant_product_specification", new object[] { product_id, code, label, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_variant_product_specification", new object[] { product_id, code, label, integration_name }, TIMEOUT)["data1"].ToString());
         }
         public static void insert_mirakl_product_category(System.Collections.Hashtable values, long product_id)
         {
-            RemoteService.ServiceClient.call("insert_mirakl_product_category", new object[] { values, product_id }, 400000);
+            RemoteService.ServiceClient.call("insert_mirakl_product_category", new object[] { values, product_id }, TIMEOUT);
         }
         public static void update_mirakl_product_category(System.Collections.Hashtable values, long product_id)
         {
-            RemoteService.ServiceClient.call("update_mirakl_product_category", new object[] { values, product_id }, 400000);
+            RemoteService.ServiceClient.call("update_mirakl_product_category", new object[] { values, product_id }, TIMEOUT);
         }
         public static void update_mirakl_product_specification(System.Collections.Hashtable values, string integration_name)
         {
-            RemoteService.ServiceClient.call("update_mirakl_product_specification", new object[] { values, integration_name }, 400000);
+            RemoteService.ServiceClient.call("update_mirakl_product_specification", new object[] { values, integration_name }, TIMEOUT);
         }
         public static void update_mirakl_variant_product_specification(System.Collections.Hashtable values, string integration_name)
         {
-            RemoteService.ServiceClient.call("update_mirakl_variant_product_specification", new object[] { values, integration_name }, 400000);
+            RemoteService.ServiceClient.call("update_mirakl_variant_product_specification", new object[] { values, integration_name }, TIMEOUT);
         }
 
         // The product and category form of one Mirakl integration (MiraklProductForm): its
         // record, its category and its attribute values, asked of the agent under their own names.
         public static void addMiraklProductRecord(long product_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("addMiraklProductRecord", new object[] { product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("addMiraklProductRecord", new object[] { product_id, integration_name }, TIMEOUT);
         }
         public static void updateMiraklProductRecord(System.Collections.Hashtable values, long product_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("updateMiraklProductRecord", new object[] { values, product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("updateMiraklProductRecord", new object[] { values, product_id, integration_name }, TIMEOUT);
         }
         public static void updateRecord(System.Collections.Hashtable values, long product_id)
         {
-            RemoteService.ServiceClient.call("updateRecord", new object[] { values, product_id }, 400000);
+            RemoteService.ServiceClient.call("updateRecord", new object[] { values, product_id }, TIMEOUT);
         }
         public static void updateCategoryRecord(System.Collections.Hashtable values, long category_id)
         {
-            RemoteService.ServiceClient.call("updateCategoryRecord", new object[] { values, category_id }, 400000);
+            RemoteService.ServiceClient.call("updateCategoryRecord", new object[] { values, category_id }, TIMEOUT);
         }
         public static void deleteMiraklCategoriesSpecsByProduct(long product_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByProduct", new object[] { product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByProduct", new object[] { product_id, integration_name }, TIMEOUT);
         }
         public static void deleteMiraklCategoriesSpecsByCategory(long category_id, string integration_name)
         {
-            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByCategory", new object[] { category_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByCategory", new object[] { category_id, integration_name }, TIMEOUT);
         }
         public static void addToMiraklSpecsByCategory(System.Collections.Hashtable values, string integration_name)
         {
-            RemoteService.ServiceClient.call("addToMiraklSpecsByCategory", new object[] { values, integration_name }, 400000);
+            RemoteService.ServiceClient.call("addToMiraklSpecsByCategory", new object[] { values, integration_name }, TIMEOUT);
         }
         public static System.Data.DataTable getMiraklCategoriesSpecsByCategory(long category_id, string code, string label, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoriesSpecsByCategory", new object[] { category_id, code, label, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoriesSpecsByCategory", new object[] { category_id, code, label, integration_name }, TIMEOUT)["data1"].ToString());
         }
         public static System.Data.DataTable getMiraklCategoryByIdentifier(string identifier, string integration_name)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoryByIdentifier", new object[] { identifier, integration_name }, 400000)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoryByIdentifier", new object[] { identifier, integration_name }, TIMEOUT)["data1"].ToString());
         }
     }
 }
