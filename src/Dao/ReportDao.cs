@@ -5,7 +5,7 @@ using System.Data;
 
 namespace Dao
 {
-    class ReportDao : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    class ReportDao : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds the invoice line report: starts from the shared filter output, adds ordering,
@@ -22,7 +22,7 @@ namespace Dao
                 // FiltreHazirla fills _where and _order and returns the parameter collection that
                 // every later step adds to. The SQL text and this collection must stay in step, so
                 // every @name written below needs a matching p entry.
-                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(kriterler, out _where, out _order);
 
 
                 // A non-empty YurticiFatura adds the barcode to the ordering. Its value is bound
@@ -247,7 +247,7 @@ namespace Dao
 
                 // The outer SELECT adds a constant SecimSira of 0 in front of every row. This lets
                 // the caller keep a selection order column without touching the inner query.
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
+                return DatabaseCore.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
             }
             catch (Exception ex)
             {
@@ -280,7 +280,7 @@ namespace Dao
 
                 // Same contract as in FaturaUrunRaporu: the returned collection holds the
                 // parameters for every @name the SQL text uses.
-                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(kriterler, out _where, out _order);
 
 
                 // Barcode ordering, with the value bound as a %...% pattern.
@@ -491,7 +491,7 @@ namespace Dao
                             WHERE 0=0 " + _where;
 
                 // Wraps the query so every row starts with a SecimSira of 0.
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
+                return DatabaseCore.DatabaseBase.SelectTable("SELECT 0 as SecimSira , * FROM (" + sql + ") finalx", p);
             }
             catch (Exception ex)
             {

@@ -1,6 +1,6 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using ixvivia;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using System.Collections.Generic;
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// Supplies the entries for a sales-channel selector; each entry pairs a display text with a
 	/// value.
 	/// </summary>
-	internal class MarketplaceListProvider : gJCCjtF0SXrbJAaDXSbW
+	internal class MarketplaceListProvider : DatabaseBase
 	{
 		/// <summary>
 		/// Builds a fresh list on every call, so toggling a marketplace's enable flag takes effect

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class OrderListQuery : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    class OrderListQuery : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds and runs one SELECT over ORDERS from the filter keys present; an empty string
@@ -235,7 +235,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Filtering and paging run inside the subquery aliased as ORDERS, so the outer
                 // joins only add display columns for the rows already selected. The inner INNER
                 // JOIN on CATEGORY keeps only orders whose product has a category.
-                return DukF0k0rj1e($"SELECT " + selectColumns + $" FROM " + $" ( " + $" SELECT ORDERS.* FROM ORDERS" + $" LEFT JOIN ORDERS_ITEM ON ORDERS.ORDER_ITEM_ID = ORDERS_ITEM.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID " + $" INNER JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID" + $" LEFT JOIN ISEVRAK_ORDERS ON ORDERS.ID=ISEVRAK_ORDERS.BASKET_ID"
+                return SelectTable($"SELECT " + selectColumns + $" FROM " + $" ( " + $" SELECT ORDERS.* FROM ORDERS" + $" LEFT JOIN ORDERS_ITEM ON ORDERS.ORDER_ITEM_ID = ORDERS_ITEM.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID " + $" INNER JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID" + $" LEFT JOIN ISEVRAK_ORDERS ON ORDERS.ID=ISEVRAK_ORDERS.BASKET_ID"
 	            + conditions + $") AS ORDERS" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID" + $" LEFT JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID", parameters);
             }
             catch (Exception debug)

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase
 	{
 		/// <summary>
 		/// Returns the customers that match the filter of the customer windows: the search text
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				conditions += " AND category_id IN (" + names + ")";
 			}
-			return DukF0k0rj1e("SELECT * FROM customers WHERE 1=1" + conditions + " ORDER BY id DESC", parameters);
+			return SelectTable("SELECT * FROM customers WHERE 1=1" + conditions + " ORDER BY id DESC", parameters);
 		}
 	}
 }

@@ -4,13 +4,13 @@ using System.Data;
 using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
+    internal partial class amRfXaOSEbqOdVCyXdE : DatabaseCore.DatabaseBase {
         public static DataTable nF0Yijhuw0(Hashtable a) {
             try {
                 string otherClause = string.Empty;
                 string whereClause = string.Empty;
                 string orClause = "";
-                Hashtable parameters = DLJO4HmFpu(a, out whereClause, out otherClause);
+                Hashtable parameters = BuildFilterWhere(a, out whereClause, out otherClause);
                 if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625737666)] != null) {
                     if (whereClause != "") {
                         whereClause += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1383419);
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     fieldList = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450766291);
                     tableJoin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380937239);
                 }
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(unchecked(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(unchecked(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125193454),
                     fieldList,

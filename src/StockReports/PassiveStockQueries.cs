@@ -36,7 +36,7 @@ namespace StockReports
     /// Reads idle (passive) stock rows joined with product, warehouse, brand, category and
     /// marketplace line data.
     /// </summary>
-    internal class PassiveStockQueries : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal class PassiveStockQueries : DatabaseCore.DatabaseBase
     {
         /// <summary>
         /// Builds the filters from whichever keys are present in st, adding one parameter per
@@ -197,7 +197,7 @@ namespace StockReports
                             ";
                 // The appended text holds the WHERE, ORDER BY and LIMIT clauses and must come
                 // after the joins.
-                return DukF0k0rj1e(sql + wheresql + " ", prms1);
+                return SelectTable(sql + wheresql + " ", prms1);
             }
             catch (Exception ex)
             {

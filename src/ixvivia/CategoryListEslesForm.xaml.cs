@@ -140,7 +140,7 @@ namespace ixvivia
         {
             try
             {
-                var sku = ((object)skus["sku"]).ToString();
+                var sku = skus["sku"].ToString();
                 n11_category_specs = n11_categories_specs(category_id);
                 comboBox = new ComboBox[n11_category_specs.Rows.Count];
                 labels = new Label[n11_category_specs.Rows.Count];
@@ -160,7 +160,7 @@ namespace ixvivia
 
                     if (skus[row["name"].ToString()] != null)
                     {
-                        comboBox[i].SelectedValue = ((object)skus[row["name"].ToString()]).ToString();
+                        comboBox[i].SelectedValue = skus[row["name"].ToString()].ToString();
                     }
                     else
                     {
@@ -328,18 +328,18 @@ namespace ixvivia
                         {
                             // Every suggestion at or above the threshold is saved. When several
                             // qualify, the last one stays in the database and in the row.
-                            if (Convert.ToInt32(((object)k["matchRate"]).ToString()) >= max_count)
+                            if (Convert.ToInt32(k["matchRate"].ToString()) >= max_count)
                             {
                                 // Ids are parsed as double and then cast. This accepts values like
                                 // "123.0" and drops any fractional part.
-                                save((long)Convert.ToDouble(((object)k["categoryId"]).ToString()),
+                                save((long)Convert.ToDouble(k["categoryId"].ToString()),
                                     (long)Convert.ToDouble(item["id"].ToString()));
                                 // Each row is marked and relabeled in place. The grid sees the
                                 // changes on the next timer tick or at the end.
                                 item["completed"] = 1;
-                                item["name"] = "[ﾃｶnerilen]" + ((object)k["categoryName"]).ToString();
-                                item["link"] = ((object)k["n11CategoryHierarchy"]).ToString();
-                                item["category_name"] = "[ﾃｶnerilen]" + ((object)k["categoryId"]).ToString();
+                                item["name"] = "[ﾃｶnerilen]" + k["categoryName"].ToString();
+                                item["link"] = k["n11CategoryHierarchy"].ToString();
+                                item["category_name"] = "[ﾃｶnerilen]" + k["categoryId"].ToString();
                             }
                         }
                         catch (Exception)
@@ -396,7 +396,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_categories_specs(long n11_category_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_categories_specs", new Hashtable() { ["n11_category_id"] = n11_category_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_categories_specs", new Hashtable() { ["n11_category_id"] = n11_category_id });
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_categories_specs_values(long spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_categories_specs_values", new Hashtable() { ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_categories_specs_values", new Hashtable() { ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -412,7 +412,7 @@ namespace ixvivia
         /// </summary>
         static DataTable category_other(long category_id, long spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("category_other", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("category_other", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace ixvivia
         /// </summary>
         static DataTable category_n11_product_variant(long category_id, string spec_id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("category_n11_product_variant", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+            return DatabaseCore.DatabaseBase.SelectTable("category_n11_product_variant", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
         }
 
         /// <summary>
@@ -428,7 +428,7 @@ namespace ixvivia
         /// </summary>
         static DataTable n11_category_variant_value(long n11_category_id, string sku, string name)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_category_variant_value", new Hashtable() { ["n11_category_id"] = n11_category_id, ["sku"] = sku, ["name"] = name });
+            return DatabaseCore.DatabaseBase.SelectTable("n11_category_variant_value", new Hashtable() { ["n11_category_id"] = n11_category_id, ["sku"] = sku, ["name"] = name });
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace ixvivia
         /// </summary>
         static void category_n11_variant_delete(string category_id)
         {
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("category_n11_variant_delete", new Hashtable() { ["category_id"] = category_id });
+            DatabaseCore.DatabaseBase.ExecuteSql("category_n11_variant_delete", new Hashtable() { ["category_id"] = category_id });
         }
 
         /// <summary>
@@ -444,7 +444,7 @@ namespace ixvivia
         /// </summary>
         static void category_n11_spec(Hashtable spec)
         {
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("category_n11_spec", spec);
+            DatabaseCore.DatabaseBase.ExecuteSql("category_n11_spec", spec);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace ixvivia
         /// </summary>
         public static long Update(Hashtable values, long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "tb_gg_messages", id);
+            return DatabaseCore.DatabaseBase.UpdateRow(values, "tb_gg_messages", id);
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable Search(Hashtable filter)
         {
-            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(ClassGeneral).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)[(object)"data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(ClassGeneral).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)["data"].ToString());
         }
     }
 }

@@ -114,7 +114,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -621,7 +621,7 @@ namespace ixvivia
             {
                 ht["status"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CYu78xXSOH(ht, genel.longConvert(emp["option_product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(emp["url_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(emp["url_id"].ToString()));
             }
             MessageBox.Show("Seçilenler Gönderildi");
         }
@@ -634,7 +634,7 @@ namespace ixvivia
             {
                 ht["status"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CYu78xXSOH(ht, genel.longConvert(emp["option_product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(emp["url_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(ht, genel.longConvert(emp["url_id"].ToString()));
             }
 
             MessageBox.Show("İptal Edilenler Gönderildi");
@@ -657,7 +657,7 @@ namespace ixvivia
                     index++;
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("IdefixProductDetails(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixProductDetails(" + ids + ")", ht);
             }
         }
 
@@ -687,7 +687,7 @@ namespace ixvivia
                     string sql = "SELECT * FROM idefix_product_link WHERE url_id = @url_id";
                     Hashtable ht = new Hashtable();
                     ht["url_id"] = emp["url_id"].ToString();
-                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
+                    DataTable dt = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
                     if (dt.Rows.Count > 0)
                     {
                         foreach (DataRow dr in dt.Rows)
@@ -700,7 +700,7 @@ namespace ixvivia
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(ht3);
                         }
                     }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "status", 0 } }, genel.longConvert(emp["url_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "status", 0 } }, genel.longConvert(emp["url_id"].ToString()));
                 }
                 MessageBox.Show("Tüm Seçili Ürünler Kayıta Alındı");
             }
@@ -1208,7 +1208,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable ht = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("IdefixOptionToProduct(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixOptionToProduct(" + ids + ")", ht);
                 MessageBox.Show("Seçili seçenekler ürüne dönüştürüldü");
             }
             catch (Exception hata)
@@ -1230,7 +1230,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable ht = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("IdefixOptionToProductDisable(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixOptionToProductDisable(" + ids + ")", ht);
                 MessageBox.Show("Seçili seçeneklerin dönüşümü kapatıldı");
             }
             catch (Exception hata)
@@ -1267,19 +1267,19 @@ namespace ixvivia
                 }
                 // Row 0 of the template result is used, so a missing template id throws and is
                 // reported by the catch below.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable ht = new Hashtable();
                 ht["magaza_id"] = template["id"];
                 ht["magaza_adi"] = template["name"];
                 ht["fiyat_orani"] = template["fiyat_orani"];
                 ht["stok_limit"] = template["stok_limit"];
                 ht["kargo_id"] = template["kargo_id"];
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("IdefixStoreTemplateApply(" + ids + ")", ht);
+                DatabaseCore.DatabaseBase.ExecuteSql("IdefixStoreTemplateApply(" + ids + ")", ht);
                 Hashtable ht2 = new Hashtable();
                 // Sending is optional and covers the same in-stock ids that received the template.
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler İdefixe gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("IdefixProductSend(" + ids + ")", ht2);
+                    DatabaseCore.DatabaseBase.ExecuteSql("IdefixProductSend(" + ids + ")", ht2);
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }

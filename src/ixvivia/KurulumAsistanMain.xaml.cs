@@ -51,35 +51,35 @@ namespace ixvivia
             /// step assigns them.
             /// </summary>
             JObject setupInfo;
-            JArray nyjjIioL9MQ;
+            JArray questionOrder;
             
             JArray Gerp_list;
             JArray G360_list;
-            bool qwxjIMo3rZP;
-            bool atSjI4iUwRV;
-            bool C7AjIn2Sh2A;
-            bool u7BjIRdcXVh;
-            bool H2ljIxfNX0R;
-            bool omBjIhMeqqb;
-            int VCjjIokFUdV;
+            bool erpStepEnabled;
+            bool marketplaceStepEnabled;
+            bool eArchiveStepEnabled;
+            bool eCommerceStepEnabled;
+            bool cargoStepEnabled;
+            bool erpListsLoaded;
+            int questionCursor;
             long page;
-            long mlCjIAxGp0p;
+            long highestPage;
             long PV9jI0l9TBM;
-            long AL9jIyv4KTn;
-            long YhtjIrxUwav;
-            long xNejImwAxwy;
-            long yrIjIUTFhfi;
-            long bwnjITQWeiC;
-            long PftjIQxnEHb;
-            long RYEjIJEUbJD;
-            long XZVjIzIIVOv;
+            long rafAdetLimit;
+            long sourceMaxPage;
+            long sourcePageSize;
+            long templatePage;
+            long templateMaxPage;
+            long templatePageSize;
+            long productSearchPage;
+            long productSearchMaxPage;
             long pP7jwqo121x;
-            long tJvjwjTfajS;
-            long Y5Ajw8Mugof;
-            long pIljwFBWQLb;
-            long jN0jwEqZUcI;
-            long mByjw2XLbs0;
-            string ru5jwbejbS9;
+            long productSelectedCount;
+            long selectedSourceCount;
+            long sourceProductCount;
+            long selectedTempCount;
+            long tempColumnTotal;
+            string tempDbSizeText;
 			/// <summary>
 			/// Relative path, so it resolves against the process's current working directory rather
 			/// than the application folder.
@@ -90,24 +90,24 @@ namespace ixvivia
             /// This timer is static, so one instance is shared by every window of this type;
             /// starting or stopping it in one window affects the others.
             /// </summary>
-            static System.Timers.Timer OgmjwpkcgTJ;
+            static System.Timers.Timer statusPollTimer;
             bool V77jwCm9aHO;
-            DataTable EYBjwc5lcR2;
-            JObject QEdjw5JRRtN;
-            bool ps3jwKTcZk0;
-            bool i6vjwOSCtAI;
-            bool CfjjwlTvqRD;
-            bool uVgjwY2TwbD;
+            DataTable productSearchResults;
+            JObject n11SetupSettings;
+            bool n11TabEnabled;
+            bool ggTabEnabled;
+            bool hepsiburadaTabEnabled;
+            bool trendyolTabEnabled;
             double hsnjwsgKWJG;
             bool KWgjwgBU44q;
-            bool a3CjwSuxcZd;
-            bool LsxjwPIvXAD;
-            bool V6ijwBaHidg;
-            bool yFfjwkvFMvL;
-            bool ghTjw3mLPxW;
-            bool A4CjwXYorMY;
-            bool VyUjw6ZgjLr;
-            bool iiZjw1AaroH;
+            bool transferStarted;
+            bool trendyolSetupRunning;
+            bool hbSetupRunning;
+            bool n11SetupRunning;
+            bool ggSetupRunning;
+            bool ciceksepetiSetupRunning;
+            bool n11CategoryImportRunning;
+            bool ggCategoryImportRunning;
             bool vajjwZt0LEA;
             System.Windows.Controls.DataGrid S1sjItGknVX;
             System.Windows.Controls.Label MkcjIVRbynT;

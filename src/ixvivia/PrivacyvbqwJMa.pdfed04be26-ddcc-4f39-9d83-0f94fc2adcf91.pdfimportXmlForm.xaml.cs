@@ -14,11 +14,11 @@ namespace ixvivia
 		/// the default tag mappings. The binding block has to run before the defaults, because a
 		/// SelectedValue can only resolve to an item the box already holds.
 		/// </summary>
-		private void DjHjQgc8DaW()
+		private void bindTemplateAndTagLists()
 		{
 			// A null table throws a NullReferenceException on DefaultView. An empty table leaves
 			// the template box with no entries and no selection.
-			DataTable dataTable = amRfXaOSEbqOdVCyXdE.FyegYKS0sP();
+			DataTable dataTable = amRfXaOSEbqOdVCyXdE.GetStoreTemplates();
 			xml_magaza_template.ItemsSource = dataTable.DefaultView;
 			// The box shows rows of the DataView. The value 1 selects a row only if one row's
 			// SelectedValuePath value equals 1. If none does, the box stays unselected.

@@ -25,22 +25,22 @@ namespace ixvivia
 				parameters.Add("@id", id);
 				// The result is kept in a field rather than a local, so it stays available after
 				// this method returns.
-				PDqF3n5qPfF = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
-				if(PDqF3n5qPfF.Rows.Count > 0)
+				n11proProductTable = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
+				if(n11proProductTable.Rows.Count > 0)
 				{
 					// The box is checked only when the stored text is exactly "1". Any other
 					// value, including a database NULL (which ToString turns into an empty
 					// string), unchecks it.
-					n11pro_discountDateEnable.IsChecked = PDqF3n5qPfF.Rows[0]["n11pro_discountDateEnable"].ToString() == "1";
+					n11pro_discountDateEnable.IsChecked = n11proProductTable.Rows[0]["n11pro_discountDateEnable"].ToString() == "1";
 					// Dates are parsed with the invariant culture, so the stored format does not
 					// depend on the user's regional settings.
-					n11pro_discountStart.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-					n11pro_discountEnd.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-					n11pro_shipmenttemplate.SelectedValue = PDqF3n5qPfF.Rows[0]["shipmenttemplate"].ToString();
-					n11pro_preparingday.Text = PDqF3n5qPfF.Rows[0]["n11pro_preparingday"].ToString();
-					n11pro_minimumSaleQuantity.Text = PDqF3n5qPfF.Rows[0]["n11pro_minimumSaleQuantity"].ToString();
-					n11pro_box_quantity.Text = PDqF3n5qPfF.Rows[0]["n11pro_box_quantity"].ToString();
-					n11pro_category.Text = PDqF3n5qPfF.Rows[0]["categoryId"].ToString();
+					n11pro_discountStart.SelectedDate = genel.SlsJXCX5NE(n11proProductTable.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_discountEnd.SelectedDate = genel.SlsJXCX5NE(n11proProductTable.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_shipmenttemplate.SelectedValue = n11proProductTable.Rows[0]["shipmenttemplate"].ToString();
+					n11pro_preparingday.Text = n11proProductTable.Rows[0]["n11pro_preparingday"].ToString();
+					n11pro_minimumSaleQuantity.Text = n11proProductTable.Rows[0]["n11pro_minimumSaleQuantity"].ToString();
+					n11pro_box_quantity.Text = n11proProductTable.Rows[0]["n11pro_box_quantity"].ToString();
+					n11pro_category.Text = n11proProductTable.Rows[0]["categoryId"].ToString();
 				}
 
 
@@ -76,7 +76,7 @@ namespace ixvivia
 				// Row 0 is read without a row count check. If the settings table is empty this
 				// throws, and the catch below logs it and rethrows.
 				DataTable dt_select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fColSetting(1);
-				DataTable dt_freight = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
+				DataTable dt_freight = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
 
 				aliexpress_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837);
 				aliexpress_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477105704);
@@ -89,7 +89,7 @@ namespace ixvivia
 					aliexpress_freight_type.SelectedValue = dt_select.Rows[0]["aliexpress_freight_type"].ToString();
 				}
 
-				DataTable dataTable1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
+				DataTable dataTable1 = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
 				aliexpress_service_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106308922);
 				aliexpress_service_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003985999);
 				aliexpress_service_type.ItemsSource = dataTable1.DefaultView;
@@ -101,7 +101,7 @@ namespace ixvivia
 
                 aliexpress_shipping_lead_time.Text = dt_select.Rows[0]["aliexpress_shipping_lead_time"].ToString();
 				// Rows whose isDeleted is NULL count as not deleted, the same as 0.
-				DataTable kayittxt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
+				DataTable kayittxt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
 				if (kayittxt.Rows.Count > 0)
 				{
 					// An empty saved value leaves the default from the settings row in place.
@@ -142,7 +142,7 @@ namespace ixvivia
 			{
                 // These rows are both the items and the selectable values of the freight combo
                 // box.
-                DataTable dt_select = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
+                DataTable dt_select = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
 				etsy_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997365956);
 				etsy_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612063839);
 				etsy_freight_type.ItemsSource = dt_select.DefaultView;
@@ -194,7 +194,7 @@ namespace ixvivia
 				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 581870811);
 				Hashtable parameters = new Hashtable();
 				parameters.Add("@id", id);
-				DataTable dt_values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
+				DataTable dt_values = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 				// With no saved row, the defaults from the settings table stay selected.
 				if(dt_values.Rows.Count > 0)
 				{
@@ -245,22 +245,22 @@ namespace ixvivia
 			try
 			{
 				// Only default rows marked as selected and not deleted become freight choices.
-				DataTable dt_select = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
+				DataTable dt_select = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
 				wish_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102175971);
 				wish_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25174606);
 				wish_freight_type.ItemsSource = dt_select.DefaultView;
 
-				// Shipping price and freight type defaults come from kINF6JS2aJI before any saved
+				// Shipping price and freight type defaults come from storeDefaults before any saved
 				// row is read.
-				wish_shipment_price.Text = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
-				wish_freight_type.SelectedValue = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927208412)].ToString();
+				wish_shipment_price.Text = storeDefaults[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
+				wish_freight_type.SelectedValue = storeDefaults[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927208412)].ToString();
 
 				if (this.id > 0)
 				{
 					string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800468545);
 					Hashtable parameters = new Hashtable();
 					parameters.Add("@id", this.id);
-					DataTable dt_values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
+					DataTable dt_values = DatabaseCore.DatabaseBase.SelectTable(query, parameters);
 					// Unlike the other marketplaces, these assignments are unconditional. An empty
 					// saved column clears the default shown in its control.
 					if (dt_values.Rows.Count > 0)
@@ -270,7 +270,7 @@ namespace ixvivia
 						wish_freight_type.SelectedValue = dt_values.Rows[0]["cs_wiwpp_id"].ToString();
 						wish_condition_type.SelectedValue = dt_values.Rows[0]["cs_wwpc_id"].ToString();
 						wish_only_update_price_quantity.IsChecked = dt_values.Rows[0]["isPriceStockUpdate"].ToString() == "1";
-						wish_category.Text = FEyF34x7ZXY.Rows[0]["wish_category"].ToString();
+						wish_category.Text = productRecord.Rows[0]["wish_category"].ToString();
 						// The category id is converted to nvarchar so it can be compared with the
 						// text in the category box.
 						wish_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Value("Select nk_kategoriAdi from wish_category WHERE (isDeleted='False' or isDeleted IS NULL) AND CONVERT(nvarchar(512),nk_kategoriId)=@nk_kategoriId", wish_category.Text);

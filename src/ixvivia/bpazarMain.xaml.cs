@@ -83,7 +83,7 @@ namespace ixvivia
             // with longConvert.
             magaza_template.SelectedValuePath = "c3108010338";
             magaza_template.DisplayMemberPath = "c3108052199";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void MetroDataGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -457,12 +457,12 @@ namespace ixvivia
                 }
                 // The template lookup must return a row; Rows[0] throws on no match, and the catch
                 // below reports it.
-                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable values = new Hashtable();
                 values["@template_name"] = template["c3108052199"];
                 values["@template_header"] = template["template_header"];
                 values["@template_footer"] = template["template_footer"];
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
                 // The store product data is refreshed before the resend question, so both paths
                 // see the new template.
                 bpazar.refreshBpazarProducts();
@@ -470,7 +470,7 @@ namespace ixvivia
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler mağazaya tekrar gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
                     // sync=0 marks the rows as not yet sent.
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
+                    DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
                 }
                 MessageBox.Show("Mail şablonu ürünlere uygulandı.");
             }
@@ -494,7 +494,7 @@ namespace ixvivia
                     ids = ids + "'" + item["c3108026244"].ToString().Replace("'", "''") + "',";
                 }
                 ids = ids.TrimEnd(',');
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace ixvivia
                     setting.Add(dgc.SortMemberPath.ToString(), s);
                     count = count + 1;
                 }
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = setting;
                 entsettings.saveSettingsByName("s9programyBpazarKolon");
             }
             else
@@ -1042,7 +1042,7 @@ namespace ixvivia
                         s["v"] = dgc.Visibility.ToString();
                         setting[dgc.SortMemberPath.ToString()] = s;
                     }
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = setting;
                     entsettings.saveSettingsByName("s9programyBpazarKolon");
                 }
                 else

@@ -124,7 +124,7 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchBeymenSpecValues(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
                         ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).IsTextSearchEnabled = false;
                         ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
@@ -236,7 +236,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = specTable33.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
+                        DataTable dtValue = DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler);
                         // If no code matches, "values" is left unset and the row is saved without
                         // a name.
                         if (dtValue.Rows.Count > 0)
@@ -321,7 +321,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = specTable34.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
+                        DataTable dtValue = DatabaseCore.DatabaseBase.SelectTable(sorgu, parametreler);
                         if (dtValue.Rows.Count > 0)
                         {
                             veriler["values"] = dtValue.Rows[0]["value_name"].ToString();
@@ -379,7 +379,7 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNeedionSpecValues(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).IsTextSearchEnabled = false;
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DataContext = dr["spec_id"].ToString();

@@ -80,7 +80,7 @@ namespace ixvivia
         public void refresh_excel_list()
         {
             Hashtable parameters = new Hashtable();
-            DataTable table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567554230), parameters);
+            DataTable table = DatabaseCore.DatabaseBase.SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567554230), parameters);
             datagrid_sablon.ItemsSource = table.DefaultView;
         }
 
@@ -105,7 +105,7 @@ namespace ixvivia
                 // FileName stays empty when the dialog is cancelled, so nothing is exported.
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(table, dialog.FileName))
+                    if (genel.exportToExcelNpoi(table, dialog.FileName))
                     {
                         MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38263322));
                     }

@@ -42,7 +42,7 @@ namespace ixvivia
                 htParam["@id"] = id;
                 // Rows[0] throws if no log row has this id. The catch below then reports the
                 // error, and the form stays empty.
-                JArray ja = (JArray)eptt.parseJson(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, htParam).Rows[0]["response"].ToString())["content"];
+                JArray ja = (JArray)eptt.parseJson(DatabaseCore.DatabaseBase.SelectTable(sql, htParam).Rows[0]["response"].ToString())["content"];
 
                 // An empty content array leaves the form blank and stores nothing.
                 if (ja.Count == 0) return;
@@ -51,15 +51,15 @@ namespace ixvivia
                 {
                     if (i == 0)
                     {
-                        htData["subject"] = ((object)ja[i]["subject"]).ToString();
-                        htData["content"] = ((object)ja[i]["content"]).ToString();
-                        htData["conversationId"] = ((object)ja[i]["conversationId"]).ToString();
+                        htData["subject"] = ja[i]["subject"].ToString();
+                        htData["content"] = ja[i]["content"].ToString();
+                        htData["conversationId"] = ja[i]["conversationId"].ToString();
                     }
                     else
                     {
-                        htData["comment_subject"] = ((object)ja[i]["subject"]).ToString();
-                        htData["comment_content"] = ((object)ja[i]["content"]).ToString();
-                        htData["comment_date"] = ((object)ja[i]["sendDate"]).ToString();
+                        htData["comment_subject"] = ja[i]["subject"].ToString();
+                        htData["comment_content"] = ja[i]["content"].ToString();
+                        htData["comment_date"] = ja[i]["sendDate"].ToString();
                         break;
                     }
                 }
@@ -70,7 +70,7 @@ namespace ixvivia
                 htData["send_id"] = id;
                 addQuestion(htData, id);
 
-                foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, htParam).Rows)
+                foreach (DataRow dr in DatabaseCore.DatabaseBase.SelectTable(sql, htParam).Rows)
                 {
 
                     tb_questionSubject.Text = dr["subject"].ToString();

@@ -136,7 +136,7 @@ namespace ixvivia
             {
                 this.product_supplier.DisplayMemberPath = "text";
                 this.product_supplier.SelectedValuePath = "value";
-                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XUkOHb44i8();
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSupplierList();
                 this.product_supplier.Items.Clear();
                 this.product_supplier.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
                 foreach (DataRow dataRow in dataTable.Rows)
@@ -291,7 +291,7 @@ namespace ixvivia
                         }
                     }
                 }
-                this.dt_product_farmaborsa.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VPZlUn9rCK(arrayList, null).DefaultView;
+                this.dt_product_farmaborsa.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFarmaborsaProductList(arrayList, null).DefaultView;
                 UpdateSelectionStatus();
             }
             catch (Exception ex)
@@ -446,7 +446,7 @@ namespace ixvivia
             refresh();
             this.magaza_template.SelectedValuePath = "id";
             this.magaza_template.DisplayMemberPath = "title";
-            this.magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            this.magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
         private void CategoryShow_Click(object a, System.Windows.RoutedEventArgs c)
         {
@@ -492,7 +492,7 @@ namespace ixvivia
                 {
                     ','
                 });
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("https://farma-borsa.com/Product/Search?q=" + text + "", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("https://farma-borsa.com/Product/Search?q=" + text + "", new Hashtable());
             }
         }
         private void LoadBrands()
@@ -526,7 +526,7 @@ namespace ixvivia
             {
                 hashtable["send_farmaborsa"] = 0;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuZauRAFOv(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
             }
         }
         private void EnableSending_Click(object a, System.Windows.RoutedEventArgs c)
@@ -536,7 +536,7 @@ namespace ixvivia
             {
                 hashtable["send_farmaborsa"] = 1;
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuZauRAFOv(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(hashtable, genel.longConvert(dataRowView["product_id"].ToString()));
             }
         }
         private void ProductGrid_RowEditEnding(object a, System.Windows.Controls.DataGridRowEditEndingEventArgs c)
@@ -583,7 +583,7 @@ namespace ixvivia
                 {
                     ','
                 });
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ixviviasyon_komut '" + text + "'", new Hashtable());
+                DatabaseCore.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + text + "'", new Hashtable());
             }
         }
         private void UpdateProduct_Checked(object a, System.Windows.RoutedEventArgs c)
@@ -614,7 +614,7 @@ namespace ixvivia
                     ','
                 });
                 Hashtable data = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
                 MessageBox.Show("Gönderilmek üzere kuyruğa alındı.");
             }
             catch (Exception ex)
@@ -638,7 +638,7 @@ namespace ixvivia
                     ','
                 });
                 Hashtable data = new Hashtable();
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
+                DatabaseCore.DatabaseBase.ExecuteSql("replace into operator (operator_id,product_id,operator_status,description) values " + text + "", data);
                 MessageBox.Show("Gönderilmek üzere kuyruğa alındı.");
             }
             catch (Exception ex)
@@ -816,7 +816,7 @@ namespace ixvivia
                     {
                         ["send_farmaborsa"] = 0
                     }, genel.longConvert(dataRowView["product_id"].ToString()));
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ixviviasyon_komut '" + genel.longConvert(dataRowView["product_id"].ToString()).ToString() + "', ''", new Hashtable());
+                    DatabaseCore.DatabaseBase.ExecuteSql("ixviviasyon_komut '" + genel.longConvert(dataRowView["product_id"].ToString()).ToString() + "', ''", new Hashtable());
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace ixvivia
             try
             {
                 sql_execute.IsEnabled = false;
-                dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql_text.Text, new Hashtable());
+                dt = DatabaseCore.DatabaseBase.SelectTable(sql_text.Text, new Hashtable());
                 sql_result.ItemsSource = dt.DefaultView;
 
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -56,7 +56,7 @@ namespace ixvivia
                 saveFileDialog.ShowDialog();
                 if (saveFileDialog.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, saveFileDialog.FileName))
+                    if (genel.exportToExcelNpoi(dt, saveFileDialog.FileName))
                     {
                         MessageBox.Show("listeniz başarı ile kaydedilmiştir");
                     } else

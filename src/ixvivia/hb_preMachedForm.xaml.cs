@@ -430,7 +430,7 @@ namespace ixvivia
         {
             // Only the row named 'default' with store type 'hb' is used. Price column names are
             // taken from item_13 and item_14, but only when item_3 and item_4 are not empty.
-            var w = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().Select("name='default' and store_type='hb'");
+            var w = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().Select("name='default' and store_type='hb'");
 
             if (w.Count() > 0)
             {
@@ -487,7 +487,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "magaza_id";
             magaza_template.DisplayMemberPath = "magaza_name";
-            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplates().DefaultView;
         }
 
         private void shipment_template_load()
@@ -544,7 +544,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow mgss = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow mgss = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable mg = new Hashtable();
                 mg["magaza_url"] = mgss["magaza_url"];
@@ -650,7 +650,7 @@ namespace ixvivia
                 // With more than one status row, Marketplace is reset locally and the remote
                 // delete depends on the second answer. Otherwise the reset and the remote delete
                 // always both run.
-                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products_update_status", h).Rows.Count > 1)
+                if (DatabaseCore.DatabaseBase.SelectTable("products_update_status", h).Rows.Count > 1)
                 {
                     ht["Marketplace"] = 0;
 
@@ -734,7 +734,7 @@ namespace ixvivia
 
                     // As in gg_set_send_gg_Click, the remote delete runs only when the status
                     // query returns at most one row.
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products_update_status", ht3).Rows.Count > 1)
+                    if (DatabaseCore.DatabaseBase.SelectTable("products_update_status", ht3).Rows.Count > 1)
                     {
                         ht["Marketplace"] = 0;
 
@@ -937,7 +937,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["PfId"].ToString()));
             }
 
-            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ResendProductImages(p.ToArray()))
             {
                 MessageBox.Show("Ürünler Yeniden Resimler Aktarılmaya Başlanmıştır.");
             }
@@ -1046,7 +1046,7 @@ namespace ixvivia
                     }
                 }
 
-                kaynac = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(mod, ss);
+                kaynac = DatabaseCore.DatabaseBase.SelectTable(mod, ss);
 
                 if (kaynac.Rows.Count > 0)
                 {
@@ -1426,7 +1426,7 @@ namespace ixvivia
                                     ht["Barkod"] = dst["barkod"].ToString();
                                     ht["store"] = "hepsiburada";
 
-                                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("product_getir", ht).Rows[0]["id"].ToString() != "")
+                                    if (DatabaseCore.DatabaseBase.SelectTable("product_getir", ht).Rows[0]["id"].ToString() != "")
                                     {
                                         DataRow row = rt.NewRow();
                                         row["PName"] = dst["productName"].ToString();

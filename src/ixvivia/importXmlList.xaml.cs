@@ -21,90 +21,90 @@ namespace ixvivia
         /// product row, and paste_button_Click writes them into every selected row. Each field
         /// matches one column, as the assignments in those two methods show.
         /// </summary>
-        private int _changecat1;
-        private string _changecat2 = "";
-        private string _changecat3 = "";
-        private string _changeprop1 = "";
-        private string _changeprop2 = "";
-        private string _changeprop3 = "";
-        private string _changecat5 = "";
-        private string _changecat6 = "";
-        private string _changecat7 = "";
-        private string _changecat8 = "";
-        private string _changecat9 = "";
-        private string _changecat10 = "";
-        private string _changecat11 = "";
-        private string _changecat12 = "";
-        private string _changecat13 = "";
-        private string _changecat14 = "";
-        private string _changecat15 = "";
-        private string _changecat16 = "";
-        private string _changecat17 = "";
-        private string _changecat18 = "";
-        private string _changecat19 = "";
-        private string _changecat20 = "";
-        private string _changecat_eslestir_all = "";
-        private string _changecat21 = "";
-        private string _changecat22 = "";
-        private string _changecat23 = "";
-        private string _changecat24 = "";
-        private string _changecat25 = "";
-        private string _changecat26 = "";
-        private string _changecat27 = "";
-        private string _changecat28 = "";
-        private string _changecat29 = "";
-        private string _changecat30 = "";
-        private string _changecat31 = "";
-        private string _changecat32 = "";
-        private string _changecat33 = "";
-        private string _changecat34 = "";
-        private string _changecat35 = "";
-        private string _changecat36 = "";
-        private string _changecat37 = "";
-        private string _changecat38 = "";
-        private string _changecat39 = "";
-        private string _changecat40 = "";
-        private string _changecat41 = "";
-        private string _changecat42 = "";
-        private string _changecat43 = "";
-        private string _changecat44 = "";
-        private string _changecat45 = "";
-        private string _changecat46 = "";
-        private string _changecat47 = "";
-        private string _changecat48 = "";
-        private string _changecat49 = "";
-        private string _changecat50 = "";
-        private string _changecat51 = "";
-        private string _changecat52 = "";
-        private string _changecat53 = "";
-        private string _changecat54 = "";
-        private string _changecat55 = "";
-        private string _changecat56 = "";
-        private string _changecat57 = "";
-        private string _changecat58 = "";
-        private string _changecat59 = "";
-        private string _changecat60 = "";
-        private string _changecat61 = "";
-        private string _changecat62 = "";
-        private string _changecat63 = "";
-        private string _changecat64 = "";
-        private string _changecat65 = "";
-        private string _changecat66 = "";
-        private string _changecat67 = "";
-        private string _changecat68 = "";
-        private string _changecat69 = "";
-        private string _changecat70 = "";
-        private string _changecat71 = "";
-        private string _changecat72 = "";
-        private string _changecat73 = "";
-        private string _changecat74 = "";
-        private string _changecat75 = "";
-        private string _changecat76 = "";
+        private int _copied_category;
+        private string _copied_category2 = "";
+        private string _copied_category3 = "";
+        private string _copied_pattern = "";
+        private string _copied_productCode = "";
+        private string _copied_productUrl = "";
+        private string _copied_brand = "";
+        private string _copied_barcode = "";
+        private string _copied_cargoCompanyId = "";
+        private string _copied_desi = "";
+        private string _copied_citizenshipNumber = "";
+        private string _copied_psf = "";
+        private string _copied_barkod_no = "";
+        private string _copied_listPrice = "";
+        private string _copied_marka_udi = "";
+        private string _copied_piyasa_fiyati = "";
+        private string _copied_hesaplanan_fiyat = "";
+        private string _copied_tur = "";
+        private string _copied_dagitici_tedarikci = "";
+        private string _copied_nitelilk_claim = "";
+        private string _copied_stock_TextBox = "";
+        private string _copied_stockAdeti = "";
+        private string _copied_category_eslestir_all = "";
+        private string _copied_modelCode = "";
+        private string _copied_deliveryType = "";
+        private string _copied_batchOrderStock = "";
+        private string _copied_ozellestir1 = "";
+        private string _copied_ozellestir2 = "";
+        private string _copied_ozellestir3 = "";
+        private string _copied_ozellestir4 = "";
+        private string _copied_ozellestir5 = "";
+        private string _copied_ozellestir6 = "";
+        private string _copied_ozellestir7 = "";
+        private string _copied_vatRate = "";
+        private string _copied_hesaplanan_fiyat_2 = "";
+        private string _copied_hesaplanan_fiyat_3 = "";
+        private string _copied_hesaplanan_fiyat_4 = "";
+        private string _copied_hesaplanan_fiyat_5 = "";
+        private string _copied_hesaplanan_fiyat_6 = "";
+        private string _copied_urunKartTipi = "";
+        private string _copied_cinsiyet = "";
+        private string _copied_esKampanyaGrubu = "";
+        private string _copied_fiyat_2 = "";
+        private string _copied_fiyat_3 = "";
+        private string _copied_fiyat_4 = "";
+        private string _copied_fiyat_5 = "";
+        private string _copied_fiyat_6 = "";
+        private string _copied_garanti_suresi = "";
+        private string _copied_hesaplanan_fiyat_7 = "";
+        private string _copied_fiyat_7 = "";
+        private string _copied_image1_TextBox = "";
+        private string _copied_image2_TextBox = "";
+        private string _copied_image3_TextBox = "";
+        private string _copied_image4_TextBox = "";
+        private string _copied_image5_TextBox = "";
+        private string _copied_image6_TextBox = "";
+        private string _copied_image7_TextBox = "";
+        private string _copied_image8_TextBox = "";
+        private string _copied_image9_TextBox = "";
+        private string _copied_productMainId = "";
+        private string _copied_ek_alan1 = "";
+        private string _copied_ek_alan2 = "";
+        private string _copied_ek_alan3 = "";
+        private string _copied_ek_alan4 = "";
+        private string _copied_ek_alan5 = "";
+        private string _copied_ek_alan6 = "";
+        private string _copied_ek_alan7 = "";
+        private string _copied_ek_alan8 = "";
+        private string _copied_ek_alan9 = "";
+        private string _copied_ek_alan10 = "";
+        private string _copied_ek_alan11 = "";
+        private string _copied_ek_alan12 = "";
+        private string _copied_ek_alan13 = "";
+        private string _copied_ek_alan14 = "";
+        private string _copied_ek_alan15 = "";
+        private string _copied_ek_alan16 = "";
+        private string _copied_ek_alan17 = "";
+        private string _copied_ek_alan18 = "";
+        private string _copied_ek_alan19 = "";
         /// <summary>
         /// Holds "bedenos" as a float, so paste writes it back as text with two decimals. For
         /// example, 12.5 becomes "12.50".
         /// </summary>
-        private float _changecat4;
+        private float _copied_bedenos;
         /// <summary>
         /// Starts as an empty table so the product grid has a valid source before any feed is
         /// selected. xml_list_refresh replaces this instance, so code that keeps a reference to an
@@ -172,14 +172,14 @@ namespace ixvivia
 
                 // The site setting chooses the loader. If it matches neither text, _dtprice keeps
                 // its previous table and the grid still shows the last feed's rows.
-                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
                     _dtprice = xml_Class._xml_list(irow["url"].ToString());
 
 
                 }
-                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
                     _dtprice = xml_Class._xml_list_cur(irow["url"].ToString());
@@ -407,10 +407,10 @@ namespace ixvivia
 
             // "category" is read as an int and "bedenos" as a float, while every other field is
             // copied as a string.
-            _changecat1 = genel.intConvert(d_list["category"].ToString());
-            _changecat4 = genel.floatConvert(d_list["bedenos"].ToString());
+            _copied_category = genel.intConvert(d_list["category"].ToString());
+            _copied_bedenos = genel.floatConvert(d_list["bedenos"].ToString());
 
-            _changecat_eslestir_all = d_list["category_eslestir_all"].ToString();
+            _copied_category_eslestir_all = d_list["category_eslestir_all"].ToString();
 
 
             // Which fields get copied depends on the same site setting used for loading. Pasting
@@ -418,83 +418,83 @@ namespace ixvivia
             // are written.
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
             {
-                _changecat2 = d_list["category2"].ToString();
-                _changecat3 = d_list["category3"].ToString();
-                _changeprop1 = d_list["pattern"].ToString();
-                _changeprop2 = d_list["productCode"].ToString();
-                _changeprop3 = d_list["productUrl"].ToString();
-                _changecat5 = d_list["brand"].ToString();
-                _changecat6 = d_list["barcode"].ToString();
-                _changecat7 = d_list["cargoCompanyId"].ToString();
-                _changecat8 = d_list["desi"].ToString();
-                _changecat9 = d_list["citizenshipNumber"].ToString();
-                _changecat10 = d_list["psf"].ToString();
-                _changecat11 = d_list["barkod_no"].ToString();
-                _changecat12 = d_list["listPrice"].ToString();
-                _changecat13 = d_list["marka_udi"].ToString();
-                _changecat14 = d_list["piyasa_fiyati"].ToString();
-                _changecat15 = d_list["hesaplanan_fiyat"].ToString();
-                _changecat16 = d_list["tur"].ToString();
-                _changecat17 = d_list["dagitici_tedarikci"].ToString();
-                _changecat18 = d_list["nitelilk_claim"].ToString();
-                _changecat19 = d_list["stock_TextBox"].ToString();
-                _changecat20 = d_list["stockAdeti"].ToString();
-                _changecat21 = d_list["modelCode"].ToString();
-                _changecat22 = d_list["deliveryType"].ToString();
-                _changecat23 = d_list["batchOrderStock"].ToString();
-                _changecat24 = d_list["ozellestir1"].ToString();
-                _changecat25 = d_list["ozellestir2"].ToString();
-                _changecat26 = d_list["ozellestir3"].ToString();
-                _changecat27 = d_list["ozellestir4"].ToString();
-                _changecat28 = d_list["ozellestir5"].ToString();
-                _changecat29 = d_list["ozellestir6"].ToString();
-                _changecat30 = d_list["ozellestir7"].ToString();
-                _changecat31 = d_list["vatRate"].ToString();
-                _changecat32 = d_list["hesaplanan_fiyat_2"].ToString();
-                _changecat33 = d_list["hesaplanan_fiyat_3"].ToString();
-                _changecat34 = d_list["hesaplanan_fiyat_4"].ToString();
-                _changecat35 = d_list["hesaplanan_fiyat_5"].ToString();
-                _changecat36 = d_list["hesaplanan_fiyat_6"].ToString();
-                _changecat37 = d_list["urunKartTipi"].ToString();
-                _changecat38 = d_list["cinsiyet"].ToString();
-                _changecat39 = d_list["esKampanyaGrubu"].ToString();
-                _changecat40 = d_list["fiyat_2"].ToString();
-                _changecat41 = d_list["fiyat_3"].ToString();
-                _changecat42 = d_list["fiyat_4"].ToString();
-                _changecat43 = d_list["fiyat_5"].ToString();
-                _changecat44 = d_list["fiyat_6"].ToString();
-                _changecat45 = d_list["garanti_suresi"].ToString();
-                _changecat46 = d_list["hesaplanan_fiyat_7"].ToString();
-                _changecat47 = d_list["fiyat_7"].ToString();
-                _changecat48 = d_list["image1_TextBox"].ToString();
-                _changecat49 = d_list["image2_TextBox"].ToString();
-                _changecat50 = d_list["image3_TextBox"].ToString();
-                _changecat51 = d_list["image4_TextBox"].ToString();
-                _changecat52 = d_list["image5_TextBox"].ToString();
-                _changecat53 = d_list["image6_TextBox"].ToString();
-                _changecat54 = d_list["image7_TextBox"].ToString();
-                _changecat55 = d_list["image8_TextBox"].ToString();
-                _changecat56 = d_list["image9_TextBox"].ToString();
-                _changecat57 = d_list["productMainId"].ToString();
-                _changecat58 = d_list["ek_alan1"].ToString();
-                _changecat59 = d_list["ek_alan2"].ToString();
-                _changecat60 = d_list["ek_alan3"].ToString();
-                _changecat61 = d_list["ek_alan4"].ToString();
-                _changecat62 = d_list["ek_alan5"].ToString();
-                _changecat63 = d_list["ek_alan6"].ToString();
-                _changecat64 = d_list["ek_alan7"].ToString();
-                _changecat65 = d_list["ek_alan8"].ToString();
-                _changecat66 = d_list["ek_alan9"].ToString();
-                _changecat67 = d_list["ek_alan10"].ToString();
-                _changecat68 = d_list["ek_alan11"].ToString();
-                _changecat69 = d_list["ek_alan12"].ToString();
-                _changecat70 = d_list["ek_alan13"].ToString();
-                _changecat71 = d_list["ek_alan14"].ToString();
-                _changecat72 = d_list["ek_alan15"].ToString();
-                _changecat73 = d_list["ek_alan16"].ToString();
-                _changecat74 = d_list["ek_alan17"].ToString();
-                _changecat75 = d_list["ek_alan18"].ToString();
-                _changecat76 = d_list["ek_alan19"].ToString();
+                _copied_category2 = d_list["category2"].ToString();
+                _copied_category3 = d_list["category3"].ToString();
+                _copied_pattern = d_list["pattern"].ToString();
+                _copied_productCode = d_list["productCode"].ToString();
+                _copied_productUrl = d_list["productUrl"].ToString();
+                _copied_brand = d_list["brand"].ToString();
+                _copied_barcode = d_list["barcode"].ToString();
+                _copied_cargoCompanyId = d_list["cargoCompanyId"].ToString();
+                _copied_desi = d_list["desi"].ToString();
+                _copied_citizenshipNumber = d_list["citizenshipNumber"].ToString();
+                _copied_psf = d_list["psf"].ToString();
+                _copied_barkod_no = d_list["barkod_no"].ToString();
+                _copied_listPrice = d_list["listPrice"].ToString();
+                _copied_marka_udi = d_list["marka_udi"].ToString();
+                _copied_piyasa_fiyati = d_list["piyasa_fiyati"].ToString();
+                _copied_hesaplanan_fiyat = d_list["hesaplanan_fiyat"].ToString();
+                _copied_tur = d_list["tur"].ToString();
+                _copied_dagitici_tedarikci = d_list["dagitici_tedarikci"].ToString();
+                _copied_nitelilk_claim = d_list["nitelilk_claim"].ToString();
+                _copied_stock_TextBox = d_list["stock_TextBox"].ToString();
+                _copied_stockAdeti = d_list["stockAdeti"].ToString();
+                _copied_modelCode = d_list["modelCode"].ToString();
+                _copied_deliveryType = d_list["deliveryType"].ToString();
+                _copied_batchOrderStock = d_list["batchOrderStock"].ToString();
+                _copied_ozellestir1 = d_list["ozellestir1"].ToString();
+                _copied_ozellestir2 = d_list["ozellestir2"].ToString();
+                _copied_ozellestir3 = d_list["ozellestir3"].ToString();
+                _copied_ozellestir4 = d_list["ozellestir4"].ToString();
+                _copied_ozellestir5 = d_list["ozellestir5"].ToString();
+                _copied_ozellestir6 = d_list["ozellestir6"].ToString();
+                _copied_ozellestir7 = d_list["ozellestir7"].ToString();
+                _copied_vatRate = d_list["vatRate"].ToString();
+                _copied_hesaplanan_fiyat_2 = d_list["hesaplanan_fiyat_2"].ToString();
+                _copied_hesaplanan_fiyat_3 = d_list["hesaplanan_fiyat_3"].ToString();
+                _copied_hesaplanan_fiyat_4 = d_list["hesaplanan_fiyat_4"].ToString();
+                _copied_hesaplanan_fiyat_5 = d_list["hesaplanan_fiyat_5"].ToString();
+                _copied_hesaplanan_fiyat_6 = d_list["hesaplanan_fiyat_6"].ToString();
+                _copied_urunKartTipi = d_list["urunKartTipi"].ToString();
+                _copied_cinsiyet = d_list["cinsiyet"].ToString();
+                _copied_esKampanyaGrubu = d_list["esKampanyaGrubu"].ToString();
+                _copied_fiyat_2 = d_list["fiyat_2"].ToString();
+                _copied_fiyat_3 = d_list["fiyat_3"].ToString();
+                _copied_fiyat_4 = d_list["fiyat_4"].ToString();
+                _copied_fiyat_5 = d_list["fiyat_5"].ToString();
+                _copied_fiyat_6 = d_list["fiyat_6"].ToString();
+                _copied_garanti_suresi = d_list["garanti_suresi"].ToString();
+                _copied_hesaplanan_fiyat_7 = d_list["hesaplanan_fiyat_7"].ToString();
+                _copied_fiyat_7 = d_list["fiyat_7"].ToString();
+                _copied_image1_TextBox = d_list["image1_TextBox"].ToString();
+                _copied_image2_TextBox = d_list["image2_TextBox"].ToString();
+                _copied_image3_TextBox = d_list["image3_TextBox"].ToString();
+                _copied_image4_TextBox = d_list["image4_TextBox"].ToString();
+                _copied_image5_TextBox = d_list["image5_TextBox"].ToString();
+                _copied_image6_TextBox = d_list["image6_TextBox"].ToString();
+                _copied_image7_TextBox = d_list["image7_TextBox"].ToString();
+                _copied_image8_TextBox = d_list["image8_TextBox"].ToString();
+                _copied_image9_TextBox = d_list["image9_TextBox"].ToString();
+                _copied_productMainId = d_list["productMainId"].ToString();
+                _copied_ek_alan1 = d_list["ek_alan1"].ToString();
+                _copied_ek_alan2 = d_list["ek_alan2"].ToString();
+                _copied_ek_alan3 = d_list["ek_alan3"].ToString();
+                _copied_ek_alan4 = d_list["ek_alan4"].ToString();
+                _copied_ek_alan5 = d_list["ek_alan5"].ToString();
+                _copied_ek_alan6 = d_list["ek_alan6"].ToString();
+                _copied_ek_alan7 = d_list["ek_alan7"].ToString();
+                _copied_ek_alan8 = d_list["ek_alan8"].ToString();
+                _copied_ek_alan9 = d_list["ek_alan9"].ToString();
+                _copied_ek_alan10 = d_list["ek_alan10"].ToString();
+                _copied_ek_alan11 = d_list["ek_alan11"].ToString();
+                _copied_ek_alan12 = d_list["ek_alan12"].ToString();
+                _copied_ek_alan13 = d_list["ek_alan13"].ToString();
+                _copied_ek_alan14 = d_list["ek_alan14"].ToString();
+                _copied_ek_alan15 = d_list["ek_alan15"].ToString();
+                _copied_ek_alan16 = d_list["ek_alan16"].ToString();
+                _copied_ek_alan17 = d_list["ek_alan17"].ToString();
+                _copied_ek_alan18 = d_list["ek_alan18"].ToString();
+                _copied_ek_alan19 = d_list["ek_alan19"].ToString();
 
 
 
@@ -526,90 +526,90 @@ namespace ixvivia
             // until save_price_button_Click writes them.
             foreach (DataRowView row in importXml_price.SelectedItems)
             {
-                row["category"] = _changecat1;
-                row["bedenos"] = _changecat4.ToString("0.00");
+                row["category"] = _copied_category;
+                row["bedenos"] = _copied_bedenos.ToString("0.00");
                 // The copied string is converted to an int before it is written back.
-                row["category_eslestir_all"] = genel.intConvert(_changecat_eslestir_all);
+                row["category_eslestir_all"] = genel.intConvert(_copied_category_eslestir_all);
 
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
-                    row["category2"] = _changecat2;
-                    row["category3"] = _changecat3;
-                    row["pattern"] = _changeprop1;
-                    row["productCode"] = _changeprop2;
-                    row["productUrl"] = _changeprop3;
-                    row["brand"] = _changecat5;
-                    row["barcode"] = _changecat6;
-                    row["cargoCompanyId"] = _changecat7;
-                    row["desi"] = _changecat8;
-                    row["citizenshipNumber"] = _changecat9;
-                    row["psf"] = _changecat10;
-                    row["barkod_no"] = _changecat11;
-                    row["listPrice"] = _changecat12;
-                    row["marka_udi"] = _changecat13;
-                    row["piyasa_fiyati"] = _changecat14;
-                    row["hesaplanan_fiyat"] = _changecat15;
-                    row["tur"] = _changecat16;
-                    row["dagitici_tedarikci"] = _changecat17;
-                    row["nitelilk_claim"] = _changecat18;
-                    row["stock_TextBox"] = _changecat19;
-                    row["stockAdeti"] = _changecat20;
-                    row["modelCode"] = _changecat21;
-                    row["deliveryType"] = _changecat22;
-                    row["batchOrderStock"] = _changecat23;
-                    row["ozellestir1"] = _changecat24;
-                    row["ozellestir2"] = _changecat25;
-                    row["ozellestir3"] = _changecat26;
-                    row["ozellestir4"] = _changecat27;
-                    row["ozellestir5"] = _changecat28;
-                    row["ozellestir6"] = _changecat29;
-                    row["ozellestir7"] = _changecat30;
-                    row["vatRate"] = _changecat31;
-                    row["hesaplanan_fiyat_2"] = _changecat32;
-                    row["hesaplanan_fiyat_3"] = _changecat33;
-                    row["hesaplanan_fiyat_4"] = _changecat34;
-                    row["hesaplanan_fiyat_5"] = _changecat35;
-                    row["hesaplanan_fiyat_6"] = _changecat36;
-                    row["urunKartTipi"] = _changecat37;
-                    row["cinsiyet"] = _changecat38;
-                    row["esKampanyaGrubu"] = _changecat39;
-                    row["fiyat_2"] = _changecat40;
-                    row["fiyat_3"] = _changecat41;
-                    row["fiyat_4"] = _changecat42;
-                    row["fiyat_5"] = _changecat43;
-                    row["fiyat_6"] = _changecat44;
-                    row["garanti_suresi"] = _changecat45;
-                    row["hesaplanan_fiyat_7"] = _changecat46;
-                    row["fiyat_7"] = _changecat47;
-                    row["image1_TextBox"] = _changecat48;
-                    row["image2_TextBox"] = _changecat49;
-                    row["image3_TextBox"] = _changecat50;
-                    row["image4_TextBox"] = _changecat51;
-                    row["image5_TextBox"] = _changecat52;
-                    row["image6_TextBox"] = _changecat53;
-                    row["image7_TextBox"] = _changecat54;
-                    row["image8_TextBox"] = _changecat55;
-                    row["image9_TextBox"] = _changecat56;
-                    row["productMainId"] = _changecat57;
-                    row["ek_alan1"] = _changecat58;
-                    row["ek_alan2"] = _changecat59;
-                    row["ek_alan3"] = _changecat60;
-                    row["ek_alan4"] = _changecat61;
-                    row["ek_alan5"] = _changecat62;
-                    row["ek_alan6"] = _changecat63;
-                    row["ek_alan7"] = _changecat64;
-                    row["ek_alan8"] = _changecat65;
-                    row["ek_alan9"] = _changecat66;
-                    row["ek_alan10"] = _changecat67;
-                    row["ek_alan11"] = _changecat68;
-                    row["ek_alan12"] = _changecat69;
-                    row["ek_alan13"] = _changecat70;
-                    row["ek_alan14"] = _changecat71;
-                    row["ek_alan15"] = _changecat72;
-                    row["ek_alan16"] = _changecat73;
-                    row["ek_alan17"] = _changecat74;
-                    row["ek_alan18"] = _changecat75;
-                    row["ek_alan19"] = _changecat76;
+                    row["category2"] = _copied_category2;
+                    row["category3"] = _copied_category3;
+                    row["pattern"] = _copied_pattern;
+                    row["productCode"] = _copied_productCode;
+                    row["productUrl"] = _copied_productUrl;
+                    row["brand"] = _copied_brand;
+                    row["barcode"] = _copied_barcode;
+                    row["cargoCompanyId"] = _copied_cargoCompanyId;
+                    row["desi"] = _copied_desi;
+                    row["citizenshipNumber"] = _copied_citizenshipNumber;
+                    row["psf"] = _copied_psf;
+                    row["barkod_no"] = _copied_barkod_no;
+                    row["listPrice"] = _copied_listPrice;
+                    row["marka_udi"] = _copied_marka_udi;
+                    row["piyasa_fiyati"] = _copied_piyasa_fiyati;
+                    row["hesaplanan_fiyat"] = _copied_hesaplanan_fiyat;
+                    row["tur"] = _copied_tur;
+                    row["dagitici_tedarikci"] = _copied_dagitici_tedarikci;
+                    row["nitelilk_claim"] = _copied_nitelilk_claim;
+                    row["stock_TextBox"] = _copied_stock_TextBox;
+                    row["stockAdeti"] = _copied_stockAdeti;
+                    row["modelCode"] = _copied_modelCode;
+                    row["deliveryType"] = _copied_deliveryType;
+                    row["batchOrderStock"] = _copied_batchOrderStock;
+                    row["ozellestir1"] = _copied_ozellestir1;
+                    row["ozellestir2"] = _copied_ozellestir2;
+                    row["ozellestir3"] = _copied_ozellestir3;
+                    row["ozellestir4"] = _copied_ozellestir4;
+                    row["ozellestir5"] = _copied_ozellestir5;
+                    row["ozellestir6"] = _copied_ozellestir6;
+                    row["ozellestir7"] = _copied_ozellestir7;
+                    row["vatRate"] = _copied_vatRate;
+                    row["hesaplanan_fiyat_2"] = _copied_hesaplanan_fiyat_2;
+                    row["hesaplanan_fiyat_3"] = _copied_hesaplanan_fiyat_3;
+                    row["hesaplanan_fiyat_4"] = _copied_hesaplanan_fiyat_4;
+                    row["hesaplanan_fiyat_5"] = _copied_hesaplanan_fiyat_5;
+                    row["hesaplanan_fiyat_6"] = _copied_hesaplanan_fiyat_6;
+                    row["urunKartTipi"] = _copied_urunKartTipi;
+                    row["cinsiyet"] = _copied_cinsiyet;
+                    row["esKampanyaGrubu"] = _copied_esKampanyaGrubu;
+                    row["fiyat_2"] = _copied_fiyat_2;
+                    row["fiyat_3"] = _copied_fiyat_3;
+                    row["fiyat_4"] = _copied_fiyat_4;
+                    row["fiyat_5"] = _copied_fiyat_5;
+                    row["fiyat_6"] = _copied_fiyat_6;
+                    row["garanti_suresi"] = _copied_garanti_suresi;
+                    row["hesaplanan_fiyat_7"] = _copied_hesaplanan_fiyat_7;
+                    row["fiyat_7"] = _copied_fiyat_7;
+                    row["image1_TextBox"] = _copied_image1_TextBox;
+                    row["image2_TextBox"] = _copied_image2_TextBox;
+                    row["image3_TextBox"] = _copied_image3_TextBox;
+                    row["image4_TextBox"] = _copied_image4_TextBox;
+                    row["image5_TextBox"] = _copied_image5_TextBox;
+                    row["image6_TextBox"] = _copied_image6_TextBox;
+                    row["image7_TextBox"] = _copied_image7_TextBox;
+                    row["image8_TextBox"] = _copied_image8_TextBox;
+                    row["image9_TextBox"] = _copied_image9_TextBox;
+                    row["productMainId"] = _copied_productMainId;
+                    row["ek_alan1"] = _copied_ek_alan1;
+                    row["ek_alan2"] = _copied_ek_alan2;
+                    row["ek_alan3"] = _copied_ek_alan3;
+                    row["ek_alan4"] = _copied_ek_alan4;
+                    row["ek_alan5"] = _copied_ek_alan5;
+                    row["ek_alan6"] = _copied_ek_alan6;
+                    row["ek_alan7"] = _copied_ek_alan7;
+                    row["ek_alan8"] = _copied_ek_alan8;
+                    row["ek_alan9"] = _copied_ek_alan9;
+                    row["ek_alan10"] = _copied_ek_alan10;
+                    row["ek_alan11"] = _copied_ek_alan11;
+                    row["ek_alan12"] = _copied_ek_alan12;
+                    row["ek_alan13"] = _copied_ek_alan13;
+                    row["ek_alan14"] = _copied_ek_alan14;
+                    row["ek_alan15"] = _copied_ek_alan15;
+                    row["ek_alan16"] = _copied_ek_alan16;
+                    row["ek_alan17"] = _copied_ek_alan17;
+                    row["ek_alan18"] = _copied_ek_alan18;
+                    row["ek_alan19"] = _copied_ek_alan19;
 
 
                 }
@@ -744,7 +744,7 @@ namespace ixvivia
                     return;
                 }
 
-                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"adsoyad"].ToString();
+                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["adsoyad"].ToString();
 
         }
 

@@ -41,7 +41,7 @@ this.type = type;
 private void inputCategory(object sender, RoutedEventArgs e) {
 foreach (long item in set_products) {
 if (type == 0) {
-PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() {
+PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() {
 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(((((((((-1154920202 - (-1199037278)) ^ 45974452))))))))] = omnitron_attribute_set.Text
 }, item);
 saveSpec(item);
@@ -87,7 +87,7 @@ i = 0;
 foreach (DataRow row in categories.Rows) {
 // Looks up the stored value for this attribute under the current id, so the field opens
 // pre-filled.
-DataTable order_item_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qG1iDZfpTm(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709331348)].ToString());
+DataTable order_item_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOmnitronAttributeValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709331348)].ToString());
 if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-130967296 ^ (-579277758)) ^ 626378052)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043004601)) {
 item_spec[i] = new TextBox();
 if (order_item_spec.Rows.Count > 0 && order_item_spec.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26976956)] != (object)"") {
@@ -203,7 +203,7 @@ string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1239844418 >
 var sql_param = new Hashtable();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1102836870 + 1973870319) ^ 870932775)] = categories.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715704389)].ToString();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1676378108 >> 6) ^ 26191759)] = item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~(-2080826038) ^ 2080488979)].ToString();
-DataTable data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, sql_param);
+DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, sql_param);
 if (data.Rows.Count > 0) {
 item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666094480)] = data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-2099699273 << 3) ^ 381755082)].ToString();
 }
@@ -255,7 +255,7 @@ string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1870016855 
 var sql_param = new Hashtable();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ (-1765208189))] = categories.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1388116553))].ToString();
 sql_param[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + (-362207900)) ^ 2022367464)] = item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((735049426 << 2) ^ (-1355249682))].ToString();
-DataTable data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, sql_param);
+DataTable data = DatabaseCore.DatabaseBase.SelectTable(sql, sql_param);
 if (data.Rows.Count > 0) {
 item_detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ (-1870408882))] = data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647469605)].ToString();
 }

@@ -42,27 +42,27 @@ namespace ixvivia
                 return;
             }
             Hashtable Hashtable = new Hashtable();
-            Hashtable[(object)"option_id"] = (object)this.options_id;
-            Hashtable[(object)"category_id"] = (object)this.modanisa_category.Text;
-            Hashtable[(object)"getir_name"] = (object)this.modanisa_option.Text;
+            Hashtable["option_id"] = this.options_id;
+            Hashtable["category_id"] = this.modanisa_category.Text;
+            Hashtable["getir_name"] = this.modanisa_option.Text;
             // The row is inserted only when no row with the same option, category and name exists,
             // so pressing Ekle twice adds no duplicate.
-            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)
+            if (DatabaseCore.DatabaseBase.SelectTable("select * from modanisa_category where getir_name=@getir_name and category_id=@category_id and option_id=@option_id", Hashtable).Rows.Count == 0)
             {
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("insert into modanisa_category (option_id,category_id,getir_name) values(@option_id,@category_id,@getir_name)", Hashtable);
+                DatabaseCore.DatabaseBase.SelectTable("insert into modanisa_category (option_id,category_id,getir_name) values(@option_id,@category_id,@getir_name)", Hashtable);
             }
             refresh();
         }
         private void refresh()
         {
             Hashtable Hashtable = new Hashtable();
-            Hashtable["option_id"] = (object)this.options_id;
+            Hashtable["option_id"] = this.options_id;
             // Rows are grouped by category so a category added with several option names shows
             // once in the list.
             string sql = "SELECT * FROM modanisa_category where option_id=@option_id GROUP by category_id,category_name";
             this.modanisa_categorys.DisplayMemberPath = "category_name";
             this.modanisa_categorys.SelectedValuePath = "category_id";
-            this.modanisa_categorys.ItemsSource = (IEnumerable)r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, Hashtable).DefaultView;
+            this.modanisa_categorys.ItemsSource = (IEnumerable)DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
         }
         private void getValues()
         {
@@ -86,7 +86,7 @@ namespace ixvivia
                         // The suffix is part of the display text only; selection and the saved
                         // getir_option_id use the id, but the saved getir_option_name takes the
                         // displayed text, suffix included.
-                        this.modanisa_option.Items.Add((object)new ComboBoxItemEx(((object)item["name"]).ToString() + " 1 one valiyum", ((object)item["id"]).ToString()));
+                        this.modanisa_option.Items.Add((object)new ComboBoxItemEx(item["name"].ToString() + " 1 one valiyum", item["id"].ToString()));
                     }
                     // Brands come from a separate call and may be null, so they are added only
                     // when present; their ids share one combo box with attribute ids.
@@ -94,7 +94,7 @@ namespace ixvivia
                     {
                         foreach (JToken item in (IEnumerable<JToken>)this.brands["properties"]["product"]["brand"])
                         {
-                            this.modanisa_option.Items.Add((object)new ComboBoxItemEx(((object)item["name"]).ToString(), ((object)item["id"]).ToString()));
+                            this.modanisa_option.Items.Add((object)new ComboBoxItemEx(item["name"].ToString(), item["id"].ToString()));
                         }
                     }
                     this.optionDataNames.DisplayMemberPath = "name";
@@ -105,10 +105,10 @@ namespace ixvivia
                     this.optionDataNames.ItemsSource = (IEnumerable)this.listDataNames;
                 }
                 Hashtable Hashtable = new Hashtable();
-                Hashtable["option_id"] = (object)this.options_id;
-                Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
+                Hashtable["option_id"] = this.options_id;
+                Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
                 string sql = "select * from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id and option_id!=-1";
-                this.optionValues = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, Hashtable);
+                this.optionValues = DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable);
                 // The first stored mapping row sets which marketplace option is preselected for
                 // this category.
                 if (this.optionValues.Rows.Count > 0)
@@ -131,7 +131,7 @@ namespace ixvivia
                     // attributes path only when the selected option is the last attribute; a brand
                     // match below sets it again.
                     this.valid_option = "";
-                    if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == ((object)item["id"]).ToString())
+                    if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == item["id"].ToString())
                     {
                         this.valid_option = "/properties/product/attributes";
                         // The list is cleared only when an attribute matches; on a brand match,
@@ -144,9 +144,9 @@ namespace ixvivia
                         // name are skipped, so an empty name is never offered as a match target.
                         foreach (JToken item2 in (IEnumerable<JToken>)this.categoryValues["properties"]["product"]["attributes"][0]["values"])
                         {
-                            if (((object)item2["name"]).ToString() != "")
+                            if (item2["name"].ToString() != "")
                             {
-                                this.listDataNames.Add(new ComboBoxItemEx(((object)item2["name"]).ToString(), ((object)item2["id"]).ToString()));
+                                this.listDataNames.Add(new ComboBoxItemEx(item2["name"].ToString(), item2["id"].ToString()));
                             }
                         }
                     }
@@ -155,29 +155,29 @@ namespace ixvivia
                 {
                     foreach (JToken item3 in (IEnumerable<JToken>)this.brands["properties"]["product"]["brand"])
                     {
-                        if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == ((object)item3["id"]).ToString())
+                        if (this.modanisa_option.SelectedValue != null && (string)this.modanisa_option.SelectedValue == item3["id"].ToString())
                         {
                             this.valid_option = "/properties/product/attributes/brand";
                             this.brandsData = modanisa.KY7FJeENe10(genel.longConvert(this.modanisa_categorys.SelectedValue.ToString()));
                             foreach (JToken item4 in (IEnumerable<JToken>)item3["values"])
                             {
-                                if (((object)item4["name"]).ToString() != "")
+                                if (item4["name"].ToString() != "")
                                 {
-                                    this.listDataNames.Add(new ComboBoxItemEx(((object)item4["name"]).ToString(), ((object)item4["id"]).ToString()));
+                                    this.listDataNames.Add(new ComboBoxItemEx(item4["name"].ToString(), item4["id"].ToString()));
                                 }
                             }
                         }
                     }
                 }
                 Hashtable Hashtable = new Hashtable();
-                Hashtable["option_id"] = (object)this.options_id;
+                Hashtable["option_id"] = this.options_id;
                 if (this.modanisa_categorys.SelectedValue != null)
                 {
-                    Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-                    Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
+                    Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+                    Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
                     // The grid shows every stored value row for this option and category.
                     string sql = "select getir_option_values_id,value_name,getir_option_values_name,getir_option_values_value from option_value_to_getir_option_values where category_id=@category_id and option_id=@option_id and option_id!=-1";
-                    this.dtg_option_value.ItemsSource = (IEnumerable)r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, Hashtable).DefaultView;
+                    this.dtg_option_value.ItemsSource = (IEnumerable)DatabaseCore.DatabaseBase.SelectTable(sql, Hashtable).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -209,18 +209,18 @@ namespace ixvivia
                             string a = item["getir_option_values_name"].ToString();
                             if (a == listDataName.name)
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
-                            else if (genel.Vs0Qw7snSr(a) == genel.Vs0Qw7snSr(listDataName.name))
+                            else if (genel.toSlug(a) == genel.toSlug(listDataName.name))
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
                             else if (System.Text.RegularExpressions.Regex.IsMatch(a, System.Text.RegularExpressions.Regex.Escape(listDataName.name), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                             {
-                                item["getir_option_values_name"] = (object)listDataName.name;
-                                item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
+                                item["getir_option_values_name"] = listDataName.name;
+                                item["getir_option_values_value"] = genel.longConvert(listDataName.id);
                             }
                         }
                     }
@@ -248,16 +248,16 @@ namespace ixvivia
                 return;
             }
             Hashtable Hashtable = new Hashtable();
-            Hashtable["getir_option_name"] = (object)this.modanisa_option.Text;
+            Hashtable["getir_option_name"] = this.modanisa_option.Text;
             Hashtable["getir_option_id"] = this.modanisa_option.SelectedValue;
-            Hashtable["option_id"] = (object)this.options_id;
-            Hashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-            Hashtable["valid_option"] = (object)this.valid_option;
+            Hashtable["option_id"] = this.options_id;
+            Hashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+            Hashtable["valid_option"] = this.valid_option;
             // Both mapping tables for this option and category are cleared before the grid rows
             // are written back, so the save replaces the whole mapping rather than merging with
             // it; rows that fail to insert afterwards are simply gone.
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete from getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from option_value_to_getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
+            DatabaseCore.DatabaseBase.ExecuteSql("delete from getir_option_values where option_id=@option_id and category_id=@category_id", Hashtable);
             for (int index = 0; index < this.dtg_option_value.Items.Count; ++index)
             {
                 DataRowView row = (DataRowView)this.dtg_option_value.Items[index];
@@ -267,12 +267,12 @@ namespace ixvivia
                 ComboBoxItemEx comboBoxItemEx = this.listDataNames.Find(x => x.id == row["getir_option_values_value"].ToString());
                 Hashtable valueHashtable = new Hashtable();
                 string sql = "insert into option_value_to_getir_option_values (option_id,category_id,value_name,value_id,getir_option_values_name,getir_option_values_value) values (@option_id,@category_id,@value_name,@value_id,@getir_option_values_name,@getir_option_values_value)";
-                valueHashtable["option_id"] = (object)this.options_id;
-                valueHashtable["category_id"] = (object)this.modanisa_categorys.SelectedValue.ToString();
-                valueHashtable["value_name"] = (object)row["value_name"].ToString();
-                valueHashtable["getir_option_values_name"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.name : "");
-                valueHashtable["getir_option_values_value"] = (object)(comboBoxItemEx != null ? comboBoxItemEx.id : "");
-                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, valueHashtable);
+                valueHashtable["option_id"] = this.options_id;
+                valueHashtable["category_id"] = this.modanisa_categorys.SelectedValue.ToString();
+                valueHashtable["value_name"] = row["value_name"].ToString();
+                valueHashtable["getir_option_values_name"] = (comboBoxItemEx != null ? comboBoxItemEx.name : "");
+                valueHashtable["getir_option_values_value"] = (comboBoxItemEx != null ? comboBoxItemEx.id : "");
+                DatabaseCore.DatabaseBase.ExecuteSql(sql, valueHashtable);
             }
         }
     }

@@ -48,11 +48,11 @@ namespace ixvivia
         /// <summary>
         /// Number of rows selected in the order grid; the status line shows it.
         /// </summary>
-        private int pyN8pHfaQFy;
+        private int selectedOrderCount;
         /// <summary>
         /// Set by expander_Click; row details are filled only while it is set.
         /// </summary>
-        private bool cI28pLnglg3;
+        private bool expanderClicked;
 
         public orderList()
         {

@@ -45,10 +45,10 @@ namespace ixvivia {
 
             beymen_optionToProduct.IsChecked = false;
 
-            // Only a saved product (id > 0) has stored settings. Row 0 of FEyF34x7ZXY must exist
+            // Only a saved product (id > 0) has stored settings. Row 0 of productRecord must exist
             // whenever id is positive.
             if (id > 0) {
-                beymen_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                beymen_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 string sql = "SELECT optionToProduct, attributeValueId1, attributeValueId2, attributeValueId3 FROM beymen_settings WHERE productId = @product_id LIMIT 1";
 
@@ -56,7 +56,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_beymen_settings = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
+                DataTable r_beymen_settings = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // If the product has no beymen_settings row, the cleared selections and the
                 // unchecked option box stay as they are.
@@ -115,11 +115,11 @@ namespace ixvivia {
                 // The saved defaults are assigned only after loadIdefixAddresses returns. A default that
                 // matches no item in a list leaves that list unselected.
                 loadIdefixAddresses();
-                idefix_cargoCompanyId.SelectedValue = kINF6JS2aJI["idefix_cargoCompanyId"].ToString();
-                idefix_deliveryDuration.Text = kINF6JS2aJI["idefix_deliveryDuration"].ToString();
-                idefix_shipmentAddressId.SelectedValue = kINF6JS2aJI["idefix_shipmentAddressId"].ToString();
-                idefix_returnAddressId.SelectedValue = kINF6JS2aJI["idefix_returnAddressId"].ToString();
-                idefix_deliveryType.SelectedValue = kINF6JS2aJI["idefix_deliveryType"].ToString();
+                idefix_cargoCompanyId.SelectedValue = storeDefaults["idefix_cargoCompanyId"].ToString();
+                idefix_deliveryDuration.Text = storeDefaults["idefix_deliveryDuration"].ToString();
+                idefix_shipmentAddressId.SelectedValue = storeDefaults["idefix_shipmentAddressId"].ToString();
+                idefix_returnAddressId.SelectedValue = storeDefaults["idefix_returnAddressId"].ToString();
+                idefix_deliveryType.SelectedValue = storeDefaults["idefix_deliveryType"].ToString();
             }
 
             // The product row replaces every default assigned above, including blank values. A
@@ -131,7 +131,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
+                DataTable r_product = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 if (r_product.Rows.Count > 0) {
                     idefix_cargoCompanyId.SelectedValue = r_product.Rows[0]["idefix_cargoCompanyId"].ToString();
@@ -143,7 +143,7 @@ namespace ixvivia {
                     idefix_deliveryType.SelectedValue = r_product.Rows[0]["idefix_deliveryType"].ToString();
                 }
 
-                idefix_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                idefix_category.Text = productRecord.Rows[0]["category_id"].ToString();
             }
         }
 
@@ -158,8 +158,8 @@ namespace ixvivia {
             // list stays empty and the lead time keeps its current text.
             if (aliexpressRu.enable) {
                 loadAliexpressRuFreightTemplates();
-                aliexpressRu_freight_template_id.SelectedValue = kINF6JS2aJI["aliexpressRu_freight_template_id"].ToString();
-                aliexpressRu_shipping_lead_time.Text = kINF6JS2aJI["aliexpressRu_shipping_lead_time"].ToString();
+                aliexpressRu_freight_template_id.SelectedValue = storeDefaults["aliexpressRu_freight_template_id"].ToString();
+                aliexpressRu_shipping_lead_time.Text = storeDefaults["aliexpressRu_shipping_lead_time"].ToString();
             }
 
             if (id > 0) {
@@ -169,16 +169,16 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r_product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
+                DataTable r_product = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // With no matching product row, the defaults stay in place, but the category is
-                // still filled from FEyF34x7ZXY.
+                // still filled from productRecord.
                 if (r_product.Rows.Count > 0) {
                     aliexpressRu_freight_template_id.SelectedValue = r_product.Rows[0]["aliexpressRu_freight_template_id"].ToString();
                     aliexpressRu_shipping_lead_time.Text = r_product.Rows[0]["aliexpressRu_shipping_lead_time"].ToString();
                 }
 
-                aliexpressRu_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                aliexpressRu_category.Text = productRecord.Rows[0]["category_id"].ToString();
             }
         }
 
@@ -192,11 +192,11 @@ namespace ixvivia {
                 loadOp1001DeliveryTemplates();
             }
 
-            op1001_preparationDay.Text = kINF6JS2aJI["op1001_preparationDay"].ToString();
-            op1001_deliveryNo.SelectedValue = kINF6JS2aJI["op1001_deliveryNo"].ToString();
+            op1001_preparationDay.Text = storeDefaults["op1001_preparationDay"].ToString();
+            op1001_deliveryNo.SelectedValue = storeDefaults["op1001_deliveryNo"].ToString();
 
             if (id > 0) {
-                op1001_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                op1001_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 string sql = "SELECT * FROM op1001_product WHERE productId = @product_id LIMIT 1";
 
@@ -204,7 +204,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
+                DataTable r = DatabaseCore.DatabaseBase.SelectTable(sql, ht);
 
                 // Without an op1001_product row, the defaults for preparation day and delivery
                 // number remain, and the other fields keep their current state.
@@ -229,7 +229,7 @@ namespace ixvivia {
                     {"product_id", id }
                 };
 
-                DataTable r = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql2, ht2);
+                DataTable r = DatabaseCore.DatabaseBase.SelectTable(sql2, ht2);
 
                 if (r.Rows.Count > 0) {
                     telvarel_min_sale_quantity.Text = r.Rows[0]["min_sale_quantity"].ToString();
@@ -239,12 +239,12 @@ namespace ixvivia {
                     telvarel_update_quantity.IsChecked = r.Rows[0]["update_quantity"].ToString() == "1" ? true : false;
                 }
 
-                telvarel_category.Text = FEyF34x7ZXY.Rows[0]["category_id"].ToString();
+                telvarel_category.Text = productRecord.Rows[0]["category_id"].ToString();
 
                 // The category tree is looked up only when a category is set. An empty category
                 // leaves telvarel_category_tree unchanged.
-                if (FEyF34x7ZXY.Rows[0]["category_id"].ToString() != "") {
-                    DataTable r2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(FEyF34x7ZXY.Rows[0]["category_id"].ToString());
+                if (productRecord.Rows[0]["category_id"].ToString() != "") {
+                    DataTable r2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(productRecord.Rows[0]["category_id"].ToString());
 
                     // Only the first returned row supplies the tree text.
                     if (r2.Rows.Count > 0) {
@@ -264,11 +264,11 @@ namespace ixvivia {
             cb_zebramo_cargo_shippingPayment.DisplayMemberPath = "name";
             // This default applies to new products. For an existing product it is replaced by the
             // product's own value.
-            cb_zebramo_cargo_shippingPayment.SelectedValue = kINF6JS2aJI["zebramo_cargo_shippingPayment"].ToString();
+            cb_zebramo_cargo_shippingPayment.SelectedValue = storeDefaults["zebramo_cargo_shippingPayment"].ToString();
 
             if (id > 0) {
                 // A stored value other than "0" or "1" leaves the list with no selection.
-                cb_zebramo_cargo_shippingPayment.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shippingPayment"].ToString();
+                cb_zebramo_cargo_shippingPayment.SelectedValue = productRecord.Rows[0]["cargo_shippingPayment"].ToString();
             }
         }
     }

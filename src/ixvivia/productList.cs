@@ -1,6 +1,6 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Wpf;
 using NPOI.HSSF.UserModel;
@@ -51,8 +51,8 @@ namespace ixvivia {
                 string valuestr = "";
                 // The setting read here names the price column used for every packet row below. If
                 // it is empty, nothing is written and the method stops after the message.
-                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236155919)].ToString() != "") {
-                    valuestr = amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871729412)].ToString();
+                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236155919)].ToString() != "") {
+                    valuestr = amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871729412)].ToString();
                 } else {
                     System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177899108));
                     return;
@@ -64,12 +64,12 @@ namespace ixvivia {
                 foreach (long pro_id in packetform.product_ids) {
                     string vbsonrakidtxt = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215438708);
                     Hashtable vbsonrakidvalue = new Hashtable();
-                    vbsonrakidvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354844440)] = pro_id;
-                    System.Data.DataTable dtvbsonraki = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(vbsonrakidtxt, vbsonrakidvalue);
+                    vbsonrakidvalue[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354844440)] = pro_id;
+                    System.Data.DataTable dtvbsonraki = DatabaseBase.SelectTable(vbsonrakidtxt, vbsonrakidvalue);
                     string guncelsutunduzen = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80667462) + valuestr + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034264133);
                     Hashtable guncelsutunduzenvalue = new Hashtable();
-                    guncelsutunduzenvalue[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349312)] = pro_id;
-                    System.Data.DataTable guncelsutunduzendt = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(guncelsutunduzen, guncelsutunduzenvalue);
+                    guncelsutunduzenvalue[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349312)] = pro_id;
+                    System.Data.DataTable guncelsutunduzendt = DatabaseBase.SelectTable(guncelsutunduzen, guncelsutunduzenvalue);
                     Hashtable valuePro = new Hashtable();
                     // If the price query returns no rows, nothing is written for that id.
                     if (guncelsutunduzendt.Rows.Count > 0) {
@@ -81,11 +81,11 @@ namespace ixvivia {
                             double priceEnd = genel.doubleConvert(guncelsutunduzendt.Rows[0][valuestr].ToString());
                             // valuePro is created once per outer id and refilled on each pass.
                             // Keys set on an earlier pass stay unless they are overwritten here.
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = t;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790274163)] = pro_id;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)] = 1;
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141881592)] = priceEnd.ToString(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709105138));
-                            valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080938183)] = 0;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = t;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790274163)] = pro_id;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)] = 1;
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141881592)] = priceEnd.ToString(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709105138));
+                            valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080938183)] = 0;
                             // If pro_id already has rows from the first query, the variant dialog
                             // opens for every pair. One record is written for each chosen option
                             // value. If none is chosen, nothing is written for that pair.
@@ -94,13 +94,13 @@ namespace ixvivia {
                                 varyantSelect.ShowDialog();
                                 if (varyantSelect.product_option_value_ids.Count > 0)
                                     foreach (long product_option_value_id in varyantSelect.product_option_value_ids) {
-                                        valuePro[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244866318)] = product_option_value_id;
+                                        valuePro[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244866318)] = product_option_value_id;
                                         // Each variant record is followed by two updates on t and
                                         // one log entry that carries the new id. The log needs
                                         // Variant_ProductId, so it must come after the insert.
                                         long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                         amRfXaOSEbqOdVCyXdE.SyncProductStock(t);
-                                        amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765122047)] = 2 }, t);
+                                        amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765122047)] = 2 }, t);
                                         Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207847413), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997221053), 0, null);
                                     }
                             } else {
@@ -108,7 +108,7 @@ namespace ixvivia {
                                 // the pair, followed by the same two updates and log entry.
                                 long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                 amRfXaOSEbqOdVCyXdE.SyncProductStock(t);
-                                amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665740066)] = 2 }, t);
+                                amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665740066)] = 2 }, t);
                                 Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933745245), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603896220), 0, null);
                             }
                         }
@@ -271,12 +271,12 @@ namespace ixvivia {
         /// </summary>
         private void ProductGrid_SelectionChanged(object a, System.Windows.Controls.SelectionChangedEventArgs c) {
             dataGrid1.RowDetailsVisibilityMode = System.Windows.Controls.DataGridRowDetailsVisibilityMode.Collapsed;
-            rjGFiH4fP8O = dataGrid1.SelectedItems.Count;
+            selectedProductCount = dataGrid1.SelectedItems.Count;
             UpdateStatusText();
 
             // In the mode set by AsistanPostId, choosing exactly one row returns its id through
             // AsistanGetId and closes the window. Multi-row selections never close it.
-            if (rjGFiH4fP8O == 1 && AsistanPostId == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26132575)) {
+            if (selectedProductCount == 1 && AsistanPostId == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26132575)) {
                 DataRowView currentRowView = (DataRowView)dataGrid1.SelectedItem;
                 AsistanGetId = currentRowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)].ToString();
                 this.Close();
@@ -285,7 +285,7 @@ namespace ixvivia {
         /// <summary>
         /// Shows the total rows in the grid followed by the selected count.
         /// </summary>
-        void UpdateStatusText() { statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797567863) + dataGrid1.Items.Count.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308467414) + rjGFiH4fP8O.ToString(); }
+        void UpdateStatusText() { statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797567863) + dataGrid1.Items.Count.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308467414) + selectedProductCount.ToString(); }
 
         private void ProductOptionValues_Click(object a, System.Windows.RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368514131))) {

@@ -366,7 +366,7 @@ namespace ixvivia
             {
                 product_supplier.DisplayMemberPath = "name";
                 product_supplier.SelectedValuePath = "id";
-                DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable suppliers = LogoGoIntegration.MappingOptions.getSuppliers();
                 product_supplier.Items.Clear();
                 // The first entry "Hepsi" has an empty value, so selecting it passes an empty
                 // supplier_id in the filter.
@@ -633,7 +633,7 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kayıt seçiniz.");
                 return;
             }
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
+            DatabaseCore.DatabaseBase.ExecuteSql("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
             MessageBox.Show("Ürünler gönderim kuyruğuna eklendi.");
         }
 
@@ -816,7 +816,7 @@ namespace ixvivia
             dialog.ShowDialog();
             // FileName stays empty when the dialog is cancelled, so no export is attempted in that
             // case.
-            if (dialog.FileName.Length > 0 && genel.haQJudiijh(product_option_values, dialog.FileName))
+            if (dialog.FileName.Length > 0 && genel.exportToExcelNpoi(product_option_values, dialog.FileName))
             {
                 MessageBox.Show("Excel dosyası kaydedildi.");
             }
@@ -878,7 +878,7 @@ namespace ixvivia
                 // hold a long.
                 if (genel.intConvert(form.lastCatalog) > 0)
                 {
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, "product_option_value", (long)row["product_option_value_id"]);
+                    DatabaseCore.DatabaseBase.UpdateRow(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, "product_option_value", (long)row["product_option_value_id"]);
                     load_data();
                 }
             }

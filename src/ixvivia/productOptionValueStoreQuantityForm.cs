@@ -12,7 +12,7 @@ using System.Windows.Threading;
 using G8xy3WEmC3gcuu9BoWT7;
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
-using r5tB92F0P75ZXEvrfQMS;
+using DatabaseCore;
 
 namespace ixvivia;
 
@@ -39,7 +39,7 @@ public class productOptionValueStoreQuantityForm : Window, IComponentConnector
 			{
 				hashtable["product_option_quantity2"] = genel.intConvert(row["quantity2"].ToString());
 			}
-			gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(hashtable, "product_store", productStoreId);
+			DatabaseBase.UpdateRow(hashtable, "product_store", productStoreId);
 			bool quantityChanged = genel.intConvert(row["quantity"].ToString()) != genel.intConvert(storedRow["quantity"].ToString());
 			if (quantityChanged)
 			{

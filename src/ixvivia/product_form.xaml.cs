@@ -21,7 +21,7 @@ namespace ixvivia
             string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Barkod_Control + " and x." + control_id;
             method_info.Add("id", id);
            
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query,method_info); 
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable(query,method_info); 
             if (dt.Rows.Count > 1)
             {
                 return true;
@@ -34,11 +34,11 @@ namespace ixvivia
         }
         /// <summary>
         /// Sets which fields and variant columns are editable from the flags in row 0 of
-        /// FEyF34x7ZXY. Nothing changes unless category_id is nonzero and slq_type is "1".
+        /// productRecord. Nothing changes unless category_id is nonzero and slq_type is "1".
         /// </summary>
         private void product_state(string channel)
         {             
-            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
+            if (genel.doubleConvert(productRecord.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
             {                                                                  
                 // Everything is locked first and then unlocked flag by flag, so a control that no
                 // flag below reopens stays locked.
@@ -57,7 +57,7 @@ namespace ixvivia
                 {
                     product_type.IsEnabled = true;
                 }
-                if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
                     c_category2.IsEnabled = true;
                 }
@@ -65,7 +65,7 @@ namespace ixvivia
                 {
                     c_category2.IsEnabled = false;
                 }  
-                if (FEyF34x7ZXY.Rows[0]["product_deep_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_deep_type"].ToString() == "1")
                 {
                     t_ProductName.IsReadOnly = false;
                 }
@@ -73,11 +73,11 @@ namespace ixvivia
                 {
                     t_ProductName.IsReadOnly = true;
                 } 
-                // The option and price buttons reopen only for product_type "1". pPdF1rt9R5B is
+                // The option and price buttons reopen only for product_type "1". optionsLocked is
                 // the inverse of that flag until the kdv_type check below.
-                if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                if (productRecord.Rows[0]["product_type"].ToString() == "1")
                 {
-                    pPdF1rt9R5B = false;
+                    optionsLocked = false;
                     option_add.IsEnabled = true;
                     option_delete.IsEnabled = true;
                     option_value_add.IsEnabled = true;
@@ -85,10 +85,10 @@ namespace ixvivia
                     create_prices.IsEnabled = true;
                 }
                 else{
-                    pPdF1rt9R5B = true;
+                    optionsLocked = true;
                 }
 
-                if (FEyF34x7ZXY.Rows[0]["stock_state"].ToString() == "1")
+                if (productRecord.Rows[0]["stock_state"].ToString() == "1")
                 {
                     c_status.IsEnabled = true;
                 }
@@ -96,7 +96,7 @@ namespace ixvivia
                 {
                     c_status.IsEnabled = false;                     
                 }
-                if (FEyF34x7ZXY.Rows[0]["barcode_type"].ToString() == "1")
+                if (productRecord.Rows[0]["barcode_type"].ToString() == "1")
                 {
                     barcode.IsReadOnly = false;
                 }
@@ -104,7 +104,7 @@ namespace ixvivia
                 {
                     barcode.IsReadOnly = true;
                 }
-                if (FEyF34x7ZXY.Rows[0]["gtin_type"].ToString() == "1")
+                if (productRecord.Rows[0]["gtin_type"].ToString() == "1")
                 {
                     gtin.IsReadOnly = false;
                 }
@@ -112,14 +112,14 @@ namespace ixvivia
                 {
                     gtin.IsReadOnly = true;
                 }
-                // This runs after the product_type step so it can clear pPdF1rt9R5B even when
+                // This runs after the product_type step so it can clear optionsLocked even when
                 // product_type is not "1".
-                if ((FEyF34x7ZXY.Rows[0]["kdv_type"].ToString() == "1") && (FEyF34x7ZXY.Rows[0]["g_multi_barcode"].ToString() == "1"))
+                if ((productRecord.Rows[0]["kdv_type"].ToString() == "1") && (productRecord.Rows[0]["g_multi_barcode"].ToString() == "1"))
                 {
-                    pPdF1rt9R5B = false;
+                    optionsLocked = false;
                 }
 
-                if (FEyF34x7ZXY.Rows[0]["currency_state"].ToString() == "1")
+                if (productRecord.Rows[0]["currency_state"].ToString() == "1")
                 {
                     c_currencyType.IsEnabled = true;
                     c_kdv.IsEnabled = true;
@@ -140,7 +140,7 @@ namespace ixvivia
                 {
                     if (column.SortMemberPath.Equals("value_code"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["barcode_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["barcode_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }
@@ -150,7 +150,7 @@ namespace ixvivia
                         }}
                     if (column.SortMemberPath.Equals("barcode"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["gtin_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["gtin_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }
@@ -161,7 +161,7 @@ namespace ixvivia
                     }
                     if (column.SortMemberPath.Equals("gtin"))
                     {
-                        if (FEyF34x7ZXY.Rows[0]["product_type"].ToString() == "1")
+                        if (productRecord.Rows[0]["product_type"].ToString() == "1")
                         {
                             column.IsReadOnly = false;
                         }
@@ -191,7 +191,7 @@ namespace ixvivia
                 ((Label)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).Content = spec["name"].ToString();
 
                 gg_option_value_spec.Children.Add(new ComboBox());
-                // pform4: wiring dropped, no body stands for this handler anywhere: ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).AddHandler(ComboBox.SelectionChangedEvent, new System.Windows.Controls.SelectionChangedEventHandler(CbCurrency_SelectionChanged));
+                // Wiring dropped, no body stands for this handler anywhere: ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).AddHandler(ComboBox.SelectionChangedEvent, new System.Windows.Controls.SelectionChangedEventHandler(CbCurrency_SelectionChanged));
 
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).DisplayMemberPath = "value_id";
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).SelectedValuePath = "value_name";
@@ -246,7 +246,7 @@ namespace ixvivia
                             method_info2.Add("category_id", category_id);
                            
                             
-                            DataTable dt2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, method_info2);
+                            DataTable dt2 = DatabaseCore.DatabaseBase.SelectTable(sql, method_info2);
 
                             bool control = true;
                             if (dt2.Rows.Count > 0)

@@ -59,7 +59,7 @@ namespace ixvivia
             // dt is replaced by liste() straight after, so this brand query's result is never
             // shown.
             string query = "select * from brand";
-            dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, new Hashtable());
+            dt = DatabaseCore.DatabaseBase.SelectTable(query, new Hashtable());
             liste();
         }
 
@@ -159,7 +159,7 @@ namespace ixvivia
                 // A cancelled dialog leaves FileName empty, so nothing is written.
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.haQJudiijh(dt, dlg.FileName))
+                    if (genel.exportToExcelNpoi(dt, dlg.FileName))
                     {
                         MessageBox.Show("Excel'e aktarma başarılı.");
                     }

@@ -21,7 +21,7 @@ namespace ixvivia
             // list. An empty list leaves the box blank, and an id with no row makes Rows[0] throw.
             foreach (long i in product_ids)
             {
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM produkty WHERE id_produktu=" + i.ToString(), new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM produkty WHERE id_produktu=" + i.ToString(), new Hashtable());
                 post_date.Text = Convert.ToDateTime(dt.Rows[0]["post_date"].ToString()).ToString("yyyy-MM-dd");
             }
         }
@@ -38,7 +38,7 @@ namespace ixvivia
                 {
                     // A failed update for one product is recorded, so the rest still run and the
                     // failed ids are reported instead of the completion message.
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                 {
                     { "post_date",post_date.Text}
                 },product_id);

@@ -170,7 +170,7 @@ namespace ixvivia
                 {
                     if (a == 0) return ;
 
-                    if (status == 0) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "aliniyor_category_ids", aliniyor_category.Text } }, a);
+                    if (status == 0) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "aliniyor_category_ids", aliniyor_category.Text } }, a);
                     else if (status == 1)update_category(new Hashtable() { { "chosen_category_id", aliniyor_category.Text } }, a);
                     int i = 0;
                    
@@ -194,7 +194,7 @@ namespace ixvivia
 
                             hshs["spec_id"] = spec_list.Rows[i]["spec_id"].ToString();
                             hshs["name"] = ht["spec_value_name"].ToString();
-                            DataTable dtt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlkod, hshs);
+                            DataTable dtt = DatabaseCore.DatabaseBase.SelectTable(sqlkod, hshs);
                             if (dtt.Rows.Count > 0)
                             {
 

@@ -15,7 +15,7 @@ namespace ixvivia
         /// </summary>
         List<long> ids;
         /// <summary>
-        /// 0 saves through the product update (eADvVm7mHf), 1 through Class1.marketPlacePlus; any other value
+        /// 0 saves through the product update (UpdateProductRow), 1 through Class1.marketPlacePlus; any other value
         /// saves nothing but still reports success.
         /// </summary>
         long type = -1;
@@ -29,7 +29,7 @@ namespace ixvivia
 
             // Fills the category list once from the stored category table; the empty first item
             // means nothing is chosen.
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM amazon_product_category_type", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM amazon_product_category_type", ht);
 
             amazon_product_subCategory_type.DisplayMemberPath = "name";
             amazon_product_subCategory_type.SelectedValuePath = "id";
@@ -64,7 +64,7 @@ namespace ixvivia
             // The key has no "@", unlike the other windows; the query uses @category.
             ht["category"] = amazon_product_category_type_value;
 
-            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM amazon_product_subCategory_type where category=@category", ht);
+            DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM amazon_product_subCategory_type where category=@category", ht);
 
             amazon_product_subCategory_type.DisplayMemberPath = "name";
             amazon_product_subCategory_type.SelectedValuePath = "id";
@@ -93,7 +93,7 @@ namespace ixvivia
                     // "8484753", e.g. "A" and "B" become "A8484753B"; anything reading it back
                     // must split on the same text.
                     if (id != 0)
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
                 }
             }
 

@@ -28,7 +28,7 @@ namespace ixvivia
             try
             {
                 colors.Items.Clear();
-                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT DISTINCT color FROM product WHERE color IS NOT NULL AND color <> '' ORDER BY color", new Hashtable());
+                DataTable dt = DatabaseCore.DatabaseBase.SelectTable("SELECT DISTINCT color FROM product WHERE color IS NOT NULL AND color <> '' ORDER BY color", new Hashtable());
                 foreach (DataRow dr in dt.Rows)
                 {
                     colors.Items.Add(dr["color"].ToString());
@@ -56,7 +56,7 @@ namespace ixvivia
                 }
                 try
                 {
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["color"] = color }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable() { ["color"] = color }, id);
                 }
                 catch (Exception ex)
                 {

@@ -90,7 +90,7 @@ namespace ixvivia
                         {
                             value = product_specs.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)comboxlist[c]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)comboxlist[c]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)comboxlist[c]).IsTextSearchEnabled = false;
                         ((ComboBox)comboxlist[c]).DataContext = row["name"].ToString();
                         ((ComboBox)comboxlist[c]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(combo1_TextChanged));
@@ -162,7 +162,7 @@ namespace ixvivia
                 ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 
             }
-            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchIdefixSpecValues(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
                 
            
         }
@@ -270,7 +270,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query_macth, theParameters);
+                                    DataTable matchs = DatabaseCore.DatabaseBase.SelectTable(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();
@@ -334,7 +334,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query_macth, theParameters);
+                                    DataTable matchs = DatabaseCore.DatabaseBase.SelectTable(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();

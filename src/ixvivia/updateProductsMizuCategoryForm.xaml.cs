@@ -90,7 +90,7 @@ namespace ixvivia
                     // category_id unchanged.
                     if (this.mizu_category.Text != "")
                     {
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable()
                         {
                             ["category_id"] = this.mizu_category.Text
                         }, product_id);
@@ -106,7 +106,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = gender.SelectedValue.ToString();
 
-                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, countTable);
+                        DatabaseCore.DatabaseBase.SelectTable(sql, countTable);
                     }
 
                     // Attribute 5554 stores the selected brand_id string as its text, not the
@@ -118,7 +118,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = brand.SelectedValue.ToString();
 
-                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, countTable);
+                        DatabaseCore.DatabaseBase.SelectTable(sql, countTable);
                     }
                 }
                 catch (System.Exception)

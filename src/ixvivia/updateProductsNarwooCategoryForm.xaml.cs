@@ -44,7 +44,7 @@ namespace ixvivia
             try
             {
 
-                int_specs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(category_id);
+                int_specs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetNarwooCategorySpecs(category_id);
 
                 specsItems = new ComboBox[int_specs.Rows.Count];
                 specsItemLabels = new Label[int_specs.Rows.Count];
@@ -63,7 +63,7 @@ namespace ixvivia
                         last_val=dt.Rows[0]["value"].ToString();
                     }
                     // The first query asks for up to 1000 options.
-                    specsItems[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
+                    specsItems[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
                     specsItems[i].IsTextSearchEnabled = false;
                     // The DataContext holds the spec's pair id, and suchtextchange reads it back
                     // to reload options.
@@ -143,7 +143,7 @@ namespace ixvivia
             {
                 ((TextBox)src.Template.FindName("PART_EditableTextBox", src)).CaretIndex = 1;
             }
-            src.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
+            src.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchNarwooSpecValues(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
 
         }
         private void openCategory(object sender, RoutedEventArgs e)
@@ -217,7 +217,7 @@ namespace ixvivia
                             Hashtable addr = new Hashtable();
                             addr["narwoo_pair_id"] = int_specs.Rows[i]["narwoo_pair_value_id"].ToString();
                             addr["val"] = add["value"].ToString();
-                            DataTable arr_data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(where, addr);
+                            DataTable arr_data = DatabaseCore.DatabaseBase.SelectTable(where, addr);
                             if (arr_data.Rows.Count > 0){
                                 // When the typed text matches a known option, its id is stored
                                 // instead of the text; otherwise the raw text is kept.

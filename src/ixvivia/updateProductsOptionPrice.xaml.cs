@@ -24,8 +24,8 @@ namespace ixvivia
             // Held for Button_Click, where an empty list stops the update before any SQL is built.
             this.pov_ids = pov_ids;
 
-            List<ComboBoxItemEx> stores1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
-            List<ComboBoxItemEx> sourcelist = genel.yvkzbDo7ir();
+            List<ComboBoxItemEx> stores1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
+            List<ComboBoxItemEx> sourcelist = genel.priceFieldChoices();
 
             // Every picker binds display and selected value by property path, so the button
             // handler reads SelectedValue as the item's value, not the item itself.
@@ -171,7 +171,7 @@ namespace ixvivia
 
 				// The store id reaches the statement only through ht; the other values are
 				// concatenated into the text.
-				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString()==e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5YWs5byP"))
@@ -199,7 +199,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXBvdi5jb2x1bW4=") + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("K2R1c3QucHJpY2UrYmFycXVlLmR1c3QqZHVzdC53ZWlnaHQvMTAwMCp1c3QuY3Vycl92YWx1ZStwb3YucGFja2FnZXBhY2thZ2luZypVc3QuQ3Vycl92YWx1ZSpnZW5lcmFsLlRheGkyIHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("56iO55Sf"))
@@ -223,7 +223,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else
@@ -245,7 +245,7 @@ namespace ixvivia
 				{
 					hql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("PXByaWNlMV8q") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("KQ==");
 				}
-				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
+				DatabaseCore.DatabaseBase.ExecuteSql(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			

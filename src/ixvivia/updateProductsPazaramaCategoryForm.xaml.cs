@@ -117,7 +117,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@specValueName"] = hashtable["@valueId"].ToString();
                             parameters["@attributeId"] = kategoriler.Rows[colum]["attributeId"].ToString();
-                            DataTable valueTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
+                            DataTable valueTable = DatabaseCore.DatabaseBase.SelectTable(sorgu, parameters);
                             if (valueTable.Rows.Count > 0)
                             {
                                 hashtable["@valueId"] = valueTable.Rows[0]["pazaramavaluecode"].ToString();
@@ -178,7 +178,7 @@ namespace ixvivia
                         value = dataTablefeature.Rows[0][1 - 1].ToString();
                     }
 
-                    ((ComboBox)specs[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
+                    ((ComboBox)specs[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
 
                     ((ComboBox)specs[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specs[i]).DataContext = row["attributeId"].ToString();
@@ -277,7 +277,7 @@ namespace ixvivia
 
             // The result limit grows with the typed length: 3 characters gives 3*10+10 = 40 rows.
             combo.ItemsSource =
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchPazaramaSpecValues(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
 
                 .DefaultView;
         }

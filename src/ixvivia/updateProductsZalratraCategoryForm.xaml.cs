@@ -90,11 +90,11 @@ namespace ixvivia
             {
                 str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323149018);
             }
-            DataTable table1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(str, parametreler);
+            DataTable table1 = DatabaseCore.DatabaseBase.SelectTable(str, parametreler);
             // With no saved row the category box stays empty, and loadSpecs then receives an empty
             // id.
             this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
-            this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
+            this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
             // Must run before loadSpecs, which looks up the existing spec values by this id.
             this.id = genel.longConvert(this.productIds[0].ToString());
             this.loadSpecs(this.zalratra_category.Text);
@@ -195,7 +195,7 @@ namespace ixvivia
                 ((TextBox) box.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541401499), box)).CaretIndex = 1;
             }
             // Result limit grows with the text length: 3 characters give 3*10+10 = 40 rows.
-            box.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
+            box.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchZalratraSpecValues(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -220,7 +220,7 @@ namespace ixvivia
                 // them.
                 zalratra.loadCategoryAttributes(this.zalratra_category.Text);
                 this.loadSpecs(this.zalratra_category.Text);
-                this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
+                this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
             }
         }
 
@@ -252,7 +252,7 @@ namespace ixvivia
                             }
                             if (this.status == 0)
                             {
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
                                 ClearProductSpecs(id.ToString());
                             }
                             else if (this.status == 1)
@@ -276,7 +276,7 @@ namespace ixvivia
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44214042)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982152408)],
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354798021)].ToString()
                                 };
-                                DataTable table1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
+                                DataTable table1 = DatabaseCore.DatabaseBase.SelectTable(sql, parameters);
                                 // Defaults to 0 when the lookup finds no matching row for the
                                 // typed text.
                                 hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579684597)] = 0;

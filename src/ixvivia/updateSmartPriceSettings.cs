@@ -54,7 +54,7 @@ namespace ixvivia
             profit_type.ItemsSource = profitType;
             profit_type.SelectedValue = "";
 
-            List<ComboBoxItemEx> stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetChannelComboItems();
             // The blank store entry goes at the end of the list rather than the start. Setting
             // SelectedValue to "" still selects it.
             stores.Add(new ComboBoxItemEx("", ""));
@@ -123,7 +123,7 @@ namespace ixvivia
                 // and the window closes.
                 if (setParameters != "")
                 {
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
+                    DatabaseCore.DatabaseBase.SelectTable("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
                 }
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(156));
                 this.Close();

@@ -132,12 +132,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_hepsiburada_price");
                     }
@@ -150,7 +150,7 @@ namespace ixvivia
             // update as the other fields.
             q["hepsiburada_price_barem"] = genel.floatConvert(hb_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(q, id);
 
             // Per the result label, this value is the latest purchase cost. Zero or less means no
             // cost is known, and no sale price is written.
@@ -308,12 +308,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from products where product_id=@product_id and other_trendyol_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
+                    if (DatabaseCore.DatabaseBase.SelectTable("select id from products where product_id=@product_id and other_trendyol_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_trendyol_price");
                     }
@@ -324,7 +324,7 @@ namespace ixvivia
 
             q["trendyol_price_barem"] = genel.floatConvert(trendyol_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductRow(q, id);
 
             float alis_price_trendyol = trendyol.calculate_auto_price(id);
 

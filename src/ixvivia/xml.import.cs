@@ -27,7 +27,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable XMLGet(long id)
         {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM xml_import WHERE id = @id", new Hashtable() { ["id"] = id });
+            return DatabaseCore.DatabaseBase.SelectTable("SELECT * FROM xml_import WHERE id = @id", new Hashtable() { ["id"] = id });
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace ixvivia
         /// </summary>
         public static Hashtable getKisayol(string modul)
         {
-            return genel.vOcJ7bEmiY(RemoteService.ServiceClient.call("xml_modul_sabitleri", new object[] { modul }, 400000)["data"].ToString());
+            return genel.jsonToHashtable(RemoteService.ServiceClient.call("xml_modul_sabitleri", new object[] { modul }, 400000)["data"].ToString());
         }
     }
 }

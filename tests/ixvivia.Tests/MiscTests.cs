@@ -185,9 +185,9 @@ namespace ixvivia.Tests
             System.Collections.Hashtable report = new System.Collections.Hashtable { [H.y4qEyDjTuTl(669228370 ^ 669226786)] = "stok", [H.y4qEyDjTuTl(-1003404536 ^ -1005099470)] = "select 1" };
             int before = agent.Server.Requests.Count;
 
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A7F3PicJev(report);
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IbYBQtkvB8(report, 9);
-            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fRC17iVlr0(9));
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertSqlToExcelJob(report);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateSqlToExcelJob(report, 9);
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteSqlToExcelJob(9));
 
             System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
             Assert.Equal(new[] { "exec_int64_sql", "exec_int64_sql", "exec_int64_sql" }, sent.Select(r => r.Method).ToArray());
@@ -342,7 +342,7 @@ namespace ixvivia.Tests
         [Fact]
         public void SqlToExcelJobWritesItsQuerysRowsToTheJobsFile()
         {
-            // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.haQJudiijh; the agent answers the job row and its query with one table.
+            // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.exportToExcelNpoi; the agent answers the job row and its query with one table.
             string file = Path.Combine(Path.GetTempPath(), "misc_sqltoexcel_" + Guid.NewGuid().ToString("N") + ".xlsx");
             string sqlColumn = H.y4qEyDjTuTl(970527997 ^ 973025735);
             string fileColumn = H.y4qEyDjTuTl(-2003745307 ^ -2001357923);

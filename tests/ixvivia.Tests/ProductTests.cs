@@ -44,7 +44,7 @@ namespace ixvivia.Tests
                 Hashtable filter = new Hashtable();
                 filter[H.y4qEyDjTuTl(947948394 ^ 948022432)] = 50;
                 filter[H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539699093)] = 3;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter);
 
                 JObject values = Params(agent.Last("exec_sql"));
                 Assert.Equal(50L, (long)values[H.y4qEyDjTuTl(1043030741 ^ 1042957599)]);
@@ -66,7 +66,7 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "", ["mirakl_settings"] = "[]" };
                 string key = H.y4qEyDjTuTl(-1702120700 ^ -1702145206);
                 string where, inner;
-                Hashtable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = "5,7" }, out where, out inner);
+                Hashtable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [key] = "5,7" }, out where, out inner);
 
                 string name = H.y4qEyDjTuTl(673162933 << 4 ^ -2114286836);
                 string mark = H.y4qEyDjTuTl(~-589544876 ^ 589520339);
@@ -74,7 +74,7 @@ namespace ixvivia.Tests
                 Assert.Equal("7", values[name + 2]);
                 Assert.Equal(H.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499999801) + mark + 1 + H.y4qEyDjTuTl(709329892 ^ 709321586) + mark + 2 + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991966), where);
 
-                values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
+                values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
                 Assert.Empty(values);
                 Assert.Equal(H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991956), where);
             }
@@ -101,7 +101,7 @@ namespace ixvivia.Tests
                 Hashtable filter = new Hashtable();
                 filter[H.y4qEyDjTuTl(1566613992 << 6 ^ 1479105994)] = 20;
                 filter[H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790164779)] = 3;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPacketList(filter);
 
                 AgentRequest request = agent.Last("exec_sql");
                 Assert.StartsWith(H.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44091116) + H.y4qEyDjTuTl(-238965190 << 3 ^ -1911810938)
@@ -524,16 +524,16 @@ namespace ixvivia.Tests
             // The save button's run: without the product permission nothing is checked or written.
             Assert.False((bool)type.GetMethod("save", Own).Invoke(form, new object[] { false }));
 
-            // Its checks (DUsFl2v3bCg): an enabled marketplace's mandatory attribute left empty refuses the save.
+            // Its checks (allCategoryControlsPass): an enabled marketplace's mandatory attribute left empty refuses the save.
             System.Data.DataTable specs = new System.Data.DataTable();
             specs.Columns.Add("cat_specs_mandatory");
             specs.Columns.Add("cat_specs_type");
             specs.Rows.Add("1", "1");
             object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
             box.GetType().GetProperty("Text").SetValue(box, "");
-            type.GetField("r1MF3JBTnGY", Own).SetValue(form, specs);
-            type.GetField("onWFXpHpS65", Own).SetValue(form, new object[] { box });
-            System.Reflection.MethodInfo checks = type.GetMethod("DUsFl2v3bCg", Own);
+            type.GetField("idefixSpecTable", Own).SetValue(form, specs);
+            type.GetField("idefixSpecControls", Own).SetValue(form, new object[] { box });
+            System.Reflection.MethodInfo checks = type.GetMethod("allCategoryControlsPass", Own);
             idefix.start();
             try
             {
@@ -559,7 +559,7 @@ namespace ixvivia.Tests
                 set("shipment_cost", "Text", "12.5");
                 set("c_status", "SelectedValue", "Aktif");
                 set("product_type", "SelectedValue", "Fiziksel Ürün");
-                type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+                type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
                 type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
                 type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
 
@@ -600,7 +600,7 @@ namespace ixvivia.Tests
             set("product_type", "SelectedValue", "Fiziksel Ürün");
             set("critical_price", "Text", "");
             set("smart_price_enable", "IsChecked", true);
-            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
             type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
             type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
@@ -687,8 +687,8 @@ namespace ixvivia.Tests
             };
             string product = "[{\"id\":5,\"kdv\":18,\"trendyol_autoprice_enable\":\"false\",\"CASE WHEN update_price_quantity !=0\":\"false\"}]";
             typeof(productForm).GetField("id").SetValue(form, 5L);
-            type.GetField("FEyF34x7ZXY", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
-            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("productRecord", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
+            type.GetField("miraklProductForms", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
             type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
             type.GetField("SJpF1yiYcGZ", Own).SetValue(form, new System.Data.DataTable());
             set("quantity2_enable", "IsChecked", true);
@@ -763,7 +763,7 @@ namespace ixvivia.Tests
             variants.Rows.Add(variant);
             typeof(productForm).GetField("id").SetValue(form, 5L);
             type.GetField("ACFF1USVge9", Own).SetValue(form, variants);
-            type.GetField("pC2F1TtKhv8", Own).SetValue(form, new System.Collections.Generic.List<string> { "3" });
+            type.GetField("variantKeysToSave", Own).SetValue(form, new System.Collections.Generic.List<string> { "3" });
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             agent.Server.Answers["execFunc:getAllMPSetting"] = "{\"data\":[{\"default_std\":\"price\",\"multi_price\":\"0\"}]}";
             agent.Server.Answers["execFunc:getVariantProducts"] = "{\"data\":[{\"expDateSync\":\"\",\"expDateValue\":\"\"}]}";
@@ -802,8 +802,8 @@ namespace ixvivia.Tests
             }
             attributes.Rows.Add("1", "2", "0", "77");
             typeof(productForm).GetField("id").SetValue(form, 5L);
-            type.GetField("fbyFX2ZJQbr", Own).SetValue(form, new object[] { box });
-            type.GetField("W42F3T4ZPKM", Own).SetValue(form, attributes);
+            type.GetField("needionSpecControls", Own).SetValue(form, new object[] { box });
+            type.GetField("needionSpecTable", Own).SetValue(form, attributes);
             agent.Server.Answers["exec_sql"] = "[{\"CategoryRelationsID\":9}]";
             int before = agent.Server.Requests.Count;
             try

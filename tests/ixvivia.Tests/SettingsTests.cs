@@ -77,7 +77,7 @@ namespace ixvivia.Tests
             run.Invoke(wizard, null);
             Assert.Equal(before, agent.Server.Requests.Count);
 
-            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = true;
+            WolvoxIntegration.RemoteSession.enable = true;
             try
             {
                 // The stand-in's empty answer holds no sign-in result, so the sign-in fails and the
@@ -89,7 +89,7 @@ namespace ixvivia.Tests
             }
             finally
             {
-                hrpi8kxmPP6taZh9XRU.RemoteSession.enable = false;
+                WolvoxIntegration.RemoteSession.enable = false;
             }
         }
 
@@ -520,7 +520,7 @@ namespace ixvivia.Tests
         [Fact]
         public void ErpMappingListIsSavedUnderTheKeyItsLoaderReads()
         {
-            // SettingsErp's save: the Bizimhesap customer mapping is loaded from one key (jSdFfccbjtT), so its
+            // SettingsErp's save: the Bizimhesap customer mapping is loaded from one key (LoadBizimhesapCariSupplierSettings), so its
             // save must write that list under the same key; another list there would replace it on reload.
             object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(SettingsErp));
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
@@ -529,7 +529,7 @@ namespace ixvivia.Tests
             System.Reflection.FieldInfo list = typeof(SettingsErp).GetField("bizimhesap_cari_supplier_settings", flags);
             list.SetValue(form, System.Activator.CreateInstance(list.FieldType));
 
-            typeof(SettingsErp).GetMethod("SaveSettingsList22", flags).Invoke(form, null);
+            typeof(SettingsErp).GetMethod("SaveBizimhesapCariSupplierSettings", flags).Invoke(form, null);
 
             Assert.Equal("[]", (string)table[H.y4qEyDjTuTl(1543748)]);
         }

@@ -4,7 +4,7 @@ using System.Data;
 
 namespace Ixvivia.AppCode
 {
-    internal partial class Masraflar : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class Masraflar : DatabaseCore.DatabaseBase
     {
         public static DataTable ItemMasrafSelect(Hashtable ht)
         {
@@ -12,10 +12,10 @@ namespace Ixvivia.AppCode
             {
                 string text2 = string.Empty;
                 string text = string.Empty;
-                // DLJO4HmFpu seeds both condition strings and the parameter table. Later
+                // BuildFilterWhere seeds both condition strings and the parameter table. Later
                 // filters add to the first or second group and store their values in the same
                 // table.
-                Hashtable parameters = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(ht, out text, out text2);
+                Hashtable parameters = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(ht, out text, out text2);
                 if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451207827)] != null)
                 {
                     if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467340224)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301829451))
@@ -167,7 +167,7 @@ namespace Ixvivia.AppCode
                 // The query is assembled from fixed pieces with the optional values between them.
                 // The order is fixed, and an empty optional value leaves just the surrounding
                 // fixed text.
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
+                return DatabaseCore.DatabaseBase.SelectTable(string.Concat(new string[]
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481375528),
                     value4,

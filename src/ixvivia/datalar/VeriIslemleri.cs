@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace ixvivia.datalar
 {
-    partial class VeriIslemleri : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class VeriIslemleri : DatabaseCore.DatabaseBase
     {
         public static DataTable ListeGetir(Hashtable parametreListe)
         {
@@ -13,7 +13,7 @@ namespace ixvivia.datalar
             {
                 string genelSart = string.Empty;
                 string sartlar = string.Empty;
-                Hashtable ht = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(parametreListe, out sartlar, out genelSart);
+                Hashtable ht = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(parametreListe, out sartlar, out genelSart);
 
                 if (parametreListe[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236667215)] != null && parametreListe[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307395789)].ToString() != "")
                 {
@@ -346,7 +346,7 @@ namespace ixvivia.datalar
             sartlar +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354828860);
 
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SQL1, ht);
+                return DatabaseCore.DatabaseBase.SelectTable(SQL1, ht);
             }
             catch (Exception ex)
             {
