@@ -285,7 +285,7 @@ public static long RunFilteredQuery1(Hashtable h1,String pattern)
 
 try{
 
-return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(18243579 + -620372975) ^ -602374856) + pattern + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992158176));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(18243579 + -620372975) ^ -602374856) + pattern.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1991632490 ^ -1992158176));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(768738189 - -1415449823) ^ -2110251614)+e.Message.ToString(),0,null);
 return 0;}

@@ -22,9 +22,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (e[y4qEyDjTuTl(unchecked(-1819244221 ^ -1819260881))] != null && e[y4qEyDjTuTl(unchecked(715866891 ^ 715883111))].ToString() != "")
                 {
                     if (e[y4qEyDjTuTl(unchecked(-1991632490 ^ -1991583494))].ToString() == y4qEyDjTuTl(unchecked(-354588003 ^ -355005283)))
-                        where = where + y4qEyDjTuTl(unchecked(1683383904 ^ 1683751018)) + e[y4qEyDjTuTl(unchecked(~-600617197 ^ 600600960))].ToString() + y4qEyDjTuTl(unchecked(709329892 ^ 709221114));
+                        where = where + y4qEyDjTuTl(unchecked(1683383904 ^ 1683751018)) + e[y4qEyDjTuTl(unchecked(~-600617197 ^ 600600960))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(709329892 ^ 709221114));
                     else
-                        where = where + y4qEyDjTuTl(unchecked(-1275714290 >> 3 ^ -160131055)) + e[y4qEyDjTuTl(unchecked(105393670 ^ 105443178))].ToString() + y4qEyDjTuTl(unchecked(1013939275 ^ 1013785941));
+                        where = where + y4qEyDjTuTl(unchecked(-1275714290 >> 3 ^ -160131055)) + e[y4qEyDjTuTl(unchecked(105393670 ^ 105443178))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1013939275 ^ 1013785941));
 
                 }
 

@@ -179,6 +179,35 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void RecordSearchColumnListAndFilteredInsertKeepAnApostropheInsideTheirQuotedText()
+        {
+            // The record search, the column list's filter field and the filtered insert, each given a name with an apostrophe.
+            System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new System.Collections.Hashtable
+                {
+                    [H.y4qEyDjTuTl(673162933 << 4 ^ -2113929818)] = "",
+                    [H.y4qEyDjTuTl(194244701 ^ 194173265)] = "",
+                    [H.y4qEyDjTuTl(-1870360784 ^ -1870370272)] = ""
+                };
+                Arama.KayitArama.Ara(new System.Collections.Hashtable { [H.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39806542)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206276335) + "Kid''s" + H.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944994070), (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Ad9dXTB2tH(new System.Collections.Generic.List<string>(), new Newtonsoft.Json.Linq.JArray(),
+                new Newtonsoft.Json.Linq.JObject { [H.y4qEyDjTuTl(-1819244221 ^ -1819260881)] = "Kid's" });
+            Assert.Contains(H.y4qEyDjTuTl(-1275714290 >> 3 ^ -160131055) + "Kid''s" + H.y4qEyDjTuTl(1013939275 ^ 1013785941), (string)agent.Last("exec_sql").Body["sql"]);
+
+            Acme.ProcedureCalls.RunFilteredQuery1(new System.Collections.Hashtable { ["ad"] = "x" }, "Kid's");
+            Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(18243579 + -620372975 ^ -602374856) + "Kid''s" + H.y4qEyDjTuTl(-1991632490 ^ -1992158176) + " (", (string)agent.Last("exec_int64_sql").Body["sql"]);
+        }
+
+        [Fact]
         public void SavedSqlToExcelReportIsInsertedUpdatedAndDeletedInOneStore()
         {
             // sqlToExcelForm's save (new, then again with its id) and sqlToExcelList's delete.

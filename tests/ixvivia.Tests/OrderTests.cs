@@ -67,6 +67,25 @@ namespace ixvivia.Tests
             Assert.Equal(1L, (long)param[H.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714941491)]);
             Assert.Equal(0L, id);
         }
+        [Fact]
+        public void OrderKeyStatementsAndThePagedOrderFilterKeepAnApostropheInsideTheirQuotedText()
+        {
+            // The order store's two statements for a key, and the paged order list's filter text, given a name with an apostrophe.
+            Orders.OrderStore.ExecuteForKey1("Kid's");
+            Assert.Equal(H.y4qEyDjTuTl(~-600617197 ^ 599972292) + "Kid''s" + H.y4qEyDjTuTl(1212846870 ^ 1212983544), (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+            Orders.OrderStore.ExecuteForKey2("Kid's");
+            Assert.Equal(H.y4qEyDjTuTl(~-589544876 ^ 590206013) + "Kid''s" + H.y4qEyDjTuTl(566984714 ^ 567131108), (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pn0d14kUwn(new Hashtable
+            {
+                [H.y4qEyDjTuTl(1146682401 ^ 1146633549)] = "Kid's",
+                [H.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245138512)] = "",
+                [H.y4qEyDjTuTl(226356521 ^ 225903973)] = ""
+            });
+            Assert.Contains(H.y4qEyDjTuTl(1566613992 << 6 ^ 1478633136) + "Kid''s" + H.y4qEyDjTuTl(282399150 ^ 282544304), (string)agent.Last("exec_sql").Body["sql"]);
+        }
+
             // orderForm opening an order: the status box's rows, then the order and its lines, each asked by the order's id.
         [Fact]
         public void OrderFormReadsTheStatusesAndTheOrderWithItsLinesById()
