@@ -352,9 +352,9 @@ namespace PrVjLBOPJUjPViBdZLc {
                 Hashtable parameters = new Hashtable();
                 DatabaseCore.DatabaseBase.ExecuteSql(string.Concat(unchecked(new string[] {
                                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1012954635),
-                                value,
+                                value.Replace("'", "''"),
                                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117466451),
-                                value,
+                                value.Replace("'", "''"),
                                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 643841151)})), parameters);
             }
             catch (Exception ex) {

@@ -551,7 +551,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// The name goes into the statement text twice, unchanged, with no conversion first as in
+        /// The name goes into the statement text twice, its quotes doubled, with no conversion first as in
         /// the method that calls ksuwNkDuQa.
         /// </summary>
         public static void r8YfGcoI26(string name)
@@ -560,9 +560,9 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590137397) +
-                    name +
+                    name.Replace("'", "''") +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367686593) +
-                    name +
+                    name.Replace("'", "''") +
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 870685699),
                     parameters);
             }

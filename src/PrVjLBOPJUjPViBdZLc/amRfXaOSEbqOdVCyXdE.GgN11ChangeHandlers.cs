@@ -69,7 +69,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 try
                 {
-                    string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621623000) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733802760);
+                    string avmSQLFunction = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621623000) + value.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733802760);
                     Hashtable s = new Hashtable();
 
                     DatabaseCore.DatabaseBase.ExecuteSql(avmSQLFunction, s);

@@ -162,6 +162,40 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ChannelRefreshOfAMiraklStoreNamedWithAnApostropheKeepsItInsideItsQuotedText()
+        {
+            // The periodic channel refresh for an account whose one enabled Mirakl store is named "Kid's",
+            // then the GG/N11 change handler that takes a name.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(~-2080826038 ^ 2080885689)] = "",
+                    [H.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823357668)] = "",
+                    ["mirakl_settings"] = "[{\"enable\":true,\"integration_name\":\"Kid's\"}]"
+                };
+                int before = agent.Server.Requests.Count;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.o34uxqW20b();
+
+                List<string> sent = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").Select(r => (string)r.Body["sql"]).Where(sql => sql.Contains("Kid")).ToList();
+                Assert.Equal(2, sent.Count);
+                foreach (string sql in sent)
+                {
+                    Assert.Equal(2, sql.Split(new[] { "Kid''s" }, StringSplitOptions.None).Length - 1);
+                    Assert.DoesNotContain("Kid's", sql);
+                }
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eOYV3DmcpI("Kid's");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void DifferenceReportScoresAListingByTheLongestRunItSharesWithTheChosenOne()
         {
             // trendyolFark's similar listings: their barcode and stock-code columns hold this score.

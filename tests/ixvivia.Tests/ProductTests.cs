@@ -85,6 +85,31 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ListSearchAndReportFiltersKeepAnApostropheInsideTheirQuotedText()
+        {
+            // The paged list's search and the paged report, each given a filter text "Kid's".
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    [H.y4qEyDjTuTl(-1699325390 ^ -1699253442)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchRecords(new Hashtable { [H.y4qEyDjTuTl(1301834705 ^ 1301969927)] = "Kid's" });
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iyhlEuni1r(new Hashtable { [H.y4qEyDjTuTl(-1269718958 ^ -1269784456)] = "Kid's" });
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void PacketListKeepsToTheProfilesPacketsAndAsksForItsPage()
         {
             // productPacketList's third page of 20 for a profile limited to its own packets, read only.
