@@ -349,7 +349,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable hashtable;
 				hashtable = new Hashtable();
 				string text;
-				text = unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823976042) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1343430727) - 595825545 ^ -1938233330));
+				text = unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823976042) + value.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-1343430727) - 595825545 ^ -1938233330));
 				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282216428)] = id;
 				DatabaseCore.DatabaseBase.ExecuteSql(text, hashtable);
 				return true;

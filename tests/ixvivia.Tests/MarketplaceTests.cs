@@ -280,6 +280,35 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void ChannelWritesForACodeWithAnApostropheKeepItInsideTheirQuotedText()
+        {
+            // A code changed for n11 (both statements), 1001 and a Mirakl shop, and the value written for an id.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(1997367644 ^ 1997291600)] = "" };
+                int before = agent.Server.Requests.Count;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTypedPair("Kid's");
+                List<AgentRequest> n11 = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").ToList();
+                Assert.Equal(2, n11.Count);
+                Assert.All(n11, r => Assert.Contains("Kid''s", (string)r.Body["sql"]));
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OKdugQ6Qaj("Kid's");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Wh4D0aIvqV("Kid's", "shop");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+                Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JCiwiRGqQC(7, "Kid's"));
+                Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     
 
         [Fact]

@@ -459,6 +459,23 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ProductValueLookupWithAnApostropheKeepsItInsideItsQuotedText()
+        {
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(-80976706 ^ -81128216)] = "" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LyXGZU3nY1("Kid's");
+
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void TrendyolAutoMatchBySlugWritesTheValuesIdWhereTheSaveLooksForIt()
         {
             // optionFormTrendyol's auto-match button, on a window whose constructor never ran: "koyu mavi" matches the
