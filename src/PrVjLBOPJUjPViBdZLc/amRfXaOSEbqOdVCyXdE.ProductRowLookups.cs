@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static System.Data.DataTable GetByRawValue(string a)
         {
             Hashtable b = new Hashtable();
-            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290377744) + a + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710252556), b);
+            return SelectTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290377744) + a.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710252556), b);
         }
         public static System.Data.DataTable GetByTwoKeys2(string a, string b)
         {

@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(194244701 ^ 194187923) + hs[y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013948021)].ToString() + y4qEyDjTuTl(1116436151 ^ 1116443721);
+                    searchWhere = searchWhere + y4qEyDjTuTl(194244701 ^ 194187923) + hs[y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013948021)].ToString().Replace("'", "''") + y4qEyDjTuTl(1116436151 ^ 1116443721);
                 }
             }
 

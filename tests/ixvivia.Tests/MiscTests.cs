@@ -179,6 +179,24 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void CollectionSummaryByBankKeepsAnApostropheOfItsFilterInsideItsQuotedText()
+        {
+            // The collection summary by bank asked with a filter value holding an apostrophe.
+            System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new System.Collections.Hashtable { [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "", ["mirakl_settings"] = "[]" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCollectionSummary(new System.Collections.Hashtable { [H.y4qEyDjTuTl(81569053 ^ 81544531)] = "Kid's" });
+
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void SavedSqlToExcelReportIsInsertedUpdatedAndDeletedInOneStore()
         {
             // sqlToExcelForm's save (new, then again with its id) and sqlToExcelList's delete.

@@ -85,6 +85,45 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ProductListFilteredByOneNameKeepsAnApostropheInsideItsQuotedText()
+        {
+            // productList's search with the list filter holding a single name with an apostrophe (no list separator).
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(-1847785865 ^ -1847841119)] = "",
+                    [H.y4qEyDjTuTl(1177036046 ^ 1177095170)] = "",
+                    [H.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209124182)] = "",
+                    [H.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823325552)] = "",
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                Hashtable filter = new Hashtable();
+                filter[H.y4qEyDjTuTl(-850904237 ^ -850863763)] = "Kid's";
+                filter[H.y4qEyDjTuTl(947948394 ^ 948022432)] = 50;
+                filter[H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539699093)] = 1;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter);
+
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void ProductRowLookupByAValueKeepsAnApostropheInsideItsQuotedText()
+        {
+            // The product row lookup that puts the asked value into its statement, asked for a name with an apostrophe.
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByRawValue("Kid's");
+
+            Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+        }
+
+        [Fact]
         public void PacketListKeepsToTheProfilesPacketsAndAsksForItsPage()
         {
             // productPacketList's third page of 20 for a profile limited to its own packets, read only.
