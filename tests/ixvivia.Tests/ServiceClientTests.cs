@@ -43,6 +43,42 @@ namespace ixvivia.Tests
             Assert.Equal(42L, (long)Params(request)["id"]);
         }
 
+        // Settings with no entry read as empty: no role or option is switched on.
+        sealed class EmptySettings : Hashtable
+        {
+            public override object this[object key]
+            {
+                get { return base[key] ?? ""; }
+                set { base[key] = value; }
+            }
+        }
+
+        [Fact]
+        public void ListFilterTextWithAnApostropheStaysInsideItsQuotedText()
+        {
+            // Filter values of the list queries that go into the statement text itself, as a name like "Kid's".
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new EmptySettings { ["mirakl_settings"] = "[]" };
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { ["49454"] = "Kid's" });
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+
+                agent.Server.Answers["execFunc:PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn"] = "{\"data\":[]}";
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { ["100206"] = "Kid's" });
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SsVYOy8qKa(new List<string>(), new JArray(), new JObject { ["230026"] = "Kid's", ["230060"] = "", ["143342"] = "" });
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc:PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
         [Fact]
         public void UnreachableAgentFailsTheQuery()
         {
