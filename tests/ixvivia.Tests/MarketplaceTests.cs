@@ -318,7 +318,7 @@ namespace ixvivia.Tests
         [Fact]
         public void ChannelWritesForACodeWithAnApostropheKeepItInsideTheirQuotedText()
         {
-            // A code changed for n11 (both statements), 1001 and a Mirakl shop, and the value written for an id.
+            // A code changed for n11 (both statements), 1001 and a Mirakl shop (by code and by id), and the value written for an id.
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -332,8 +332,11 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OKdugQ6Qaj("Kid's");
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
 
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Wh4D0aIvqV("Kid's", "shop");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Wh4D0aIvqV("Kid's", "Ece's shop");
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+                Assert.Contains("Ece''s shop", (string)agent.Last("exec_int64_sql").Body["sql"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sMoDAH2FID(7, "Ece's shop");
+                Assert.Contains("Ece''s shop", (string)agent.Last("exec_int64_sql").Body["sql"]);
 
                 Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JCiwiRGqQC(7, "Kid's"));
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
