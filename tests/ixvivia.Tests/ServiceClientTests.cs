@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -62,14 +63,14 @@ namespace ixvivia.Tests
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new EmptySettings { ["mirakl_settings"] = "[]" };
 
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { ["49454"] = "Kid's" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(735049426 << 2 ^ -1354818970)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
 
                 agent.Server.Answers["execFunc:PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn"] = "{\"data\":[]}";
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { ["100206"] = "Kid's" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { [H.y4qEyDjTuTl(728032741 ^ 728064651)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
 
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SsVYOy8qKa(new List<string>(), new JArray(), new JObject { ["230026"] = "Kid's", ["230060"] = "", ["143342"] = "" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SsVYOy8qKa(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367984773)] = "Kid's", [H.y4qEyDjTuTl(-771588689 << 4 ^ 539252828)] = "", [H.y4qEyDjTuTl(-383541636 ^ -383667822)] = "" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
