@@ -59,7 +59,7 @@ namespace ixvivia.Tests
         [Fact]
         public void ProductListFilterBindsEachListedValueAsItsOwnParameter()
         {
-            // The product list's filter builder with a list filter of two values, then its "all" choice.
+            // The product list's filter builder with a list filter of two values, then its "all" choice, then one name with an apostrophe (no list separator).
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -77,6 +77,9 @@ namespace ixvivia.Tests
                 values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
                 Assert.Empty(values);
                 Assert.Equal(H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991956), where);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuildFilterWhere(new Hashtable { [H.y4qEyDjTuTl(-850904237 ^ -850863763)] = "Kid's" }, out where, out inner);
+                Assert.Contains("Kid''s", where);
             }
             finally
             {
@@ -101,36 +104,6 @@ namespace ixvivia.Tests
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iyhlEuni1r(new Hashtable { [H.y4qEyDjTuTl(-1269718958 ^ -1269784456)] = "Kid's" });
-                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
-            }
-            finally
-            {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
-            }
-        }
-
-        [Fact]
-        public void ProductListFilteredByOneNameKeepsAnApostropheInsideItsQuotedText()
-        {
-            // productList's search with the list filter holding a single name with an apostrophe (no list separator).
-            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
-            try
-            {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
-                {
-                    [H.y4qEyDjTuTl(-1847785865 ^ -1847841119)] = "",
-                    [H.y4qEyDjTuTl(1177036046 ^ 1177095170)] = "",
-                    [H.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209124182)] = "",
-                    [H.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823325552)] = "",
-                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
-                    ["mirakl_settings"] = "[]"
-                };
-                Hashtable filter = new Hashtable();
-                filter[H.y4qEyDjTuTl(-850904237 ^ -850863763)] = "Kid's";
-                filter[H.y4qEyDjTuTl(947948394 ^ 948022432)] = 50;
-                filter[H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539699093)] = 1;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchProducts(filter);
-
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
