@@ -553,7 +553,7 @@ namespace ixvivia.Tests
         }
 
             // Settings with no entry read as empty: no marketplace or option is switched on.
-        sealed class NoneSwitchedOn : Hashtable
+        internal sealed class NoneSwitchedOn : Hashtable
         {
             public override object this[object key]
             {

@@ -44,16 +44,6 @@ namespace ixvivia.Tests
             Assert.Equal(42L, (long)Params(request)["id"]);
         }
 
-        // Settings with no entry read as empty: no role or option is switched on.
-        sealed class EmptySettings : Hashtable
-        {
-            public override object this[object key]
-            {
-                get { return base[key] ?? ""; }
-                set { base[key] = value; }
-            }
-        }
-
         [Fact]
         public void ListFilterTextWithAnApostropheStaysInsideItsQuotedText()
         {
@@ -61,7 +51,7 @@ namespace ixvivia.Tests
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new EmptySettings { ["mirakl_settings"] = "[]" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new ProductTests.NoneSwitchedOn { ["mirakl_settings"] = "[]" };
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(735049426 << 2 ^ -1354818970)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
