@@ -268,5 +268,23 @@ namespace PrVjLBOPJUjPViBdZLc
                 throw ex;
             }
         }
+
+        /// <summary>
+        /// Binds each comma-separated value of list as its own parameter (name + 0, name + 1, …) and gives their
+        /// markers joined with commas, for a list filter spliced between "IN (" and ")".
+        /// </summary>
+        internal static string InListParameters(Hashtable parameters, string name, string list)
+        {
+            string markers = "";
+            string[] values = list.Split(',');
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (markers != "")
+                    markers += ",";
+                markers += "@" + name + i;
+                parameters[name + i] = values[i].Trim();
+            }
+            return markers;
+        }
     }
 }
