@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49454)].ToString() != "")
                 {
-                    sql = sql + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49474) + htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(153886);
+                    sql = sql + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49474) + InListParameters(parameters, "category_id_", htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49454)].ToString()) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(153886);
                 }
                 if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)] != null && htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)].ToString() != "")
                 {

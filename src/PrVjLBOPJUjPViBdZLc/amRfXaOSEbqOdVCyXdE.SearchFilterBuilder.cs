@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     searchWhere += y4qEyDjTuTl(669228370 ^ 669212100);
                 }
-                searchWhere = searchWhere + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382959) + hs[y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382979)].ToString().Replace("'", "''") + y4qEyDjTuTl(1665780206 ^ 1665730698);
+                searchWhere = searchWhere + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382959) + InListParameters(hs2, "category_id_", hs[y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382979)].ToString()) + y4qEyDjTuTl(1665780206 ^ 1665730698);
             }
 
             if (hs[y4qEyDjTuTl(-1702120700 ^ -1702145206)] != null && hs[y4qEyDjTuTl(226356521 ^ 226299239)].ToString() != "")

@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         filtr = filtr + Metin.y4qEyDjTuTl(-1458930905 ^ -1458914383);
                     }
-                    filtr = unchecked(filtr + Metin.y4qEyDjTuTl(1613569974 - -1475325055 ^ -1206121097) + filtreleme[Metin.y4qEyDjTuTl(923817986 ^ 923834668)].ToString().Replace("'", "''") + Metin.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 870984461));
+                    filtr = unchecked(filtr + Metin.y4qEyDjTuTl(1613569974 - -1475325055 ^ -1206121097) + InListParameters(dy, "category_id_", filtreleme[Metin.y4qEyDjTuTl(923817986 ^ 923834668)].ToString()) + Metin.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 870984461));
                 }
 
                 if (filtreleme[Metin.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368013047)] != null && filtreleme[Metin.y4qEyDjTuTl(1551454586 >> 4 ^ 96986607)].ToString() != "")

@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (TipOzel[Metin.y4qEyDjTuTl(-2099699273 << 3 ^ 382323862)].ToString() != "")
                 {
-                    WHRsrt = WHRsrt + Metin.y4qEyDjTuTl(566984714 ^ 566968648) + TipOzel[Metin.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740469789)].ToString().Replace("'", "''") + Metin.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113845806);
+                    WHRsrt = WHRsrt + Metin.y4qEyDjTuTl(566984714 ^ 566968648) + InListParameters(ht, "category_id_", TipOzel[Metin.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740469789)].ToString()) + Metin.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113845806);
                 }
 
                 if (TipOzel[Metin.y4qEyDjTuTl(1239844418 >> 2 ^ 310125784)] != null && TipOzel[Metin.y4qEyDjTuTl(1733394662 ^ 1733559726)].ToString() != "")

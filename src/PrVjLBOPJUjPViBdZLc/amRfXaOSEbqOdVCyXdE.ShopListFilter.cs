@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (postData[StringTable.y4qEyDjTuTl(49454)] != null && postData[StringTable.y4qEyDjTuTl(49454)].ToString() != "")
                 {
-                    filter = filter + StringTable.y4qEyDjTuTl(49474) + postData[StringTable.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + " )";
+                    filter = filter + StringTable.y4qEyDjTuTl(49474) + InListParameters(listParams, "category_id_", postData[StringTable.y4qEyDjTuTl(49454)].ToString()) + " )";
                 }
                 if (postData[StringTable.y4qEyDjTuTl(222742)] != null && postData[StringTable.y4qEyDjTuTl(222742)].ToString() != "")
                 {
