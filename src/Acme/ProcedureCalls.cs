@@ -322,7 +322,7 @@ public static long RunFilteredQuery2(Hashtable h1,String pattern)
 
 try{
 
-return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1847785865 ^ -1848031421) + pattern +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1655916105 - -116289532) ^ -1540151481));
+return DatabaseCore.DatabaseBase.InsertRow(h1,e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1847785865 ^ -1848031421) + pattern.Replace("'", "''") +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1655916105 - -116289532) ^ -1540151481));
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (~-600617197 ^ 600096756)+e.Message.ToString(),0,null);
 return 0;

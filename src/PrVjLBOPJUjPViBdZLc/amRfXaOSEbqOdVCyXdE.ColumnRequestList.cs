@@ -35,33 +35,33 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 if (e[y4qEyDjTuTl(unchecked(1013939275 ^ 1013258757))] != null && !filtered && e[y4qEyDjTuTl(unchecked(-721684471 ^ 183469869 ^ -568452758))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-1269718958 ^ -1269053902)) + e[y4qEyDjTuTl(unchecked(307308871 ^ 307973897))].ToString() + y4qEyDjTuTl(unchecked(-1003404536 ^ -1002756652));
+                    where = where + y4qEyDjTuTl(unchecked(-1269718958 ^ -1269053902)) + e[y4qEyDjTuTl(unchecked(307308871 ^ 307973897))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-1003404536 ^ -1002756652));
 
                 if (e[y4qEyDjTuTl(unchecked(-2040790654 + 426633219 ^ -1614573719))] != null && !filtered && e[y4qEyDjTuTl(unchecked(-1269718958 ^ -1269053762))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-1517311212 ^ -1517958138)) + e[y4qEyDjTuTl(unchecked(-130967296 ^ -579277758 ^ 625152942))].ToString() + y4qEyDjTuTl(unchecked(-2003745307 ^ -2003098823));
+                    where = where + y4qEyDjTuTl(unchecked(-1517311212 ^ -1517958138)) + e[y4qEyDjTuTl(unchecked(-130967296 ^ -579277758 ^ 625152942))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-2003745307 ^ -2003098823));
 
                 if (e[y4qEyDjTuTl(unchecked(-1269718958 ^ -1269053456))] != null && !filtered && e[y4qEyDjTuTl(unchecked(-1870016855 ^ -1868819004 ^ 2079951))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-355606773 ^ -356009777)) + e[y4qEyDjTuTl(unchecked(1683383904 ^ 1683751362))].ToString() + y4qEyDjTuTl(unchecked(1209081926 ^ 1209747098));
+                    where = where + y4qEyDjTuTl(unchecked(-355606773 ^ -356009777)) + e[y4qEyDjTuTl(unchecked(1683383904 ^ 1683751362))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1209081926 ^ 1209747098));
 
                 if (e[y4qEyDjTuTl(unchecked(-1304508922 + -1347451648 ^ 1642341176))] != null && !filtered && e[y4qEyDjTuTl(unchecked(-1275714290 >> 3 ^ -160125793))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(81569053 ^ 81186169)) + e[y4qEyDjTuTl(unchecked(1290234427 ^ 1290600965))].ToString() + y4qEyDjTuTl(unchecked(-212081972 ^ -36846160 ^ 245121440));
+                    where = where + y4qEyDjTuTl(unchecked(81569053 ^ 81186169)) + e[y4qEyDjTuTl(unchecked(1290234427 ^ 1290600965))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-212081972 ^ -36846160 ^ 245121440));
 
                 if (e[y4qEyDjTuTl(unchecked(566984714 ^ 566356196))] != null && !filtered && e[y4qEyDjTuTl(unchecked(1619087357 ^ 1619732243))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(735049426 << 2 ^ -1355435450)) + e[y4qEyDjTuTl(unchecked(-1154920202 - -1199037278 ^ 44778682))].ToString() + y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864088158));
+                    where = where + y4qEyDjTuTl(unchecked(735049426 << 2 ^ -1355435450)) + e[y4qEyDjTuTl(unchecked(-1154920202 - -1199037278 ^ 44778682))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864088158));
 
                 if (e[y4qEyDjTuTl(unchecked(-1100103795 << 2 ^ -105081076))] != null && !filtered && e[y4qEyDjTuTl(unchecked(-492603605 ^ -492233197))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-354588003 ^ -355007541)) + e[y4qEyDjTuTl(unchecked(1609985964 ^ 1610352276))].ToString() + y4qEyDjTuTl(unchecked(226356521 ^ 226473015));
+                    where = where + y4qEyDjTuTl(unchecked(-354588003 ^ -355007541)) + e[y4qEyDjTuTl(unchecked(1609985964 ^ 1610352276))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(226356521 ^ 226473015));
 
                 if (e[y4qEyDjTuTl(unchecked(1037470286 << 2 ^ -145735610))] != null && !filtered && e[y4qEyDjTuTl(unchecked(796849109 ^ 796170923))].ToString() != "")
                 {
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(2112665467 + -322576008 ^ 1790505303)) + e[y4qEyDjTuTl(unchecked(176118743 - -647248413 ^ 823786634))].ToString() + y4qEyDjTuTl(unchecked(~1982248345 ^ -1982131336)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(2112665467 + -322576008 ^ 1790505303)) + e[y4qEyDjTuTl(unchecked(176118743 - -647248413 ^ 823786634))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(~1982248345 ^ -1982131336)));
                 }
 
                 if (e[y4qEyDjTuTl(unchecked(565020837 ^ 1175469974 ^ 1740103399))] != null && !filtered && e[y4qEyDjTuTl(unchecked(403397299 ^ 402731879))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-1376112659 + 1490112323 ^ 113317174)) + e[y4qEyDjTuTl(unchecked(307308871 ^ 307970195))].ToString() + y4qEyDjTuTl(unchecked(~-997005526 ^ 997147083));
+                    where = where + y4qEyDjTuTl(unchecked(-1376112659 + 1490112323 ^ 113317174)) + e[y4qEyDjTuTl(unchecked(307308871 ^ 307970195))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(~-997005526 ^ 997147083));
 
                 if (e[y4qEyDjTuTl(unchecked(1177036046 ^ 1176653644))] != null && !filtered && e[y4qEyDjTuTl(unchecked(1676378108 >> 6 ^ 25544637))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(1551454586 >> 4 ^ 97386313)) + e[y4qEyDjTuTl(unchecked(~-2080826038 ^ 2081196279))].ToString() + y4qEyDjTuTl(unchecked(-2040790654 + 426633219 ^ -1614040933));
+                    where = where + y4qEyDjTuTl(unchecked(1551454586 >> 4 ^ 97386313)) + e[y4qEyDjTuTl(unchecked(~-2080826038 ^ 2081196279))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-2040790654 + 426633219 ^ -1614040933));
 
                 if (e[y4qEyDjTuTl(unchecked(1102173331 ^ 1102809181))] != null && e[y4qEyDjTuTl(unchecked(~-589544876 ^ 589947237))].ToString() != "")
                 {
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 if (e[y4qEyDjTuTl(unchecked(1789391138 ^ 1789362650))] != null && e[y4qEyDjTuTl(unchecked(1290234427 ^ 1290214083))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-383541636 ^ -383127108)) + e[y4qEyDjTuTl(unchecked(-1910389452 + -362207900 ^ 2022349408))].ToString() + y4qEyDjTuTl(unchecked(282399150 ^ 282544304));
+                    where = where + y4qEyDjTuTl(unchecked(-383541636 ^ -383127108)) + e[y4qEyDjTuTl(unchecked(-1910389452 + -362207900 ^ 2022349408))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(282399150 ^ 282544304));
 
                 if (e[y4qEyDjTuTl(unchecked(-1870016855 ^ -1868819004 ^ 1215791))] != null && e[y4qEyDjTuTl(unchecked(530985728 ^ 530670914))].ToString() != "")
                 {
@@ -251,16 +251,16 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 if (e[y4qEyDjTuTl(unchecked(1676378108 >> 6 ^ 25502491))] != null && e[y4qEyDjTuTl(unchecked(282399150 ^ 283090762))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864560728)) + e[y4qEyDjTuTl(unchecked(-1379084110 ^ -1379510698))].ToString() + y4qEyDjTuTl(unchecked(-1702120700 ^ -1702237670));
+                    where = where + y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864560728)) + e[y4qEyDjTuTl(unchecked(-1379084110 ^ -1379510698))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-1702120700 ^ -1702237670));
 
                 if (e[y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864560764))] != null && e[y4qEyDjTuTl(unchecked(-664338357 - -2032355268 ^ 1367394099))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(516789130 ^ 516365562)) + e[y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1714620981))].ToString() + y4qEyDjTuTl(unchecked(-354588003 ^ -354471037));
+                    where = where + y4qEyDjTuTl(unchecked(516789130 ^ 516365562)) + e[y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1714620981))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-354588003 ^ -354471037));
 
                 if (e[y4qEyDjTuTl(unchecked(1665780206 ^ 1665353338))] != null && e[y4qEyDjTuTl(unchecked(~-600617197 ^ 600194936))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-1343430727 - 595825545 ^ -1939618824)) + e[y4qEyDjTuTl(unchecked(-238965190 << 3 ^ -1912078780))].ToString() + y4qEyDjTuTl(unchecked(-212081972 ^ -36846160 ^ 244612706));
+                    where = where + y4qEyDjTuTl(unchecked(-1343430727 - 595825545 ^ -1939618824)) + e[y4qEyDjTuTl(unchecked(-238965190 << 3 ^ -1912078780))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-212081972 ^ -36846160 ^ 244612706));
 
                 if (e[y4qEyDjTuTl(unchecked(-355606773 ^ -356036377))] != null && e[y4qEyDjTuTl(unchecked(194244701 ^ 194609073))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(1208300203 << 4 ^ -2141603182)) + e[y4qEyDjTuTl(unchecked(-2099699273 << 3 ^ 381911636))].ToString() + y4qEyDjTuTl(unchecked(27065882 ^ 27174660));
+                    where = where + y4qEyDjTuTl(unchecked(1208300203 << 4 ^ -2141603182)) + e[y4qEyDjTuTl(unchecked(-2099699273 << 3 ^ 381911636))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(27065882 ^ 27174660));
 
                 if (e[y4qEyDjTuTl(unchecked(190177790 + -90607356 ^ 98943818))] != null && e[y4qEyDjTuTl(unchecked(-850904237 ^ -850885113))].ToString() != "")
                 {
@@ -286,34 +286,34 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 if (e[y4qEyDjTuTl(unchecked(798137453 ^ 798169859))] != null && e[y4qEyDjTuTl(unchecked(~-347850646 ^ 347750651))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(~-655669231 ^ 656287158)) + e[y4qEyDjTuTl(unchecked(934979683 ^ 935014157))].ToString() + y4qEyDjTuTl(unchecked(1105875171 ^ 1106205561));
+                    where = where + y4qEyDjTuTl(unchecked(~-655669231 ^ 656287158)) + e[y4qEyDjTuTl(unchecked(934979683 ^ 935014157))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1105875171 ^ 1106205561));
 
                 if (e[y4qEyDjTuTl(unchecked(~-997005526 ^ 996974409))] != null && e[y4qEyDjTuTl(unchecked(768738189 - -1415449823 ^ -2110679056))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(-721684471 ^ 183469869 ^ -568398518)) + e[y4qEyDjTuTl(unchecked(-1765112627 ^ -1765080239))].ToString() + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1715244691));
+                    where = where + y4qEyDjTuTl(unchecked(-721684471 ^ 183469869 ^ -568398518)) + e[y4qEyDjTuTl(unchecked(-1765112627 ^ -1765080239))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1715244691));
 
                 if (e[y4qEyDjTuTl(unchecked(-1458930905 ^ -1459557981))] != null && e[y4qEyDjTuTl(unchecked(-1870016855 ^ -1868819004 ^ 2050537))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(725059736 ^ 725424674)) + e[y4qEyDjTuTl(unchecked(-1870016855 ^ -1868819004 ^ 2050537))].ToString() + y4qEyDjTuTl(unchecked(105393670 ^ 105719196));
+                    where = where + y4qEyDjTuTl(unchecked(725059736 ^ 725424674)) + e[y4qEyDjTuTl(unchecked(-1870016855 ^ -1868819004 ^ 2050537))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(105393670 ^ 105719196));
 
                 if (e[y4qEyDjTuTl(unchecked(-1336616984 ^ -501556139 ^ 1380227403))] != null && e[y4qEyDjTuTl(unchecked(555542302 - 1176484632 ^ -621297936))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(998317475 - 1644501581 ^ -646541190)) + e[y4qEyDjTuTl(unchecked(-1102836870 + 1973870319 ^ 870348959))].ToString() + y4qEyDjTuTl(unchecked(18243579 + -620372975 ^ -602327146)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(998317475 - 1644501581 ^ -646541190)) + e[y4qEyDjTuTl(unchecked(-1102836870 + 1973870319 ^ 870348959))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(18243579 + -620372975 ^ -602327146)));
 
                 if (e[y4qEyDjTuTl(unchecked(1742318155 ^ 1741895971))] != null && e[y4qEyDjTuTl(unchecked(-1336616984 ^ -501556139 ^ 1380227285))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(-1699325390 ^ -1698903642)) + e[y4qEyDjTuTl(unchecked(-1910389452 + -362207900 ^ 2021685744))].ToString() + y4qEyDjTuTl(unchecked(-19251163 - -1964317865 ^ 1944737620)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(-1699325390 ^ -1698903642)) + e[y4qEyDjTuTl(unchecked(-1910389452 + -362207900 ^ 2021685744))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-19251163 - -1964317865 ^ 1944737620)));
 
                 if (e[y4qEyDjTuTl(unchecked(1683595271 << 1 ^ -927345720))] != null && e[y4qEyDjTuTl(unchecked(-492603605 ^ -492182291))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(600654248 + -275693620 ^ 324276870)) + e[y4qEyDjTuTl(unchecked(821260562 - -1902378538 ^ -1570898694))].ToString() + y4qEyDjTuTl(unchecked(1105875171 ^ 1106205561)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(600654248 + -275693620 ^ 324276870)) + e[y4qEyDjTuTl(unchecked(821260562 - -1902378538 ^ -1570898694))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1105875171 ^ 1106205561)));
 
                 if (e[y4qEyDjTuTl(unchecked(644900547 ^ 645591783))] != null && e[y4qEyDjTuTl(unchecked(-130967296 ^ -579277758 ^ 625205606))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1714622787)) + e[y4qEyDjTuTl(unchecked(1102173331 ^ 1102790839))].ToString() + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1715244691)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1714622787)) + e[y4qEyDjTuTl(unchecked(1102173331 ^ 1102790839))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1170784507 - -544261134 ^ 1715244691)));
 
                 if (e[y4qEyDjTuTl(unchecked(-1336616984 ^ -501556139 ^ 1380229067))] != null && e[y4qEyDjTuTl(unchecked(766576257 ^ 767267575))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(-472381259 ^ -472736727)) + e[y4qEyDjTuTl(unchecked(-1655916105 - -116289532 ^ -1540244027))].ToString() + y4qEyDjTuTl(unchecked(-1820822062 - -1781179038 ^ -39447574)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(-472381259 ^ -472736727)) + e[y4qEyDjTuTl(unchecked(-1655916105 - -116289532 ^ -1540244027))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-1820822062 - -1781179038 ^ -39447574)));
 
                 if (e[y4qEyDjTuTl(unchecked(-1847785865 ^ -1848143169))] != null && e[y4qEyDjTuTl(unchecked(-1699816614 ^ -1700507758))].ToString() != "")
-                    where = where + y4qEyDjTuTl(unchecked(530985728 ^ 531408384)) + e[y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864566664))].ToString() + y4qEyDjTuTl(unchecked(553977593 ^ 553651555));
+                    where = where + y4qEyDjTuTl(unchecked(530985728 ^ 531408384)) + e[y4qEyDjTuTl(unchecked(1020136101 << 6 ^ 864566664))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(553977593 ^ 553651555));
 
                 if (e[y4qEyDjTuTl(unchecked(-51722186 ^ -52404984))] != null && e[y4qEyDjTuTl(unchecked(-1481632218 ^ -1480948968))].ToString() != "")
-                    where = unchecked(where + y4qEyDjTuTl(unchecked(1733394662 ^ 1734022544)) + e[y4qEyDjTuTl(unchecked(1291551628 ^ 1290868402))].ToString() + y4qEyDjTuTl(unchecked(1613569974 - -1475325055 ^ -1206270033)));
+                    where = unchecked(where + y4qEyDjTuTl(unchecked(1733394662 ^ 1734022544)) + e[y4qEyDjTuTl(unchecked(1291551628 ^ 1290868402))].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(1613569974 - -1475325055 ^ -1206270033)));
 
                 if (e[y4qEyDjTuTl(unchecked(1037470286 << 2 ^ -145703796))] != null && e[y4qEyDjTuTl(unchecked(-1702120700 ^ -1702811984))].ToString() == y4qEyDjTuTl(unchecked(340054105 ^ 340061379)))
                     where += y4qEyDjTuTl(unchecked(-1619374047 + 1367943099 ^ -251010500));

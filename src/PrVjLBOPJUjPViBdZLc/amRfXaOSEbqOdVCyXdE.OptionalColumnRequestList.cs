@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         conditions += y4qEyDjTuTl(-1702120700 ^ -1702136942);
                     }
 
-                    conditions = conditions + y4qEyDjTuTl(282399150 ^ 282374798) + Convert.ToString(filter[y4qEyDjTuTl(1676378108 >> 6 ^ 26051153)]) + y4qEyDjTuTl(1907575283 >> 2 ^ 476853944);
+                    conditions = conditions + y4qEyDjTuTl(282399150 ^ 282374798) + Convert.ToString(filter[y4qEyDjTuTl(1676378108 >> 6 ^ 26051153)]).Replace("'", "''") + y4qEyDjTuTl(1907575283 >> 2 ^ 476853944);
                 }
 
                 if (filter[y4qEyDjTuTl(2074276026 >> 5 ^ 64960597)] != null && Convert.ToString(filter[y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1205935131)]) != "")
@@ -104,7 +104,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         conditions += y4qEyDjTuTl(1208300203 << 4 ^ -2141984218);
                     }
 
-                    conditions = conditions + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44166440) + Convert.ToString(filter[y4qEyDjTuTl(798137453 ^ 798012349)]) + y4qEyDjTuTl(-355606773 ^ -355636993);
+                    conditions = conditions + y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44166440) + Convert.ToString(filter[y4qEyDjTuTl(798137453 ^ 798012349)]).Replace("'", "''") + y4qEyDjTuTl(-355606773 ^ -355636993);
                 }
 
                 if (filter[y4qEyDjTuTl(-1269718958 ^ -1269784456)] != null && Convert.ToString(filter[y4qEyDjTuTl(-799051172 ^ -799116682)]) != "")
@@ -114,7 +114,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         conditions += y4qEyDjTuTl(1037470286 << 2 ^ -145036882);
                     }
 
-                    conditions = conditions + y4qEyDjTuTl(674939908 ^ 179359887 ^ 579352421) + Convert.ToString(filter[y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945001188)]) + y4qEyDjTuTl(105393670 ^ 105421298);
+                    conditions = conditions + y4qEyDjTuTl(674939908 ^ 179359887 ^ 579352421) + Convert.ToString(filter[y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945001188)]).Replace("'", "''") + y4qEyDjTuTl(105393670 ^ 105421298);
                 }
 
 

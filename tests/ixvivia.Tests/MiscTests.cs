@@ -181,7 +181,7 @@ namespace ixvivia.Tests
         [Fact]
         public void RecordSearchColumnListAndFilteredInsertKeepAnApostropheInsideTheirQuotedText()
         {
-            // The record search, the column list's filter field and the filtered insert, each given a name with an apostrophe.
+            // The record search, the column list's filter fields and the two filtered inserts, each given a name with an apostrophe.
             System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -203,8 +203,60 @@ namespace ixvivia.Tests
                 new Newtonsoft.Json.Linq.JObject { [H.y4qEyDjTuTl(-1819244221 ^ -1819260881)] = "Kid's" });
             Assert.Contains(H.y4qEyDjTuTl(-1275714290 >> 3 ^ -160131055) + "Kid''s" + H.y4qEyDjTuTl(1013939275 ^ 1013785941), (string)agent.Last("exec_sql").Body["sql"]);
 
+            Newtonsoft.Json.Linq.JObject fields = new Newtonsoft.Json.Linq.JObject();
+            foreach (int id in new[] { 681550, 681708, 681890, 682046, 682222, 682296, 682366, 682452, 682562 })
+            {
+                fields[H.y4qEyDjTuTl(id)] = "Kid's";
+            }
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Ad9dXTB2tH(new System.Collections.Generic.List<string>(), new Newtonsoft.Json.Linq.JArray(), fields);
+            string columnSql = (string)agent.Last("exec_sql").Body["sql"];
+            Assert.Equal(9, System.Text.RegularExpressions.Regex.Matches(columnSql, "Kid''s").Count);
+            Assert.DoesNotContain("Kid's", columnSql);
+
             Acme.ProcedureCalls.RunFilteredQuery1(new System.Collections.Hashtable { ["ad"] = "x" }, "Kid's");
             Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(18243579 + -620372975 ^ -602374856) + "Kid''s" + H.y4qEyDjTuTl(-1991632490 ^ -1992158176) + " (", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+            Acme.ProcedureCalls.RunFilteredQuery2(new System.Collections.Hashtable { ["ad"] = "x" }, "Kid's");
+            Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(-1847785865 ^ -1848031421) + "Kid''s" + H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540151481) + " (", (string)agent.Last("exec_int64_sql").Body["sql"]);
+        }
+
+        [Fact]
+        public void FilterListsKeepAnApostropheOfTheirFilterInsideItsQuotedText()
+        {
+            // Five filtered lists of the data layer, each given a filter value "Kid's" (the barcode order list under each of its text filters at once).
+            System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new ProductTests.NoneSwitchedOn { ["mirakl_settings"] = "[]" };
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FHgOQa03Xr(new System.Collections.Generic.List<string>(), new Newtonsoft.Json.Linq.JArray(),
+                    new Newtonsoft.Json.Linq.JObject { [H.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715074545)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(1177036046 ^ 1177126446) + "Kid''s" + H.y4qEyDjTuTl(1146682401 ^ 1146624229), (string)agent.Last("exec_sql").Body["sql"]);
+
+                System.Collections.Hashtable barcodeFilters = new System.Collections.Hashtable();
+                foreach (int id in new[] { 119382, 119446, 73438, 119520, 74304, 74624, 72924, 73186, 73838, 120288, 120344 })
+                {
+                    barcodeFilters[H.y4qEyDjTuTl(id)] = "Kid's";
+                }
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pn4OzFVl3T(barcodeFilters);
+                string barcodeSql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.Equal(11, System.Text.RegularExpressions.Regex.Matches(barcodeSql, "Kid''s").Count);
+                Assert.DoesNotContain("Kid's", barcodeSql);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nF0Yijhuw0(new System.Collections.Hashtable { [H.y4qEyDjTuTl(1907575283 >> 2 ^ 476844882)] = "", [H.y4qEyDjTuTl(-383541636 ^ -383557872)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(-383541636 ^ -383347456) + "Kid''s" + H.y4qEyDjTuTl(735049426 << 2 ^ -1355099950), (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nUkl2rI0YX(new System.Collections.Generic.List<string>(), new Newtonsoft.Json.Linq.JArray(),
+                    new Newtonsoft.Json.Linq.JObject { [H.y4qEyDjTuTl(1676378108 >> 6 ^ 26051153)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(282399150 ^ 282374798) + "Kid''s" + H.y4qEyDjTuTl(1907575283 >> 2 ^ 476853944), (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yNxlbguqpW(new System.Collections.Hashtable { [H.y4qEyDjTuTl(706973412 << 2 ^ -1467216068)] = "", [H.y4qEyDjTuTl(1665780206 ^ 1665739168)] = "Kid's" }, null);
+                Assert.Contains(H.y4qEyDjTuTl(1789391138 ^ 1789285814) + "Kid''s" + H.y4qEyDjTuTl(827287946 >> 4 ^ 51768128), (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
         }
 
         [Fact]

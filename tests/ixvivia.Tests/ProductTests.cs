@@ -90,7 +90,7 @@ namespace ixvivia.Tests
         [Fact]
         public void ListSearchAndReportFiltersKeepAnApostropheInsideTheirQuotedText()
         {
-            // The paged list's search and the paged report, each given a filter text "Kid's".
+            // The paged list's search (under each of its two text filters) and the paged report, each given a filter text "Kid's".
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -102,6 +102,9 @@ namespace ixvivia.Tests
                 };
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchRecords(new Hashtable { [H.y4qEyDjTuTl(1301834705 ^ 1301969927)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SearchRecords(new Hashtable { [H.y4qEyDjTuTl(340054105 ^ 340183161)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642877744) + "Kid''s" + H.y4qEyDjTuTl(725059736 ^ 724930698), (string)agent.Last("exec_sql").Body["sql"]);
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iyhlEuni1r(new Hashtable { [H.y4qEyDjTuTl(-1269718958 ^ -1269784456)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
