@@ -116,7 +116,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				if (filter[Strings.y4qEyDjTuTl(-2099699273 << 3 ^ 382373682)].ToString() != "")
 				{
-					whereClause = whereClause + Strings.y4qEyDjTuTl(-51722186 ^ -51771020) + filter[Strings.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367984773)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(1301834705 ^ 1301951183);
+					whereClause = whereClause + Strings.y4qEyDjTuTl(-51722186 ^ -51771020) + InListParameters(parameters, "category_id_", filter[Strings.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367984773)].ToString()) + Strings.y4qEyDjTuTl(1301834705 ^ 1301951183);
 				}
 				if (filter[Strings.y4qEyDjTuTl(-771588689 << 4 ^ 539252828)].ToString() != "")
 				{

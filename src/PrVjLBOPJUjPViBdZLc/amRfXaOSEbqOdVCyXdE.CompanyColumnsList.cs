@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194015959)].ToString() !=
             "") {
           whereClause = whereClause + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569065882) +
-              filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740518841)].ToString().Replace("'", "''") +
+              InListParameters(parameters, "category_id_", filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740518841)].ToString()) +
               L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102286221);
         }
 

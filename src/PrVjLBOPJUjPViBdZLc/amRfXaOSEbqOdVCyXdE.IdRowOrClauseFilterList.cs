@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110729918)] != null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110729918)].ToString() != "")
                 {
-                    sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870984491) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269735044)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609840306);
+                    sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870984491) + InListParameters(parameters, "category_id_", criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269735044)].ToString()) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609840306);
                 }
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970617579)] != null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970617579)].ToString() != "")
                 {

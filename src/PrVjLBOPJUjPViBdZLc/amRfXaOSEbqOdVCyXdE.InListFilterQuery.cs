@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + a[Strings.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(49508);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + InListParameters(hashtable1, "category_id_", a[Strings.y4qEyDjTuTl(49454)].ToString()) + Strings.y4qEyDjTuTl(49508);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(74304)] != null && a[Strings.y4qEyDjTuTl(74304)].ToString() != "")

@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (objectt[Metin.y4qEyDjTuTl(-(-1105875171) ^ 1105842793)].ToString() != "")
             {
-                whereSorgusu = whereSorgusu + Metin.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643022916) + objectt[Metin.y4qEyDjTuTl(-1388278023 ^ -1388114829)].ToString() + Metin.y4qEyDjTuTl(-(-1733394662) ^ 1733548536);
+                whereSorgusu = whereSorgusu + Metin.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643022916) + InListParameters(kritterListesiHT, "category_id_", objectt[Metin.y4qEyDjTuTl(-1388278023 ^ -1388114829)].ToString()) + Metin.y4qEyDjTuTl(-(-1733394662) ^ 1733548536);
             }
 
             if (objectt[Metin.y4qEyDjTuTl(-1481632218 ^ -1481403254)].ToString() != "")

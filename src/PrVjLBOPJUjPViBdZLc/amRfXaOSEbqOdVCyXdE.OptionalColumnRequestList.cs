@@ -72,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         conditions += y4qEyDjTuTl(unchecked(-(926194841)) ^ -926178319);
                     }
 
-                    conditions = conditions + y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733378468) + Convert.ToString(filter[y4qEyDjTuTl(-2060130344 ^ -2060179722)]).Replace("'", "''") + y4qEyDjTuTl(1551454586 >> 4 ^ 96949363);
+                    conditions = conditions + y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733378468) + InListParameters(parameters, "category_id_", Convert.ToString(filter[y4qEyDjTuTl(-2060130344 ^ -2060179722)])) + y4qEyDjTuTl(1551454586 >> 4 ^ 96949363);
                 }
 
                 if (filter[y4qEyDjTuTl(1020136101 << 6 ^ 864061322)] != null && Convert.ToString(filter[y4qEyDjTuTl(796849109 ^ 796712223)]) != "")

@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)].ToString() != "")
                 {
-                    where = where + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(320168) + filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(153886);
+                    where = where + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(320168) + InListParameters(parameters, "category_id_", filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230026)].ToString()) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(153886);
                 }
 
                 if (filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230060)] != null && filter[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(230060)].ToString() != "")

@@ -65,9 +65,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 // and rethrown.
                 if (filters[Str.y4qEyDjTuTl(-1100103795 << 2 ^ -105496806)].ToString() != "")
                 {
-                    // This value is concatenated into the query text rather than passed as a
-                    // parameter, so single quotes are doubled to keep the literal closed.
-                    stokKoduWhere = stokKoduWhere + Str.y4qEyDjTuTl(-492603605 ^ -492587415) + filters[Str.y4qEyDjTuTl(340054105 ^ 340005239)].ToString().Replace("'", "''") + Str.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789968877);
+                    // This list is not concatenated into the query text: each of its values is
+                    // bound as its own parameter and only their markers go between the brackets.
+                    stokKoduWhere = stokKoduWhere + Str.y4qEyDjTuTl(-492603605 ^ -492587415) + InListParameters(sqlArgs, "category_id_", filters[Str.y4qEyDjTuTl(340054105 ^ 340005239)].ToString()) + Str.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789968877);
                 }
 
                 if (filters[Str.y4qEyDjTuTl(970527997 ^ 970617579)] != null && filters[Str.y4qEyDjTuTl(970527997 ^ 970617579)].ToString() != "")
