@@ -88,35 +88,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void CategoryIdListFiltersOfTheProductListsBindEachIdAsItsOwnParameter()
-        {
-            // The shop list, the category list and the currency list (with its search word empty), each given the category tree's id list "3,7".
-            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
-            try
-            {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn();
-                string key = H.y4qEyDjTuTl(-799051172 ^ -799034510);
-                System.Action<System.Action> bindsEachId = list =>
-                {
-                    list();
-                    AgentRequest request = agent.Last("exec_sql");
-                    Assert.DoesNotContain("3,7", (string)request.Body["sql"]);
-                    Assert.Contains("@category_id_0,@category_id_1", (string)request.Body["sql"]);
-                    Assert.Equal("3", (string)Params(request)["category_id_0"]);
-                    Assert.Equal("7", (string)Params(request)["category_id_1"]);
-                };
-
-                bindsEachId(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUvYGitvX1(new System.Collections.Generic.List<string>(), new JArray(), new JObject { [key] = "3,7" }));
-                bindsEachId(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L06YLi0LiJ(new System.Collections.Generic.List<string>(), new JArray(), new JObject { [key] = "3,7" }));
-                bindsEachId(() => ixvivia.cari.doviz.dovizListele(new System.Collections.Generic.List<string>(), new JArray(), new JObject { ["kelime"] = "", [key] = "3,7" }));
-            }
-            finally
-            {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
-            }
-        }
-
-        [Fact]
         public void ListSearchAndReportFiltersKeepAnApostropheInsideTheirQuotedText()
         {
             // The paged list's search (under each of its two text filters) and the paged report, each given a filter text "Kid's".

@@ -74,7 +74,8 @@ namespace ixvivia.Tests
         [Fact]
         public void CategoryIdListFiltersBindEachIdAsItsOwnParameter()
         {
-            // The windows' comma-separated category ids go between the list brackets as one parameter per id.
+            // The windows' comma-separated category ids go between the list brackets as one parameter per id: the record lists, then
+            // the shop list, the category list and the currency list (with its search word empty).
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -93,6 +94,15 @@ namespace ixvivia.Tests
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hj3YfDfSwv(new Hashtable { [H.y4qEyDjTuTl(49454)] = "3,7" });
+                AssertCategoryIdsBound(agent.Last("exec_sql"));
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUvYGitvX1(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(49454)] = "3,7" });
+                AssertCategoryIdsBound(agent.Last("exec_sql"));
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L06YLi0LiJ(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(49454)] = "3,7" });
+                AssertCategoryIdsBound(agent.Last("exec_sql"));
+
+                ixvivia.cari.doviz.dovizListele(new List<string>(), new JArray(), new JObject { ["kelime"] = "", [H.y4qEyDjTuTl(49454)] = "3,7" });
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
             }
             finally
