@@ -637,15 +637,15 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// The value is placed directly between two fixed parts of the statement text. For example,
-        /// a value v gives part1 + v + part2.
+        /// The value, its quotes doubled, is placed between two fixed parts of the statement text. For
+        /// example, a value v gives part1 + v + part2.
         /// </summary>
         public static void puHfn3lBKN(string value)
         {
             try
             {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742131337) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102573437), parameters);
+                ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742131337) + value.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102573437), parameters);
             }
             catch (Exception ex)
             {

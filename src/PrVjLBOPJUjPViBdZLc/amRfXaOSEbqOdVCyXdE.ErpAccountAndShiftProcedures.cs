@@ -295,7 +295,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 new DataTable();
                 Hashtable prepareData = new Hashtable();
-                string procName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870467524) + txt + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819252171);
+                string procName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870467524) + txt.Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819252171);
                 return DatabaseCore.DatabaseBase.SelectTable(procName, prepareData);
             }
             catch (Exception exception)

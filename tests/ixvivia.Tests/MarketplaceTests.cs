@@ -165,7 +165,7 @@ namespace ixvivia.Tests
         public void ChannelRefreshOfAMiraklStoreNamedWithAnApostropheKeepsItInsideItsQuotedText()
         {
             // The periodic channel refresh for an account whose one enabled Mirakl store is named "Kid's",
-            // then the GG/N11 change handler that takes a name.
+            // then the GG/N11 change handler that takes a name and the channel statement that takes a value.
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -187,6 +187,9 @@ namespace ixvivia.Tests
                 }
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eOYV3DmcpI("Kid's");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.puHfn3lBKN("Kid's");
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
             }
             finally
@@ -318,7 +321,8 @@ namespace ixvivia.Tests
         [Fact]
         public void ChannelWritesForACodeWithAnApostropheKeepItInsideTheirQuotedText()
         {
-            // A code changed for n11 (both statements), 1001 and a Mirakl shop (by code and by id), and the value written for an id.
+            // A code changed for n11 (both statements), 1001 and a Mirakl shop (by code and by id), the value written for an id,
+            // and the code changed for the other channels.
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -340,9 +344,42 @@ namespace ixvivia.Tests
 
                 Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JCiwiRGqQC(7, "Kid's"));
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+                // The other channels a changed code goes to (kXyuR3EN6U's handlers in these files), every statement of each.
+                agent.Server.Answers["exec_sql"] = "[{\"" + H.y4qEyDjTuTl(1028514) + "\":\"1\",\"" + H.y4qEyDjTuTl(1028556) + "\":\"\"}]";
+                foreach (Action<string> handler in new Action<string>[]
+                {
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FwFV1StZ7L, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AqRViNAHHO,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.MqtVNmGKUg, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.KqFVevJTZ5,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k9TVfk5kbe, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gE5VDXve3n,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OFxVWumNr7, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uPrVwPoIaW,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BfdVHvcCuI, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.i1nVMOniOi,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.goPVngtiyL, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.TNgVhETgxv,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped1, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped2,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped3, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped4,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped6, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped7,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped8, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue1,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue2, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue3,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue4, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue5,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue6, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue7,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue8, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue9,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue10, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue11,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue12, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qHVuSphTOf,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NrMuPfW3Ki, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.j4xuBrV58w,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tpnuk0N5Bh, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SlIu37fEnX,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rRBuXvVfFs, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Lnlu6y7ETM
+                })
+                {
+                    before = agent.Server.Requests.Count;
+                    handler("Kid's");
+                    List<string> sent = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").Select(r => (string)r.Body["sql"]).ToList();
+                    Assert.NotEmpty(sent);
+                    Assert.All(sent, sql => Assert.True(sql.Contains("Kid''s"), handler.Method.Name + ": " + sql));
+                }
             }
             finally
             {
+                agent.Server.Answers.Remove("exec_sql");
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }

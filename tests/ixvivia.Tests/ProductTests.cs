@@ -505,6 +505,12 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LyXGZU3nY1("Kid's");
 
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+
+                // The marketplace category options and the ERP account search, looked up by a value.
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.o8jStZ7x64("Kid's");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lEtsBtX3rt("Kid's");
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
