@@ -47,22 +47,15 @@ namespace ixvivia.Tests
         [Fact]
         public void ListFilterTextWithAnApostropheStaysInsideItsQuotedText()
         {
-            // Filter values of the list queries that go into the statement text itself, as a name like "Kid's";
-            // a list of category ids ("3,7") goes in as one parameter per id instead.
+            // Filter values of the list queries that go into the statement text itself, as a name like "Kid's".
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new ProductTests.NoneSwitchedOn { ["mirakl_settings"] = "[]" };
 
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(735049426 << 2 ^ -1354818970)] = "3,7" });
-                AssertCategoryIdsBound(agent.Last("exec_sql"));
-
                 agent.Server.Answers["execFunc:PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn"] = "{\"data\":[]}";
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { [H.y4qEyDjTuTl(728032741 ^ 728064651)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
-
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SsVYOy8qKa(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367984773)] = "3,7", [H.y4qEyDjTuTl(-771588689 << 4 ^ 539252828)] = "", [H.y4qEyDjTuTl(-383541636 ^ -383667822)] = "" });
-                AssertCategoryIdsBound(agent.Last("exec_sql"));
             }
             finally
             {
@@ -94,6 +87,12 @@ namespace ixvivia.Tests
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hj3YfDfSwv(new Hashtable { [H.y4qEyDjTuTl(49454)] = "3,7" });
+                AssertCategoryIdsBound(agent.Last("exec_sql"));
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(735049426 << 2 ^ -1354818970)] = "3,7" });
+                AssertCategoryIdsBound(agent.Last("exec_sql"));
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SsVYOy8qKa(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1367984773)] = "3,7", [H.y4qEyDjTuTl(-771588689 << 4 ^ 539252828)] = "", [H.y4qEyDjTuTl(-383541636 ^ -383667822)] = "" });
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUvYGitvX1(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(49454)] = "3,7" });
