@@ -373,7 +373,7 @@ public static void RunCommand(String value)
 
 try{
 
-DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1089403452) + value +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665720674),new Hashtable());
+DatabaseCore.DatabaseBase.ExecuteSql(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1089403452) + value.Replace("'", "''") +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1665780206 ^ 1665720674),new Hashtable());
 }catch(Exception e){
 Logging.LogHelper.writeLog(0,"","",e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (827287946 >> 4 ^ 52225834)+e.Message.ToString(),0,null);
 throw e;}

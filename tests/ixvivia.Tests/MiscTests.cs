@@ -181,7 +181,7 @@ namespace ixvivia.Tests
         [Fact]
         public void RecordSearchColumnListAndFilteredInsertKeepAnApostropheInsideTheirQuotedText()
         {
-            // The record search, the column list's filter fields and the two filtered inserts, each given a name with an apostrophe.
+            // The record search, the column list's filter fields, the two filtered inserts and the one-value command, each given a name with an apostrophe.
             System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -218,6 +218,9 @@ namespace ixvivia.Tests
 
             Acme.ProcedureCalls.RunFilteredQuery2(new System.Collections.Hashtable { ["ad"] = "x" }, "Kid's");
             Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(-1847785865 ^ -1848031421) + "Kid''s" + H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540151481) + " (", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+            Acme.ProcedureCalls.RunCommand("Kid's");
+            Assert.Equal(H.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089403452) + "Kid''s" + H.y4qEyDjTuTl(1665780206 ^ 1665720674), (string)agent.Last("exec_int64_sql").Body["sql"]);
         }
 
         [Fact]

@@ -68,7 +68,7 @@ namespace ixvivia.Tests
         public void CategoryIdListFiltersBindEachIdAsItsOwnParameter()
         {
             // The windows' comma-separated category ids go between the list brackets as one parameter per id: the record lists, then
-            // the shop list, the category list and the currency list (with its search word empty).
+            // the shop list, the category list and the currency list (with its search word empty; its text filter "Kid's" stays in its quotes).
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -101,8 +101,9 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L06YLi0LiJ(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(49454)] = "3,7" });
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
 
-                ixvivia.cari.doviz.dovizListele(new List<string>(), new JArray(), new JObject { ["kelime"] = "", [H.y4qEyDjTuTl(49454)] = "3,7" });
+                ixvivia.cari.doviz.dovizListele(new List<string>(), new JArray(), new JObject { ["kelime"] = "", [H.y4qEyDjTuTl(49454)] = "3,7", [H.y4qEyDjTuTl(143050)] = "Kid's" });
                 AssertCategoryIdsBound(agent.Last("exec_sql"));
+                Assert.Contains(H.y4qEyDjTuTl(-355606773 ^ -355943377) + "Kid''s" + H.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768599844), (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
