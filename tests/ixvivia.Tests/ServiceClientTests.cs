@@ -54,8 +54,25 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new ProductTests.NoneSwitchedOn { ["mirakl_settings"] = "[]" };
 
                 agent.Server.Answers["execFunc:PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn"] = "{\"data\":[]}";
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { [H.y4qEyDjTuTl(728032741 ^ 728064651)] = "Kid's" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredRecords(new Hashtable { [H.y4qEyDjTuTl(728032741 ^ 728064651)] = "Kid's", [H.y4qEyDjTuTl(100252)] = "Kid's" });
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+                Assert.Contains(H.y4qEyDjTuTl(100268) + "Kid''s" + H.y4qEyDjTuTl(58564), (string)agent.Last("exec_sql").Body["sql"]);
+
+                JObject grouped = new JObject();
+                foreach (int id in new[] { 28920, 57422, 49516, 58572, 61490, 62780, 63062, 63200, 65578, 64598, 64754, 115022, 69764, 65006, 68442, 68548, 68638, 68740, 68858, 68906, 68960 })
+                {
+                    grouped[H.y4qEyDjTuTl(id)] = "Kid's";
+                }
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), grouped);
+                string groupedSql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.Equal(21, System.Text.RegularExpressions.Regex.Matches(groupedSql, "Kid''s").Count);
+                Assert.DoesNotContain("Kid's", groupedSql);
+
+                // The option source list's two filters, each value holding the text (57958) that sends it down their list branch.
+                string list = "Kid's" + H.y4qEyDjTuTl(57958) + "Toys";
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cLkYgxhnPA(new Hashtable { [H.y4qEyDjTuTl(309502)] = list, [H.y4qEyDjTuTl(309636)] = list });
+                Assert.Contains(H.y4qEyDjTuTl(309542) + list.Replace("'", "''") + H.y4qEyDjTuTl(49508), (string)agent.Last("exec_sql").Body["sql"]);
+                Assert.Contains(H.y4qEyDjTuTl(309686) + list.Replace("'", "''") + H.y4qEyDjTuTl(49508), (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
