@@ -345,7 +345,8 @@ namespace ixvivia.Tests
                 Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JCiwiRGqQC(7, "Kid's"));
                 Assert.Contains("Kid''s", (string)agent.Last("exec_int64_sql").Body["sql"]);
 
-                // The other channels a changed code goes to (kXyuR3EN6U's handlers in these files), every statement of each.
+                // The other channels a changed code goes to (kXyuR3EN6U's handlers in these files), every statement of each;
+                // last their twins RunTyped5, W6CVIYv9S9 and HckVagLqib, which nothing calls.
                 agent.Server.Answers["exec_sql"] = "[{\"" + H.y4qEyDjTuTl(1028514) + "\":\"1\",\"" + H.y4qEyDjTuTl(1028556) + "\":\"\"}]";
                 foreach (Action<string> handler in new Action<string>[]
                 {
@@ -367,7 +368,9 @@ namespace ixvivia.Tests
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunForValue12, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qHVuSphTOf,
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NrMuPfW3Ki, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.j4xuBrV58w,
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tpnuk0N5Bh, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SlIu37fEnX,
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rRBuXvVfFs, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Lnlu6y7ETM
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rRBuXvVfFs, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Lnlu6y7ETM,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RunTyped5, PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.W6CVIYv9S9,
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HckVagLqib
                 })
                 {
                     before = agent.Server.Requests.Count;
@@ -376,6 +379,12 @@ namespace ixvivia.Tests
                     Assert.NotEmpty(sent);
                     Assert.All(sent, sql => Assert.True(sql.Contains("Kid''s"), handler.Method.Name + ": " + sql));
                 }
+                // HckVagLqib's look-up of the code, and its statements when the code has no row yet.
+                agent.Server.Answers["exec_sql"] = "[]";
+                before = agent.Server.Requests.Count;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HckVagLqib("Kid's");
+                Assert.Equal(3, agent.Server.Requests.Count - before);
+                Assert.All(agent.Server.Requests.Skip(before), r => Assert.Contains("Kid''s", (string)r.Body["sql"]));
             }
             finally
             {
