@@ -63,14 +63,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107668) + a[Strings.y4qEyDjTuTl(57422)].ToString() + Strings.y4qEyDjTuTl(73176);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107668) + a[Strings.y4qEyDjTuTl(57422)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(73176);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(114748)] != null && a[Strings.y4qEyDjTuTl(114748)].ToString() != "")
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(169516) + a[Strings.y4qEyDjTuTl(114748)].ToString() + Strings.y4qEyDjTuTl(73176);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(169516) + a[Strings.y4qEyDjTuTl(114748)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(73176);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(28920)] != null && a[Strings.y4qEyDjTuTl(28920)].ToString() != "")
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         if (chrWhere != "")
                             chrWhere += Strings.y4qEyDjTuTl(169702);
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(111258) + a[Strings.y4qEyDjTuTl(48872)].ToString() + Strings.y4qEyDjTuTl(47092);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(111258) + a[Strings.y4qEyDjTuTl(48872)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(47092);
                     }
                 }
                 else if (df4LW5Tg1c[Strings.y4qEyDjTuTl(58640)].ToString() == Strings.y4qEyDjTuTl(15514) && a[Strings.y4qEyDjTuTl(48872)] != null && a[Strings.y4qEyDjTuTl(48872)].ToString() != "")
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(169702);
 
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(111286) + a[Strings.y4qEyDjTuTl(48872)].ToString() + Strings.y4qEyDjTuTl(47092);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(111286) + a[Strings.y4qEyDjTuTl(48872)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(47092);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(49516)] != null && a[Strings.y4qEyDjTuTl(49516)].ToString() != "")
@@ -108,14 +108,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(72952) + a[Strings.y4qEyDjTuTl(72924)].ToString() + Strings.y4qEyDjTuTl(73176);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(72952) + a[Strings.y4qEyDjTuTl(72924)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(73176);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(73186)] != null && a[Strings.y4qEyDjTuTl(73186)].ToString() != "")
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(73214) + a[Strings.y4qEyDjTuTl(73186)].ToString() + Strings.y4qEyDjTuTl(73176);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(73214) + a[Strings.y4qEyDjTuTl(73186)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(73176);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(74028)] != null && a[Strings.y4qEyDjTuTl(74028)].ToString() != "")
@@ -123,10 +123,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
                     if (a[Strings.y4qEyDjTuTl(74028)].ToString().Contains(Strings.y4qEyDjTuTl(57958)))
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74054) + a[Strings.y4qEyDjTuTl(74028)].ToString() + Strings.y4qEyDjTuTl(74082) + a[Strings.y4qEyDjTuTl(74028)].ToString() + Strings.y4qEyDjTuTl(74256);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74054) + a[Strings.y4qEyDjTuTl(74028)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74082) + a[Strings.y4qEyDjTuTl(74028)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74256);
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74270) + a[Strings.y4qEyDjTuTl(74028)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74270) + a[Strings.y4qEyDjTuTl(74028)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(58062) + a[Strings.y4qEyDjTuTl(57918)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(58062) + a[Strings.y4qEyDjTuTl(57918)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 

@@ -223,7 +223,8 @@ namespace ixvivia.Tests
         [Fact]
         public void FilterListsKeepAnApostropheOfTheirFilterInsideItsQuotedText()
         {
-            // Five filtered lists of the data layer, each given a filter value "Kid's" (the barcode order list under each of its text filters at once).
+            // Seven filtered lists of the data layer, each given a filter value "Kid's" (the barcode order list and the in-list filter query under each
+            // of their text filters at once).
             System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
@@ -252,6 +253,20 @@ namespace ixvivia.Tests
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yNxlbguqpW(new System.Collections.Hashtable { [H.y4qEyDjTuTl(706973412 << 2 ^ -1467216068)] = "", [H.y4qEyDjTuTl(1665780206 ^ 1665739168)] = "Kid's" }, null);
                 Assert.Contains(H.y4qEyDjTuTl(1789391138 ^ 1789285814) + "Kid''s" + H.y4qEyDjTuTl(827287946 >> 4 ^ 51768128), (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BvEOBv1Yv2(new System.Collections.Hashtable { [H.y4qEyDjTuTl(46336)] = "", [H.y4qEyDjTuTl(49454)] = "", [H.y4qEyDjTuTl(49516)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(49532) + "Kid''s" + H.y4qEyDjTuTl(47092), (string)agent.Last("exec_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(58640)] = H.y4qEyDjTuTl(48462);
+                System.Collections.Hashtable inListFilters = new System.Collections.Hashtable();
+                foreach (int id in new[] { 57422, 114748, 48872, 72924, 73186, 74028, 57918 })
+                {
+                    inListFilters[H.y4qEyDjTuTl(id)] = "Kid's";
+                }
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Wh4ls9lTVc(inListFilters);
+                string inListSql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.Equal(7, System.Text.RegularExpressions.Regex.Matches(inListSql, "Kid''s").Count);
+                Assert.DoesNotContain("Kid's", inListSql);
             }
             finally
             {
@@ -262,14 +277,15 @@ namespace ixvivia.Tests
         [Fact]
         public void CollectionSummaryByBankKeepsAnApostropheOfItsFilterInsideItsQuotedText()
         {
-            // The collection summary by bank asked with a filter value holding an apostrophe.
+            // The collection summary by bank asked with two filter values holding an apostrophe.
             System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new System.Collections.Hashtable { [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "", ["mirakl_settings"] = "[]" };
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCollectionSummary(new System.Collections.Hashtable { [H.y4qEyDjTuTl(81569053 ^ 81544531)] = "Kid's" });
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCollectionSummary(new System.Collections.Hashtable { [H.y4qEyDjTuTl(81569053 ^ 81544531)] = "Kid's", [H.y4qEyDjTuTl(50092)] = "Kid's" });
 
                 Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+                Assert.DoesNotContain("Kid's", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
