@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         d += " and ";
                     }
 
-                    d += "hi.ID = @Industrie_ID";
+                    d += "hid.ID = @Industrie_ID";
                     h["Industrie_ID"] = "" + a["Industrie_ID"].ToString() + "";
                 }
                 if (a["Ort_ID"] != null && a["Ort_ID"].ToString() != "")
@@ -94,8 +94,8 @@ namespace PrVjLBOPJUjPViBdZLc
                     h["Start_Datum"] = a["Start_Datum"].ToString();           
                 }
                 // The product filters in e are joined with AND and the detail filters in d are
-                // added as one bracketed group, so with e "hp.Product_ID = @id" and d "hi.ID =
-                // @Industrie_ID" the result is "hp.Product_ID = @id and (hi.ID = @Industrie_ID)".
+                // added as one bracketed group, so with e "hp.Product_ID = @id" and d "hid.ID =
+                // @Industrie_ID" the result is "hp.Product_ID = @id and (hid.ID = @Industrie_ID)".
                 if ((e == "")&&(d != ""))
                 {
                     // Once e has taken d here, e and d are both non-empty, so the next check also

@@ -132,15 +132,16 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
 
-                // The statement is assembled from the server-specific pieces, so one empty piece
-                // only drops its part of the text.
+                // The statement is assembled from the server-specific pieces in the order select,
+                // columns, table, condition, sort and paging, so one empty piece only drops its part
+                // of the text.
                 return SelectTable("" +
 
-                TxnString + " id,ilkodu,adi,aciklama,seffaf" +
+                SelectString + TxnString + " id,ilkodu,adi,aciklama,seffaf" +
+                " from " + "nv_seffaflik_profilleri" +
+                ConditionString + "" +
                 SortString + "" +
-                PageString + " from " +
-                SelectString + "nv_seffaflik_profilleri" +
-                ConditionString + ""
+                PageString + ""
 
                 , parameters);
 

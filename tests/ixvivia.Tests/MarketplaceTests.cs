@@ -730,11 +730,23 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PNqYlfZhgM(new Hashtable { ["adi"] = "Kablo", ["filtre"] = "1" });
 
                 AgentRequest request = agent.Last("exec_sql");
-                Assert.EndsWith(" where  filtre=@filtre and  adi=@adi  order by id", (string)request.Body["sql"]);
+                string sql = (string)request.Body["sql"];
+                Assert.Contains(" from nv_seffaflik_profilleri where  filtre=@filtre and  adi=@adi  order by id", sql);
+                Assert.True(sql.IndexOf(" from ") < sql.IndexOf(" order by (select null)"));
                 Assert.Equal("Kablo", (string)JObject.Parse((string)request.Body["param"])["adi"]);
+
+                // On MySQL, with the table's key column listed, the statement starts with its SELECT
+                // and the key column's sort term follows the condition's ordering.
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["connectionType"] = "MySQL";
+                agent.Server.Answers["exec_sql"] = "[{\"TABLE_NAME\":\"nv_seffaflik_profilleri\",\"COLUMN_NAME\":\"ilkodu\"}]";
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PNqYlfZhgM(new Hashtable { ["adi"] = "Kablo" });
+
+                sql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.StartsWith(" SELECT id,ilkodu,adi,aciklama,seffaf from nv_seffaflik_profilleri where  adi=@adi order by id , ilkodu asc", sql);
             }
             finally
             {
+                agent.Server.Answers.Remove("exec_sql");
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }

@@ -297,6 +297,27 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ProductPublishListFiltersItsIndustryThroughAnAliasAJoinDefines()
+        {
+            // The product publish list (C27YbjVxxr) asked for one industry, no target configured.
+            System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new ProductTests.NoneSwitchedOn { ["mirakl_settings"] = "[]" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.C27YbjVxxr(new System.Collections.Hashtable { ["Industrie_ID"] = "3" });
+
+                string sql = (string)agent.Last("exec_sql").Body["sql"];
+                System.Text.RegularExpressions.Match filter = System.Text.RegularExpressions.Regex.Match(sql, @"(\w+)\.ID = @Industrie_ID");
+                Assert.True(filter.Success);
+                Assert.Contains(" as " + filter.Groups[1].Value + " on ", sql);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void SavedSqlToExcelReportIsInsertedUpdatedAndDeletedInOneStore()
         {
             // sqlToExcelForm's save (new, then again with its id) and sqlToExcelList's delete.
