@@ -131,8 +131,8 @@ namespace PrVjLBOPJUjPViBdZLc
 
         #region GetLabelCmb
         /// <summary>
-        /// Builds one item per row with no leading entry. Unlike the active list below, the second
-        /// argument comes from the oSJwIgogi0 column.
+        /// Builds one item per row with no leading entry. Unlike the active list below, inactive
+        /// rows are kept; the value comes from the same mrm9kL09uV column.
         /// </summary>
         public static List<ixvivia.ComboBoxItemEx> Get_Label_Cmb()
         {
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
             List<ixvivia.ComboBoxItemEx> LstCmb = new List<ixvivia.ComboBoxItemEx>();
             foreach (DataRow Dr in Dt.Rows)
             {
-                LstCmb.Add(new ixvivia.ComboBoxItemEx(Dr["wgoiUgokH5"].ToString(), Dr["oSJwIgogi0"].ToString()));
+                LstCmb.Add(new ixvivia.ComboBoxItemEx(Dr["wgoiUgokH5"].ToString(), Dr["mrm9kL09uV"].ToString()));
             }
             return LstCmb;
         }

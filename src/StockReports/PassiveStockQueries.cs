@@ -40,7 +40,8 @@ namespace StockReports
     {
         /// <summary>
         /// Builds the filters from whichever keys are present in st, adding one parameter per
-        /// filter used. Results are ordered by the newest price update first and can be paged.
+        /// filter used; MarketPlace and BranchCode, which the joins use, are always added.
+        /// Results are ordered by the newest price update first and can be paged.
         /// </summary>
         public static DataTable GetPassiveStocks(Hashtable st)
         {
@@ -49,6 +50,8 @@ namespace StockReports
             {
                 string wheresql = "";
                 Hashtable prms1 = new Hashtable();
+                prms1["MarketPlace"] = st["MarketPlace"]?.ToString();
+                prms1["BranchCode"] = st["BranchCode"]?.ToString();
                 if (st["WareHouseCode"] != null && st["WareHouseCode"].ToString() != "")
                 {
                     // The caller's table is changed here: its WareHouseCode is replaced by the

@@ -549,5 +549,35 @@ namespace ixvivia.Tests
             Assert.False(genel.live);
             Assert.Equal(before, windows.OfType<producyAnalysis>().Count());
         }
+
+        [Fact]
+        public void LabelListItemsCarryTheLabelValueNotTheActiveFlag()
+        {
+            agent.Server.Answers["exec_sql"] = "[{\"wgoiUgokH5\":\"Kid's\",\"oSJwIgogi0\":true,\"mrm9kL09uV\":\"7\"}]";
+            try
+            {
+                ComboBoxItemEx item = Assert.Single(PrVjLBOPJUjPViBdZLc.Global.Get_Label_Cmb());
+                Assert.Equal("Kid's", item.name);
+                Assert.Equal("7", item.id);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+        }
+
+        [Fact]
+        public void PassiveStockQuerySendsTheMarketplaceAndBranchItsJoinsUse()
+        {
+            System.Collections.Hashtable st = new System.Collections.Hashtable { ["Firm"] = "", ["MarketPlace"] = "trendyol", ["BranchCode"] = "B1" };
+
+            StockReports.PassiveStockQueries.GetPassiveStocks(st);
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Contains("@MarketPlace", (string)request.Body["sql"]);
+            Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)request.Body["param"]);
+            Assert.Equal("trendyol", (string)values["MarketPlace"]);
+            Assert.Equal("B1", (string)values["BranchCode"]);
+        }
     }
 }
