@@ -297,6 +297,22 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ResetsSendEachOfTheirStatementsAsItsOwnSql()
+        {
+            int before = agent.Server.Requests.Count;
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tf86slvOnr());
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GsD6gwnJye());
+
+            string[] sql = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").Select(r => (string)r.Body["sql"]).ToArray();
+            Assert.Contains("DROP TABLE if exists product", sql);
+            Assert.Contains("DROP TABLE if exists tour_cat2", sql);
+            Assert.Contains("delete from settings where op!='DB_VERSION'", sql);
+            Assert.Contains(H.y4qEyDjTuTl(1146682401 ^ 1146140819), sql);
+            Assert.Contains(H.y4qEyDjTuTl(796849109 ^ 796498187), sql);
+            Assert.DoesNotContain(sql, s => s.StartsWith("delete from sendip"));
+        }
+
+        [Fact]
         public void SavedSqlToExcelReportIsInsertedUpdatedAndDeletedInOneStore()
         {
             // sqlToExcelForm's save (new, then again with its id) and sqlToExcelList's delete.
