@@ -232,13 +232,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         p14 = p14 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl
                         (735049426 << 2 ^ -1354990742) + p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
-                            unchecked(555542302 - 1176484632) ^ -620852222)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                            unchecked(555542302 - 1176484632) ^ -620852222)].ToString().Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                         ~-347850646 ^ 347801329);
                     }
                     else
                     {
                         p14 = p14 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl
-                        (unchecked(-1376112659 + 1490112323) ^ 113827700) + p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222307301)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492595755);
+                        (unchecked(-1376112659 + 1490112323) ^ 113827700) + p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222307301)].ToString().Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492595755);
                     }
                 }
 

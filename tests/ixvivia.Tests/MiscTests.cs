@@ -226,7 +226,7 @@ namespace ixvivia.Tests
         [Fact]
         public void FilterListsKeepAnApostropheOfTheirFilterInsideItsQuotedText()
         {
-            // Seven filtered lists of the data layer, each given a filter value "Kid's" (the barcode order list and the in-list filter query under each
+            // Eight filtered lists of the data layer, each given a filter value "Kid's" (the barcode order list and the in-list filter query under each
             // of their text filters at once).
             System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             try
@@ -259,6 +259,13 @@ namespace ixvivia.Tests
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BvEOBv1Yv2(new System.Collections.Hashtable { [H.y4qEyDjTuTl(46336)] = "", [H.y4qEyDjTuTl(49454)] = "", [H.y4qEyDjTuTl(49516)] = "Kid's" });
                 Assert.Contains(H.y4qEyDjTuTl(49532) + "Kid''s" + H.y4qEyDjTuTl(47092), (string)agent.Last("exec_sql").Body["sql"]);
+
+                // The filtered report's filter 237572, once as one value and once as a list (holding 57958).
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredReport(new System.Collections.Hashtable { [H.y4qEyDjTuTl(237572)] = "Kid's" });
+                Assert.Contains(H.y4qEyDjTuTl(237636) + "Kid''s" + H.y4qEyDjTuTl(58110), (string)agent.Last("exec_sql").Body["sql"]);
+                string reportList = "Kid's" + H.y4qEyDjTuTl(57958) + "Toys";
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetFilteredReport(new System.Collections.Hashtable { [H.y4qEyDjTuTl(237572)] = reportList });
+                Assert.Contains(H.y4qEyDjTuTl(237602) + reportList.Replace("'", "''") + H.y4qEyDjTuTl(49508), (string)agent.Last("exec_sql").Body["sql"]);
 
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(58640)] = H.y4qEyDjTuTl(48462);
                 System.Collections.Hashtable inListFilters = new System.Collections.Hashtable();

@@ -68,6 +68,12 @@ namespace ixvivia.Tests
                 Assert.Equal(21, System.Text.RegularExpressions.Regex.Matches(groupedSql, "Kid''s").Count);
                 Assert.DoesNotContain("Kid's", groupedSql);
 
+                // Its search word (46336), wrapped in 58182 and spliced into both the inner and the outer condition.
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LU9liPn3Ft(new List<string>(), new JArray(), new JObject { [H.y4qEyDjTuTl(46336)] = "Kid's" });
+                groupedSql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(groupedSql, H.y4qEyDjTuTl(58182) + "Kid''s" + H.y4qEyDjTuTl(58182)).Count);
+                Assert.DoesNotContain("Kid's", groupedSql);
+
                 // The option source list's two filters, each value holding the text (57958) that sends it down their list branch.
                 string list = "Kid's" + H.y4qEyDjTuTl(57958) + "Toys";
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cLkYgxhnPA(new Hashtable { [H.y4qEyDjTuTl(309502)] = list, [H.y4qEyDjTuTl(309636)] = list });
