@@ -278,6 +278,25 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void TypeRowFieldsListReadsTheDatabaseTypeFromTheSettingsTable()
+        {
+            // The type/row field list asked with empty filters, the database-type settings set in the settings table as a caller leaves them.
+            System.Collections.Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new System.Collections.Hashtable { [H.y4qEyDjTuTl(76044)] = H.y4qEyDjTuTl(48462), [H.y4qEyDjTuTl(58640)] = H.y4qEyDjTuTl(48462) };
+                int before = agent.Server.Requests.Count(r => r.Method == "exec_sql");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CvNY9DtSAH(new System.Collections.Generic.List<string>(), new Newtonsoft.Json.Linq.JArray(),
+                    new Newtonsoft.Json.Linq.JObject { [H.y4qEyDjTuTl(49454)] = "", [H.y4qEyDjTuTl(230060)] = "", [H.y4qEyDjTuTl(143342)] = "" });
+                Assert.Equal(before + 1, agent.Server.Requests.Count(r => r.Method == "exec_sql"));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void CollectionSummaryByBankKeepsAnApostropheOfItsFilterInsideItsQuotedText()
         {
             // The collection summary by bank asked with two filter values holding an apostrophe.
